@@ -1,0 +1,126 @@
+using System;
+
+/// <summary>
+/// Wraps a System.Enum under type code 19. CopyFrom uses this code to recognise another wrapper.
+/// </summary>
+internal sealed class EnumWrapper : en
+{
+	private System.Enum enumValue;
+
+	public EnumWrapper()
+		: base(19)
+	{
+	}
+
+	/// <summary>
+	/// A null value becomes DefaultKey.Value, so enumValue is never null and the GetType calls in
+	/// SetValue and CopyFrom can rely on it.
+	/// </summary>
+	public EnumWrapper(System.Enum value)
+		: this()
+	{
+		enumValue = value ?? (System.Enum)DefaultKey.Value;
+	}
+
+	public System.Enum GetEnum()
+	{
+		return enumValue;
+	}
+
+	public void SetEnum(System.Enum value)
+	{
+		if (value == null)
+		{
+			throw new System.ArgumentException();
+		}
+
+		enumValue = value;
+	}
+
+	public override object GetValue()
+	{
+		return GetEnum();
+	}
+
+	/// <summary>
+	/// Parses the text of value against the current enum type, so the wrapped type never changes.
+	/// Enum.Parse accepts names or numeric text.
+	/// </summary>
+	public override void SetValue(object value)
+	{
+		SetEnum((System.Enum)System.Enum.Parse(GetEnum().GetType(), value.ToString()));
+	}
+
+	/// <summary>
+	/// Copies the dmz state first, then converts the source into this wrapper's enum type. Source
+	/// kinds not listed throw ArgumentOutOfRangeException.
+	/// </summary>
+	public override en CopyFrom(en source)
+	{
+		dna(source.dmz());
+		switch (source.dmy())
+		{
+		case 19:
+			System.Type type2 = enumValue.GetType();
+			Enum @enum = ((EnumWrapper)source).GetEnum();
+			if (@enum.GetType() == type2)
+			{
+				SetEnum(@enum);
+			}
+			else
+			{
+				// Enum.ToObject converts between different enum types by numeric value, not by
+				// name.
+				SetEnum((System.Enum)System.Enum.ToObject(type2, @enum));
+			}
+
+			break;
+		case 16:
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((ea)source).djx()));
+			break;
+		case 26:
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((bz)source).crv()));
+			break;
+		case 1:
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((cd)source).csk()));
+			break;
+		case 13:
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((dw)source).djo()));
+			break;
+		case 3:
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((dh)source).dhd()));
+			break;
+		case 14:
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((df)source).dha()));
+			break;
+		case 17:
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((et)source).dot()));
+			break;
+		case 12:
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((bl)source).cpa()));
+			break;
+		case 7:
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((db)source).dgl()));
+			break;
+		default:
+			throw new System.ArgumentOutOfRangeException();
+		}
+
+		return this;
+	}
+
+	/// <summary>
+	/// The copy keeps the same enum value and the same dmz state.
+	/// </summary>
+	public override en Clone()
+	{
+		EnumWrapper copy = new EnumWrapper(enumValue);
+		copy.dna(dmz());
+		return copy;
+	}
+
+	private enum DefaultKey
+	{
+		Value = 0
+	}
+}

@@ -1,0 +1,1004 @@
+/// <summary>
+/// Describes a single-channel signed 8-bit image held in device memory, and forwards each operation
+/// to a native kernel whose status is always checked before returning.
+/// </summary>
+internal sealed class Descriptor : MatrixBase
+{
+        /// <summary>
+        /// Allocates fresh device memory for a width by height image. The native call also writes
+        /// the start offset through the ref argument.
+        /// </summary>
+        public Descriptor(int width, int height)
+        {
+            // Both Extent and Stride carry the pixel width and height; the kernels receive Stride
+            // as the region they operate on.
+            Extent.pvk = width;
+            Extent.pvl = height;
+            Stride.pvk = width;
+            Stride.pvl = height;
+            this.ElementCount = 1;
+            // A freshly allocated image is marked read-only; the adopting constructors let the
+            // caller choose instead.
+            this.IsReadOnly = true;
+            this.ElementStride = 1;
+            this.NativeHandle4 = SignalInterop.Kernels.Builder.brf(width, height, ref this.Offset);
+            // A zero handle means the native allocation failed, so construction stops here and no
+            // object with a null buffer is left behind.
+            if (this.NativeHandle4.Handle == (NativeSize)0)
+            {
+                throw new NativeException3(StringTable.hif(751342243), null);
+            }
+            // BaseHandle must mirror NativeHandle4, because every kernel call below passes
+            // BaseHandle as the destination.
+            this.BaseHandle = this.NativeHandle4;
+        }
+        /// <summary>
+        /// Adopts an existing buffer rather than allocating one. Width, height and offset are taken
+        /// as given and are not checked against the buffer.
+        /// </summary>
+        public Descriptor(BufferHandle handle, int width, int height, int offset, bool isReadOnly)
+        {
+            // The handle is stored before the fields are set, and BaseHandle is aliased to it
+            // straight away, so both refer to the same memory.
+            this.NativeHandle4 = handle;
+            this.BaseHandle = this.NativeHandle4;
+            Extent.pvk = width;
+            Extent.pvl = height;
+            Stride.pvk = width;
+            Stride.pvl = height;
+            this.Offset = offset;
+            this.ElementCount = 1;
+            this.IsReadOnly = isReadOnly;
+            this.ElementStride = 1;
+        }
+        /// <summary>
+        /// Convenience overload that adopts a buffer as writable.
+        /// </summary>
+        public Descriptor(BufferHandle handle, int width, int height, int offset)
+            : this(handle, width, height, offset, false)
+        {
+        }
+        /// <summary>
+        /// Wraps the same device memory as the source matrix, using its handle, size and offset,
+        /// and always as writable.
+        /// </summary>
+        public Descriptor(MatrixBase source)
+            : this(source.tyj(), source.tyk(), source.pww(), source.pxa(), false)
+        {
+        }
+        public Descriptor(Dimensions2 size)
+            : this(size.pvk, size.pvl)
+        {
+        }
+        public Descriptor(BufferHandle handle, Dimensions2 size, int offset, bool isReadOnly)
+            : this(handle, size.pvk, size.pvl, offset, isReadOnly)
+        {
+        }
+        public Descriptor(BufferHandle handle, Dimensions2 size, int offset)
+            : this(handle, size.pvk, size.pvl, offset)
+        {
+        }
+        /// <summary>
+        /// The finalizer calls the release routine with false, the usual pattern for a finalizer
+        /// that should not touch other managed objects.
+        /// </summary>
+        ~Descriptor()
+        {
+            this.pwt(false);
+        }
+
+        /// <summary>
+        /// Builds a typed native view with the same buffer, width, height and offset, so no pixels
+        /// are copied.
+        /// </summary>
+        public NativeHandle3<sbyte> ToNativeHandle()
+        {
+            return new NativeHandle3<sbyte>(this.NativeHandle4, (NativeSize)this.Extent.pvk, (NativeSize)this.Extent.pvl, (NativeSize)this.Offset);
+        }
+        public static implicit operator NativeHandle3<sbyte>(Descriptor descriptor)
+        {
+            return descriptor.ToNativeHandle();
+        }
+        /// <summary>
+        /// The conversion back from a native view goes through HandleConverter rather than a
+        /// constructor.
+        /// </summary>
+        public static implicit operator Descriptor(NativeHandle3<sbyte> handle)
+        {
+            return HandleConverter.hrn(handle);
+        }
+
+        /// <summary>
+        /// Each ConvertFrom overload writes the converted source into this image over the region
+        /// given by Stride. The source is read at its own offset.
+        /// </summary>
+        public void ConvertFrom(VectorOps source)
+        {
+            this.LastStatus = SignalInterop.Kernels.dh.cph(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void ConvertFrom(OperandHandle source)
+        {
+            this.LastStatus = SignalInterop.Kernels.dh.cpl(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void ConvertFrom(OperandA source)
+        {
+            this.LastStatus = SignalInterop.Kernels.dh.cqb(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void ConvertFrom(ArrayDescriptorA source)
+        {
+            this.LastStatus = SignalInterop.Kernels.dh.cqc(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void ConvertFrom(ArrayDescriptorB source)
+        {
+            this.LastStatus = SignalInterop.Kernels.dh.cqd(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void ConvertFrom(RangeDescriptor source)
+        {
+            this.LastStatus = SignalInterop.Kernels.dh.cqe(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        /// <summary>
+        /// The source is read from its own offset, while the destination region size comes from
+        /// this image's Stride.
+        /// </summary>
+        public void CopyElementwise(Descriptor source)
+        {
+            this.LastStatus = SignalInterop.Kernels.Elementwise.ddq(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// Sets every element in the Stride region to value.
+        /// </summary>
+        public void Fill(sbyte value)
+        {
+            this.LastStatus = SignalInterop.Kernels.Decomposition.ctg(value, this.BaseHandle, this.Offset, this.Stride);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// Shifts source by amount and stores the result here. The one-argument overload below
+        /// shifts this image in place.
+        /// </summary>
+        public void ApplyShift(uint amount, Descriptor source)
+        {
+            this.LastStatus = SignalInterop.Kernels.bq.btg(this.BaseHandle, this.Offset, amount, source.tym(), source.pxa(), this.Stride);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void ApplyShift(uint amount)
+        {
+            this.LastStatus = SignalInterop.Kernels.bq.btg(amount, this.BaseHandle, this.Offset, this.Stride);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// Combines the two weighted inputs into this image. alpha and beta are signed bytes, so
+        /// each lies in the range -128 to 127.
+        /// </summary>
+        public void Combine(sbyte alpha, Descriptor first, sbyte beta, Descriptor second, ComputeOptions options)
+        {
+            this.LastStatus = SignalInterop.Kernels.ec.dab(this.BaseHandle, this.Offset, alpha, first.tym(), first.pxa(), beta, second.tym(), second.pxa(), this.Stride, options);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// Asks the native library how many scratch bytes a min/max-with-positions pass needs for
+        /// the current region. The size depends only on Stride.
+        /// </summary>
+        public int GetMinMaxIndexBufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.fj.don(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        /// <summary>
+        /// The masked variant has its own size query, and its result must not be used for the
+        /// unmasked call, or the reverse.
+        /// </summary>
+        public int GetMaskedMinMaxIndexBufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.fj.dor(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        /// <summary>
+        /// Allocates a temporary scratch buffer of exactly the queried size. The buffer is disposed
+        /// before the status is checked, so it is freed even when the call fails.
+        /// </summary>
+        public void MinMaxIndex(NativeArray<sbyte> min, NativeArray<sbyte> max, NativeArray<Alignment> minIndex, NativeArray<Alignment> maxIndex)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMinMaxIndexBufferSize());
+            this.LastStatus = SignalInterop.Kernels.fj.don(this.BaseHandle, this.Offset, this.Stride, min.liz(), max.liz(), minIndex.liz(), maxIndex.liz(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        /// <summary>
+        /// Caller-supplied scratch must be at least the queried size. It may be larger, and a
+        /// smaller buffer throws before any native work is done.
+        /// </summary>
+        public void MinMaxIndex(NativeArray<sbyte> min, NativeArray<sbyte> max, NativeArray<Alignment> minIndex, NativeArray<Alignment> maxIndex, NativeArray<byte> buffer)
+        {
+            if (this.GetMinMaxIndexBufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.fj.don(this.BaseHandle, this.Offset, this.Stride, min.liz(), max.liz(), minIndex.liz(), maxIndex.liz(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        /// <summary>
+        /// Only pixels selected by mask take part. The scratch size comes from the masked query.
+        /// </summary>
+        public void MinMaxIndex(NativeArray<sbyte> min, NativeArray<sbyte> max, NativeArray<Alignment> minIndex, NativeArray<Alignment> maxIndex, OperandA mask)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedMinMaxIndexBufferSize());
+            this.LastStatus = SignalInterop.Kernels.fj.don(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, min.liz(), max.liz(), minIndex.liz(), maxIndex.liz(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void MinMaxIndex(NativeArray<sbyte> min, NativeArray<sbyte> max, NativeArray<Alignment> minIndex, NativeArray<Alignment> maxIndex, OperandA mask, NativeArray<byte> buffer)
+        {
+            if (this.GetMaskedMinMaxIndexBufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.fj.don(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, min.liz(), max.liz(), minIndex.liz(), maxIndex.liz(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// All the scratch-size getters follow the same pattern: they start at 0, the native query
+        /// fills in the size, and any error status throws instead of returning a partial size.
+        /// </summary>
+        public int GetMaskedMeanBufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.go.ecl(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        /// <summary>
+        /// A temporary scratch buffer is created for this call and freed before the status check.
+        /// Repeated calls therefore allocate each time, while the overload that takes a buffer lets
+        /// one buffer be reused.
+        /// </summary>
+        public void MaskedMean(NativeArray<double> result, OperandA mask)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedMeanBufferSize());
+            this.LastStatus = SignalInterop.Kernels.go.ebv(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, buffer.liz(), result.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        /// <summary>
+        /// The buffer must hold at least GetMaskedMeanBufferSize bytes, or the call throws before
+        /// the kernel runs.
+        /// </summary>
+        public void MaskedMean(NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
+        {
+            if (this.GetMaskedMeanBufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.go.ebv(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, buffer.liz(), result.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// The unmasked and masked mean/deviation passes use separate size queries.
+        /// </summary>
+        public int GetMeanStdDevBufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        public int GetMaskedMeanStdDevBufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.fk.dph(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        /// <summary>
+        /// mean and stdDev receive one double each, written by the native kernel.
+        /// </summary>
+        public void MeanStdDev(NativeArray<double> mean, NativeArray<double> stdDev)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMeanStdDevBufferSize());
+            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.BaseHandle, this.Offset, this.Stride, buffer.liz(), mean.liz(), stdDev.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        /// <summary>
+        /// Reuses caller scratch after checking that it is large enough.
+        /// </summary>
+        public void MeanStdDev(NativeArray<double> mean, NativeArray<double> stdDev, NativeArray<byte> buffer)
+        {
+            if (this.GetMeanStdDevBufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.BaseHandle, this.Offset, this.Stride, buffer.liz(), mean.liz(), stdDev.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void MeanStdDev(NativeArray<double> mean, NativeArray<double> stdDev, OperandA mask)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedMeanStdDevBufferSize());
+            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, buffer.liz(), mean.liz(), stdDev.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void MeanStdDev(NativeArray<double> mean, NativeArray<double> stdDev, OperandA mask, NativeArray<byte> buffer)
+        {
+            if (this.GetMaskedMeanStdDevBufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, buffer.liz(), mean.liz(), stdDev.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// Every masked norm has its own scratch query. A buffer sized for one norm kind is not
+        /// guaranteed to fit another.
+        /// </summary>
+        public int GetMaskedNormInfBufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.cv.cid(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        /// <summary>
+        /// The scratch buffer is released before the status check, so a failed call does not leak
+        /// it.
+        /// </summary>
+        public void MaskedNormInf(NativeArray<double> result, OperandA mask)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormInfBufferSize());
+            this.LastStatus = SignalInterop.Kernels.cv.chy(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void MaskedNormInf(NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
+        {
+            if (this.GetMaskedNormInfBufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.cv.chy(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        public int GetMaskedNormL1BufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.hp.ett(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        public void MaskedNormL1(NativeArray<double> result, OperandA mask)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormL1BufferSize());
+            this.LastStatus = SignalInterop.Kernels.hp.etp(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void MaskedNormL1(NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
+        {
+            if (this.GetMaskedNormL1BufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.hp.etp(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        public int GetMaskedNormL2BufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.gr.eds(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        public void MaskedNormL2(NativeArray<double> result, OperandA mask)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormL2BufferSize());
+            this.LastStatus = SignalInterop.Kernels.gr.edo(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void MaskedNormL2(NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
+        {
+            if (this.GetMaskedNormL2BufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.gr.edo(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// This query's result is what DotProduct checks caller buffers against.
+        /// </summary>
+        public int GetDotProductBufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.ea.cyw(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        /// <summary>
+        /// Writes a double result. The other image is read at its own offset over this image's
+        /// Stride region.
+        /// </summary>
+        public void DotProduct(Descriptor other, NativeArray<double> result, NativeArray<byte> buffer)
+        {
+            if (this.GetDotProductBufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.ea.cyw(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void DotProduct(Descriptor other, NativeArray<double> result)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetDotProductBufferSize());
+            this.LastStatus = SignalInterop.Kernels.ea.cyw(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// The masked difference norms compare this image with other, using only the pixels
+        /// selected by mask.
+        /// </summary>
+        public int GetMaskedNormDiffInfBufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.dv.cvp(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        /// <summary>
+        /// The size check comes first, so an undersized buffer is rejected before any native work.
+        /// </summary>
+        public void MaskedNormDiffInf(Descriptor other, NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
+        {
+            if (this.GetMaskedNormDiffInfBufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.dv.cvl(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void MaskedNormDiffInf(Descriptor other, NativeArray<double> result, OperandA mask)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormDiffInfBufferSize());
+            this.LastStatus = SignalInterop.Kernels.dv.cvl(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// This is the size query for the L1 masked difference.
+        /// </summary>
+        public int GetMaskedNormDiffL1BufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.dv.cwn(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        /// <summary>
+        /// The buffer is checked against GetMaskedNormDiffL1BufferSize, which is the size these
+        /// calls must satisfy.
+        /// </summary>
+        public void MaskedNormDiffL1(Descriptor other, NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
+        {
+            if (this.GetMaskedNormDiffL1BufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.dv.cvp(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void MaskedNormDiffL1(Descriptor other, NativeArray<double> result, OperandA mask)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormDiffL1BufferSize());
+            this.LastStatus = SignalInterop.Kernels.dv.cvp(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// This is the size query for the L2 masked difference.
+        /// </summary>
+        public int GetMaskedNormDiffL2BufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.dv.cxl(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        public void MaskedNormDiffL2(Descriptor other, NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
+        {
+            if (this.GetMaskedNormDiffL2BufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.dv.cvt(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void MaskedNormDiffL2(Descriptor other, NativeArray<double> result, OperandA mask)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormDiffL2BufferSize());
+            this.LastStatus = SignalInterop.Kernels.dv.cvt(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// The relative norms use their own family of size queries.
+        /// </summary>
+        public int GetMaskedNormRelInfBufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.fu.dsb(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        public void MaskedNormRelInf(Descriptor other, NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
+        {
+            if (this.GetMaskedNormRelInfBufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.fu.drx(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void MaskedNormRelInf(Descriptor other, NativeArray<double> result, OperandA mask)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormRelInfBufferSize());
+            this.LastStatus = SignalInterop.Kernels.fu.drx(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// This is the size query for the relative L1 norm.
+        /// </summary>
+        public int GetMaskedNormRelL1BufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.fu.dsz(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        /// <summary>
+        /// The buffer is checked against GetMaskedNormRelL1BufferSize before the kernel runs.
+        /// </summary>
+        public void MaskedNormRelL1(Descriptor other, NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
+        {
+            if (this.GetMaskedNormRelL1BufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.fu.dsb(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void MaskedNormRelL1(Descriptor other, NativeArray<double> result, OperandA mask)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormRelL1BufferSize());
+            this.LastStatus = SignalInterop.Kernels.fu.dsb(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// This is the size query for the relative L2 norm.
+        /// </summary>
+        public int GetMaskedNormRelL2BufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.fu.dtx(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        public void MaskedNormRelL2(Descriptor other, NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
+        {
+            if (this.GetMaskedNormRelL2BufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.fu.dsf(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void MaskedNormRelL2(Descriptor other, NativeArray<double> result, OperandA mask)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormRelL2BufferSize());
+            this.LastStatus = SignalInterop.Kernels.fu.dsf(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// Convolves the source with a float kernel of kernelSize, centred at anchor, and writes
+        /// the result here. No border handling is passed to this call.
+        /// </summary>
+        public void Convolve(ArrayDescriptorB source, NativeArray<float> kernel, Dimensions2 kernelSize, Alignment anchor)
+        {
+            this.LastStatus = SignalInterop.Kernels.gz.eld(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride, kernel.liz(), kernelSize, anchor);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void Convolve(Descriptor source, NativeArray<float> kernel, Dimensions2 kernelSize, Alignment anchor)
+        {
+            this.LastStatus = SignalInterop.Kernels.gz.eki(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride, kernel.liz(), kernelSize, anchor);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// The lettered filters differ only in which native kernel they call, and mode is passed
+        /// through unchanged.
+        /// </summary>
+        public void ApplyFilterA(ArrayDescriptorB source, qj mode)
+        {
+            this.LastStatus = SignalInterop.Kernels.ck.cae(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride, mode);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void ApplyFilterB(ArrayDescriptorB source, qj mode)
+        {
+            this.LastStatus = SignalInterop.Kernels.ck.cah(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride, mode);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void ApplyFilterC(ArrayDescriptorB source, qj mode)
+        {
+            this.LastStatus = SignalInterop.Kernels.ck.cak(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride, mode);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void ApplyFilterD(ArrayDescriptorB source, qj mode)
+        {
+            this.LastStatus = SignalInterop.Kernels.ck.can(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride, mode);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void ApplyFilterE(ArrayDescriptorB source, qj mode)
+        {
+            this.LastStatus = SignalInterop.Kernels.ck.caq(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride, mode);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void ApplyFilterF(ArrayDescriptorB source)
+        {
+            this.LastStatus = SignalInterop.Kernels.ck.cbc(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void ApplyFilterG(ArrayDescriptorB source)
+        {
+            this.LastStatus = SignalInterop.Kernels.ck.cbf(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        /// <summary>
+        /// This overload of ApplyFilterG also forwards a mode.
+        /// </summary>
+        public void ApplyFilterG(ArrayDescriptorB source, qj mode)
+        {
+            this.LastStatus = SignalInterop.Kernels.ck.cbf(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride, mode);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// In the correlation methods this image comes first, and the other image also passes its
+        /// own pitch. The result is written into the operand handle at its offset.
+        /// </summary>
+        public void CorrelateA(Descriptor other, OperandHandle result)
+        {
+            this.LastStatus = SignalInterop.Kernels.gx.efx(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tym(), result.pxa());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void CorrelateB(Descriptor other, OperandHandle result)
+        {
+            this.LastStatus = SignalInterop.Kernels.gx.egn(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tym(), result.pxa());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void CorrelateC(Descriptor other, OperandHandle result)
+        {
+            this.LastStatus = SignalInterop.Kernels.gx.ehd(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tym(), result.pxa());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void CorrelateD(Descriptor other, OperandHandle result)
+        {
+            this.LastStatus = SignalInterop.Kernels.gx.eht(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tym(), result.pxa());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void CorrelateE(Descriptor other, OperandHandle result)
+        {
+            this.LastStatus = SignalInterop.Kernels.gx.eij(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tym(), result.pxa());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void CorrelateF(Descriptor other, OperandHandle result)
+        {
+            this.LastStatus = SignalInterop.Kernels.gx.eiz(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tym(), result.pxa());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void CorrelateG(Descriptor other, OperandHandle result)
+        {
+            this.LastStatus = SignalInterop.Kernels.gx.ejj(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tym(), result.pxa());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// Each normalised correlation has its own scratch size query.
+        /// </summary>
+        public int GetCorrelateNormalizedABufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.gx.egb(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        /// <summary>
+        /// An undersized scratch buffer throws before the native call is made.
+        /// </summary>
+        public void CorrelateNormalizedA(Descriptor other, OperandHandle result, NativeArray<byte> buffer)
+        {
+            if (this.GetCorrelateNormalizedABufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.gx.efx(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tyj(), result.pxa(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        /// <summary>
+        /// Temporary scratch is freed before the status check, so it is released even on failure.
+        /// </summary>
+        public void CorrelateNormalizedA(Descriptor other, OperandHandle result)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetCorrelateNormalizedABufferSize());
+            this.LastStatus = SignalInterop.Kernels.gx.efx(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tyj(), result.pxa(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        public int GetCorrelateNormalizedBBufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.gx.egv(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        public void CorrelateNormalizedB(Descriptor other, OperandHandle result, NativeArray<byte> buffer)
+        {
+            if (this.GetCorrelateNormalizedBBufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.gx.egn(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tyj(), result.pxa(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void CorrelateNormalizedB(Descriptor other, OperandHandle result)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetCorrelateNormalizedBBufferSize());
+            this.LastStatus = SignalInterop.Kernels.gx.egn(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tyj(), result.pxa(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        public int GetCorrelateNormalizedCBufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.gx.ehp(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        public void CorrelateNormalizedC(Descriptor other, OperandHandle result, NativeArray<byte> buffer)
+        {
+            if (this.GetCorrelateNormalizedCBufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.gx.ehd(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tyj(), result.pxa(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void CorrelateNormalizedC(Descriptor other, OperandHandle result)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetCorrelateNormalizedCBufferSize());
+            this.LastStatus = SignalInterop.Kernels.gx.ehd(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tyj(), result.pxa(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// The unmasked difference norms take the same two paths: temporary scratch, or caller
+        /// scratch checked against the size getter.
+        /// </summary>
+        public void NormDiffInf(Descriptor other, NativeArray<double> result)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetNormDiffInfBufferSize());
+            this.LastStatus = SignalInterop.Kernels.Multiplication.cft(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void NormDiffInf(Descriptor other, NativeArray<double> result, NativeArray<byte> buffer)
+        {
+            if (this.GetNormDiffInfBufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.Multiplication.cft(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// This is the scratch query for NormDiffInf. It depends only on Stride.
+        /// </summary>
+        public int GetNormDiffInfBufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.Multiplication.cft(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        public void NormDiffL1(Descriptor other, NativeArray<double> result)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetNormDiffL1BufferSize());
+            this.LastStatus = SignalInterop.Kernels.Accumulation.bus(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void NormDiffL1(Descriptor other, NativeArray<double> result, NativeArray<byte> buffer)
+        {
+            if (this.GetNormDiffL1BufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.Accumulation.bus(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// This is the scratch query for NormDiffL1.
+        /// </summary>
+        public int GetNormDiffL1BufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.Accumulation.bus(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        public void NormDiffL2(Descriptor other, NativeArray<double> result)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetNormDiffL2BufferSize());
+            this.LastStatus = SignalInterop.Kernels.Scaling.eqn(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void NormDiffL2(Descriptor other, NativeArray<double> result, NativeArray<byte> buffer)
+        {
+            if (this.GetNormDiffL2BufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.Scaling.eqn(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// This is the scratch query for NormDiffL2.
+        /// </summary>
+        public int GetNormDiffL2BufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.Scaling.eqn(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+        /// <summary>
+        /// Average error between this image and other, written as a double.
+        /// </summary>
+        public void AverageError(Descriptor other, NativeArray<double> result)
+        {
+            NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetAverageErrorBufferSize());
+            this.LastStatus = SignalInterop.Kernels.Factorization.djd(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
+            buffer.Dispose();
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void AverageError(Descriptor other, NativeArray<double> result, NativeArray<byte> buffer)
+        {
+            if (this.GetAverageErrorBufferSize() > buffer.ljc())
+            {
+                throw new NativeException3(StringTable.hif(751342369));
+            }
+            this.LastStatus = SignalInterop.Kernels.Factorization.djd(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// This is the scratch query for AverageError.
+        /// </summary>
+        public int GetAverageErrorBufferSize()
+        {
+            int size = 0;
+            this.LastStatus = SignalInterop.Kernels.Factorization.djd(this.Stride, ref size);
+            NativeException3.jgz(this.LastStatus, this);
+            return size;
+        }
+
+        /// <summary>
+        /// The border-aware filters pass Extent and Pitch instead of Stride, together with the
+        /// source's own pitch. borderMode decides how pixels outside the source are treated.
+        /// </summary>
+        public void ConvolveWithBorder(Descriptor source, NativeArray<float> kernel, Dimensions2 kernelSize, Alignment anchor, Flags2 borderMode)
+        {
+            this.LastStatus = SignalInterop.Kernels.di.cra(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), kernel.liz(), kernelSize, anchor, borderMode);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void ConvolveWithBorder(ArrayDescriptorB source, NativeArray<float> kernel, Dimensions2 kernelSize, Alignment anchor, Flags2 borderMode)
+        {
+            this.LastStatus = SignalInterop.Kernels.di.crv(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), kernel.liz(), kernelSize, anchor, borderMode);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// Fixed border filters: only the border mode is chosen by the caller.
+        /// </summary>
+        public void BorderFilterA(ArrayDescriptorB source, Flags2 borderMode)
+        {
+            this.LastStatus = SignalInterop.Kernels.ex.dja(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), borderMode);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void BorderFilterB(ArrayDescriptorB source, Flags2 borderMode)
+        {
+            this.LastStatus = SignalInterop.Kernels.dy.cyq(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), borderMode);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// Border filters with a mode; both mode and borderMode are forwarded unchanged.
+        /// </summary>
+        public void BorderFilterC(ArrayDescriptorB source, qj mode, Flags2 borderMode)
+        {
+            this.LastStatus = SignalInterop.Kernels.hs.eux(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), mode, borderMode);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void BorderFilterD(ArrayDescriptorB source, qj mode, Flags2 borderMode)
+        {
+            this.LastStatus = SignalInterop.Kernels.fi.dob(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), mode, borderMode);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void BorderFilterE(ArrayDescriptorB source, qj mode, Flags2 borderMode)
+        {
+            this.LastStatus = SignalInterop.Kernels.gu.eeq(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), mode, borderMode);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void BorderFilterF(ArrayDescriptorB source, qj mode, Flags2 borderMode)
+        {
+            this.LastStatus = SignalInterop.Kernels.bk.bqn(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), mode, borderMode);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void BorderFilterG(ArrayDescriptorB source, qj mode, Flags2 borderMode)
+        {
+            this.LastStatus = SignalInterop.Kernels.cy.ckl(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), mode, borderMode);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+
+        /// <summary>
+        /// Transforms the source with the coefficient matrix and writes the result here. The
+        /// one-argument overload below works in place.
+        /// </summary>
+        public void ApplyMatrix(Descriptor source, float[,] coefficients)
+        {
+            this.LastStatus = SignalInterop.Kernels.hc.ema(this.NativeHandle4, this.Offset, source.tyj(), source.pxa(), this.Stride, coefficients);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+        public void ApplyMatrix(float[,] coefficients)
+        {
+            this.LastStatus = SignalInterop.Kernels.hc.ema(this.NativeHandle4, this.Offset, this.Stride, coefficients);
+            NativeException3.jgz(this.LastStatus, this);
+        }
+}

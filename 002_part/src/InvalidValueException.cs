@@ -1,0 +1,9 @@
+/// <summary>
+/// Carries the invalid-value error code to callers.
+/// </summary>
+internal sealed class InvalidValueException : ResultException
+{
+	public InvalidValueException() : base(ErrorCode.InvalidValue)
+	{
+	}
+}

@@ -1,0 +1,765 @@
+using System;
+internal sealed partial class NativeSession3 : IDisposable
+{
+    /// <summary>
+    /// Every member of this class follows one pattern: call the native entry point, store its
+    /// status in lastStatus, and throw NativeException2 on any nonzero status. lastStatus keeps the
+    /// failing status after the throw, so later reads see the last call's outcome, not the last
+    /// success. This overload passes alpha and beta as arrays rather than scalars. Matrix D is
+    /// passed with its own count and arrays alongside A and B, and C receives the result. buffer
+    /// must be the workspace this session's size query asked for.
+    /// </summary>
+    public void Dispatch(int rows, int columns, int depth, NativeArray<float> alpha, BufferArg descriptorA, int countA, NativeArray<float> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, BufferArg descriptorB, int countB, NativeArray<float> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, NativeArray<float> beta, BufferArg descriptorD, int countD, NativeArray<float> valuesD, NativeArray<int> rowOffsetsD, NativeArray<int> columnIndicesD, BufferArg descriptorC, NativeArray<float> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC, Layout layout, NativeArray<byte> buffer)
+    {
+        lastStatus = NativeMethods2.hdi(pow, rows, columns, depth, alpha.liz(), descriptorA.tnd(), countA, valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), descriptorB.tnd(), countB, valuesB.liz(), rowOffsetsB.liz(), columnIndicesB.liz(), beta.liz(), descriptorD.tnd(), countD, valuesD.liz(), rowOffsetsD.liz(), columnIndicesD.liz(), descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz(), layout.nyj(), buffer.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the double-precision form of the array-scalar overload above. The argument order is
+    /// identical; only the element type of alpha, beta and the value arrays changes.
+    /// </summary>
+    public void Dispatch(int rows, int columns, int depth, NativeArray<double> alpha, BufferArg descriptorA, int countA, NativeArray<double> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, BufferArg descriptorB, int countB, NativeArray<double> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, NativeArray<double> beta, BufferArg descriptorD, int countD, NativeArray<double> valuesD, NativeArray<int> rowOffsetsD, NativeArray<int> columnIndicesD, BufferArg descriptorC, NativeArray<double> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC, Layout layout, NativeArray<byte> buffer)
+    {
+        lastStatus = NativeMethods2.hdj(pow, rows, columns, depth, alpha.liz(), descriptorA.tnd(), countA, valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), descriptorB.tnd(), countB, valuesB.liz(), rowOffsetsB.liz(), columnIndicesB.liz(), beta.liz(), descriptorD.tnd(), countD, valuesD.liz(), rowOffsetsD.liz(), columnIndicesD.liz(), descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz(), layout.nyj(), buffer.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the Vector2D form of the same call. alpha, beta and all value arrays must share that
+    /// element type.
+    /// </summary>
+    public void Dispatch(int rows, int columns, int depth, NativeArray<Vector2D> alpha, BufferArg descriptorA, int countA, NativeArray<Vector2D> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, BufferArg descriptorB, int countB, NativeArray<Vector2D> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, NativeArray<Vector2D> beta, BufferArg descriptorD, int countD, NativeArray<Vector2D> valuesD, NativeArray<int> rowOffsetsD, NativeArray<int> columnIndicesD, BufferArg descriptorC, NativeArray<Vector2D> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC, Layout layout, NativeArray<byte> buffer)
+    {
+        lastStatus = NativeMethods2.hdk(pow, rows, columns, depth, alpha.liz(), descriptorA.tnd(), countA, valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), descriptorB.tnd(), countB, valuesB.liz(), rowOffsetsB.liz(), columnIndicesB.liz(), beta.liz(), descriptorD.tnd(), countD, valuesD.liz(), rowOffsetsD.liz(), columnIndicesD.liz(), descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz(), layout.nyj(), buffer.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the ComplexNumber form of the same call. The parameter layout matches the other
+    /// precisions exactly, so callers can switch types without reordering arguments.
+    /// </summary>
+    public void Dispatch(int rows, int columns, int depth, NativeArray<ComplexNumber> alpha, BufferArg descriptorA, int countA, NativeArray<ComplexNumber> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, BufferArg descriptorB, int countB, NativeArray<ComplexNumber> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, NativeArray<ComplexNumber> beta, BufferArg descriptorD, int countD, NativeArray<ComplexNumber> valuesD, NativeArray<int> rowOffsetsD, NativeArray<int> columnIndicesD, BufferArg descriptorC, NativeArray<ComplexNumber> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC, Layout layout, NativeArray<byte> buffer)
+    {
+        lastStatus = NativeMethods2.hdl(pow, rows, columns, depth, alpha.liz(), descriptorA.tnd(), countA, valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), descriptorB.tnd(), countB, valuesB.liz(), rowOffsetsB.liz(), columnIndicesB.liz(), beta.liz(), descriptorD.tnd(), countD, valuesD.liz(), rowOffsetsD.liz(), columnIndicesD.liz(), descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz(), layout.nyj(), buffer.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This overload takes no values and no alpha or beta, only structure arrays. It writes C's row
+    /// offsets and a total count, which a caller would need before allocating C's column indices
+    /// and values. Here totalCount is an array, so the native side writes the result into it rather
+    /// than into a managed variable.
+    /// </summary>
+    public void Dispatch(int rows, int columns, int depth, BufferArg descriptorA, int countA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, BufferArg descriptorB, int countB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorD, int countD, NativeArray<int> rowOffsetsD, NativeArray<int> columnIndicesD, BufferArg descriptorC, NativeArray<int> rowOffsetsC, NativeArray<int> totalCount, Layout layout, NativeArray<byte> buffer)
+    {
+        lastStatus = NativeMethods2.hdi(pow, rows, columns, depth, descriptorA.tnd(), countA, rowOffsetsA.liz(), columnIndicesA.liz(), descriptorB.tnd(), countB, rowOffsetsB.liz(), columnIndicesB.liz(), descriptorD.tnd(), countD, rowOffsetsD.liz(), columnIndicesD.liz(), descriptorC.tnd(), rowOffsetsC.liz(), totalCount.liz(), layout.nyj(), buffer.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This has the same structure as the previous overload, but totalCount is a ref int. The value
+    /// is therefore written into the caller's variable when the call returns. It is only meaningful
+    /// if no exception was thrown.
+    /// </summary>
+    public void Dispatch(int rows, int columns, int depth, BufferArg descriptorA, int countA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, BufferArg descriptorB, int countB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorD, int countD, NativeArray<int> rowOffsetsD, NativeArray<int> columnIndicesD, BufferArg descriptorC, NativeArray<int> rowOffsetsC, ref int totalCount, Layout layout, NativeArray<byte> buffer)
+    {
+        lastStatus = NativeMethods2.hdi(pow, rows, columns, depth, descriptorA.tnd(), countA, rowOffsetsA.liz(), columnIndicesA.liz(), descriptorB.tnd(), countB, rowOffsetsB.liz(), columnIndicesB.liz(), descriptorD.tnd(), countD, rowOffsetsD.liz(), columnIndicesD.liz(), descriptorC.tnd(), rowOffsetsC.liz(), ref totalCount, layout.nyj(), buffer.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This overload takes no depth and no explicit counts. Each input's count is taken from its
+    /// columnIndices array and cast to int, so columnIndices must hold exactly the stored entries
+    /// of its matrix.
+    /// </summary>
+    public void Dispatch(int rows, int columns, BufferArg descriptorA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, BufferArg descriptorB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<int> rowOffsetsC, NativeArray<int> totalCount)
+    {
+        // The counts for A and B come from their own columnIndices arrays, not from rowOffsets.
+        // Passing an oversized array would therefore report a larger count than the matrix holds.
+        lastStatus = NativeMethods2.hdi(pow, rows, columns, descriptorA.tnd(), (int)columnIndicesA.ljc(), rowOffsetsA.liz(), columnIndicesA.liz(), descriptorB.tnd(), (int)columnIndicesB.ljc(), rowOffsetsB.liz(), columnIndicesB.liz(), descriptorC.tnd(), rowOffsetsC.liz(), totalCount.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the ref int form of the structure-only overload; totalCount is set on success only.
+    /// </summary>
+    public void Dispatch(int rows, int columns, BufferArg descriptorA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, BufferArg descriptorB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<int> rowOffsetsC, ref int totalCount)
+    {
+        lastStatus = NativeMethods2.hdi(pow, rows, columns, descriptorA.tnd(), (int)columnIndicesA.ljc(), rowOffsetsA.liz(), columnIndicesA.liz(), descriptorB.tnd(), (int)columnIndicesB.ljc(), rowOffsetsB.liz(), columnIndicesB.liz(), descriptorC.tnd(), rowOffsetsC.liz(), ref totalCount);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// Here alpha and beta are plain scalars passed by ref to the native side. Because they are
+    /// by-value parameters of this method, only local copies are handed over and the caller's
+    /// values are never changed.
+    /// </summary>
+    public void Dispatch(int rows, int columns, float alpha, BufferArg descriptorA, NativeArray<float> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, float beta, BufferArg descriptorB, NativeArray<float> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<float> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
+    {
+        lastStatus = NativeMethods2.hdi(pow, rows, columns, ref alpha, descriptorA.tnd(), (int)columnIndicesA.ljc(), valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), ref beta, descriptorB.tnd(), (int)columnIndicesB.ljc(), valuesB.liz(), rowOffsetsB.liz(), columnIndicesB.liz(), descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the double scalar form. As above, the counts for A and B come from their
+    /// columnIndices arrays.
+    /// </summary>
+    public void Dispatch(int rows, int columns, double alpha, BufferArg descriptorA, NativeArray<double> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, double beta, BufferArg descriptorB, NativeArray<double> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<double> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
+    {
+        lastStatus = NativeMethods2.hdi(pow, rows, columns, ref alpha, descriptorA.tnd(), (int)columnIndicesA.ljc(), valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), ref beta, descriptorB.tnd(), (int)columnIndicesB.ljc(), valuesB.liz(), rowOffsetsB.liz(), columnIndicesB.liz(), descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the Vector2D scalar form, with alpha and beta passed by ref from local copies.
+    /// </summary>
+    public void Dispatch(int rows, int columns, Vector2D alpha, BufferArg descriptorA, NativeArray<Vector2D> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, Vector2D beta, BufferArg descriptorB, NativeArray<Vector2D> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<Vector2D> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
+    {
+        lastStatus = NativeMethods2.hdi(pow, rows, columns, ref alpha, descriptorA.tnd(), (int)columnIndicesA.ljc(), valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), ref beta, descriptorB.tnd(), (int)columnIndicesB.ljc(), valuesB.liz(), rowOffsetsB.liz(), columnIndicesB.liz(), descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the ComplexNumber scalar form. It has the same count rule: each count is taken from
+    /// that matrix's columnIndices length.
+    /// </summary>
+    public void Dispatch(int rows, int columns, ComplexNumber alpha, BufferArg descriptorA, NativeArray<ComplexNumber> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, ComplexNumber beta, BufferArg descriptorB, NativeArray<ComplexNumber> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<ComplexNumber> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
+    {
+        lastStatus = NativeMethods2.hdi(pow, rows, columns, ref alpha, descriptorA.tnd(), (int)columnIndicesA.ljc(), valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), ref beta, descriptorB.tnd(), (int)columnIndicesB.ljc(), valuesB.liz(), rowOffsetsB.liz(), columnIndicesB.liz(), descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// In this overload alpha and beta are arrays instead of scalars, and the native call receives
+    /// them rather than ref locals. Otherwise it matches the scalar form for this precision.
+    /// </summary>
+    public void Dispatch(int rows, int columns, NativeArray<float> alpha, BufferArg descriptorA, NativeArray<float> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, NativeArray<float> beta, BufferArg descriptorB, NativeArray<float> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<float> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
+    {
+        lastStatus = NativeMethods2.hdi(pow, rows, columns, alpha.liz(), descriptorA.tnd(), (int)columnIndicesA.ljc(), valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), beta.liz(), descriptorB.tnd(), (int)columnIndicesB.ljc(), valuesB.liz(), rowOffsetsB.liz(), columnIndicesB.liz(), descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the double array-scalar form.
+    /// </summary>
+    public void Dispatch(int rows, int columns, NativeArray<double> alpha, BufferArg descriptorA, NativeArray<double> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, NativeArray<double> beta, BufferArg descriptorB, NativeArray<double> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<double> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
+    {
+        lastStatus = NativeMethods2.hdj(pow, rows, columns, alpha.liz(), descriptorA.tnd(), (int)columnIndicesA.ljc(), valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), beta.liz(), descriptorB.tnd(), (int)columnIndicesB.ljc(), valuesB.liz(), rowOffsetsB.liz(), columnIndicesB.liz(), descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the Vector2D array-scalar form.
+    /// </summary>
+    public void Dispatch(int rows, int columns, NativeArray<Vector2D> alpha, BufferArg descriptorA, NativeArray<Vector2D> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, NativeArray<Vector2D> beta, BufferArg descriptorB, NativeArray<Vector2D> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<Vector2D> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
+    {
+        lastStatus = NativeMethods2.hdk(pow, rows, columns, alpha.liz(), descriptorA.tnd(), (int)columnIndicesA.ljc(), valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), beta.liz(), descriptorB.tnd(), (int)columnIndicesB.ljc(), valuesB.liz(), rowOffsetsB.liz(), columnIndicesB.liz(), descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the ComplexNumber array-scalar form.
+    /// </summary>
+    public void Dispatch(int rows, int columns, NativeArray<ComplexNumber> alpha, BufferArg descriptorA, NativeArray<ComplexNumber> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, NativeArray<ComplexNumber> beta, BufferArg descriptorB, NativeArray<ComplexNumber> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<ComplexNumber> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
+    {
+        lastStatus = NativeMethods2.hdl(pow, rows, columns, alpha.liz(), descriptorA.tnd(), (int)columnIndicesA.ljc(), valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), beta.liz(), descriptorB.tnd(), (int)columnIndicesB.ljc(), valuesB.liz(), rowOffsetsB.liz(), columnIndicesB.liz(), descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This takes a scalar threshold and a ref count. The count is written back to the caller only
+    /// when the status is zero; on failure the exception leaves the caller's variable at whatever
+    /// the native side last wrote to it. output carries the extra state the native call needs.
+    /// </summary>
+    public void Dispatch(int rows, int columns, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, float threshold, ref int count, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Output output)
+    {
+        lastStatus = NativeMethods2.hdi(pow, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), ref threshold, ref count, outputOffsets.liz(), outputIndices.liz(), output.reh());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the double form of the scalar-threshold overload.
+    /// </summary>
+    public void Dispatch(int rows, int columns, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, double threshold, ref int count, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Output output)
+    {
+        lastStatus = NativeMethods2.hdi(pow, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), ref threshold, ref count, outputOffsets.liz(), outputIndices.liz(), output.reh());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// For Vector2D values the threshold is a float, not a Vector2D. One real number is compared
+    /// against entries whose element type is a pair.
+    /// </summary>
+    public void Dispatch(int rows, int columns, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, float threshold, ref int count, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Output output)
+    {
+        lastStatus = NativeMethods2.hdj(pow, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), ref threshold, ref count, outputOffsets.liz(), outputIndices.liz(), output.reh());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// For ComplexNumber values the threshold is a double, matching the real precision of that
+    /// element type.
+    /// </summary>
+    public void Dispatch(int rows, int columns, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, double threshold, ref int count, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Output output)
+    {
+        lastStatus = NativeMethods2.hdj(pow, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), ref threshold, ref count, outputOffsets.liz(), outputIndices.liz(), output.reh());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// The threshold and count are arrays here, so the native side reads the threshold from them
+    /// and writes the count into them. Nothing is returned through managed variables.
+    /// </summary>
+    public void Dispatch(int rows, int columns, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<float> threshold, NativeArray<int> count, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Output output)
+    {
+        lastStatus = NativeMethods2.hdi(pow, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), threshold.liz(), count.liz(), outputOffsets.liz(), outputIndices.liz(), output.reh());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the double form of the array-threshold overload.
+    /// </summary>
+    public void Dispatch(int rows, int columns, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<double> threshold, NativeArray<int> count, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Output output)
+    {
+        lastStatus = NativeMethods2.hdj(pow, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), threshold.liz(), count.liz(), outputOffsets.liz(), outputIndices.liz(), output.reh());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// For Vector2D values the threshold array holds floats.
+    /// </summary>
+    public void Dispatch(int rows, int columns, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<float> threshold, NativeArray<int> count, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Output output)
+    {
+        lastStatus = NativeMethods2.hdk(pow, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), threshold.liz(), count.liz(), outputOffsets.liz(), outputIndices.liz(), output.reh());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// For ComplexNumber values the threshold array holds doubles.
+    /// </summary>
+    public void Dispatch(int rows, int columns, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<double> threshold, NativeArray<int> count, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Output output)
+    {
+        lastStatus = NativeMethods2.hdl(pow, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), threshold.liz(), count.liz(), outputOffsets.liz(), outputIndices.liz(), output.reh());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This takes a descriptor, the handle of the given DeviceContext and a compressed matrix, with
+    /// no dimensions or counts passed. context must still be valid when this is called, since only
+    /// its handle is forwarded.
+    /// </summary>
+    public void Dispatch(BufferArg descriptor, DeviceContext context, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
+    {
+        lastStatus = NativeMethods2.hdi(pow, descriptor.tnd(), context.GetHandle(), values.liz(), rowOffsets.liz(), columnIndices.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the double form; the argument order matches the float form exactly.
+    /// </summary>
+    public void Dispatch(BufferArg descriptor, DeviceContext context, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
+    {
+        lastStatus = NativeMethods2.hdj(pow, descriptor.tnd(), context.GetHandle(), values.liz(), rowOffsets.liz(), columnIndices.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the Vector2D form.
+    /// </summary>
+    public void Dispatch(BufferArg descriptor, DeviceContext context, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
+    {
+        lastStatus = NativeMethods2.hdk(pow, descriptor.tnd(), context.GetHandle(), values.liz(), rowOffsets.liz(), columnIndices.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the ComplexNumber form.
+    /// </summary>
+    public void Dispatch(BufferArg descriptor, DeviceContext context, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
+    {
+        lastStatus = NativeMethods2.hdl(pow, descriptor.tnd(), context.GetHandle(), values.liz(), rowOffsets.liz(), columnIndices.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// Enqueue uses a separate family of native entry points from Dispatch for each precision.
+    /// flags and options are forwarded unchanged along with the context handle.
+    /// </summary>
+    public void Enqueue(int rows, int columns, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, DeviceContext context, int flags, Options options)
+    {
+        lastStatus = NativeMethods2.hdm(pow, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), context.GetHandle(), flags, options);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the double Enqueue with dimensions, flags and options.
+    /// </summary>
+    public void Enqueue(int rows, int columns, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, DeviceContext context, int flags, Options options)
+    {
+        lastStatus = NativeMethods2.hdn(pow, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), context.GetHandle(), flags, options);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the Vector2D Enqueue with dimensions, flags and options.
+    /// </summary>
+    public void Enqueue(int rows, int columns, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, DeviceContext context, int flags, Options options)
+    {
+        lastStatus = NativeMethods2.hdo(pow, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), context.GetHandle(), flags, options);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the ComplexNumber Enqueue with dimensions, flags and options.
+    /// </summary>
+    public void Enqueue(int rows, int columns, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, DeviceContext context, int flags, Options options)
+    {
+        lastStatus = NativeMethods2.hdp(pow, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), context.GetHandle(), flags, options);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the short Enqueue form with no dimensions, flags or options. It mirrors the short
+    /// Dispatch form but uses the Enqueue entry points.
+    /// </summary>
+    public void Enqueue(BufferArg descriptor, DeviceContext context, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
+    {
+        lastStatus = NativeMethods2.hdm(pow, descriptor.tnd(), context.GetHandle(), values.liz(), rowOffsets.liz(), columnIndices.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the double short Enqueue.
+    /// </summary>
+    public void Enqueue(BufferArg descriptor, DeviceContext context, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
+    {
+        lastStatus = NativeMethods2.hdn(pow, descriptor.tnd(), context.GetHandle(), values.liz(), rowOffsets.liz(), columnIndices.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the Vector2D short Enqueue.
+    /// </summary>
+    public void Enqueue(BufferArg descriptor, DeviceContext context, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
+    {
+        lastStatus = NativeMethods2.hdo(pow, descriptor.tnd(), context.GetHandle(), values.liz(), rowOffsets.liz(), columnIndices.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the ComplexNumber short Enqueue.
+    /// </summary>
+    public void Enqueue(BufferArg descriptor, DeviceContext context, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
+    {
+        lastStatus = NativeMethods2.hdp(pow, descriptor.tnd(), context.GetHandle(), values.liz(), rowOffsets.liz(), columnIndices.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is a structure-only call with a single blockSize. It writes C's row offsets and a total
+    /// count into an array, and it must run before C's values and indices can be sized.
+    /// </summary>
+    public void Dispatch(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<int> rowOffsetsC, NativeArray<int> totalCount)
+    {
+        lastStatus = NativeMethods2.hdi(pow, target, rows, columns, descriptorA.tnd(), rowOffsetsA.liz(), columnIndicesA.liz(), blockSize, descriptorC.tnd(), rowOffsetsC.liz(), totalCount.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the same call with totalCount as a ref int, which is set on success.
+    /// </summary>
+    public void Dispatch(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<int> rowOffsetsC, ref int totalCount)
+    {
+        lastStatus = NativeMethods2.hdi(pow, target, rows, columns, descriptorA.tnd(), rowOffsetsA.liz(), columnIndicesA.liz(), blockSize, descriptorC.tnd(), rowOffsetsC.liz(), ref totalCount);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the valued form of the blockSize call. C's arrays must already be sized from the
+    /// total count reported by the structure-only overload.
+    /// </summary>
+    public void Dispatch(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<float> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<float> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
+    {
+        lastStatus = NativeMethods2.hdi(pow, target, rows, columns, descriptorA.tnd(), valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), blockSize, descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the double form of the valued blockSize call.
+    /// </summary>
+    public void Dispatch(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<double> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<double> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
+    {
+        lastStatus = NativeMethods2.hdj(pow, target, rows, columns, descriptorA.tnd(), valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), blockSize, descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the Vector2D form of the valued blockSize call.
+    /// </summary>
+    public void Dispatch(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<Vector2D> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<Vector2D> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
+    {
+        lastStatus = NativeMethods2.hdk(pow, target, rows, columns, descriptorA.tnd(), valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), blockSize, descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the ComplexNumber form of the valued blockSize call.
+    /// </summary>
+    public void Dispatch(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<ComplexNumber> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<ComplexNumber> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
+    {
+        lastStatus = NativeMethods2.hdl(pow, target, rows, columns, descriptorA.tnd(), valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), blockSize, descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the Enqueue counterpart of the valued blockSize Dispatch, routed through the Enqueue
+    /// entry points.
+    /// </summary>
+    public void Enqueue(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<float> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<float> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
+    {
+        lastStatus = NativeMethods2.hdm(pow, target, rows, columns, descriptorA.tnd(), valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), blockSize, descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the double form.
+    /// </summary>
+    public void Enqueue(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<double> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<double> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
+    {
+        lastStatus = NativeMethods2.hdn(pow, target, rows, columns, descriptorA.tnd(), valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), blockSize, descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the Vector2D form.
+    /// </summary>
+    public void Enqueue(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<Vector2D> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<Vector2D> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
+    {
+        lastStatus = NativeMethods2.hdo(pow, target, rows, columns, descriptorA.tnd(), valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), blockSize, descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the ComplexNumber form.
+    /// </summary>
+    public void Enqueue(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<ComplexNumber> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<ComplexNumber> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
+    {
+        lastStatus = NativeMethods2.hdp(pow, target, rows, columns, descriptorA.tnd(), valuesA.liz(), rowOffsetsA.liz(), columnIndicesA.liz(), blockSize, descriptorC.tnd(), valuesC.liz(), rowOffsetsC.liz(), columnIndicesC.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This returns the workspace size in bytes reported by the native side for the given block
+    /// shape. The count is taken from columnIndices. Use the result to allocate the buffer passed
+    /// to the matching Dispatch.
+    /// </summary>
+    public NativeSize GetBufferSize(int rows, int columns, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns)
+    {
+        // size starts at zero and is returned only after a zero status; a failed query throws
+        // instead of returning 0.
+        NativeSize size = (NativeSize)0;
+        lastStatus = NativeMethods2.hdi(pow, rows, columns, (int)columnIndices.ljc(), values.liz(), rowOffsets.liz(), columnIndices.liz(), blockRows, blockColumns, ref size);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+        return size;
+    }
+    /// <summary>
+    /// This is the double size query.
+    /// </summary>
+    public NativeSize GetBufferSize(int rows, int columns, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns)
+    {
+        NativeSize size = (NativeSize)0;
+        lastStatus = NativeMethods2.hdj(pow, rows, columns, (int)columnIndices.ljc(), values.liz(), rowOffsets.liz(), columnIndices.liz(), blockRows, blockColumns, ref size);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+        return size;
+    }
+    /// <summary>
+    /// This is the Vector2D size query.
+    /// </summary>
+    public NativeSize GetBufferSize(int rows, int columns, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns)
+    {
+        NativeSize size = (NativeSize)0;
+        lastStatus = NativeMethods2.hdk(pow, rows, columns, (int)columnIndices.ljc(), values.liz(), rowOffsets.liz(), columnIndices.liz(), blockRows, blockColumns, ref size);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+        return size;
+    }
+    /// <summary>
+    /// This is the ComplexNumber size query.
+    /// </summary>
+    public NativeSize GetBufferSize(int rows, int columns, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns)
+    {
+        NativeSize size = (NativeSize)0;
+        lastStatus = NativeMethods2.hdl(pow, rows, columns, (int)columnIndices.ljc(), values.liz(), rowOffsets.liz(), columnIndices.liz(), blockRows, blockColumns, ref size);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+        return size;
+    }
+    /// <summary>
+    /// This form takes a target and a descriptor but no explicit count, unlike the overload without
+    /// a target.
+    /// </summary>
+    public NativeSize GetBufferSize(Target target, int rows, int columns, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns)
+    {
+        NativeSize size = (NativeSize)0;
+        lastStatus = NativeMethods2.hdi(pow, target, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), blockRows, blockColumns, ref size);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+        return size;
+    }
+    /// <summary>
+    /// This is the double form of the target size query.
+    /// </summary>
+    public NativeSize GetBufferSize(Target target, int rows, int columns, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns)
+    {
+        NativeSize size = (NativeSize)0;
+        lastStatus = NativeMethods2.hdj(pow, target, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), blockRows, blockColumns, ref size);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+        return size;
+    }
+    /// <summary>
+    /// This is the Vector2D form of the target size query.
+    /// </summary>
+    public NativeSize GetBufferSize(Target target, int rows, int columns, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns)
+    {
+        NativeSize size = (NativeSize)0;
+        lastStatus = NativeMethods2.hdk(pow, target, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), blockRows, blockColumns, ref size);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+        return size;
+    }
+    /// <summary>
+    /// This is the ComplexNumber form of the target size query.
+    /// </summary>
+    public NativeSize GetBufferSize(Target target, int rows, int columns, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns)
+    {
+        NativeSize size = (NativeSize)0;
+        lastStatus = NativeMethods2.hdl(pow, target, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), blockRows, blockColumns, ref size);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+        return size;
+    }
+    /// <summary>
+    /// This takes separate source and target block shapes. Here the count, taken from
+    /// columnIndices, is placed before the descriptor, which is a different order from the other
+    /// target size queries.
+    /// </summary>
+    public NativeSize GetBufferSize(Target target, int rows, int columns, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int sourceBlockRows, int sourceBlockColumns, int targetBlockRows, int targetBlockColumns)
+    {
+        NativeSize size = (NativeSize)0;
+        lastStatus = NativeMethods2.hdi(pow, target, rows, columns, (int)columnIndices.ljc(), descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), sourceBlockRows, sourceBlockColumns, targetBlockRows, targetBlockColumns, ref size);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+        return size;
+    }
+    /// <summary>
+    /// This is the double form of the two-shape size query.
+    /// </summary>
+    public NativeSize GetBufferSize(Target target, int rows, int columns, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int sourceBlockRows, int sourceBlockColumns, int targetBlockRows, int targetBlockColumns)
+    {
+        NativeSize size = (NativeSize)0;
+        lastStatus = NativeMethods2.hdj(pow, target, rows, columns, (int)columnIndices.ljc(), descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), sourceBlockRows, sourceBlockColumns, targetBlockRows, targetBlockColumns, ref size);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+        return size;
+    }
+    /// <summary>
+    /// This is the Vector2D form of the two-shape size query.
+    /// </summary>
+    public NativeSize GetBufferSize(Target target, int rows, int columns, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int sourceBlockRows, int sourceBlockColumns, int targetBlockRows, int targetBlockColumns)
+    {
+        NativeSize size = (NativeSize)0;
+        lastStatus = NativeMethods2.hdk(pow, target, rows, columns, (int)columnIndices.ljc(), descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), sourceBlockRows, sourceBlockColumns, targetBlockRows, targetBlockColumns, ref size);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+        return size;
+    }
+    /// <summary>
+    /// This is the ComplexNumber form of the two-shape size query.
+    /// </summary>
+    public NativeSize GetBufferSize(Target target, int rows, int columns, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int sourceBlockRows, int sourceBlockColumns, int targetBlockRows, int targetBlockColumns)
+    {
+        NativeSize size = (NativeSize)0;
+        lastStatus = NativeMethods2.hdl(pow, target, rows, columns, (int)columnIndices.ljc(), descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), sourceBlockRows, sourceBlockColumns, targetBlockRows, targetBlockColumns, ref size);
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+        return size;
+    }
+    /// <summary>
+    /// count is passed explicitly here rather than taken from columnIndices. buffer should be at
+    /// least the size returned by the matching GetBufferSize for the same block shape. mode and
+    /// options are forwarded unchanged.
+    /// </summary>
+    public void Dispatch(int rows, int columns, int count, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns, NativeArray<float> outputValues, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Mode2 mode, ExecOptions options, NativeArray<byte> buffer)
+    {
+        lastStatus = NativeMethods2.hdi(pow, rows, columns, count, values.liz(), rowOffsets.liz(), columnIndices.liz(), blockRows, blockColumns, outputValues.liz(), outputOffsets.liz(), outputIndices.liz(), mode, options, buffer.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the double form.
+    /// </summary>
+    public void Dispatch(int rows, int columns, int count, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns, NativeArray<double> outputValues, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Mode2 mode, ExecOptions options, NativeArray<byte> buffer)
+    {
+        lastStatus = NativeMethods2.hdj(pow, rows, columns, count, values.liz(), rowOffsets.liz(), columnIndices.liz(), blockRows, blockColumns, outputValues.liz(), outputOffsets.liz(), outputIndices.liz(), mode, options, buffer.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the Vector2D form.
+    /// </summary>
+    public void Dispatch(int rows, int columns, int count, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns, NativeArray<Vector2D> outputValues, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Mode2 mode, ExecOptions options, NativeArray<byte> buffer)
+    {
+        lastStatus = NativeMethods2.hdk(pow, rows, columns, count, values.liz(), rowOffsets.liz(), columnIndices.liz(), blockRows, blockColumns, outputValues.liz(), outputOffsets.liz(), outputIndices.liz(), mode, options, buffer.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is the ComplexNumber form.
+    /// </summary>
+    public void Dispatch(int rows, int columns, int count, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns, NativeArray<ComplexNumber> outputValues, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Mode2 mode, ExecOptions options, NativeArray<byte> buffer)
+    {
+        lastStatus = NativeMethods2.hdl(pow, rows, columns, count, values.liz(), rowOffsets.liz(), columnIndices.liz(), blockRows, blockColumns, outputValues.liz(), outputOffsets.liz(), outputIndices.liz(), mode, options, buffer.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+    /// <summary>
+    /// This is a structure-only call with a separate block row and column count. It fills C's row
+    /// offsets and column indices without any values.
+    /// </summary>
+    public void Dispatch(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockRows, int blockColumns, BufferArg descriptorC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
+    {
+        lastStatus = NativeMethods2.hdi(pow, target, rows, columns, descriptorA.tnd(), rowOffsetsA.liz(), columnIndicesA.liz(), blockRows, blockColumns, descriptorC.tnd(), rowOffsetsC.liz(), columnIndicesC.liz());
+        if (lastStatus != 0)
+        {
+            throw new NativeException2(lastStatus);
+        }
+    }
+}

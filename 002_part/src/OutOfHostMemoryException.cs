@@ -1,0 +1,9 @@
+/// <summary>
+/// Carries the out-of-host-memory error code to callers.
+/// </summary>
+internal sealed class OutOfHostMemoryException : ResultException
+{
+	public OutOfHostMemoryException() : base(ErrorCode.OutOfHostMemory)
+	{
+	}
+}

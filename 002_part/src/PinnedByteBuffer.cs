@@ -1,0 +1,90 @@
+using System;
+using System.Runtime.InteropServices;
+internal sealed class PinnedByteBuffer : NativeBufferBase
+{
+	private byte[] buffer;
+
+	private int capacity;
+
+	private IntPtr length;
+
+	private GCHandle handle;
+
+	public PinnedByteBuffer(int size)
+	{
+		capacity = size;
+		buffer = new byte[capacity];
+		// Pinning keeps the array from moving, so the address handed to native code stays valid
+		// until the handle is freed.
+		handle = GCHandle.Alloc(buffer, GCHandleType.Pinned);
+		jif = handle.AddrOfPinnedObject();
+		jig = BufferAccess.ReadWrite;
+		length = (IntPtr)capacity;
+	}
+
+	internal override BufferAccess[] GetAccessModes()
+	{
+		return new BufferAccess[2]
+		{
+			BufferAccess.HostPointer,
+			jig
+		};
+	}
+
+	internal override nint[] GetPointers()
+	{
+		if (jii)
+		{
+			throw new ObjectDisposedException(ToString());
+		}
+		// Length comes first, then the address.
+		return new nint[2] { length, jif };
+	}
+
+	public void ReleaseHandle()
+	{
+		if (handle.IsAllocated)
+		{
+			handle.Free();
+		}
+	}
+
+	public string ReadString()
+	{
+		if (jii)
+		{
+			throw new ObjectDisposedException(ToString());
+		}
+		if (!handle.IsAllocated)
+		{
+			return string.Empty;
+		}
+		// Reads exactly length bytes as ANSI text.
+		return Marshal.PtrToStringAnsi(jif, (int)length).Replace("", string.Empty);
+	}
+
+	internal void SetLength(IntPtr newLength)
+	{
+		if (jii)
+		{
+			throw new ObjectDisposedException(ToString());
+		}
+		length = newLength;
+	}
+
+	internal void Reset()
+	{
+		for (int i = 0; i < capacity; i++)
+		{
+			buffer[i] = 0;
+		}
+		// Clearing also restores length to full capacity.
+		length = (IntPtr)capacity;
+	}
+
+	protected override void Dispose(bool disposing)
+	{
+		ReleaseHandle();
+		base.Dispose(disposing);
+	}
+}

@@ -1,0 +1,51 @@
+using System;
+
+internal sealed partial class SlotEnumerator : System.Collections.Generic.IEnumerator<UInt32Vector4>, System.Collections.IEnumerator, System.IDisposable
+{
+	private NativeSize column;
+
+	private NativeSize row;
+
+	/// <summary>
+	/// Column starts at -1 so that the first MoveNext lands on (0, 0).
+	/// </summary>
+	public SlotEnumerator(SlotSource source)
+	{
+		column = (NativeSize)(-1);
+		row = (NativeSize)0;
+		nrj = source;
+	}
+
+	void System.IDisposable.Dispose()
+	{
+	}
+
+	public void Reset()
+	{
+		column = (NativeSize)(-1);
+		row = (NativeSize)0;
+	}
+
+	public UInt32Vector4 Current => nrj[column, row];
+
+	object System.Collections.IEnumerator.Current => nrj[column, row];
+
+	/// <summary>
+	/// Column varies fastest and wraps at nrj.rvy() into the next row.
+	/// </summary>
+	public bool MoveNext()
+	{
+		column += (NativeSize)1;
+		if (column >= nrj.rvy())
+		{
+			column = (NativeSize)0;
+			row += (NativeSize)1;
+		}
+		// Only the row bound from nrj.gqw() ends the walk.
+		if (row >= nrj.gqw())
+		{
+			return false;
+		}
+		return true;
+	}
+}

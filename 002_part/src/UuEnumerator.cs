@@ -1,0 +1,39 @@
+using System.Collections;
+using System.Collections.Generic;
+
+internal sealed partial class UuEnumerator : System.Collections.Generic.IEnumerator<ShortValue2>, System.Collections.IEnumerator, System.IDisposable
+{
+	private NativeSize position;
+
+	public UuEnumerator(aqo source)
+	{
+		// Starts one before the first element, so Current must not be read until MoveNext has
+		// returned true.
+		position = (NativeSize)(-1);
+		oda = source;
+	}
+
+	void System.IDisposable.Dispose()
+	{
+	}
+
+	public void Reset()
+	{
+		position = (NativeSize)(-1);
+	}
+
+	public ShortValue2 Current => oda[position];
+
+	object System.Collections.IEnumerator.Current => oda[position];
+
+	public bool MoveNext()
+	{
+		// An empty source makes the first MoveNext return false.
+		position += 1;
+		if ((long)position >= (long)oda.njr())
+		{
+			return false;
+		}
+		return true;
+	}
+}
