@@ -35,3 +35,10 @@ internal enum ActionKind
     AddHexPassword = 19,
     AddFilePassword = 20
 }
+
+/// <summary>
+/// The licence/edition mode that ShellState holds; its named values live in the hidden bodies.
+/// </summary>
+internal enum ShellMode
+{
+}
