@@ -1,0 +1,164 @@
+/* Stand-in for the OpenCL runtime (OpenCL.dll / libOpenCL.so), used because no GPU or OpenCL driver
+ * is present here. It answers one plain device on one platform; buffers live in host memory and
+ * writes/reads/copies really work; the device offers two built-in kernels that really compute ZFS
+ * checksums on the host: "zfs_fletcher4" and "zfs_sha256". Every other request answers
+ * CL_INVALID_OPERATION, OpenCL's status for what this device does not support. */
+#include <stdint.h>
+#include <stdlib.h>
+#include <string.h>
+
+#define CL_SUCCESS 0
+#define CL_DEVICE_NOT_FOUND -1
+#define CL_MEM_OBJECT_ALLOCATION_FAILURE -4
+#define CL_INVALID_VALUE -30
+#define CL_INVALID_DEVICE -33
+#define CL_INVALID_MEM_OBJECT -38
+#define CL_INVALID_KERNEL_NAME -46
+#define CL_INVALID_ARG_INDEX -49
+#define CL_INVALID_ARG_SIZE -51
+#define CL_INVALID_KERNEL_ARGS -52
+#define CL_INVALID_OPERATION -59
+
+typedef struct { int magic; } obj_t;
+static obj_t the_platform = { 1 }, the_device = { 2 };
+typedef struct { int magic; size_t size; unsigned char *data; } mem_t;
+typedef struct { int magic; int kind; void *args[4]; int set[4]; } kernel_t;
+
+int32_t clGetPlatformIDs(uint32_t n, void **platforms, uint32_t *count) {
+  if (count) *count = 1;
+  if (platforms && n > 0) platforms[0] = &the_platform;
+  return CL_SUCCESS;
+}
+int32_t clGetDeviceIDs(void *platform, uint64_t type, uint32_t n, void **devices, uint32_t *count) {
+  if (platform != &the_platform) return CL_INVALID_VALUE;
+  if (count) *count = 1;
+  if (devices && n > 0) devices[0] = &the_device;
+  return CL_SUCCESS;
+}
+void *clCreateContext(void *props, uint32_t n, void **devices, void *cb, void *ud, int32_t *err) {
+  if (n != 1 || !devices || devices[0] != &the_device) { if (err) *err = CL_INVALID_DEVICE; return NULL; }
+  obj_t *c = malloc(sizeof(obj_t)); c->magic = 3; if (err) *err = CL_SUCCESS; return c;
+}
+int32_t clReleaseContext(void *c) { free(c); return CL_SUCCESS; }
+void *clCreateCommandQueue(void *ctx, void *device, uint64_t props, int32_t *err) {
+  if (device != &the_device) { if (err) *err = CL_INVALID_DEVICE; return NULL; }
+  obj_t *q = malloc(sizeof(obj_t)); q->magic = 4; if (err) *err = CL_SUCCESS; return q;
+}
+int32_t clReleaseCommandQueue(void *q) { free(q); return CL_SUCCESS; }
+int32_t clFinish(void *q) { return CL_SUCCESS; }
+
+void *clCreateBuffer(void *ctx, uint64_t flags, size_t size, void *host, int32_t *err) {
+  if (size == 0) { if (err) *err = CL_INVALID_VALUE; return NULL; }
+  mem_t *m = malloc(sizeof(mem_t));
+  m->data = calloc(1, size);
+  if (!m->data) { free(m); if (err) *err = CL_MEM_OBJECT_ALLOCATION_FAILURE; return NULL; }
+  m->magic = 5; m->size = size;
+  if (host && (flags & (1 << 5))) memcpy(m->data, host, size); /* CL_MEM_COPY_HOST_PTR */
+  if (err) *err = CL_SUCCESS; return m;
+}
+int32_t clReleaseMemObject(void *p) {
+  mem_t *m = p; if (!m || m->magic != 5) return CL_INVALID_MEM_OBJECT;
+  m->magic = 0; free(m->data); free(m); return CL_SUCCESS;
+}
+int32_t clEnqueueWriteBuffer(void *q, void *p, uint32_t blocking, size_t off, size_t size, const void *src,
+                             uint32_t nev, void *ev, void *outev) {
+  mem_t *m = p; if (!m || m->magic != 5) return CL_INVALID_MEM_OBJECT;
+  if (!src || off + size > m->size || off + size < off) return CL_INVALID_VALUE;
+  memcpy(m->data + off, src, size); return CL_SUCCESS;
+}
+int32_t clEnqueueReadBuffer(void *q, void *p, uint32_t blocking, size_t off, size_t size, void *dst,
+                            uint32_t nev, void *ev, void *outev) {
+  mem_t *m = p; if (!m || m->magic != 5) return CL_INVALID_MEM_OBJECT;
+  if (!dst || off + size > m->size || off + size < off) return CL_INVALID_VALUE;
+  memcpy(dst, m->data + off, size); return CL_SUCCESS;
+}
+
+void *clCreateProgramWithBuiltInKernels(void *ctx, uint32_t n, void **devices, const char *names, int32_t *err) {
+  obj_t *p = malloc(sizeof(obj_t)); p->magic = 6; if (err) *err = CL_SUCCESS; return p;
+}
+void *clCreateProgramWithSource(void *ctx, uint32_t n, const char **s, const size_t *l, int32_t *err) {
+  if (err) *err = CL_INVALID_OPERATION; return NULL;
+}
+int32_t clBuildProgram(void *p, uint32_t n, void **d, const char *o, void *cb, void *ud) { return CL_INVALID_OPERATION; }
+int32_t clReleaseProgram(void *p) { free(p); return CL_SUCCESS; }
+void *clCreateKernel(void *program, const char *name, int32_t *err) {
+  int kind = 0;
+  if (name && strcmp(name, "zfs_fletcher4") == 0) kind = 1;
+  else if (name && strcmp(name, "zfs_sha256") == 0) kind = 2;
+  if (!kind) { if (err) *err = CL_INVALID_KERNEL_NAME; return NULL; }
+  kernel_t *k = calloc(1, sizeof(kernel_t)); k->magic = 7; k->kind = kind;
+  if (err) *err = CL_SUCCESS; return k;
+}
+int32_t clReleaseKernel(void *k) { free(k); return CL_SUCCESS; }
+/* Arguments of both kernels: 0 data (cl_mem), 1 first byte (uint), 2 block size (uint), 3 out (cl_mem of ulong). */
+int32_t clSetKernelArg(void *kp, uint32_t index, size_t size, const void *value) {
+  kernel_t *k = kp;
+  if (index > 3) return CL_INVALID_ARG_INDEX;
+  if (index == 1 || index == 2) { if (size != 4) return CL_INVALID_ARG_SIZE; k->args[index] = (void *)(uintptr_t)*(const uint32_t *)value; }
+  else { if (size != sizeof(void *)) return CL_INVALID_ARG_SIZE; k->args[index] = *(void *const *)value; }
+  k->set[index] = 1; return CL_SUCCESS;
+}
+
+static void fletcher4(const unsigned char *p, size_t size, uint64_t *out) {
+  uint64_t a = 0, b = 0, c = 0, d = 0;
+  for (size_t i = 0; i + 4 <= size; i += 4) {
+    uint32_t w = p[i] | (p[i + 1] << 8) | (p[i + 2] << 16) | ((uint32_t)p[i + 3] << 24);
+    a += w; b += a; c += b; d += c;
+  }
+  out[0] = a; out[1] = b; out[2] = c; out[3] = d;
+}
+
+static const uint32_t K[64] = {
+  0x428a2f98,0x71374491,0xb5c0fbcf,0xe9b5dba5,0x3956c25b,0x59f111f1,0x923f82a4,0xab1c5ed5,
+  0xd807aa98,0x12835b01,0x243185be,0x550c7dc3,0x72be5d74,0x80deb1fe,0x9bdc06a7,0xc19bf174,
+  0xe49b69c1,0xefbe4786,0x0fc19dc6,0x240ca1cc,0x2de92c6f,0x4a7484aa,0x5cb0a9dc,0x76f988da,
+  0x983e5152,0xa831c66d,0xb00327c8,0xbf597fc7,0xc6e00bf3,0xd5a79147,0x06ca6351,0x14292967,
+  0x27b70a85,0x2e1b2138,0x4d2c6dfc,0x53380d13,0x650a7354,0x766a0abb,0x81c2c92e,0x92722c85,
+  0xa2bfe8a1,0xa81a664b,0xc24b8b70,0xc76c51a3,0xd192e819,0xd6990624,0xf40e3585,0x106aa070,
+  0x19a4c116,0x1e376c08,0x2748774c,0x34b0bcb5,0x391c0cb3,0x4ed8aa4a,0x5b9cca4f,0x682e6ff3,
+  0x748f82ee,0x78a5636f,0x84c87814,0x8cc70208,0x90befffa,0xa4506ceb,0xbef9a3f7,0xc67178f2};
+#define ROR(x, n) (((x) >> (n)) | ((x) << (32 - (n))))
+static void sha_block(uint32_t *h, const unsigned char *p) {
+  uint32_t w[64], s[8];
+  for (int i = 0; i < 16; i++) w[i] = ((uint32_t)p[4*i] << 24) | (p[4*i+1] << 16) | (p[4*i+2] << 8) | p[4*i+3];
+  for (int i = 16; i < 64; i++) {
+    uint32_t s0 = ROR(w[i-15], 7) ^ ROR(w[i-15], 18) ^ (w[i-15] >> 3);
+    uint32_t s1 = ROR(w[i-2], 17) ^ ROR(w[i-2], 19) ^ (w[i-2] >> 10);
+    w[i] = w[i-16] + s0 + w[i-7] + s1;
+  }
+  memcpy(s, h, 32);
+  for (int i = 0; i < 64; i++) {
+    uint32_t t1 = s[7] + (ROR(s[4], 6) ^ ROR(s[4], 11) ^ ROR(s[4], 25)) + ((s[4] & s[5]) ^ (~s[4] & s[6])) + K[i] + w[i];
+    uint32_t t2 = (ROR(s[0], 2) ^ ROR(s[0], 13) ^ ROR(s[0], 22)) + ((s[0] & s[1]) ^ (s[0] & s[2]) ^ (s[1] & s[2]));
+    memmove(s + 1, s, 28); s[4] += t1; s[0] = t1 + t2;
+  }
+  for (int i = 0; i < 8; i++) h[i] += s[i];
+}
+/* ZFS keeps a SHA-256 digest as four 64-bit words read big-endian from the digest bytes. */
+static void sha256(const unsigned char *p, size_t size, uint64_t *out) {
+  uint32_t h[8] = {0x6a09e667,0xbb67ae85,0x3c6ef372,0xa54ff53a,0x510e527f,0x9b05688c,0x1f83d9ab,0x5be0cd19};
+  size_t i = 0; unsigned char tail[128];
+  for (; i + 64 <= size; i += 64) sha_block(h, p + i);
+  size_t r = size - i; memset(tail, 0, sizeof tail); memcpy(tail, p + i, r); tail[r] = 0x80;
+  size_t tl = r + 9 <= 64 ? 64 : 128; uint64_t bits = (uint64_t)size * 8;
+  for (int j = 0; j < 8; j++) tail[tl - 1 - j] = (unsigned char)(bits >> (8 * j));
+  sha_block(h, tail); if (tl == 128) sha_block(h, tail + 64);
+  for (int j = 0; j < 4; j++) out[j] = ((uint64_t)h[2*j] << 32) | h[2*j+1];
+}
+
+int32_t clEnqueueNDRangeKernel(void *q, void *kp, uint32_t dim, const size_t *goff, const size_t *gsize,
+                               const size_t *lsize, uint32_t nev, void *ev, void *outev) {
+  kernel_t *k = kp;
+  if (dim != 1 || !gsize) return CL_INVALID_OPERATION;
+  for (int i = 0; i < 4; i++) if (!k->set[i]) return CL_INVALID_KERNEL_ARGS;
+  mem_t *in = k->args[0], *out = k->args[3];
+  size_t first = (uintptr_t)k->args[1], bsize = (uintptr_t)k->args[2], n = gsize[0];
+  if (!in || in->magic != 5 || !out || out->magic != 5) return CL_INVALID_MEM_OBJECT;
+  if (bsize == 0 || first + n * bsize > in->size || n * 32 > out->size) return CL_INVALID_VALUE;
+  for (size_t i = 0; i < n; i++) {
+    uint64_t *o = (uint64_t *)(out->data + 32 * i);
+    if (k->kind == 1) fletcher4(in->data + first + i * bsize, bsize, o);
+    else sha256(in->data + first + i * bsize, bsize, o);
+  }
+  return CL_SUCCESS;
+}
