@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Security.Cryptography;
+using Xunit;
+using Xunit.Abstractions;
+using Xunit.Sdk;
+using static GpuLibrary.GpuLibrary;
+
+// A batch that fails on the device leaves its worker behind and the dispatcher refuses every later
+// batch (its leftover-worker check), so the tests run in name order and that one comes last.
+[TestCaseOrderer("ChecksumTests+ByName", "tests")]
+public class ChecksumTests
+{
+    public class ByName : ITestCaseOrderer
+    {
+        public IEnumerable<T> OrderTestCases<T>(IEnumerable<T> cases) where T : ITestCase
+            => cases.OrderBy(c => c.TestMethod.Method.Name, StringComparer.Ordinal);
+    }
+
+    const int WindowSize = 150994944;
+
+    static byte[] Window(int seed)
+    {
+        var data = new byte[WindowSize];
+        var random = new Random(seed);
+        var head = new byte[64 * 1024];
+        random.NextBytes(head);
+        Buffer.BlockCopy(head, 0, data, 0, head.Length);
+        return data;
+    }
+
+    static ulong[] Fletcher4(byte[] data, int start, int size)
+    {
+        ulong a = 0, b = 0, c = 0, d = 0;
+        for (int i = start; i < start + size; i += 4)
+        {
+            a += BitConverter.ToUInt32(data, i); b += a; c += b; d += c;
+        }
+        return new[] { a, b, c, d };
+    }
+
+    static ulong[] Sha256Words(byte[] data, int start, int size)
+    {
+        byte[] digest;
+        using (var sha = SHA256.Create()) digest = sha.ComputeHash(data, start, size);
+        var words = new ulong[4];
+        for (int w = 0; w < 4; w++)
+            for (int i = 0; i < 8; i++) words[w] = (words[w] << 8) | digest[w * 8 + i];
+        return words;
+    }
+
+    static ulong[] Run(ZfsChecksumType type, byte[] window, int size, int offset, int blocks)
+    {
+        string error = string.Empty;
+        glGpuMode mode = glRunBenchmark(1, new[] { 0 }, new[] { size }, type, 1, ref error);
+        Assert.Equal(glGpuMode.OpenCL, mode);
+        var checksums = new ulong[1][] { new ulong[blocks * 4] };
+        glComputeZfsHashes(mode, type, new[] { size }, new[] { offset }, new byte[1][] { new byte[32] },
+            new byte[1][] { window }, new byte[1][] { new byte[32] }, checksums);
+        return checksums[0];
+    }
+
+    [Fact]
+    public void Fletcher4_batch_through_the_dispatcher_matches_the_checksum_computed_here()
+    {
+        byte[] window = Window(1);
+        ulong[] got = Run(ZfsChecksumType.ZfsChecksumType_Fletcher_4, window, 4096, 512, 3);
+        for (int j = 0; j < 3; j++)
+            Assert.Equal(Fletcher4(window, 512 + j * 4096, 4096), new ArraySegment<ulong>(got, j * 4, 4));
+    }
+
+    [Fact]
+    public void Sha256_batch_through_the_dispatcher_matches_the_digest_computed_here()
+    {
+        byte[] window = Window(2);
+        ulong[] got = Run(ZfsChecksumType.ZfsChecksumType_SHA256, window, 1000, 24, 2);
+        for (int j = 0; j < 2; j++)
+            Assert.Equal(Sha256Words(window, 24 + j * 1000, 1000), new ArraySegment<ulong>(got, j * 4, 4));
+    }
+
+    [Fact]
+    public void A_window_shorter_than_144_MiB_is_refused()
+    {
+        Assert.Equal(1, ChecksumDispatcher.Initialize());
+        Assert.Throws<NotSupportedException>(() => glComputeZfsHashes(glGpuMode.OpenCL, ZfsChecksumType.ZfsChecksumType_Fletcher_4,
+            new[] { 512 }, new[] { 0 }, new byte[1][] { new byte[32] }, new byte[1][] { new byte[1024] },
+            new byte[1][] { new byte[32] }, new ulong[1][] { new ulong[4] }));
+    }
+
+    [Fact]
+    public void Z_blocks_past_the_device_window_fail_with_the_device_status_and_later_batches_are_refused()
+    {
+        byte[] window = Window(3);
+        var ex = Assert.Throws<AggregateException>(() => Run(ZfsChecksumType.ZfsChecksumType_Fletcher_4, window, 1 << 20, 0, 145));
+        Assert.Equal(ErrorCode.InvalidValue, Assert.IsAssignableFrom<ResultException>(ex.InnerException).GetErrorCode());
+        Assert.Throws<NotSupportedException>(() => Run(ZfsChecksumType.ZfsChecksumType_Fletcher_4, window, 512, 0, 1));
+    }
+}
