@@ -1,0 +1,15 @@
+/// <summary>
+/// Runs a named piece of work and logs it (minimal: only what the checksum scan uses).
+/// </summary>
+internal static class Logger
+{
+	internal delegate void WorkerDelegate(object state);
+
+	/// <summary>
+	/// Runs worker with state and returns when it is done.
+	/// </summary>
+	internal static void lzd(WorkerDelegate worker, object state, bool background, string name)
+	{
+		worker(state);
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+
+/// <summary>
+/// A dataset's objset record found by the scan (minimal: only what the checksum scan uses). kkm,
+/// the first checksum word of the meta-dnode's block pointer (bytes 160..167 of the record), tells
+/// copies of the same objset apart.
+/// </summary>
+internal sealed class CacheBlock
+{
+	public ulong kkm;
+
+	public byte[] Record;
+
+	public CacheBlock()
+	{
+	}
+
+	/// <summary>
+	/// Takes the 1024-byte objset record at offset; null when fewer bytes are left or the
+	/// meta-dnode's block pointer has no checksum.
+	/// </summary>
+	internal static CacheBlock klr(byte[] data, int offset, int length, bool copy, object parent, object source)
+	{
+		if (length < 1024 || offset + 1024 > data.Length)
+			return null;
+		ulong key = BitConverter.ToUInt64(data, offset + 160);
+		if (key == 0uL)
+			return null;
+		byte[] record = new byte[1024];
+		Buffer.BlockCopy(data, offset, record, 0, 1024);
+		return new CacheBlock { kkm = key, Record = record };
+	}
+}
