@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Security.Cryptography;
 using Xunit;
@@ -95,5 +97,76 @@ public class ChecksumTests
         var ex = Assert.Throws<AggregateException>(() => Run(ZfsChecksumType.ZfsChecksumType_Fletcher_4, window, 1 << 20, 0, 145));
         Assert.Equal(ErrorCode.InvalidValue, Assert.IsAssignableFrom<ResultException>(ex.InnerException).GetErrorCode());
         Assert.Throws<NotSupportedException>(() => Run(ZfsChecksumType.ZfsChecksumType_Fletcher_4, window, 512, 0, 1));
+    }
+
+    // A disk image held in memory, read the way the scan reads a disk.
+    class ImageDisk : DiskBase
+    {
+        readonly byte[] image;
+        public ImageDisk(byte[] image) { this.image = image; }
+        internal override long __nec427c2c4bbc82c9853bd191() => image.Length;
+        internal override bool edj(long offset, byte[] buffer, long count, int bufferOffset, int flags)
+        {
+            Buffer.BlockCopy(image, (int)offset, buffer, bufferOffset, (int)count);
+            return true;
+        }
+    }
+
+    // An objset record: os_type at byte 704, the meta-dnode's block pointer checksum at 64 + 96.
+    static byte[] Objset(byte kind, ulong key)
+    {
+        var record = new byte[2560];
+        for (int i = 0; i < 512; i++) record[i] = (byte)(i * 7 + 1);
+        BitConverter.GetBytes(key).CopyTo(record, 160);
+        record[704] = kind;
+        return record;
+    }
+
+    static ChecksumCache.GpuHashJob Job(byte[] image, HashFlags flags)
+    {
+        var cache = new ChecksumCache();
+        cache.kdq.Add(new ImageDisk(image));
+        return new ChecksumCache.GpuHashJob(cache, flags, 0);
+    }
+
+    [Fact]
+    public void Scan_of_an_image_finds_the_lz4_and_the_zlib_compressed_objsets()
+    {
+        var image = new byte[1 << 20];
+        byte[] lz4 = new byte[4096];
+        int lz4Length = K4os.Compression.LZ4.LZ4Codec.Encode(Objset(2, 0x1111), 0, 2560, lz4, 0, lz4.Length);
+        image[1024 + 2] = (byte)(lz4Length >> 8);
+        image[1024 + 3] = (byte)lz4Length;
+        Buffer.BlockCopy(lz4, 0, image, 1024 + 4, lz4Length);
+        var zlib = new MemoryStream();
+        zlib.WriteByte(0x78); zlib.WriteByte(0x9C);
+        using (var deflate = new DeflateStream(zlib, CompressionMode.Compress, true)) deflate.Write(Objset(1, 0x2222), 0, 2560);
+        zlib.ToArray().CopyTo(image, 20 * 512);
+
+        var job = Job(image, HashFlags.Fletcher4);
+        new ChecksumCache.GpuHashJob.ParallelReader(null) { owner = job, baseOffset = 0 }.ReadSlotsInParallel();
+        HashSlot slot = job.slots[0];
+        Assert.Equal(image.Length, slot.kyc());
+        var worker = new ChecksumCache.GpuHashJob.SectorWorker { slot = slot, buffer = slot.kya(), owner = job };
+        var state = new ScanState();
+        for (long sector = 0; sector < slot.kyc() / 512; sector++) worker.ProcessSector(sector, null, state);
+
+        Assert.Equal(new ulong[] { 0x1111 }, job.kzv.kdu[(int)PoolKind.ObjectSet].Select(b => b.kkm));
+        Assert.Equal(new ulong[] { 0x2222 }, job.kzv.kdu[(int)PoolKind.MOS].Select(b => b.kkm));
+        Assert.Contains(0x1111UL, job.kvj);
+    }
+
+    [Fact]
+    public void After_a_gpu_failure_the_hash_pass_runs_without_the_gpu()
+    {
+        var job = Job(new byte[4096], HashFlags.Fletcher4);
+        job.kuw = true;
+        job.kuv = true;
+        job.kut = glGpuMode.OpenCL;
+        job.slots[0].kxy = new ulong[4];
+        job.slots[0].kyd(4096);
+        job.RunGpuHashes();
+        Assert.Equal(glGpuMode.None, job.kut);
+        Assert.Equal(new ulong[4], job.slots[0].kxy);
     }
 }

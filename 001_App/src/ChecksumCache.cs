@@ -20,7 +20,14 @@ public sealed partial class ChecksumCache
 
 	internal readonly List<DiskBase> kdq = new List<DiskBase>();
 
-	internal xm tkj;
+	// Held as object so the class loads where WPF is missing (the tests run under Mono).
+	private object window;
+
+	internal xm tkj
+	{
+		get { return (xm)window; }
+		set { window = value; }
+	}
 
 	internal ChecksumCache()
 	{
