@@ -1,0 +1,78 @@
+using System;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using Xunit;
+
+public class LicenceCryptoTests
+{
+    static void Md5Of(byte[] data, out ulong low, out ulong high)
+    {
+        var digest = new Md5Digest();
+        low = 0; high = 0;
+        digest.Reset();
+        digest.Append(data);
+        digest.Complete();
+        digest.GetDigest(ref low, ref high);
+    }
+
+    static ulong[] Halves(byte[] digest)
+    {
+        return new[] { BitConverter.ToUInt64(digest, 0), BitConverter.ToUInt64(digest, 8) };
+    }
+
+    [Theory]
+    [InlineData("", "d41d8cd98f00b204e9800998ecf8427e")]
+    [InlineData("abc", "900150983cd24fb0d6963f7d28e17f72")]
+    [InlineData("12345678901234567890123456789012345678901234567890123456789012345678901234567890", "57edf4a22be3c955ac49da2e2107b67a")]
+    public void Md5Digest_gives_the_RFC1321_vectors(string input, string hex)
+    {
+        byte[] expected = Enumerable.Range(0, 16).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
+        byte[] data = Encoding.ASCII.GetBytes(input);
+        Md5Of(data, out ulong low, out ulong high);
+        Assert.Equal(Halves(expected), new[] { low, high });
+        ulong cl = 0, ch = 0;
+        Md5Digest.MD5Calc(data, 0, data.Length, ref cl, ref ch);
+        Assert.Equal(Halves(expected), new[] { cl, ch });
+    }
+
+    [Fact]
+    public void Md5Digest_multi_block_input_in_pieces_matches_framework_md5()
+    {
+        byte[] data = Enumerable.Range(0, 1000).Select(i => (byte)(i * 7 + 3)).ToArray();
+        var digest = new Md5Digest();
+        ulong low = 0, high = 0;
+        digest.Reset();
+        digest.Append(data, 0, 63);
+        digest.Append(data, 63, 200);
+        digest.Append(data, 263, data.Length - 263);
+        digest.Complete();
+        digest.GetDigest(ref low, ref high);
+        using (var md5 = MD5.Create())
+            Assert.Equal(Halves(md5.ComputeHash(data)), new[] { low, high });
+    }
+
+    [Fact]
+    public void Sha256Native_gives_the_FIPS_vectors_incl_empty_and_multi_block()
+    {
+        byte[] abc = Encoding.ASCII.GetBytes("xabc");
+        // SHA-256("abc") = ba7816bf8f01cfea...; the low 64 bits read little-endian.
+        Assert.Equal(0xeacf018fbf1678baUL, Sha256Native.SHA256LoLe(abc, 1, 3));
+        // SHA-256("") = e3b0c44298fc1c14...
+        Assert.Equal(0x141cfc9842c4b0e3UL, Sha256Native.SHA256LoLe(abc, 0, 0));
+        // Two-block FIPS 180-2 vector: 248d6a61d20638b8...
+        byte[] two = Encoding.ASCII.GetBytes("abcdbcdecdefdefgefghfghighijhijkijkljklmklmnlmnomnopnopq");
+        Assert.Equal(0xb83806d2616a8d24UL, Sha256Native.SHA256LoLe(two, 0, (uint)two.Length));
+    }
+
+    [Fact]
+    public void Sha256Native_HashLanes_hashes_eight_sector_offsets_of_4096_bytes()
+    {
+        byte[] buf = Enumerable.Range(0, 16384).Select(i => (byte)(i * 31 + (i >> 8))).ToArray();
+        var result = new ulong[8];
+        Sha256Native.HashLanes(buf, 1024, result);
+        using (var sha = SHA256.Create())
+            for (int lane = 0; lane < 8; lane++)
+                Assert.Equal(BitConverter.ToUInt64(sha.ComputeHash(buf, 1024 + lane * 512, 4096), 0), result[lane]);
+    }
+}
