@@ -1,4 +1,8 @@
 using System.Security.Cryptography;
+using cw = SeedValue;
+using dg = CryptoBase;
+using dv = KeyBlob;
+using eq = ByteCountCalculator;
 
 /// <summary>
 /// Block transform done in managed code by eq. The block sizes are fixed at construction.
@@ -14,9 +18,9 @@ internal sealed class CipherTransform : dg
 	public CipherTransform(bool forEncryption, dv key)
 	{
 		engine = new eq();
-		engine.dnm(forEncryption, key);
-		inputBlockSize = engine.dnn();
-		outputBlockSize = engine.dnp();
+		engine.Configure(forEncryption, key);
+		inputBlockSize = engine.FirstCount();
+		outputBlockSize = engine.SecondCount();
 	}
 
 	public int GetInputBlockSize()
@@ -35,8 +39,8 @@ internal sealed class CipherTransform : dg
 	/// </summary>
 	public int TransformBlock(byte[] input, int inputOffset, int count, byte[] output, int outputOffset, RandomNumberGenerator random)
 	{
-		cw cw = engine.dnt(input, inputOffset, count);
-		cw cw2 = engine.dnv(cw);
-		return engine.dnu(cw2, output, outputOffset);
+		cw cw = engine.CreateSegment(input, inputOffset, count);
+		cw cw2 = engine.Materialize(cw);
+		return engine.WritePadded(cw2, output, outputOffset);
 	}
 }

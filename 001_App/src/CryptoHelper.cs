@@ -1,3 +1,9 @@
+using cw = SeedValue;
+using dl = PrefixedBuffer;
+using dv = KeyBlob;
+using eb = Verifier;
+using h = Hasher;
+
 /// <summary>
 /// Verifies signatures with a signer that is built only once, and signs sets of values by joining
 /// their bytes.
@@ -7,7 +13,7 @@ internal static class CryptoHelper
 	private static eb signer;
 	private static bool initialized;
 
-	private static readonly cw publicExponent = cw.dfu(65537uL);
+	private static readonly cw publicExponent = cw.ljo(65537uL);
 
 	private static readonly byte[] modulus = GetModulus();
 
@@ -76,7 +82,7 @@ internal static class CryptoHelper
 
 		// The signer is built only when a real comparison is about to happen.
 		EnsureInitialized();
-		byte[] computed = h.btv(value, seed, signer, null);
+		byte[] computed = h.hyk(value, seed, signer, null);
 		return BytesEqual(signature, computed);
 	}
 
@@ -125,7 +131,7 @@ internal static class CryptoHelper
 			object[] array2 = values;
 			foreach (object o in array2)
 			{
-				array = h.bty(o);
+				array = h.hyk(o);
 				memoryStream.Write(array, 0, array.Length);
 			}
 
@@ -133,7 +139,7 @@ internal static class CryptoHelper
 		}
 
 		dl dl = new dl(buffer, (long)seed);
-		return dl.dhl(secret);
+		return dl.Unframe(secret);
 	}
 
 	/// <summary>
