@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Text;
 using Xunit;
@@ -74,5 +76,64 @@ public class LicenceCryptoTests
         using (var sha = SHA256.Create())
             for (int lane = 0; lane < 8; lane++)
                 Assert.Equal(BitConverter.ToUInt64(sha.ComputeHash(buf, 1024 + lane * 512, 4096), 0), result[lane]);
+    }
+
+    [Theory]
+    [InlineData(1, "0c60c80f961f0e71f3a9b524af6012062fe037a6")]
+    [InlineData(4096, "4b007901b765489abead49d926f721d065a429c1")]
+    public void Pbkdf2DeriveBytes_gives_the_RFC6070_vectors(int iterations, string hex)
+    {
+        // The 4-byte salt is below what Rfc2898DeriveBytes accepts, so this runs the managed fallback.
+        var kdf = new Pbkdf2DeriveBytes(Encoding.ASCII.GetBytes("password"), Encoding.ASCII.GetBytes("salt"), iterations);
+        byte[] first = kdf.GetBytes(7);
+        byte[] rest = kdf.GetBytes(13);
+        Assert.Equal(hex, BitConverter.ToString(first.Concat(rest).ToArray()).Replace("-", "").ToLowerInvariant());
+    }
+
+    [Fact]
+    public void XteaCipher_gives_the_XXTEA_vector_and_checks_the_range()
+    {
+        byte[] data = new byte[12];
+        XteaCipher.Encrypt(data, 2, 8, new byte[16]);
+        // XXTEA, zero key, two zero words -> 053704ab 575d8c80 (words little-endian).
+        Assert.Equal(new byte[] { 0, 0, 0xab, 0x04, 0x37, 0x05, 0x80, 0x8c, 0x5d, 0x57, 0, 0 }, data);
+        Assert.ThrowsAny<Exception>(() => XteaCipher.Encrypt(new byte[8], 0, 6, new byte[16]));
+    }
+
+    internal sealed class ImageDisk : VirtualDiskBase
+    {
+    }
+
+    static ImageDisk DiskFor(string path)
+    {
+        // VirtualDiskBase's constructor reads a hidden string (ViewGroup), so the disk is made
+        // without it and given the fields a constructed disk starts with.
+        var disk = (ImageDisk)FormatterServices.GetUninitializedObject(typeof(ImageDisk));
+        disk.sdm = NativeMethods.pdy;
+        disk.ebt = path;
+        return disk;
+    }
+
+    [Fact]
+    public void VirtualDiskBase_TryOpen_opens_an_image_and_fails_on_a_missing_path()
+    {
+        string image = Path.GetTempFileName();
+        File.WriteAllBytes(image, new byte[4096]);
+        try
+        {
+            var disk = DiskFor(image);
+            Assert.True(disk.TryOpen());
+            Assert.NotEqual(NativeMethods.pdy, disk.sdm);
+            Assert.True(NativeMethods.ped(disk.sdm));
+        }
+        finally
+        {
+            File.Delete(image);
+        }
+        // The failure message is a hidden string, so the refusal ends in NotSupportedException
+        // rather than the logged false.
+        var missing = DiskFor(image + ".missing");
+        Assert.Throws<NotSupportedException>(() => missing.TryOpen());
+        Assert.Equal(NativeMethods.pdy, missing.sdm);
     }
 }

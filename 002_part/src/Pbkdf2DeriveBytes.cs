@@ -34,7 +34,7 @@ internal sealed class Pbkdf2DeriveBytes : System.Security.Cryptography.DeriveByt
         }
         if (array == null)
         {
-            inner = new PasswordKeyDeriver(password, salt, iterations);
+            inner = inner as PasswordKeyDeriver ?? new PasswordKeyDeriver(password, salt, iterations);
             array = inner.GetBytes(count);
         }
         return array;
