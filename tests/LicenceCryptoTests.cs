@@ -136,4 +136,28 @@ public class LicenceCryptoTests
         Assert.Throws<NotSupportedException>(() => missing.TryOpen());
         Assert.Equal(NativeMethods.pdy, missing.sdm);
     }
+
+    static CacheBlock Block(int id, byte fill)
+    {
+        return new CacheBlock { nve = id, nvf = 4, nvd = new byte[] { fill, fill, fill, fill } };
+    }
+
+    [Fact]
+    public void BlockCache_reuses_the_least_recently_used_slot()
+    {
+        var cache = new BlockCache(new CacheKey(4, 2, 10, 2));
+        cache.Store(Block(1, 0x11));
+        System.Threading.Thread.Sleep(5);
+        cache.Store(Block(2, 0x22));
+        System.Threading.Thread.Sleep(5);
+        var target = new CacheBlock { nvd = new byte[4] };
+        Assert.True(cache.TryGet(1, ref target));   // a read counts as use
+        System.Threading.Thread.Sleep(5);
+        cache.Store(Block(3, 0x33));
+        Assert.False(cache.TryGet(2, ref target));
+        Assert.True(cache.TryGet(3, ref target));
+        Assert.Equal(new byte[] { 0x33, 0x33, 0x33, 0x33 }, target.nvd);
+        Assert.True(cache.TryGet(1, ref target));
+        Assert.Equal(new byte[] { 0x11, 0x11, 0x11, 0x11 }, target.nvd);
+    }
 }
