@@ -105,6 +105,13 @@ public class ChecksumTests
         readonly byte[] image;
         public ImageDisk(byte[] image) { this.image = image; }
         internal override long __nec427c2c4bbc82c9853bd191() => image.Length;
+        public override string ViewGroup { get; set; }
+        public override string DisplayModel { get; set; }
+        internal override void CollectInto(HashSet<ElementNode> a) => a.Add(this);
+        internal override NativeMethods.BusType GetBusType() => NativeMethods.BusType.BusTypeFileBackedVirtual;
+        internal override void SetBusType(NativeMethods.BusType a) { }
+        internal override bool TryOpen() => true;
+        internal override bool IsBusy(HashSet<string> a) => false;
         internal override bool edj(long offset, byte[] buffer, long count, int bufferOffset, int flags)
         {
             Buffer.BlockCopy(image, (int)offset, buffer, bufferOffset, (int)count);

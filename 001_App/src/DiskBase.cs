@@ -1,9 +1,30 @@
+using System;
+using System.Collections.Generic;
+
 /// <summary>
-/// A disk or disk image the scan reads (minimal: only what the checksum scan uses): its length, a
-/// test for ranges known to be empty, and a raw read into a buffer.
+/// A disk in the tree: its path (ebt), the raw read handle (sdm, INVALID_HANDLE_VALUE while
+/// closed), its length, a test for ranges known to be empty and a raw read into a buffer.
 /// </summary>
-internal abstract class DiskBase
+abstract class DiskBase : ElementNode
 {
+    internal IntPtr sdm = NativeMethods.pdy;
+
+    internal string ebt;
+
+    public abstract string ViewGroup { get; set; }
+
+    public abstract string DisplayModel { get; set; }
+
+    internal abstract void CollectInto(HashSet<ElementNode> a);
+
+    internal abstract NativeMethods.BusType GetBusType();
+
+    internal abstract void SetBusType(NativeMethods.BusType a);
+
+    internal abstract bool TryOpen();
+
+    internal abstract bool IsBusy(HashSet<string> a);
+
 	/// <summary>Length in bytes.</summary>
 	internal abstract long __nec427c2c4bbc82c9853bd191();
 

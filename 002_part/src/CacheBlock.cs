@@ -1,12 +1,25 @@
 using System;
 
 /// <summary>
-/// A dataset's objset record found by the scan (minimal: only what the checksum scan uses). kkm,
-/// the first checksum word of the meta-dnode's block pointer (bytes 160..167 of the record), tells
-/// copies of the same objset apart.
+/// Used two ways: as one block held by BlockCache: its data buffer, its ID, the number of bytes it holds and when it
+/// was last used (the slot with the oldest time is reused first); and as a dataset's objset record
+/// found by the scan: kkm, the first checksum word of the meta-dnode's block pointer (bytes
+/// 160..167 of the record), tells copies of the same objset apart.
 /// </summary>
 internal sealed class CacheBlock
 {
+	/// <summary>Data buffer (the cache's block size).</summary>
+	public byte[] nvd;
+
+	/// <summary>Block ID.</summary>
+	public int nve;
+
+	/// <summary>Number of valid bytes in the buffer.</summary>
+	public int nvf;
+
+	/// <summary>Last use; default for a slot never used.</summary>
+	public DateTime nvg;
+
 	public ulong kkm;
 
 	public byte[] Record;
