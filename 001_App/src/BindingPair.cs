@@ -1,3 +1,5 @@
+using Binding = Descriptors.Binding;
+
 internal sealed class BindingPair : ITransformer
 {
     public Binding Left;

@@ -1,0 +1,22 @@
+namespace App.Notices
+{
+    using System.Windows;
+
+    /// <summary>
+    /// Holds a notice banner; its dismiss control (NoticeDismissSet) calls urp() to hide it.
+    /// </summary>
+    public sealed class NoticeHost
+    {
+        private readonly NoticePanel panel;
+
+        public NoticeHost(NoticePanel a)
+        {
+            panel = a;
+        }
+
+        internal void urp()
+        {
+            panel.Visibility = Visibility.Collapsed;
+        }
+    }
+}

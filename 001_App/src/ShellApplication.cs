@@ -1,0 +1,16 @@
+using System.Windows;
+
+/// <summary>
+/// The WPF application: opens the main window on start-up and ends when it closes.
+/// </summary>
+internal sealed class ShellApplication : Application
+{
+    protected override void OnStartup(StartupEventArgs e)
+    {
+        base.OnStartup(e);
+        ShutdownMode = ShutdownMode.OnMainWindowClose;
+        xm window = new xm();
+        MainWindow = window;
+        window.Show();
+    }
+}
