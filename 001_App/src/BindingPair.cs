@@ -1,5 +1,3 @@
-using Binding = Descriptors.Binding;
-
 internal sealed class BindingPair : ITransformer
 {
     public Binding Left;

@@ -1,0 +1,6 @@
+/// <summary>
+/// One side of a BindingPair; the code reads no members.
+/// </summary>
+internal sealed class Binding
+{
+}
