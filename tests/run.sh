@@ -14,7 +14,7 @@ for f in stubs/*/dllmap.fragment; do
   [ -e "$f" ] || continue
   maps="$maps$(sed "s#@OUT@#$out#g" "$f")"$'\n'
 done
-printf '<configuration>\n%s</configuration>\n' "$maps" > "$out/Program.dll.config"
+printf '<configuration>\n%s</configuration>\n' "$maps" > "$out/Program.exe.config"
 export MONO_IOMAP=all
 pkgs=$(dotnet nuget locals global-packages -l | sed "s/^global-packages: //")
 cd "$out"

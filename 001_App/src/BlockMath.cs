@@ -1,5 +1,5 @@
 /// <summary>
-/// Block arithmetic helpers (minimal: only what the checksum scan uses).
+/// Block arithmetic helpers .
 /// </summary>
 internal static class BlockMath
 {
@@ -36,5 +36,10 @@ internal static class BlockMath
 				}
 			}
 		}
+	}
+
+	internal static long ToMegabytes(long bytes)
+	{
+		return bytes / 1048576L;
 	}
 }

@@ -1,18 +1,34 @@
 using System.Diagnostics;
+using System.Text;
 
 /// <summary>
-/// The program's debug log: each entry takes a format and up to ten arguments and writes one trace
-/// line.
+/// Only the members the archive, disk and monitor code use (app-core owns the full type): writes
+/// the message and the non-null values to the trace.
 /// </summary>
 internal static class DebugLog
 {
-    internal static void rib(string format, object a0, object a1, object a2, object a3, object a4, object a5, object a6, object a7, object a8, object a9)
+    internal static bool IsVerbose;
+
+    internal static void Write(string message, object a, object b, object c, object d, object e, object f, object g, object h, object i, object j)
     {
-        Trace.WriteLine(string.Format(format, a0, a1, a2, a3, a4, a5, a6, a7, a8, a9));
+        StringBuilder text = new StringBuilder(message);
+        foreach (object value in new object[] { a, b, c, d, e, f, g, h, i, j })
+        {
+            if (value != null)
+            {
+                text.Append(' ').Append(value);
+            }
+        }
+        Trace.WriteLine(text.ToString());
     }
 
-	internal static void rhw(string format, object a0, object a1, object a2, object a3, object a4, object a5, object a6, object a7, object a8, object a9)
-	{
-		Trace.WriteLine(string.Format(format, a0, a1, a2, a3, a4, a5, a6, a7, a8, a9));
-	}
+    internal static void rib(string message, object a, object b, object c, object d, object e, object f, object g, object h, object i, object j)
+    {
+        Write(message, a, b, c, d, e, f, g, h, i, j);
+    }
+
+    internal static void rhw(string message, object a, object b, object c, object d, object e, object f, object g, object h, object i, object j)
+    {
+        Write(message, a, b, c, d, e, f, g, h, i, j);
+    }
 }

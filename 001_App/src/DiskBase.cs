@@ -2,10 +2,11 @@ using System;
 using System.Collections.Generic;
 
 /// <summary>
-/// A disk in the tree: its path (ebt), the raw read handle (sdm, INVALID_HANDLE_VALUE while
-/// closed), its length, a test for ranges known to be empty and a raw read into a buffer.
+/// A disk or disk image opened for raw reading: `sdm` is the open handle (NativeMethods.pdy when
+/// closed), `ebt` the path it is opened from; its length, a test for ranges known to be empty
+/// and a raw read into a buffer.
 /// </summary>
-abstract class DiskBase : ElementNode
+internal abstract class DiskBase : ElementNode
 {
     internal IntPtr sdm = NativeMethods.pdy;
 
@@ -15,14 +16,15 @@ abstract class DiskBase : ElementNode
 
     public abstract string DisplayModel { get; set; }
 
-    internal abstract void CollectInto(HashSet<ElementNode> a);
-
     internal abstract NativeMethods.BusType GetBusType();
 
     internal abstract void SetBusType(NativeMethods.BusType a);
 
     internal abstract bool TryOpen();
 
+    /// <summary>
+    /// True while the disk is in use by one of the named jobs.
+    /// </summary>
     internal abstract bool IsBusy(HashSet<string> a);
 
 	/// <summary>Length in bytes.</summary>

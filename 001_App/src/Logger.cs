@@ -1,5 +1,7 @@
+using System.Diagnostics;
+
 /// <summary>
-/// Runs a named piece of work and logs it (minimal: only what the checksum scan uses).
+/// Runs a named piece of work and logs it, or writes one line to the log.
 /// </summary>
 internal static class Logger
 {
@@ -11,5 +13,10 @@ internal static class Logger
 	internal static void lzd(WorkerDelegate worker, object state, bool background, string name)
 	{
 		worker(state);
+	}
+
+	internal static void lze(string message)
+	{
+		Trace.WriteLine(message);
 	}
 }
