@@ -182,7 +182,7 @@ internal sealed class DatabaseException : DbException, ISerializable
 
     private static string FormatMessage(ResultCode code, string message)
     {
-        return MessageFormatter.Format(CultureInfo.CurrentCulture, "SQL logic error{0}{1}", new object[]
+        return MessageFormatter.Format(CultureInfo.CurrentCulture, "{0}{1}{2}", new object[]
         {
             GetErrorMessage(code),
             Environment.NewLine,

@@ -1,9 +1,9 @@
 /// <summary>
-/// Mapping error that passes DeviceTypes.MapFailure to its base class.
+/// Mapping error that passes ErrorCode.MapFailure to ResultException, as MapFailureError in msil.cs does.
 /// </summary>
-internal sealed class MapFailureException : BaseMappingException
+internal sealed class MapFailureException : ResultException
 {
-	public MapFailureException() : base(DeviceTypes.MapFailure)
+	public MapFailureException() : base(ErrorCode.MapFailure)
 	{
 	}
 }
