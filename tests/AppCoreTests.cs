@@ -1,0 +1,109 @@
+using System;
+using System.IO;
+using System.Threading;
+using Xunit;
+
+public class AppCoreTests
+{
+    [Fact]
+    public void ParallelRunner_For_over_a_short_range_runs_every_index_inline_as_worker_0()
+    {
+        // Fewer than ten items per worker: run on the calling thread with worker index 0.
+        int count = 10 * GcInfo.gds - 1;
+        long sum = 0;
+        int otherWorker = 0;
+        ParallelRunner.For("sum", 5, 5 + count, (i, worker) =>
+        {
+            sum += i;
+            if (worker != 0) otherWorker++;
+        }, ParallelMode.Any);
+        Assert.Equal((long)count * (5 + 5 + count - 1) / 2, sum);
+        Assert.Equal(0, otherWorker);
+    }
+
+    [Fact]
+    public void ParallelRunner_For_over_a_long_range_builds_a_pooled_runner_whose_name_is_hidden()
+    {
+        // The pooled path starts a runner, whose constructor reads a hidden string.
+        var ex = Assert.Throws<NotSupportedException>(() =>
+            ParallelRunner.For("sum", 0, 10 * GcInfo.gds, (i, worker) => { }, ParallelMode.Any));
+        Assert.Contains("-1424884310", ex.Message);
+    }
+
+    [Fact]
+    public void ParallelRunner_For_and_ForEach_do_nothing_once_shutdown_is_set()
+    {
+        bool saved = GcInfo.gdr;
+        GcInfo.gdr = true;
+        try
+        {
+            int calls = 0;
+            ParallelRunner.For("sum", 0, 5, (i, worker) => calls++, ParallelMode.Any);
+            ParallelRunner.ForEach("each", new System.Collections.Generic.List<object> { 1 }, null, (s, item, worker) => calls++, ParallelMode.Any);
+            Assert.Null(ParallelRunner.BeginFor("sum", 0, 5, (i, worker) => calls++, ParallelMode.Any));
+            Assert.Equal(0, calls);
+        }
+        finally
+        {
+            GcInfo.gdr = saved;
+        }
+    }
+
+    private static ArchiveReader Archive(byte[] data, long entryOffset, out ArchiveHandle handle, out int entry)
+    {
+        var image = new byte[entryOffset + data.Length + 64];
+        for (int i = 0; i < image.Length; i++) image[i] = 0xEE;
+        Array.Copy(data, 0, image, entryOffset, data.Length);
+        handle = new ArchiveHandle(new MemoryStream(image));
+        var reader = new ArchiveReader();
+        entry = reader.AddEntry(new ArchiveEntry(entryOffset, data.Length));
+        return reader;
+    }
+
+    [Fact]
+    public void SegmentStream_reads_the_entry_bytes_across_blocks_and_zeroes_past_its_end()
+    {
+        var data = new byte[20000];
+        new Random(7).NextBytes(data);
+        var reader = Archive(data, 100, out var handle, out var entry);
+        using (var stream = new SegmentStream("entry", handle, reader, entry, 8192L))
+        {
+            foreach (long p in new long[] { 0, 8191, 8192, 16383, 16384, 19999, 3 })
+            {
+                Assert.Equal(data[p], stream[p]);
+            }
+            // The last block is short: its tail reads as zero, not as the archive's next bytes.
+            Assert.Equal(0, stream[20005]);
+            // A block wholly past the end is zero.
+            Assert.Equal(0, stream[30000]);
+        }
+    }
+
+    [Fact]
+    public void GifLengthScanner_opens_its_stream_under_a_hidden_name()
+    {
+        // GIF89a, 1x1, no tables, one image, trailer: FindTrailerEnd would scan it, but naming
+        // its stream reads a hidden string first.
+        byte[] gif = { 71, 73, 70, 56, 57, 97, 1, 0, 1, 0, 0, 0, 0, 44, 0, 0, 0, 0, 1, 0, 1, 0, 0, 2, 2, 68, 1, 0, 59 };
+        var reader = Archive(gif, 0, out var handle, out var entry);
+        var ex = Assert.Throws<NotSupportedException>(() => GifLengthScanner.FindTrailerEnd(reader, handle, entry, null, 0, 0));
+        Assert.Contains("-1424937076", ex.Message);
+    }
+
+    [Fact]
+    public void DatabaseException_maps_a_result_code_to_its_message_and_HResult()
+    {
+        var busy = new DatabaseException(ResultCode.Busy, "while saving");
+        Assert.Equal("database is locked" + Environment.NewLine + "while saving", busy.Message);
+        Assert.Equal(5, busy.ErrorCode);
+        Assert.Equal(unchecked((int)0x87AF00AA), busy.HResult);
+
+        // An extended code (busy/recovery) keeps its own number but maps through its primary code.
+        var recovery = new DatabaseException((ResultCode)261, "x");
+        Assert.Equal(261, recovery.ErrorCode);
+        Assert.Equal(busy.HResult, recovery.HResult);
+
+        // Done is a success code: its HResult has no failure bit.
+        Assert.Equal(0x07AF0065, new DatabaseException(ResultCode.Done, "x").HResult);
+    }
+}
