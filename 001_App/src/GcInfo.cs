@@ -13,6 +13,18 @@ internal static class GcInfo
     internal static volatile bool gdr;
 
     /// <summary>
+    /// The folder path with a directory separator at its end, so a sub-folder name can be appended.
+    /// </summary>
+    internal static string geu(string folder)
+    {
+        if (folder.Length == 0 || folder[folder.Length - 1] == System.IO.Path.DirectorySeparatorChar || folder[folder.Length - 1] == System.IO.Path.AltDirectorySeparatorChar)
+        {
+            return folder;
+        }
+        return folder + System.IO.Path.DirectorySeparatorChar;
+    }
+
+    /// <summary>
     /// A loop or work item of a kind the runner has no branch for.
     /// </summary>
     internal sealed class UnknownModeException : Exception
