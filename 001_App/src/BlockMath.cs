@@ -1,45 +1,68 @@
 /// <summary>
-/// Block arithmetic helpers .
+/// Size arithmetic: rounding to a multiple and byte-to-megabyte conversion.
 /// </summary>
 internal static class BlockMath
 {
-	/// <summary>
-	/// Rounds value down to a whole number of units (e.g. bytes to whole 512-byte sectors).
-	/// </summary>
-	internal static long snh(long value, long unit)
-	{
-		return value - value % unit;
-	}
+    /// <summary>
+    /// value rounded up to the next multiple of unit.
+    /// </summary>
+    internal static long sng(long value, long unit)
+    {
+        return checked((value + unit - 1L) / unit * unit);
+    }
 
-	/// <summary>
-	/// Holds one lazily made item per index.
-	/// </summary>
-	internal sealed class ChunkHolder<T> where T : class
-	{
-		private readonly T[] items;
+    /// <summary>
+    /// value rounded down to a multiple of unit.
+    /// </summary>
+    internal static long snh(long value, long unit)
+    {
+        return value / unit * unit;
+    }
 
-		private readonly System.Func<int, T> factory;
+    internal static long ToMegabytes(long bytes)
+    {
+        return bytes / 1048576L;
+    }
 
-		internal ChunkHolder(int count, System.Func<int, T> factory)
-		{
-			items = new T[count];
-			this.factory = factory;
-		}
+    /// <summary>
+    /// A fixed set of chunks, each built on first use by the factory from its index.
+    /// </summary>
+    internal sealed class ChunkHolder<T> where T : class
+    {
+        private readonly T[] chunks;
 
-		internal T this[int index]
-		{
-			get
-			{
-				lock (items)
-				{
-					return items[index] ?? (items[index] = factory(index));
-				}
-			}
-		}
-	}
+        private readonly System.Func<int, T> factory;
 
-	internal static long ToMegabytes(long bytes)
-	{
-		return bytes / 1048576L;
-	}
+        public ChunkHolder(int count, System.Func<int, T> factory)
+        {
+            chunks = new T[count];
+            this.factory = factory;
+        }
+
+        public int Count
+        {
+            get { return chunks.Length; }
+        }
+
+        public T this[int index]
+        {
+            get
+            {
+                T chunk = chunks[index];
+                if (chunk == null)
+                {
+                    lock (chunks)
+                    {
+                        chunk = chunks[index];
+                        if (chunk == null)
+                        {
+                            chunk = factory(index);
+                            chunks[index] = chunk;
+                        }
+                    }
+                }
+                return chunk;
+            }
+        }
+    }
 }

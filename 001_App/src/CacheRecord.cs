@@ -1,9 +1,6 @@
 /// <summary>
-/// A block found by the scan, filed under its checksum key (minimal: only what the checksum scan uses).
+/// An entry kept per key in the checksum cache's shards. No caller in this build reads a member.
 /// </summary>
 internal sealed class CacheRecord
 {
-	public long Offset;
-
-	public int Length;
 }

@@ -1,42 +1,57 @@
 using System;
-using System.IO;
 
 /// <summary>
-/// Only the members the session archive, the disk reader and the status monitor use (app-core
-/// owns the full type).
+/// Process-wide run state shared by the pooled loops: gds is the number of worker threads,
+/// gdt how many of them take work, gdr the shutdown flag that makes every loop return at once.
 /// </summary>
 internal static class GcInfo
 {
+    internal static int gds = Math.Max(1, Environment.ProcessorCount);
+
+    internal static int gdt = gds;
+
+    internal static volatile bool gdr;
+
     /// <summary>
-    /// Thrown when saved or read data is incomplete or wrong.
+    /// The folder path with a directory separator at its end, so a sub-folder name can be appended.
     /// </summary>
-    internal sealed class ReadException : Exception
+    internal static string geu(string folder)
     {
-        internal ReadException(string message) : base(message)
+        if (folder.Length == 0 || folder[folder.Length - 1] == System.IO.Path.DirectorySeparatorChar || folder[folder.Length - 1] == System.IO.Path.AltDirectorySeparatorChar)
+        {
+            return folder;
+        }
+        return folder + System.IO.Path.DirectorySeparatorChar;
+    }
+
+    /// <summary>
+    /// A loop or work item of a kind the runner has no branch for.
+    /// </summary>
+    internal sealed class UnknownModeException : Exception
+    {
+        public UnknownModeException()
         {
         }
     }
 
     /// <summary>
-    /// Thrown when a native call reports an error.
+    /// A native (kernel32) call that reported failure.
     /// </summary>
     internal sealed class NativeCallException : Exception
     {
-        internal NativeCallException(string message) : base(message)
+        public NativeCallException(string message) : base(message)
         {
         }
     }
 
     /// <summary>
-    /// The folder path with one trailing separator.
+    /// Saved data that can't be read back.
     /// </summary>
-    internal static string geu(string path)
+    internal sealed class ReadException : Exception
     {
-        if (path.EndsWith(Path.DirectorySeparatorChar.ToString(), StringComparison.Ordinal))
+        public ReadException(string message) : base(message)
         {
-            return path;
         }
-        return path + Path.DirectorySeparatorChar;
     }
 
     internal static string GetGpuInfo()

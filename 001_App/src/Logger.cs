@@ -1,22 +1,32 @@
-using System.Diagnostics;
+using System;
+using System.Threading;
 
 /// <summary>
-/// Runs a named piece of work and logs it, or writes one line to the log.
+/// Log lines and named worker threads.
 /// </summary>
 internal static class Logger
 {
-	internal delegate void WorkerDelegate(object state);
+    internal delegate void WorkerDelegate(object state);
 
-	/// <summary>
-	/// Runs worker with state and returns when it is done.
-	/// </summary>
-	internal static void lzd(WorkerDelegate worker, object state, bool background, string name)
-	{
-		worker(state);
-	}
+    internal static void lze(string message)
+    {
+        DebugLog.Write(message, null, null, null, null, null, null, null, null, null, null);
+    }
 
-	internal static void lze(string message)
-	{
-		Trace.WriteLine(message);
-	}
+    /// <summary>
+    /// Runs worker(state) on a new thread with the given name; unless runAsync is set, returns only
+    /// when the worker has finished.
+    /// </summary>
+    internal static Thread lzd(WorkerDelegate worker, object state, bool runAsync, string name)
+    {
+        Thread thread = new Thread(delegate () { worker(state); });
+        thread.Name = name;
+        thread.IsBackground = true;
+        thread.Start();
+        if (!runAsync)
+        {
+            thread.Join();
+        }
+        return thread;
+    }
 }

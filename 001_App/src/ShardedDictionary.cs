@@ -1,15 +1,20 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// A dictionary for one shard of keys, made for a given number of shard bits (minimal: only what
-/// the checksum scan uses).
+/// One shard of a key space split by key bits: a dictionary that knows how many low key bits
+/// (shard index width plus shift) select it.
 /// </summary>
 internal sealed class ShardedDictionary<TKey, TValue> : Dictionary<TKey, TValue>
 {
-	internal readonly int ShardBits;
+    private readonly int shardBits;
 
-	internal ShardedDictionary(int shardBits)
-	{
-		ShardBits = shardBits;
-	}
+    public ShardedDictionary(int shardBits)
+    {
+        this.shardBits = shardBits;
+    }
+
+    internal int ShardBits
+    {
+        get { return shardBits; }
+    }
 }

@@ -17,4 +17,9 @@ internal class ResultException : Exception
 	{
 		return code;
 	}
+
+	internal ErrorCode Code
+	{
+		get { return code; }
+	}
 }
