@@ -224,9 +224,9 @@ internal struct ByteScalar : IArithmetic, IComponentCounted
     }
 
     /// <summary>
-    /// The explicit interface form returns a code for the component type rather than a count.
+    /// Returns a code for the component type rather than a count.
     /// </summary>
-    CodeValue IComponentCounted.ComponentCount()
+    public CodeValue GetCode()
     {
         return CodeValue.Byte;
     }

@@ -6,168 +6,168 @@ using System.Runtime.InteropServices;
 /// Single float wrapper with implicit conversions both ways, so plain floats mix freely with it in
 /// arithmetic.
 /// </summary>
-internal struct ScalarValue : IArithmetic, IComponentCounted
+internal struct FloatScalar : IArithmetic, IComponentCounted
 {
 	public float Value;
 
-	public ScalarValue(float value)
+	public FloatScalar(float value)
 	{
 		Value = value;
 	}
 
-	public static ScalarValue Add(ScalarValue left, ScalarValue right)
+	public static FloatScalar Add(FloatScalar left, FloatScalar right)
 	{
-		return new ScalarValue(left.Value + right.Value);
+		return new FloatScalar(left.Value + right.Value);
 	}
 
-	public static ScalarValue Add(ScalarValue left, float right)
+	public static FloatScalar Add(FloatScalar left, float right)
 	{
-		return new ScalarValue(left.Value + right);
+		return new FloatScalar(left.Value + right);
 	}
 
-	public static ScalarValue Add(float left, ScalarValue right)
+	public static FloatScalar Add(float left, FloatScalar right)
 	{
-		return new ScalarValue(left + right.Value);
+		return new FloatScalar(left + right.Value);
 	}
 
-	public static ScalarValue Subtract(ScalarValue left, ScalarValue right)
+	public static FloatScalar Subtract(FloatScalar left, FloatScalar right)
 	{
-		return new ScalarValue(left.Value - right.Value);
+		return new FloatScalar(left.Value - right.Value);
 	}
 
-	public static ScalarValue Subtract(ScalarValue left, float right)
+	public static FloatScalar Subtract(FloatScalar left, float right)
 	{
-		return new ScalarValue(left.Value - right);
+		return new FloatScalar(left.Value - right);
 	}
 
-	public static ScalarValue Subtract(float left, ScalarValue right)
+	public static FloatScalar Subtract(float left, FloatScalar right)
 	{
-		return new ScalarValue(left - right.Value);
+		return new FloatScalar(left - right.Value);
 	}
 
-	public static ScalarValue Multiply(ScalarValue left, ScalarValue right)
+	public static FloatScalar Multiply(FloatScalar left, FloatScalar right)
 	{
-		return new ScalarValue(left.Value * right.Value);
+		return new FloatScalar(left.Value * right.Value);
 	}
 
-	public static ScalarValue Multiply(ScalarValue left, float right)
+	public static FloatScalar Multiply(FloatScalar left, float right)
 	{
-		return new ScalarValue(left.Value * right);
+		return new FloatScalar(left.Value * right);
 	}
 
-	public static ScalarValue Multiply(float left, ScalarValue right)
+	public static FloatScalar Multiply(float left, FloatScalar right)
 	{
-		return new ScalarValue(left * right.Value);
+		return new FloatScalar(left * right.Value);
 	}
 
 	/// <summary>
 	/// Float division, so a zero divisor gives infinity or NaN instead of throwing.
 	/// </summary>
-	public static ScalarValue Divide(ScalarValue left, ScalarValue right)
+	public static FloatScalar Divide(FloatScalar left, FloatScalar right)
 	{
-		return new ScalarValue(left.Value / right.Value);
+		return new FloatScalar(left.Value / right.Value);
 	}
 
-	public static ScalarValue Divide(ScalarValue left, float right)
+	public static FloatScalar Divide(FloatScalar left, float right)
 	{
-		return new ScalarValue(left.Value / right);
+		return new FloatScalar(left.Value / right);
 	}
 
-	public static ScalarValue Divide(float left, ScalarValue right)
+	public static FloatScalar Divide(float left, FloatScalar right)
 	{
-		return new ScalarValue(left / right.Value);
+		return new FloatScalar(left / right.Value);
 	}
 
-	public static float ToFloat(ScalarValue value)
+	public static float ToFloat(FloatScalar value)
 	{
 		return value.Value;
 	}
 
-	public static ScalarValue FromFloat(float value)
+	public static FloatScalar FromFloat(float value)
 	{
-		return new ScalarValue(value);
+		return new FloatScalar(value);
 	}
 
-	public static ScalarValue operator +(ScalarValue left, ScalarValue right)
-	{
-		return Add(left, right);
-	}
-
-	public static ScalarValue operator +(ScalarValue left, float right)
+	public static FloatScalar operator +(FloatScalar left, FloatScalar right)
 	{
 		return Add(left, right);
 	}
 
-	public static ScalarValue operator +(float left, ScalarValue right)
+	public static FloatScalar operator +(FloatScalar left, float right)
 	{
 		return Add(left, right);
 	}
 
-	public static ScalarValue operator -(ScalarValue left, ScalarValue right)
+	public static FloatScalar operator +(float left, FloatScalar right)
+	{
+		return Add(left, right);
+	}
+
+	public static FloatScalar operator -(FloatScalar left, FloatScalar right)
 	{
 		return Subtract(left, right);
 	}
 
-	public static ScalarValue operator -(ScalarValue left, float right)
+	public static FloatScalar operator -(FloatScalar left, float right)
 	{
 		return Subtract(left, right);
 	}
 
-	public static ScalarValue operator -(float left, ScalarValue right)
+	public static FloatScalar operator -(float left, FloatScalar right)
 	{
 		return Subtract(left, right);
 	}
 
-	public static ScalarValue operator *(ScalarValue left, ScalarValue right)
+	public static FloatScalar operator *(FloatScalar left, FloatScalar right)
 	{
 		return Multiply(left, right);
 	}
 
-	public static ScalarValue operator *(ScalarValue left, float right)
+	public static FloatScalar operator *(FloatScalar left, float right)
 	{
 		return Multiply(left, right);
 	}
 
-	public static ScalarValue operator *(float left, ScalarValue right)
+	public static FloatScalar operator *(float left, FloatScalar right)
 	{
 		return Multiply(left, right);
 	}
 
-	public static ScalarValue operator /(ScalarValue left, ScalarValue right)
+	public static FloatScalar operator /(FloatScalar left, FloatScalar right)
 	{
 		return Divide(left, right);
 	}
 
-	public static ScalarValue operator /(ScalarValue left, float right)
+	public static FloatScalar operator /(FloatScalar left, float right)
 	{
 		return Divide(left, right);
 	}
 
-	public static ScalarValue operator /(float left, ScalarValue right)
+	public static FloatScalar operator /(float left, FloatScalar right)
 	{
 		return Divide(left, right);
 	}
 
-	public static bool operator ==(ScalarValue left, ScalarValue right)
+	public static bool operator ==(FloatScalar left, FloatScalar right)
 	{
 		return left.ValueEquals(right);
 	}
 
-	public static bool operator !=(ScalarValue left, ScalarValue right)
+	public static bool operator !=(FloatScalar left, FloatScalar right)
 	{
 		return !(left == right);
 	}
 
 	/// <summary>
-	/// Implicit in both directions; an overload taking float can also receive a ScalarValue and the
+	/// Implicit in both directions; an overload taking float can also receive a FloatScalar and the
 	/// other way round, so new overloads can make calls ambiguous.
 	/// </summary>
-	public static implicit operator float(ScalarValue value)
+	public static implicit operator float(FloatScalar value)
 	{
 		return ToFloat(value);
 	}
 
-	public static implicit operator ScalarValue(float value)
+	public static implicit operator FloatScalar(float value)
 	{
 		return FromFloat(value);
 	}
@@ -176,15 +176,15 @@ internal struct ScalarValue : IArithmetic, IComponentCounted
 	{
 		if (obj == null)
 			return false;
-		if (!(obj is ScalarValue))
+		if (!(obj is FloatScalar))
 			return false;
-		ScalarValue other = (ScalarValue)obj;
+		FloatScalar other = (FloatScalar)obj;
 		// Float ==, so a NaN value is never equal to itself even though Equals is called on the
 		// same instance.
 		return Value == other.Value;
 	}
 
-	public bool ValueEquals(ScalarValue other)
+	public bool ValueEquals(FloatScalar other)
 	{
 		return Value == other.Value;
 	}
@@ -202,33 +202,33 @@ internal struct ScalarValue : IArithmetic, IComponentCounted
 	/// <summary>
 	/// Math.Min and Math.Max pass NaN through when either side is NaN.
 	/// </summary>
-	public static ScalarValue Min(ScalarValue left, ScalarValue right)
+	public static FloatScalar Min(FloatScalar left, FloatScalar right)
 	{
-		return new ScalarValue(Math.Min(left.Value, right.Value));
+		return new FloatScalar(Math.Min(left.Value, right.Value));
 	}
 
-	public static ScalarValue Max(ScalarValue left, ScalarValue right)
+	public static FloatScalar Max(FloatScalar left, FloatScalar right)
 	{
-		return new ScalarValue(Math.Max(left.Value, right.Value));
+		return new FloatScalar(Math.Max(left.Value, right.Value));
 	}
 
-	uint IComponentCounted.GetComponentCount()
+	public uint GetComponentCount()
 	{
 		return 1u;
 	}
 
-	CodeValue IArithmetic.GetCodeValue()
+	public CodeValue GetCodeValue()
 	{
 		return CodeValue.Float;
 	}
 
 	public static uint GetSize()
 	{
-		return (uint)Marshal.SizeOf(typeof(ScalarValue));
+		return (uint)Marshal.SizeOf(typeof(FloatScalar));
 	}
 
 	public uint NativeSize
 	{
-		get { return (uint)Marshal.SizeOf<ScalarValue>(this); }
+		get { return (uint)Marshal.SizeOf<FloatScalar>(this); }
 	}
 }

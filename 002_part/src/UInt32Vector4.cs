@@ -216,9 +216,9 @@ internal struct UInt32Vector4 : IArithmetic, IComponentCounted
     }
 
     /// <summary>
-    /// The explicit interface form returns a code for the component type rather than a count.
+    /// Returns a code for the component type rather than a count.
     /// </summary>
-    CodeValue IComponentCounted.ComponentCount()
+    public CodeValue GetCode()
     {
         return CodeValue.UInt32;
     }

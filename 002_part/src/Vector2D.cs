@@ -270,7 +270,7 @@ internal struct Vector2D : IArithmetic, IComponentCounted
 
 	public static bool operator ==(FloatScalar left, Vector2D right)
 	{
-		return left.ValueEquals(right);
+		return right.ValueEquals(left);
 	}
 
 	public static bool operator !=(FloatScalar left, Vector2D right)
@@ -339,12 +339,12 @@ internal struct Vector2D : IArithmetic, IComponentCounted
 		get { return (uint)Marshal.SizeOf<Vector2D>(this); }
 	}
 
-	uint IComponentCounted.GetComponentCount()
+	public uint GetComponentCount()
 	{
 		return 2u;
 	}
 
-	CodeValue IArithmetic.GetCodeValue()
+	public CodeValue GetCodeValue()
 	{
 		return CodeValue.Float;
 	}
