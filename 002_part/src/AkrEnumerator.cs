@@ -4,6 +4,8 @@ using System.Collections.Generic;
 
 internal sealed partial class AkrEnumerator : System.Collections.Generic.IEnumerator<ULongValue>, System.Collections.IEnumerator, System.IDisposable
 {
+	private aql ocx;
+
 	private NativeSize position;
 
 	public AkrEnumerator(aql source)

@@ -1,5 +1,7 @@
 internal sealed partial class AkrEnumerator2 : System.Collections.Generic.IEnumerator<ULongValue>, System.Collections.IEnumerator, System.IDisposable
 {
+    private KernelInfoArray oon;
+
     private NativeSize index;
 
     void System.IDisposable.Dispose()

@@ -4,6 +4,8 @@ using System.Collections.Generic;
 
 internal sealed partial class AzqEnumerator : System.Collections.Generic.IEnumerator<Vector2D>, System.Collections.IEnumerator, System.IDisposable
 {
+	private aqk oev;
+
 	private NativeSize position;
 
 	public AzqEnumerator(aqk source)

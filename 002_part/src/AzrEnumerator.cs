@@ -4,6 +4,8 @@ using System.Collections.Generic;
 
 internal sealed partial class AzrEnumerator : System.Collections.Generic.IEnumerator<FloatScalar>, System.Collections.IEnumerator, System.IDisposable
 {
+	private aqf odu;
+
 	private NativeSize position;
 
 	public AzrEnumerator(aqf source)

@@ -4,6 +4,8 @@ using System.Collections.Generic;
 
 internal sealed partial class BhuEnumerator : System.Collections.Generic.IEnumerator<Int32Vector3>, System.Collections.IEnumerator, System.IDisposable
 {
+	private aqe ocr;
+
 	private NativeSize position;
 
 	public BhuEnumerator(aqe source)

@@ -1,5 +1,7 @@
 internal sealed partial class BhuEnumerator2 : System.Collections.Generic.IEnumerator<Int32Vector3>, System.Collections.IEnumerator, System.IDisposable
 {
+    private ResultInfoArray ori;
+
     private NativeSize index;
 
     void System.IDisposable.Dispose()

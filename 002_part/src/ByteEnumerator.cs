@@ -4,6 +4,8 @@ using System.Collections.Generic;
 
 internal sealed partial class ByteEnumerator : System.Collections.Generic.IEnumerator<byte>, System.Collections.IEnumerator, System.IDisposable
 {
+	private aqn oes;
+
 	private NativeSize position;
 
 	public ByteEnumerator(aqn source)

@@ -4,6 +4,8 @@ using System.Collections.Generic;
 
 internal sealed partial class CellGridEnumerator : IEnumerator<Cell>, IEnumerator, IDisposable
 {
+    private CellGrid2 _grid;
+
     private NativeSize _column;
     private NativeSize _row;
 

@@ -2,6 +2,8 @@ using System;
 
 internal sealed partial class CellPairEnumerator : System.Collections.Generic.IEnumerator<ComplexNumber>, System.Collections.IEnumerator, System.IDisposable
 {
+	private CellPairSource nrf;
+
 	private NativeSize column;
 
 	private NativeSize row;

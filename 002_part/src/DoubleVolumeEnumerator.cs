@@ -2,6 +2,8 @@ using System;
 
 internal sealed partial class DoubleVolumeEnumerator : System.Collections.Generic.IEnumerator<double>, System.Collections.IEnumerator, System.IDisposable
 {
+	private DoubleSource nol;
+
 	private NativeSize column;
 
 	private NativeSize row;

@@ -4,6 +4,8 @@ using System.Collections.Generic;
 
 internal sealed partial class NqGridEnumerator : IEnumerator<Int64Vector2>, IEnumerator, IDisposable
 {
+    private Int64Vector2Grid grid;
+
     /// <summary>
     /// Column and row of the current cell. The walk is row by row, with x varying fastest.
     /// </summary>
@@ -70,6 +72,8 @@ internal sealed partial class NqGridEnumerator : IEnumerator<Int64Vector2>, IEnu
 }
 internal sealed partial class IntGridEnumerator : IEnumerator<int>, IEnumerator, IDisposable
 {
+    private IntGrid grid;
+
     private NativeSize x;
     private NativeSize y;
     /// <summary>
@@ -124,6 +128,8 @@ internal sealed partial class IntGridEnumerator : IEnumerator<int>, IEnumerator,
 }
 internal sealed partial class AkyGridEnumerator : IEnumerator<DoubleScalar>, IEnumerator, IDisposable
 {
+    private DoubleScalarGrid grid;
+
     private NativeSize x;
     private NativeSize y;
     /// <summary>
@@ -178,6 +184,8 @@ internal sealed partial class AkyGridEnumerator : IEnumerator<DoubleScalar>, IEn
 }
 internal sealed partial class ArwGridEnumerator : IEnumerator<UShort2>, IEnumerator, IDisposable
 {
+    private UShort2Grid grid;
+
     private NativeSize x;
     private NativeSize y;
     /// <summary>
@@ -286,6 +294,8 @@ internal sealed partial class AcnGridEnumerator : IEnumerator<Block>, IEnumerato
 }
 internal sealed partial class NtGridEnumerator : IEnumerator<ByteScalar>, IEnumerator, IDisposable
 {
+    private ByteScalarGrid grid;
+
     private NativeSize x;
     private NativeSize y;
     /// <summary>
@@ -340,6 +350,8 @@ internal sealed partial class NtGridEnumerator : IEnumerator<ByteScalar>, IEnume
 }
 internal sealed partial class ArvGridEnumerator : IEnumerator<UInt3>, IEnumerator, IDisposable
 {
+    private UInt3Grid grid;
+
     private NativeSize x;
     private NativeSize y;
     /// <summary>

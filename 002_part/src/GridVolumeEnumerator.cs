@@ -2,6 +2,8 @@ using System;
 
 internal sealed partial class GridVolumeEnumerator : System.Collections.Generic.IEnumerator<UShortValue>, System.Collections.IEnumerator, System.IDisposable
 {
+	private GridSource nlk;
+
 	private NativeSize column;
 
 	private NativeSize row;

@@ -2,6 +2,8 @@ using System;
 
 internal sealed partial class MatrixVolumeEnumerator : System.Collections.Generic.IEnumerator<UInt2Vector>, System.Collections.IEnumerator, System.IDisposable
 {
+	private MatrixSource nmg;
+
 	private NativeSize column;
 
 	private NativeSize row;

@@ -2,6 +2,8 @@ using System;
 
 internal sealed partial class PairEnumerator : System.Collections.Generic.IEnumerator<Segment>, System.Collections.IEnumerator, System.IDisposable
 {
+	private PairSource npa;
+
 	private NativeSize column;
 
 	private NativeSize row;

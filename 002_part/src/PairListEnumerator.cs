@@ -2,6 +2,8 @@ using System;
 
 internal sealed partial class PairListEnumerator : System.Collections.Generic.IEnumerator<Column>, System.Collections.IEnumerator, System.IDisposable
 {
+	private PairListSource npe;
+
 	private NativeSize column;
 
 	private NativeSize row;

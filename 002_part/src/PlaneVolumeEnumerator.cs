@@ -2,6 +2,8 @@ using System;
 
 internal sealed partial class PlaneVolumeEnumerator : System.Collections.Generic.IEnumerator<FloatVector4>, System.Collections.IEnumerator, System.IDisposable
 {
+	private PlaneSource noq;
+
 	private NativeSize column;
 
 	private NativeSize row;

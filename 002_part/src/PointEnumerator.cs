@@ -2,6 +2,8 @@ using System;
 
 internal sealed partial class PointEnumerator : System.Collections.Generic.IEnumerator<UInt16Vector3>, System.Collections.IEnumerator, System.IDisposable
 {
+	private PointSource npi;
+
 	private NativeSize column;
 
 	private NativeSize row;

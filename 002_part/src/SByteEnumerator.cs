@@ -2,6 +2,8 @@ using System;
 
 internal sealed partial class SByteEnumerator : System.Collections.Generic.IEnumerator<sbyte>, System.Collections.IEnumerator, System.IDisposable
 {
+	private SByteSource nse;
+
 	private NativeSize column;
 
 	private NativeSize row;

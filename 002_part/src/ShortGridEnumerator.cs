@@ -4,6 +4,8 @@ using System.Collections.Generic;
 
 internal sealed partial class ShortGridEnumerator : IEnumerator<short>, IEnumerator, IDisposable
 {
+    private Int16Grid _grid;
+
     private NativeSize _column;
     private NativeSize _row;
 

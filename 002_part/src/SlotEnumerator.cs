@@ -2,6 +2,8 @@ using System;
 
 internal sealed partial class SlotEnumerator : System.Collections.Generic.IEnumerator<UInt32Vector4>, System.Collections.IEnumerator, System.IDisposable
 {
+	private SlotSource nrj;
+
 	private NativeSize column;
 
 	private NativeSize row;

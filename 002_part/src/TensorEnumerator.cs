@@ -2,6 +2,8 @@ using System;
 
 internal sealed partial class TensorEnumerator : System.Collections.Generic.IEnumerator<LongScalar>, System.Collections.IEnumerator, System.IDisposable
 {
+	private TensorSource nna;
+
 	private NativeSize column;
 
 	private NativeSize row;

@@ -2,6 +2,8 @@ using System;
 
 internal sealed partial class ValueEnumerator2 : System.Collections.Generic.IEnumerator<ByteVector2>, System.Collections.IEnumerator, System.IDisposable
 {
+	private ValueSource nsi;
+
 	private NativeSize column;
 
 	private NativeSize row;

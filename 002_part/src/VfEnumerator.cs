@@ -4,6 +4,8 @@ using System.Collections.Generic;
 
 internal sealed partial class VfEnumerator : System.Collections.Generic.IEnumerator<ByteVector4>, System.Collections.IEnumerator, System.IDisposable
 {
+	private aqp ocu;
+
 	private NativeSize position;
 
 	public VfEnumerator(aqp source)

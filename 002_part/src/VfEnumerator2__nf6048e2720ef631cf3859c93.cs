@@ -1,5 +1,7 @@
 internal sealed partial class VfEnumerator2 : System.Collections.Generic.IEnumerator<ByteVector4>, System.Collections.IEnumerator, System.IDisposable
 {
+    private SymbolArray ooq;
+
     private NativeSize index;
 
     void System.IDisposable.Dispose()

@@ -2,6 +2,8 @@ using System;
 
 internal sealed partial class VolumeEnumerator : System.Collections.Generic.IEnumerator<Cell2>, System.Collections.IEnumerator, System.IDisposable
 {
+	private VolumeSource nlf;
+
 	private NativeSize column;
 
 	private NativeSize row;

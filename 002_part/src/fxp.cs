@@ -1,5 +1,7 @@
 internal sealed partial class CellVolumeEnumerator:System.Collections.Generic.IEnumerator<FloatScalar>,System.Collections.IEnumerator,System.IDisposable
 {
+  private CellVolume source;
+
   /// <summary>
   /// x starts at -1 so that the first MoveNext lands on (0,0,0). Current read before that uses x =
   /// -1.
@@ -113,6 +115,8 @@ public Chunk Current
 }
 internal sealed partial class UintVolumeEnumerator:System.Collections.Generic.IEnumerator<uint>,System.Collections.IEnumerator,System.IDisposable
 {
+  private UintVolume source;
+
   /// <summary>
   /// Same walk as CellVolumeEnumerator: x fastest, then y, then z, starting at x = -1.
   /// </summary>
@@ -167,6 +171,8 @@ public uint Current
 }
 internal sealed partial class ChunkVolumeEnumerator:System.Collections.Generic.IEnumerator<ULongVector2>,System.Collections.IEnumerator,System.IDisposable
 {
+  private ChunkVolume source;
+
   /// <summary>
   /// Same walk as CellVolumeEnumerator: x fastest, then y, then z, starting at x = -1.
   /// </summary>
@@ -221,6 +227,8 @@ public ULongVector2 Current
 }
 internal sealed partial class VectorVolumeEnumerator:System.Collections.Generic.IEnumerator<ShortPair>,System.Collections.IEnumerator,System.IDisposable
 {
+  private VectorVolume source;
+
   /// <summary>
   /// Same walk as CellVolumeEnumerator: x fastest, then y, then z, starting at x = -1.
   /// </summary>
@@ -275,6 +283,8 @@ public ShortPair Current
 }
 internal sealed partial class TileVolumeEnumerator:System.Collections.Generic.IEnumerator<MatrixElement>,System.Collections.IEnumerator,System.IDisposable
 {
+  private TileVolume source;
+
   /// <summary>
   /// Same walk as CellVolumeEnumerator: x fastest, then y, then z, starting at x = -1.
   /// </summary>
@@ -329,6 +339,8 @@ public MatrixElement Current
 }
 internal sealed partial class ByteVolumeEnumerator:System.Collections.Generic.IEnumerator<Int4Vector>,System.Collections.IEnumerator,System.IDisposable
 {
+  private ByteVolume source;
+
   /// <summary>
   /// Same walk as CellVolumeEnumerator: x fastest, then y, then z, starting at x = -1.
   /// </summary>
@@ -479,6 +491,8 @@ private static void WriteGroup(System.IO.Stream destination,uint group,int pads)
 }
 internal sealed partial class SpanGridEnumerator:System.Collections.Generic.IEnumerator<LongScalar>,System.Collections.IEnumerator,System.IDisposable
 {
+  private SpanGrid source;
+
   /// <summary>
   /// Row-major walk: x fastest, then y. Starting at x = -1 makes the first MoveNext land on (0,0).
   /// </summary>
@@ -528,6 +542,8 @@ public LongScalar Current
 }
 internal sealed partial class KeyGridEnumerator:System.Collections.Generic.IEnumerator<FloatVector4>,System.Collections.IEnumerator,System.IDisposable
 {
+  private KeyGrid source;
+
   /// <summary>
   /// Same row-major walk as SpanGridEnumerator.
   /// </summary>
@@ -575,6 +591,8 @@ public FloatVector4 Current
 }
 internal sealed partial class DoubleGridEnumerator:System.Collections.Generic.IEnumerator<double>,System.Collections.IEnumerator,System.IDisposable
 {
+  private DoubleGrid source;
+
   /// <summary>
   /// Same row-major walk as SpanGridEnumerator.
   /// </summary>
@@ -622,6 +640,8 @@ public double Current
 }
 internal sealed partial class LevelGridEnumerator:System.Collections.Generic.IEnumerator<UShortValue>,System.Collections.IEnumerator,System.IDisposable
 {
+  private LevelGrid source;
+
   /// <summary>
   /// Same row-major walk as SpanGridEnumerator.
   /// </summary>
@@ -669,6 +689,8 @@ public UShortValue Current
 }
 internal sealed partial class PairGridEnumerator:System.Collections.Generic.IEnumerator<SByteVector3>,System.Collections.IEnumerator,System.IDisposable
 {
+  private PairGrid source;
+
   /// <summary>
   /// Same row-major walk as SpanGridEnumerator.
   /// </summary>
@@ -716,6 +738,8 @@ public SByteVector3 Current
 }
 internal sealed partial class ValueGridEnumerator:System.Collections.Generic.IEnumerator<Cell2>,System.Collections.IEnumerator,System.IDisposable
 {
+  private ValueGrid source;
+
   /// <summary>
   /// Same row-major walk as SpanGridEnumerator.
   /// </summary>
@@ -763,6 +787,8 @@ public Cell2 Current
 }
 internal sealed partial class MarkerGridEnumerator:System.Collections.Generic.IEnumerator<UInt2Vector>,System.Collections.IEnumerator,System.IDisposable
 {
+  private MarkerGrid source;
+
   /// <summary>
   /// Same row-major walk as SpanGridEnumerator.
   /// </summary>

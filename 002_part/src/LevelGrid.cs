@@ -1,0 +1,41 @@
+using System;
+
+/// <summary>
+/// Views caller-provided memory as a width x height grid of UShortValue elements stored with the
+/// column index fastest, then the row; the memory is never allocated or freed here, and the indexer
+/// does no bounds check. Walked by LevelGridEnumerator.
+/// </summary>
+internal sealed class LevelGrid
+{
+    private readonly IntPtr handle;
+    private readonly NativeSize width;
+    private readonly NativeSize height;
+
+    public LevelGrid(IntPtr pointer, NativeSize width, NativeSize height)
+    {
+        handle = pointer;
+        this.width = width;
+        this.height = height;
+    }
+
+    public IntPtr GetHandle()
+    {
+        return handle;
+    }
+
+    public NativeSize GetWidth()
+    {
+        return width;
+    }
+
+    public NativeSize GetHeight()
+    {
+        return height;
+    }
+
+    public unsafe UShortValue this[NativeSize column, NativeSize row]
+    {
+        get { return ((UShortValue*)handle)[(long)column + (long)width * (long)row]; }
+        set { ((UShortValue*)handle)[(long)column + (long)width * (long)row] = value; }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+
+/// <summary>
+/// Views caller-provided memory as a run of FloatScalar elements; the memory is never allocated or
+/// freed here, and the indexer does no bounds check. Walked by AzrEnumerator.
+/// </summary>
+internal sealed class aqf
+{
+    private readonly IntPtr handle;
+    private readonly NativeSize length;
+
+    public aqf(IntPtr pointer, NativeSize length)
+    {
+        handle = pointer;
+        this.length = length;
+    }
+
+    public IntPtr GetHandle()
+    {
+        return handle;
+    }
+
+    public NativeSize nfb()
+    {
+        return length;
+    }
+
+    public unsafe FloatScalar this[NativeSize index]
+    {
+        get { return ((FloatScalar*)handle)[(long)index]; }
+        set { ((FloatScalar*)handle)[(long)index] = value; }
+    }
+}
