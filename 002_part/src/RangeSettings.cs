@@ -34,5 +34,5 @@ internal sealed class RangeSettings : ByteSource
 	/// <summary>
 	/// Always reports 3 for this type.
 	/// </summary>
-	public override byte ReadByte => 3;
+	public override byte ReadByte() => 3;
 }
