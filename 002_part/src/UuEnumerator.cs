@@ -3,6 +3,8 @@ using System.Collections.Generic;
 
 internal sealed partial class UuEnumerator : System.Collections.Generic.IEnumerator<ShortValue2>, System.Collections.IEnumerator, System.IDisposable
 {
+	private aqo oda;
+
 	private NativeSize position;
 
 	public UuEnumerator(aqo source)

@@ -1,5 +1,7 @@
 internal sealed partial class UuEnumerator2 : System.Collections.Generic.IEnumerator<ShortValue2>, System.Collections.IEnumerator, System.IDisposable
 {
+    private ContextInfoArray oql;
+
     private NativeSize index;
 
     void System.IDisposable.Dispose()

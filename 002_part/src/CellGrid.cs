@@ -1,0 +1,41 @@
+using System;
+
+/// <summary>
+/// Views caller-provided memory as a width x height grid of ShortValue2 elements stored with the
+/// column index fastest, then the row; the memory is never allocated or freed here, and the indexer
+/// does no bounds check. Walked by GridEnumerator.
+/// </summary>
+internal sealed class CellGrid
+{
+    private readonly IntPtr handle;
+    private readonly NativeSize width;
+    private readonly NativeSize height;
+
+    public CellGrid(IntPtr pointer, NativeSize width, NativeSize height)
+    {
+        handle = pointer;
+        this.width = width;
+        this.height = height;
+    }
+
+    public IntPtr GetHandle()
+    {
+        return handle;
+    }
+
+    public NativeSize GetWidth()
+    {
+        return width;
+    }
+
+    public NativeSize GetHeight()
+    {
+        return height;
+    }
+
+    public unsafe ShortValue2 this[NativeSize column, NativeSize row]
+    {
+        get { return ((ShortValue2*)handle)[(long)column + (long)width * (long)row]; }
+        set { ((ShortValue2*)handle)[(long)column + (long)width * (long)row] = value; }
+    }
+}

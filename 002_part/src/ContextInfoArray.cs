@@ -1,0 +1,33 @@
+using System;
+
+/// <summary>
+/// Views caller-provided memory as a run of ShortValue2 elements; the memory is never allocated or
+/// freed here, and the indexer does no bounds check. Walked by UuEnumerator2.
+/// </summary>
+internal sealed class ContextInfoArray
+{
+    private readonly IntPtr handle;
+    private readonly NativeSize length;
+
+    public ContextInfoArray(IntPtr pointer, NativeSize length)
+    {
+        handle = pointer;
+        this.length = length;
+    }
+
+    public IntPtr GetHandle()
+    {
+        return handle;
+    }
+
+    public NativeSize oqj()
+    {
+        return length;
+    }
+
+    public unsafe ShortValue2 this[NativeSize index]
+    {
+        get { return ((ShortValue2*)handle)[(long)index]; }
+        set { ((ShortValue2*)handle)[(long)index] = value; }
+    }
+}
