@@ -24,7 +24,7 @@ public class ValueTypesTests
         Assert.Equal(0.44f, quotient.X, 5);
         Assert.Equal(0.08f, quotient.Y, 5);
 
-        FloatScalar three = 3f;
+        ScalarValue three = 3f;
         Assert.True(three == new Vector2D(3f));
         Assert.True(new Vector2D(3f) == three);
         Assert.False(three == new Vector2D(3f, 1f));

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-internal sealed partial class AzrEnumerator : System.Collections.Generic.IEnumerator<FloatScalar>, System.Collections.IEnumerator, System.IDisposable
+internal sealed partial class AzrEnumerator : System.Collections.Generic.IEnumerator<ScalarValue>, System.Collections.IEnumerator, System.IDisposable
 {
 	private aqf odu;
 
@@ -25,7 +25,7 @@ internal sealed partial class AzrEnumerator : System.Collections.Generic.IEnumer
 		position = (NativeSize)(-1);
 	}
 
-	public FloatScalar Current => odu[position];
+	public ScalarValue Current => odu[position];
 
 	object System.Collections.IEnumerator.Current => odu[position];
 

@@ -1,7 +1,7 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height x depth volume of FloatScalar elements stored
+/// Views caller-provided memory as a width x height x depth volume of ScalarValue elements stored
 /// with the column index fastest, then the row, then the layer; the memory is never allocated or
 /// freed here, and the indexer does no bounds check. Walked by CellVolumeEnumerator.
 /// </summary>
@@ -40,9 +40,9 @@ internal sealed class CellVolume
         return depth;
     }
 
-    public unsafe FloatScalar this[NativeSize column, NativeSize row, NativeSize layer]
+    public unsafe ScalarValue this[NativeSize column, NativeSize row, NativeSize layer]
     {
-        get { return ((FloatScalar*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
-        set { ((FloatScalar*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)] = value; }
+        get { return ((ScalarValue*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
+        set { ((ScalarValue*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)] = value; }
     }
 }

@@ -811,7 +811,7 @@ internal sealed partial class RecordEnumerator2 : IEnumerator<Int4Vector>, IEnum
     }
 }
 
-internal sealed partial class SectionEnumerator : IEnumerator<FloatScalar>, IEnumerator, IDisposable
+internal sealed partial class SectionEnumerator : IEnumerator<ScalarValue>, IEnumerator, IDisposable
 {
     private NativeSize _index;
 
@@ -831,7 +831,7 @@ internal sealed partial class SectionEnumerator : IEnumerator<FloatScalar>, IEnu
         _index = (NativeSize)(-1);
     }
 
-    public FloatScalar Current
+    public ScalarValue Current
     {
         get { return _collection[_index]; }
     }

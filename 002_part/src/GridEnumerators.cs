@@ -191,7 +191,7 @@ internal sealed class TileStatEnumerator : IEnumerator<MatrixElement>, IEnumerat
 	}
 }
 
-internal sealed class RegionEnumerator : IEnumerator<FloatScalar>, IEnumerator, IDisposable {
+internal sealed class RegionEnumerator : IEnumerator<ScalarValue>, IEnumerator, IDisposable {
 	private readonly RegionGrid grid;
 
 	private NativeSize column;
@@ -212,7 +212,7 @@ internal sealed class RegionEnumerator : IEnumerator<FloatScalar>, IEnumerator, 
 		row = (NativeSize)0;
 	}
 
-	public FloatScalar Current {
+	public ScalarValue Current {
 		get { return grid[column, row]; }
 	}
 

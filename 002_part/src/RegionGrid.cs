@@ -1,7 +1,7 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of FloatScalar elements stored with the
+/// Views caller-provided memory as a width x height grid of ScalarValue elements stored with the
 /// column index fastest, then the row; the memory is never allocated or freed here, and the indexer
 /// does no bounds check. Walked by RegionEnumerator.
 /// </summary>
@@ -33,9 +33,9 @@ internal sealed class RegionGrid
         return height;
     }
 
-    public unsafe FloatScalar this[NativeSize column, NativeSize row]
+    public unsafe ScalarValue this[NativeSize column, NativeSize row]
     {
-        get { return ((FloatScalar*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((FloatScalar*)handle)[(long)column + (long)width * (long)row] = value; }
+        get { return ((ScalarValue*)handle)[(long)column + (long)width * (long)row]; }
+        set { ((ScalarValue*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

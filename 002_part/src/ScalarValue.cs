@@ -6,168 +6,168 @@ using System.Runtime.InteropServices;
 /// Single float wrapper with implicit conversions both ways, so plain floats mix freely with it in
 /// arithmetic.
 /// </summary>
-internal struct FloatScalar : IArithmetic, IComponentCounted
+internal struct ScalarValue : IArithmetic, IComponentCounted
 {
 	public float Value;
 
-	public FloatScalar(float value)
+	public ScalarValue(float value)
 	{
 		Value = value;
 	}
 
-	public static FloatScalar Add(FloatScalar left, FloatScalar right)
+	public static ScalarValue Add(ScalarValue left, ScalarValue right)
 	{
-		return new FloatScalar(left.Value + right.Value);
+		return new ScalarValue(left.Value + right.Value);
 	}
 
-	public static FloatScalar Add(FloatScalar left, float right)
+	public static ScalarValue Add(ScalarValue left, float right)
 	{
-		return new FloatScalar(left.Value + right);
+		return new ScalarValue(left.Value + right);
 	}
 
-	public static FloatScalar Add(float left, FloatScalar right)
+	public static ScalarValue Add(float left, ScalarValue right)
 	{
-		return new FloatScalar(left + right.Value);
+		return new ScalarValue(left + right.Value);
 	}
 
-	public static FloatScalar Subtract(FloatScalar left, FloatScalar right)
+	public static ScalarValue Subtract(ScalarValue left, ScalarValue right)
 	{
-		return new FloatScalar(left.Value - right.Value);
+		return new ScalarValue(left.Value - right.Value);
 	}
 
-	public static FloatScalar Subtract(FloatScalar left, float right)
+	public static ScalarValue Subtract(ScalarValue left, float right)
 	{
-		return new FloatScalar(left.Value - right);
+		return new ScalarValue(left.Value - right);
 	}
 
-	public static FloatScalar Subtract(float left, FloatScalar right)
+	public static ScalarValue Subtract(float left, ScalarValue right)
 	{
-		return new FloatScalar(left - right.Value);
+		return new ScalarValue(left - right.Value);
 	}
 
-	public static FloatScalar Multiply(FloatScalar left, FloatScalar right)
+	public static ScalarValue Multiply(ScalarValue left, ScalarValue right)
 	{
-		return new FloatScalar(left.Value * right.Value);
+		return new ScalarValue(left.Value * right.Value);
 	}
 
-	public static FloatScalar Multiply(FloatScalar left, float right)
+	public static ScalarValue Multiply(ScalarValue left, float right)
 	{
-		return new FloatScalar(left.Value * right);
+		return new ScalarValue(left.Value * right);
 	}
 
-	public static FloatScalar Multiply(float left, FloatScalar right)
+	public static ScalarValue Multiply(float left, ScalarValue right)
 	{
-		return new FloatScalar(left * right.Value);
+		return new ScalarValue(left * right.Value);
 	}
 
 	/// <summary>
 	/// Float division, so a zero divisor gives infinity or NaN instead of throwing.
 	/// </summary>
-	public static FloatScalar Divide(FloatScalar left, FloatScalar right)
+	public static ScalarValue Divide(ScalarValue left, ScalarValue right)
 	{
-		return new FloatScalar(left.Value / right.Value);
+		return new ScalarValue(left.Value / right.Value);
 	}
 
-	public static FloatScalar Divide(FloatScalar left, float right)
+	public static ScalarValue Divide(ScalarValue left, float right)
 	{
-		return new FloatScalar(left.Value / right);
+		return new ScalarValue(left.Value / right);
 	}
 
-	public static FloatScalar Divide(float left, FloatScalar right)
+	public static ScalarValue Divide(float left, ScalarValue right)
 	{
-		return new FloatScalar(left / right.Value);
+		return new ScalarValue(left / right.Value);
 	}
 
-	public static float ToFloat(FloatScalar value)
+	public static float ToFloat(ScalarValue value)
 	{
 		return value.Value;
 	}
 
-	public static FloatScalar FromFloat(float value)
+	public static ScalarValue FromFloat(float value)
 	{
-		return new FloatScalar(value);
+		return new ScalarValue(value);
 	}
 
-	public static FloatScalar operator +(FloatScalar left, FloatScalar right)
-	{
-		return Add(left, right);
-	}
-
-	public static FloatScalar operator +(FloatScalar left, float right)
+	public static ScalarValue operator +(ScalarValue left, ScalarValue right)
 	{
 		return Add(left, right);
 	}
 
-	public static FloatScalar operator +(float left, FloatScalar right)
+	public static ScalarValue operator +(ScalarValue left, float right)
 	{
 		return Add(left, right);
 	}
 
-	public static FloatScalar operator -(FloatScalar left, FloatScalar right)
+	public static ScalarValue operator +(float left, ScalarValue right)
+	{
+		return Add(left, right);
+	}
+
+	public static ScalarValue operator -(ScalarValue left, ScalarValue right)
 	{
 		return Subtract(left, right);
 	}
 
-	public static FloatScalar operator -(FloatScalar left, float right)
+	public static ScalarValue operator -(ScalarValue left, float right)
 	{
 		return Subtract(left, right);
 	}
 
-	public static FloatScalar operator -(float left, FloatScalar right)
+	public static ScalarValue operator -(float left, ScalarValue right)
 	{
 		return Subtract(left, right);
 	}
 
-	public static FloatScalar operator *(FloatScalar left, FloatScalar right)
+	public static ScalarValue operator *(ScalarValue left, ScalarValue right)
 	{
 		return Multiply(left, right);
 	}
 
-	public static FloatScalar operator *(FloatScalar left, float right)
+	public static ScalarValue operator *(ScalarValue left, float right)
 	{
 		return Multiply(left, right);
 	}
 
-	public static FloatScalar operator *(float left, FloatScalar right)
+	public static ScalarValue operator *(float left, ScalarValue right)
 	{
 		return Multiply(left, right);
 	}
 
-	public static FloatScalar operator /(FloatScalar left, FloatScalar right)
+	public static ScalarValue operator /(ScalarValue left, ScalarValue right)
 	{
 		return Divide(left, right);
 	}
 
-	public static FloatScalar operator /(FloatScalar left, float right)
+	public static ScalarValue operator /(ScalarValue left, float right)
 	{
 		return Divide(left, right);
 	}
 
-	public static FloatScalar operator /(float left, FloatScalar right)
+	public static ScalarValue operator /(float left, ScalarValue right)
 	{
 		return Divide(left, right);
 	}
 
-	public static bool operator ==(FloatScalar left, FloatScalar right)
+	public static bool operator ==(ScalarValue left, ScalarValue right)
 	{
 		return left.ValueEquals(right);
 	}
 
-	public static bool operator !=(FloatScalar left, FloatScalar right)
+	public static bool operator !=(ScalarValue left, ScalarValue right)
 	{
 		return !(left == right);
 	}
 
 	/// <summary>
-	/// Implicit in both directions; an overload taking float can also receive a FloatScalar and the
+	/// Implicit in both directions; an overload taking float can also receive a ScalarValue and the
 	/// other way round, so new overloads can make calls ambiguous.
 	/// </summary>
-	public static implicit operator float(FloatScalar value)
+	public static implicit operator float(ScalarValue value)
 	{
 		return ToFloat(value);
 	}
 
-	public static implicit operator FloatScalar(float value)
+	public static implicit operator ScalarValue(float value)
 	{
 		return FromFloat(value);
 	}
@@ -176,15 +176,15 @@ internal struct FloatScalar : IArithmetic, IComponentCounted
 	{
 		if (obj == null)
 			return false;
-		if (!(obj is FloatScalar))
+		if (!(obj is ScalarValue))
 			return false;
-		FloatScalar other = (FloatScalar)obj;
+		ScalarValue other = (ScalarValue)obj;
 		// Float ==, so a NaN value is never equal to itself even though Equals is called on the
 		// same instance.
 		return Value == other.Value;
 	}
 
-	public bool ValueEquals(FloatScalar other)
+	public bool ValueEquals(ScalarValue other)
 	{
 		return Value == other.Value;
 	}
@@ -202,14 +202,14 @@ internal struct FloatScalar : IArithmetic, IComponentCounted
 	/// <summary>
 	/// Math.Min and Math.Max pass NaN through when either side is NaN.
 	/// </summary>
-	public static FloatScalar Min(FloatScalar left, FloatScalar right)
+	public static ScalarValue Min(ScalarValue left, ScalarValue right)
 	{
-		return new FloatScalar(Math.Min(left.Value, right.Value));
+		return new ScalarValue(Math.Min(left.Value, right.Value));
 	}
 
-	public static FloatScalar Max(FloatScalar left, FloatScalar right)
+	public static ScalarValue Max(ScalarValue left, ScalarValue right)
 	{
-		return new FloatScalar(Math.Max(left.Value, right.Value));
+		return new ScalarValue(Math.Max(left.Value, right.Value));
 	}
 
 	public uint GetComponentCount()
@@ -224,11 +224,11 @@ internal struct FloatScalar : IArithmetic, IComponentCounted
 
 	public static uint GetSize()
 	{
-		return (uint)Marshal.SizeOf(typeof(FloatScalar));
+		return (uint)Marshal.SizeOf(typeof(ScalarValue));
 	}
 
 	public uint NativeSize
 	{
-		get { return (uint)Marshal.SizeOf<FloatScalar>(this); }
+		get { return (uint)Marshal.SizeOf<ScalarValue>(this); }
 	}
 }

@@ -3,7 +3,7 @@ using System.Globalization;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// Complex number with X as the real part and Y as the imaginary part; a plain float or FloatScalar
+/// Complex number with X as the real part and Y as the imaginary part; a plain float or ScalarValue
 /// acts as a value with zero imaginary part.
 /// </summary>
 internal struct Vector2D : IArithmetic, IComponentCounted
@@ -41,12 +41,12 @@ internal struct Vector2D : IArithmetic, IComponentCounted
 		return new Vector2D(left + right.X, right.Y);
 	}
 
-	public static Vector2D Add(Vector2D left, FloatScalar right)
+	public static Vector2D Add(Vector2D left, ScalarValue right)
 	{
 		return new Vector2D(left.X + right.Value, left.Y);
 	}
 
-	public static Vector2D Add(FloatScalar left, Vector2D right)
+	public static Vector2D Add(ScalarValue left, Vector2D right)
 	{
 		return new Vector2D(left.Value + right.X, right.Y);
 	}
@@ -69,12 +69,12 @@ internal struct Vector2D : IArithmetic, IComponentCounted
 		return new Vector2D(left - right.X, -right.Y);
 	}
 
-	public static Vector2D Subtract(Vector2D left, FloatScalar right)
+	public static Vector2D Subtract(Vector2D left, ScalarValue right)
 	{
 		return new Vector2D(left.X - right.Value, left.Y);
 	}
 
-	public static Vector2D Subtract(FloatScalar left, Vector2D right)
+	public static Vector2D Subtract(ScalarValue left, Vector2D right)
 	{
 		return new Vector2D(left.Value - right.X, -right.Y);
 	}
@@ -97,12 +97,12 @@ internal struct Vector2D : IArithmetic, IComponentCounted
 		return new Vector2D(left * right.X, left * right.Y);
 	}
 
-	public static Vector2D Multiply(Vector2D left, FloatScalar right)
+	public static Vector2D Multiply(Vector2D left, ScalarValue right)
 	{
 		return new Vector2D(left.X * right.Value, left.Y * right.Value);
 	}
 
-	public static Vector2D Multiply(FloatScalar left, Vector2D right)
+	public static Vector2D Multiply(ScalarValue left, Vector2D right)
 	{
 		return new Vector2D(left.Value * right.X, left.Value * right.Y);
 	}
@@ -138,12 +138,12 @@ internal struct Vector2D : IArithmetic, IComponentCounted
 		return Divide(new Vector2D(left), right);
 	}
 
-	public static Vector2D Divide(Vector2D left, FloatScalar right)
+	public static Vector2D Divide(Vector2D left, ScalarValue right)
 	{
 		return new Vector2D(left.X / right.Value, left.Y / right.Value);
 	}
 
-	public static Vector2D Divide(FloatScalar left, Vector2D right)
+	public static Vector2D Divide(ScalarValue left, Vector2D right)
 	{
 		return Divide(new Vector2D(left.Value), right);
 	}
@@ -163,12 +163,12 @@ internal struct Vector2D : IArithmetic, IComponentCounted
 		return Add(left, right);
 	}
 
-	public static Vector2D operator +(Vector2D left, FloatScalar right)
+	public static Vector2D operator +(Vector2D left, ScalarValue right)
 	{
 		return Add(left, right);
 	}
 
-	public static Vector2D operator +(FloatScalar left, Vector2D right)
+	public static Vector2D operator +(ScalarValue left, Vector2D right)
 	{
 		return Add(left, right);
 	}
@@ -188,12 +188,12 @@ internal struct Vector2D : IArithmetic, IComponentCounted
 		return Subtract(left, right);
 	}
 
-	public static Vector2D operator -(Vector2D left, FloatScalar right)
+	public static Vector2D operator -(Vector2D left, ScalarValue right)
 	{
 		return Subtract(left, right);
 	}
 
-	public static Vector2D operator -(FloatScalar left, Vector2D right)
+	public static Vector2D operator -(ScalarValue left, Vector2D right)
 	{
 		return Subtract(left, right);
 	}
@@ -213,12 +213,12 @@ internal struct Vector2D : IArithmetic, IComponentCounted
 		return Multiply(left, right);
 	}
 
-	public static Vector2D operator *(Vector2D left, FloatScalar right)
+	public static Vector2D operator *(Vector2D left, ScalarValue right)
 	{
 		return Multiply(left, right);
 	}
 
-	public static Vector2D operator *(FloatScalar left, Vector2D right)
+	public static Vector2D operator *(ScalarValue left, Vector2D right)
 	{
 		return Multiply(left, right);
 	}
@@ -238,12 +238,12 @@ internal struct Vector2D : IArithmetic, IComponentCounted
 		return Divide(left, right);
 	}
 
-	public static Vector2D operator /(Vector2D left, FloatScalar right)
+	public static Vector2D operator /(Vector2D left, ScalarValue right)
 	{
 		return Divide(left, right);
 	}
 
-	public static Vector2D operator /(FloatScalar left, Vector2D right)
+	public static Vector2D operator /(ScalarValue left, Vector2D right)
 	{
 		return Divide(left, right);
 	}
@@ -258,28 +258,28 @@ internal struct Vector2D : IArithmetic, IComponentCounted
 		return !(left == right);
 	}
 
-	public static bool operator ==(Vector2D left, FloatScalar right)
+	public static bool operator ==(Vector2D left, ScalarValue right)
 	{
 		return left.ValueEquals(right);
 	}
 
-	public static bool operator !=(Vector2D left, FloatScalar right)
+	public static bool operator !=(Vector2D left, ScalarValue right)
 	{
 		return !(left == right);
 	}
 
-	public static bool operator ==(FloatScalar left, Vector2D right)
+	public static bool operator ==(ScalarValue left, Vector2D right)
 	{
 		return right.ValueEquals(left);
 	}
 
-	public static bool operator !=(FloatScalar left, Vector2D right)
+	public static bool operator !=(ScalarValue left, Vector2D right)
 	{
 		return !(left == right);
 	}
 
 	/// <summary>
-	/// A FloatScalar counts as equal when it matches X and Y is zero, in line with the mixed ==
+	/// A ScalarValue counts as equal when it matches X and Y is zero, in line with the mixed ==
 	/// operators.
 	/// </summary>
 	public override bool Equals(object obj)
@@ -292,9 +292,9 @@ internal struct Vector2D : IArithmetic, IComponentCounted
 			// Float == comparison, so NaN never equals itself and 0 equals -0.
 			return X == other.X && Y == other.Y;
 		}
-		if (obj is FloatScalar)
+		if (obj is ScalarValue)
 		{
-			FloatScalar scalar = (FloatScalar)obj;
+			ScalarValue scalar = (ScalarValue)obj;
 			return X == scalar.Value && Y == 0f;
 		}
 		return false;
@@ -305,7 +305,7 @@ internal struct Vector2D : IArithmetic, IComponentCounted
 		return X == other.X && Y == other.Y;
 	}
 
-	public bool ValueEquals(FloatScalar other)
+	public bool ValueEquals(ScalarValue other)
 	{
 		return X == other.Value && Y == 0f;
 	}

@@ -1,7 +1,7 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a run of FloatScalar elements; the memory is never allocated or
+/// Views caller-provided memory as a run of ScalarValue elements; the memory is never allocated or
 /// freed here, and the indexer does no bounds check. Walked by AzrEnumerator.
 /// </summary>
 internal sealed class aqf
@@ -25,9 +25,9 @@ internal sealed class aqf
         return length;
     }
 
-    public unsafe FloatScalar this[NativeSize index]
+    public unsafe ScalarValue this[NativeSize index]
     {
-        get { return ((FloatScalar*)handle)[(long)index]; }
-        set { ((FloatScalar*)handle)[(long)index] = value; }
+        get { return ((ScalarValue*)handle)[(long)index]; }
+        set { ((ScalarValue*)handle)[(long)index] = value; }
     }
 }

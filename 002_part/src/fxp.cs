@@ -1,4 +1,4 @@
-internal sealed partial class CellVolumeEnumerator:System.Collections.Generic.IEnumerator<FloatScalar>,System.Collections.IEnumerator,System.IDisposable
+internal sealed partial class CellVolumeEnumerator:System.Collections.Generic.IEnumerator<ScalarValue>,System.Collections.IEnumerator,System.IDisposable
 {
   private CellVolume source;
 
@@ -22,7 +22,7 @@ internal sealed partial class CellVolumeEnumerator:System.Collections.Generic.IE
     y=0;
     z=0;
   }
-public FloatScalar Current
+public ScalarValue Current
   {
     get
     {
