@@ -15,11 +15,6 @@ internal sealed class BlockArray
         this.length = length;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetCount()
     {
         return length;
@@ -28,6 +23,5 @@ internal sealed class BlockArray
     public unsafe UInt16Vector3 this[NativeSize index]
     {
         get { return ((UInt16Vector3*)handle)[(long)index]; }
-        set { ((UInt16Vector3*)handle)[(long)index] = value; }
     }
 }

@@ -15,11 +15,6 @@ internal sealed class ByteArray
         this.length = length;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetCount()
     {
         return length;
@@ -28,6 +23,5 @@ internal sealed class ByteArray
     public unsafe sbyte this[NativeSize index]
     {
         get { return ((sbyte*)handle)[(long)index]; }
-        set { ((sbyte*)handle)[(long)index] = value; }
     }
 }

@@ -18,11 +18,6 @@ internal sealed class ByteScalarGrid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class ByteScalarGrid
     public unsafe ByteScalar this[NativeSize column, NativeSize row]
     {
         get { return ((ByteScalar*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((ByteScalar*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

@@ -20,11 +20,6 @@ internal sealed class ByteVolume
         this.depth = depth;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -43,6 +38,5 @@ internal sealed class ByteVolume
     public unsafe Int4Vector this[NativeSize column, NativeSize row, NativeSize layer]
     {
         get { return ((Int4Vector*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
-        set { ((Int4Vector*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)] = value; }
     }
 }

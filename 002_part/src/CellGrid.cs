@@ -18,11 +18,6 @@ internal sealed class CellGrid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class CellGrid
     public unsafe ShortValue2 this[NativeSize column, NativeSize row]
     {
         get { return ((ShortValue2*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((ShortValue2*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

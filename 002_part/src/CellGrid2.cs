@@ -18,11 +18,6 @@ internal sealed class CellGrid2
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class CellGrid2
     public unsafe Cell this[NativeSize column, NativeSize row]
     {
         get { return ((Cell*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((Cell*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

@@ -18,11 +18,6 @@ internal sealed class CellPairSource
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize rwo()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class CellPairSource
     public unsafe ComplexNumber this[NativeSize column, NativeSize row]
     {
         get { return ((ComplexNumber*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((ComplexNumber*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

@@ -20,11 +20,6 @@ internal sealed class CellVolume
         this.depth = depth;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -43,6 +38,5 @@ internal sealed class CellVolume
     public unsafe ScalarValue this[NativeSize column, NativeSize row, NativeSize layer]
     {
         get { return ((ScalarValue*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
-        set { ((ScalarValue*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)] = value; }
     }
 }

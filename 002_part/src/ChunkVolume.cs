@@ -20,11 +20,6 @@ internal sealed class ChunkVolume
         this.depth = depth;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -43,6 +38,5 @@ internal sealed class ChunkVolume
     public unsafe ULongVector2 this[NativeSize column, NativeSize row, NativeSize layer]
     {
         get { return ((ULongVector2*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
-        set { ((ULongVector2*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)] = value; }
     }
 }

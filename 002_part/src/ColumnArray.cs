@@ -15,11 +15,6 @@ internal sealed class ColumnArray
         this.length = length;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetCount()
     {
         return length;
@@ -28,6 +23,5 @@ internal sealed class ColumnArray
     public unsafe Column this[NativeSize index]
     {
         get { return ((Column*)handle)[(long)index]; }
-        set { ((Column*)handle)[(long)index] = value; }
     }
 }

@@ -15,11 +15,6 @@ internal sealed class ContextInfoArray
         this.length = length;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize oqj()
     {
         return length;
@@ -28,6 +23,5 @@ internal sealed class ContextInfoArray
     public unsafe ShortValue2 this[NativeSize index]
     {
         get { return ((ShortValue2*)handle)[(long)index]; }
-        set { ((ShortValue2*)handle)[(long)index] = value; }
     }
 }

@@ -18,11 +18,6 @@ internal sealed class DoubleGrid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class DoubleGrid
     public unsafe double this[NativeSize column, NativeSize row]
     {
         get { return ((double*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((double*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

@@ -18,11 +18,6 @@ internal sealed class DoubleScalarGrid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class DoubleScalarGrid
     public unsafe DoubleScalar this[NativeSize column, NativeSize row]
     {
         get { return ((DoubleScalar*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((DoubleScalar*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

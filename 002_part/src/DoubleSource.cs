@@ -20,11 +20,6 @@ internal sealed class DoubleSource
         this.depth = depth;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize rwb()
     {
         return width;
@@ -43,6 +38,5 @@ internal sealed class DoubleSource
     public unsafe double this[NativeSize column, NativeSize row, NativeSize layer]
     {
         get { return ((double*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
-        set { ((double*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)] = value; }
     }
 }

@@ -15,11 +15,6 @@ internal sealed class FieldArray
         this.length = length;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetCount()
     {
         return length;
@@ -28,6 +23,5 @@ internal sealed class FieldArray
     public unsafe UInt32Vector4 this[NativeSize index]
     {
         get { return ((UInt32Vector4*)handle)[(long)index]; }
-        set { ((UInt32Vector4*)handle)[(long)index] = value; }
     }
 }

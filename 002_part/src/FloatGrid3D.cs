@@ -20,11 +20,6 @@ internal sealed class FloatGrid3D
         this.depth = depth;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize she()
     {
         return width;
@@ -43,6 +38,5 @@ internal sealed class FloatGrid3D
     public unsafe float this[NativeSize column, NativeSize row, NativeSize layer]
     {
         get { return ((float*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
-        set { ((float*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)] = value; }
     }
 }

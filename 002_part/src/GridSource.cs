@@ -20,11 +20,6 @@ internal sealed class GridSource
         this.depth = depth;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize rpa()
     {
         return width;
@@ -43,6 +38,5 @@ internal sealed class GridSource
     public unsafe UShortValue this[NativeSize column, NativeSize row, NativeSize layer]
     {
         get { return ((UShortValue*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
-        set { ((UShortValue*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)] = value; }
     }
 }

@@ -18,11 +18,6 @@ internal sealed class IndexGrid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize shh()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class IndexGrid
     public unsafe uint this[NativeSize column, NativeSize row]
     {
         get { return ((uint*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((uint*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

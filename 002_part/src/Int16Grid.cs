@@ -18,11 +18,6 @@ internal sealed class Int16Grid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class Int16Grid
     public unsafe short this[NativeSize column, NativeSize row]
     {
         get { return ((short*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((short*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

@@ -18,11 +18,6 @@ internal sealed class Int64Vector2Grid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class Int64Vector2Grid
     public unsafe Int64Vector2 this[NativeSize column, NativeSize row]
     {
         get { return ((Int64Vector2*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((Int64Vector2*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

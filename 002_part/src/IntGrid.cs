@@ -18,11 +18,6 @@ internal sealed class IntGrid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class IntGrid
     public unsafe int this[NativeSize column, NativeSize row]
     {
         get { return ((int*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((int*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

@@ -18,11 +18,6 @@ internal sealed class ItemGrid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class ItemGrid
     public unsafe ByteVector4 this[NativeSize column, NativeSize row]
     {
         get { return ((ByteVector4*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((ByteVector4*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

@@ -15,11 +15,6 @@ internal sealed class KernelInfoArray
         this.length = length;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize opy()
     {
         return length;
@@ -28,6 +23,5 @@ internal sealed class KernelInfoArray
     public unsafe ULongValue this[NativeSize index]
     {
         get { return ((ULongValue*)handle)[(long)index]; }
-        set { ((ULongValue*)handle)[(long)index] = value; }
     }
 }

@@ -18,11 +18,6 @@ internal sealed class KeyGrid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class KeyGrid
     public unsafe FloatVector4 this[NativeSize column, NativeSize row]
     {
         get { return ((FloatVector4*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((FloatVector4*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

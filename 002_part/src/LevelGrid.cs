@@ -18,11 +18,6 @@ internal sealed class LevelGrid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class LevelGrid
     public unsafe UShortValue this[NativeSize column, NativeSize row]
     {
         get { return ((UShortValue*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((UShortValue*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

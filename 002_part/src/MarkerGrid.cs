@@ -18,11 +18,6 @@ internal sealed class MarkerGrid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class MarkerGrid
     public unsafe UInt2Vector this[NativeSize column, NativeSize row]
     {
         get { return ((UInt2Vector*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((UInt2Vector*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

@@ -20,11 +20,6 @@ internal sealed class MatrixSource
         this.depth = depth;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize roo()
     {
         return width;
@@ -43,6 +38,5 @@ internal sealed class MatrixSource
     public unsafe UInt2Vector this[NativeSize column, NativeSize row, NativeSize layer]
     {
         get { return ((UInt2Vector*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
-        set { ((UInt2Vector*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)] = value; }
     }
 }

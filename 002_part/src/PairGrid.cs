@@ -18,11 +18,6 @@ internal sealed class PairGrid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class PairGrid
     public unsafe SByteVector3 this[NativeSize column, NativeSize row]
     {
         get { return ((SByteVector3*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((SByteVector3*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

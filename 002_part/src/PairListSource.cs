@@ -18,11 +18,6 @@ internal sealed class PairListSource
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize rwi()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class PairListSource
     public unsafe Column this[NativeSize column, NativeSize row]
     {
         get { return ((Column*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((Column*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

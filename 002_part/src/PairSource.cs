@@ -18,11 +18,6 @@ internal sealed class PairSource
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize rwl()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class PairSource
     public unsafe Segment this[NativeSize column, NativeSize row]
     {
         get { return ((Segment*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((Segment*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

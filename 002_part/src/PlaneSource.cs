@@ -20,11 +20,6 @@ internal sealed class PlaneSource
         this.depth = depth;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize rox()
     {
         return width;
@@ -43,6 +38,5 @@ internal sealed class PlaneSource
     public unsafe FloatVector4 this[NativeSize column, NativeSize row, NativeSize layer]
     {
         get { return ((FloatVector4*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
-        set { ((FloatVector4*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)] = value; }
     }
 }

@@ -18,11 +18,6 @@ internal sealed class PointSource
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize rvs()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class PointSource
     public unsafe UInt16Vector3 this[NativeSize column, NativeSize row]
     {
         get { return ((UInt16Vector3*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((UInt16Vector3*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

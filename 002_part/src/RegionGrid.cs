@@ -18,11 +18,6 @@ internal sealed class RegionGrid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize sht()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class RegionGrid
     public unsafe ScalarValue this[NativeSize column, NativeSize row]
     {
         get { return ((ScalarValue*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((ScalarValue*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

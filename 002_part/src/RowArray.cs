@@ -15,11 +15,6 @@ internal sealed class RowArray
         this.length = length;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetCount()
     {
         return length;
@@ -28,6 +23,5 @@ internal sealed class RowArray
     public unsafe ByteVector2 this[NativeSize index]
     {
         get { return ((ByteVector2*)handle)[(long)index]; }
-        set { ((ByteVector2*)handle)[(long)index] = value; }
     }
 }

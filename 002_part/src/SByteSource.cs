@@ -18,11 +18,6 @@ internal sealed class SByteSource
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize rwr()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class SByteSource
     public unsafe sbyte this[NativeSize column, NativeSize row]
     {
         get { return ((sbyte*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((sbyte*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

@@ -18,11 +18,6 @@ internal sealed class SampleGrid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize shw()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class SampleGrid
     public unsafe ShortPair this[NativeSize column, NativeSize row]
     {
         get { return ((ShortPair*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((ShortPair*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

@@ -15,11 +15,6 @@ internal sealed class SegmentArray
         this.length = length;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetCount()
     {
         return length;
@@ -28,6 +23,5 @@ internal sealed class SegmentArray
     public unsafe Segment this[NativeSize index]
     {
         get { return ((Segment*)handle)[(long)index]; }
-        set { ((Segment*)handle)[(long)index] = value; }
     }
 }

@@ -15,11 +15,6 @@ internal sealed class SlotArray
         this.length = length;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetCount()
     {
         return length;
@@ -28,6 +23,5 @@ internal sealed class SlotArray
     public unsafe ComplexNumber this[NativeSize index]
     {
         get { return ((ComplexNumber*)handle)[(long)index]; }
-        set { ((ComplexNumber*)handle)[(long)index] = value; }
     }
 }

@@ -18,11 +18,6 @@ internal sealed class SlotSource
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize rvy()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class SlotSource
     public unsafe UInt32Vector4 this[NativeSize column, NativeSize row]
     {
         get { return ((UInt32Vector4*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((UInt32Vector4*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

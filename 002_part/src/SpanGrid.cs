@@ -18,11 +18,6 @@ internal sealed class SpanGrid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class SpanGrid
     public unsafe LongScalar this[NativeSize column, NativeSize row]
     {
         get { return ((LongScalar*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((LongScalar*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

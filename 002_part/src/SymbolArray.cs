@@ -15,11 +15,6 @@ internal sealed class SymbolArray
         this.length = length;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize opn()
     {
         return length;
@@ -28,6 +23,5 @@ internal sealed class SymbolArray
     public unsafe ByteVector4 this[NativeSize index]
     {
         get { return ((ByteVector4*)handle)[(long)index]; }
-        set { ((ByteVector4*)handle)[(long)index] = value; }
     }
 }

@@ -20,11 +20,6 @@ internal sealed class TensorSource
         this.depth = depth;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize rou()
     {
         return width;
@@ -43,6 +38,5 @@ internal sealed class TensorSource
     public unsafe LongScalar this[NativeSize column, NativeSize row, NativeSize layer]
     {
         get { return ((LongScalar*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
-        set { ((LongScalar*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)] = value; }
     }
 }

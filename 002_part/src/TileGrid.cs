@@ -18,11 +18,6 @@ internal sealed class TileGrid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize shq()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class TileGrid
     public unsafe Int4Vector this[NativeSize column, NativeSize row]
     {
         get { return ((Int4Vector*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((Int4Vector*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

@@ -18,11 +18,6 @@ internal sealed class TileStatGrid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize shn()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class TileStatGrid
     public unsafe MatrixElement this[NativeSize column, NativeSize row]
     {
         get { return ((MatrixElement*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((MatrixElement*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

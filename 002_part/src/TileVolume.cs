@@ -20,11 +20,6 @@ internal sealed class TileVolume
         this.depth = depth;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -43,6 +38,5 @@ internal sealed class TileVolume
     public unsafe MatrixElement this[NativeSize column, NativeSize row, NativeSize layer]
     {
         get { return ((MatrixElement*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
-        set { ((MatrixElement*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)] = value; }
     }
 }

@@ -18,11 +18,6 @@ internal sealed class UInt3Grid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class UInt3Grid
     public unsafe UInt3 this[NativeSize column, NativeSize row]
     {
         get { return ((UInt3*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((UInt3*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

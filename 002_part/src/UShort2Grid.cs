@@ -18,11 +18,6 @@ internal sealed class UShort2Grid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class UShort2Grid
     public unsafe UShort2 this[NativeSize column, NativeSize row]
     {
         get { return ((UShort2*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((UShort2*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

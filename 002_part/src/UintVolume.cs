@@ -20,11 +20,6 @@ internal sealed class UintVolume
         this.depth = depth;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -43,6 +38,5 @@ internal sealed class UintVolume
     public unsafe uint this[NativeSize column, NativeSize row, NativeSize layer]
     {
         get { return ((uint*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
-        set { ((uint*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)] = value; }
     }
 }

@@ -18,11 +18,6 @@ internal sealed class ValueGrid
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class ValueGrid
     public unsafe Cell2 this[NativeSize column, NativeSize row]
     {
         get { return ((Cell2*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((Cell2*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

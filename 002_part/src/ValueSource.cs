@@ -18,11 +18,6 @@ internal sealed class ValueSource
         this.height = height;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize rwe()
     {
         return width;
@@ -36,6 +31,5 @@ internal sealed class ValueSource
     public unsafe ByteVector2 this[NativeSize column, NativeSize row]
     {
         get { return ((ByteVector2*)handle)[(long)column + (long)width * (long)row]; }
-        set { ((ByteVector2*)handle)[(long)column + (long)width * (long)row] = value; }
     }
 }

@@ -20,11 +20,6 @@ internal sealed class VectorGrid3D
         this.depth = depth;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize rza()
     {
         return width;
@@ -43,6 +38,5 @@ internal sealed class VectorGrid3D
     public unsafe IntVector2 this[NativeSize column, NativeSize row, NativeSize layer]
     {
         get { return ((IntVector2*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
-        set { ((IntVector2*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)] = value; }
     }
 }

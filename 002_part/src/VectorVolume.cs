@@ -20,11 +20,6 @@ internal sealed class VectorVolume
         this.depth = depth;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize GetWidth()
     {
         return width;
@@ -43,6 +38,5 @@ internal sealed class VectorVolume
     public unsafe ShortPair this[NativeSize column, NativeSize row, NativeSize layer]
     {
         get { return ((ShortPair*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
-        set { ((ShortPair*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)] = value; }
     }
 }

@@ -20,11 +20,6 @@ internal sealed class VolumeSource
         this.depth = depth;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize ror()
     {
         return width;
@@ -43,6 +38,5 @@ internal sealed class VolumeSource
     public unsafe Cell2 this[NativeSize column, NativeSize row, NativeSize layer]
     {
         get { return ((Cell2*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
-        set { ((Cell2*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)] = value; }
     }
 }

@@ -15,11 +15,6 @@ internal sealed class aqe
         this.length = length;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize neq()
     {
         return length;
@@ -28,6 +23,5 @@ internal sealed class aqe
     public unsafe Int32Vector3 this[NativeSize index]
     {
         get { return ((Int32Vector3*)handle)[(long)index]; }
-        set { ((Int32Vector3*)handle)[(long)index] = value; }
     }
 }

@@ -15,11 +15,6 @@ internal sealed class aqf
         this.length = length;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize nfb()
     {
         return length;
@@ -28,6 +23,5 @@ internal sealed class aqf
     public unsafe ScalarValue this[NativeSize index]
     {
         get { return ((ScalarValue*)handle)[(long)index]; }
-        set { ((ScalarValue*)handle)[(long)index] = value; }
     }
 }

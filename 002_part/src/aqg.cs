@@ -19,11 +19,6 @@ internal sealed class aqg<T> where T : struct
         elementSize = Marshal.SizeOf(typeof(T));
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize nfl()
     {
         return length;
@@ -32,6 +27,5 @@ internal sealed class aqg<T> where T : struct
     public T this[NativeSize index]
     {
         get { return (T)Marshal.PtrToStructure(new IntPtr(handle.ToInt64() + (long)index * elementSize), typeof(T)); }
-        set { Marshal.StructureToPtr(value, new IntPtr(handle.ToInt64() + (long)index * elementSize), false); }
     }
 }

@@ -15,11 +15,6 @@ internal sealed class aqk
         this.length = length;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize nid()
     {
         return length;
@@ -28,6 +23,5 @@ internal sealed class aqk
     public unsafe Vector2D this[NativeSize index]
     {
         get { return ((Vector2D*)handle)[(long)index]; }
-        set { ((Vector2D*)handle)[(long)index] = value; }
     }
 }

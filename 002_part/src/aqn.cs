@@ -15,11 +15,6 @@ internal sealed class aqn
         this.length = length;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize njh()
     {
         return length;
@@ -28,6 +23,5 @@ internal sealed class aqn
     public unsafe byte this[NativeSize index]
     {
         get { return ((byte*)handle)[(long)index]; }
-        set { ((byte*)handle)[(long)index] = value; }
     }
 }

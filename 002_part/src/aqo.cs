@@ -15,11 +15,6 @@ internal sealed class aqo
         this.length = length;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize njr()
     {
         return length;
@@ -28,6 +23,5 @@ internal sealed class aqo
     public unsafe ShortValue2 this[NativeSize index]
     {
         get { return ((ShortValue2*)handle)[(long)index]; }
-        set { ((ShortValue2*)handle)[(long)index] = value; }
     }
 }

@@ -15,11 +15,6 @@ internal sealed class aqp
         this.length = length;
     }
 
-    public IntPtr GetHandle()
-    {
-        return handle;
-    }
-
     public NativeSize nkb()
     {
         return length;
@@ -28,6 +23,5 @@ internal sealed class aqp
     public unsafe ByteVector4 this[NativeSize index]
     {
         get { return ((ByteVector4*)handle)[(long)index]; }
-        set { ((ByteVector4*)handle)[(long)index] = value; }
     }
 }
