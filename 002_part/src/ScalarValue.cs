@@ -212,12 +212,12 @@ internal struct ScalarValue : IArithmetic, IComponentCounted
 		return new ScalarValue(Math.Max(left.Value, right.Value));
 	}
 
-	uint IComponentCounted.GetComponentCount()
+	public uint GetComponentCount()
 	{
 		return 1u;
 	}
 
-	CodeValue IArithmetic.GetCodeValue()
+	public CodeValue GetCodeValue()
 	{
 		return CodeValue.Float;
 	}
