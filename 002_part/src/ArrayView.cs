@@ -79,6 +79,11 @@ internal sealed class ArrayView : IDisposable
         return handle;
     }
 
+    public ValueHolder ToValueHolder()
+    {
+        return handle;
+    }
+
     public ValueHolder GetHandle()
     {
         return handle;

@@ -67,10 +67,23 @@ internal static class DeviceApi
     }
 
     /// <summary>
-    /// Pitched two-dimensional copies.
+    /// Synchronous copies between host memory and device memory or arrays, and pitched
+    /// two-dimensional copies.
     /// </summary>
     internal static class SynchronousMemcpy
     {
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyHtoD_v2")]
+        public static extern CudaResult Copy(BufferHandle dstDevice, IntPtr srcHost, NativeSize byteCount);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyDtoH_v2")]
+        public static extern CudaResult Copy(IntPtr dstHost, BufferHandle srcDevice, NativeSize byteCount);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyHtoA_v2")]
+        public static extern CudaResult Copy(ValueHolder dstArray, NativeSize dstOffset, IntPtr srcHost, NativeSize byteCount);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyAtoH_v2")]
+        public static extern CudaResult Copy(IntPtr dstHost, ValueHolder srcArray, NativeSize srcOffset, NativeSize byteCount);
+
         [DllImport(DriverLibrary, EntryPoint = "cuMemcpy2D_v2")]
         public static extern CudaResult Copy(ref CopyRecord2D pCopy);
     }
@@ -92,8 +105,233 @@ internal static class DeviceApi
         [DllImport(DriverLibrary, EntryPoint = "cuArray3DGetDescriptor_v2")]
         public static extern CudaResult pnt(ref ResultRecord pArrayDescriptor, ValueHolder hArray);
 
+        [DllImport(DriverLibrary, EntryPoint = "cuMipmappedArrayCreate")]
+        public static extern CudaResult pnt(ref ConstantBinding pHandle, ref ResultRecord pMipmappedArrayDesc, uint numMipmapLevels);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMipmappedArrayGetLevel")]
+        public static extern CudaResult pnt(ref ValueHolder pLevelArray, ConstantBinding hMipmappedArray, uint level);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMipmappedArrayDestroy")]
+        public static extern CudaResult pnt(ConstantBinding hMipmappedArray);
+
         [DllImport(DriverLibrary, EntryPoint = "cuArrayDestroy")]
         public static extern CudaResult pnt(ValueHolder hArray);
+    }
+
+    /// <summary>
+    /// Asynchronous copies queued on a stream, in the driver's argument order.
+    /// </summary>
+    internal static class bas
+    {
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyHtoDAsync_v2")]
+        public static extern CudaResult pms(BufferHandle dstDevice, IntPtr srcHost, NativeSize byteCount, Handle hStream);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyDtoHAsync_v2")]
+        public static extern CudaResult pms(IntPtr dstHost, BufferHandle srcDevice, NativeSize byteCount, Handle hStream);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyHtoAAsync_v2")]
+        public static extern CudaResult pms(ValueHolder dstArray, NativeSize dstOffset, IntPtr srcHost, NativeSize byteCount, Handle hStream);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyAtoHAsync_v2")]
+        public static extern CudaResult pms(IntPtr dstHost, ValueHolder srcArray, NativeSize srcOffset, NativeSize byteCount, Handle hStream);
+    }
+
+    /// <summary>
+    /// Synchronous copies between host memory and device memory or arrays.
+    /// </summary>
+    internal static class SynchronousMemory
+    {
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyHtoD_v2")]
+        public static extern CudaResult Copy(BufferHandle dstDevice, IntPtr srcHost, NativeSize byteCount);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyDtoH_v2")]
+        public static extern CudaResult Copy(IntPtr dstHost, BufferHandle srcDevice, NativeSize byteCount);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyHtoA_v2")]
+        public static extern CudaResult Copy(ValueHolder dstArray, NativeSize dstOffset, IntPtr srcHost, NativeSize byteCount);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyAtoH_v2")]
+        public static extern CudaResult Copy(IntPtr dstHost, ValueHolder srcArray, NativeSize srcOffset, NativeSize byteCount);
+    }
+
+    /// <summary>
+    /// Asynchronous copies between host memory and device memory or arrays.
+    /// </summary>
+    internal static class AsynchronousMemory
+    {
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyHtoDAsync_v2")]
+        public static extern CudaResult CopyAsync(BufferHandle dstDevice, IntPtr srcHost, NativeSize byteCount, Handle hStream);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyDtoHAsync_v2")]
+        public static extern CudaResult CopyAsync(IntPtr dstHost, BufferHandle srcDevice, NativeSize byteCount, Handle hStream);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyHtoAAsync_v2")]
+        public static extern CudaResult CopyAsync(ValueHolder dstArray, NativeSize dstOffset, IntPtr srcHost, NativeSize byteCount, Handle hStream);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyAtoHAsync_v2")]
+        public static extern CudaResult CopyAsync(IntPtr dstHost, ValueHolder srcArray, NativeSize srcOffset, NativeSize byteCount, Handle hStream);
+    }
+
+    /// <summary>
+    /// Asynchronous copies as the mapped host buffers name them.
+    /// </summary>
+    internal static class AsynchronousMemcpy
+    {
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyHtoDAsync_v2")]
+        public static extern CudaResult CopyAsync(BufferHandle dstDevice, IntPtr srcHost, NativeSize byteCount, Handle hStream);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyDtoHAsync_v2")]
+        public static extern CudaResult CopyAsync(IntPtr dstHost, BufferHandle srcDevice, NativeSize byteCount, Handle hStream);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyHtoAAsync_v2")]
+        public static extern CudaResult CopyAsync(ValueHolder dstArray, NativeSize dstOffset, IntPtr srcHost, NativeSize byteCount, Handle hStream);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemcpyAtoHAsync_v2")]
+        public static extern CudaResult CopyAsync(IntPtr dstHost, ValueHolder srcArray, NativeSize srcOffset, NativeSize byteCount, Handle hStream);
+    }
+
+    /// <summary>
+    /// Host memory registration and pointer attributes.
+    /// </summary>
+    internal static class bbq
+    {
+        [DllImport(DriverLibrary, EntryPoint = "cuMemHostRegister_v2")]
+        public static extern CudaResult poj(IntPtr p, NativeSize byteSize, StreamHandle flags);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemHostGetDevicePointer_v2")]
+        public static extern CudaResult poj(ref BufferHandle pdptr, IntPtr p, int flags);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemHostUnregister")]
+        public static extern CudaResult pok(IntPtr p);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuPointerGetAttribute")]
+        public static extern CudaResult poj(ref InfoValue data, ApiFunction attribute, BufferHandle ptr);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuPointerGetAttribute")]
+        public static extern CudaResult poj(ref NativeUInt data, ApiFunction attribute, BufferHandle ptr);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuPointerGetAttribute")]
+        public static extern CudaResult poj(ref BufferHandle data, ApiFunction attribute, BufferHandle ptr);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuPointerGetAttribute")]
+        public static extern CudaResult poj(ref IntPtr data, ApiFunction attribute, BufferHandle ptr);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuPointerGetAttribute")]
+        public static extern CudaResult poj(ref NativeEnum data, ApiFunction attribute, BufferHandle ptr);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuPointerGetAttribute")]
+        public static extern CudaResult poj(ref int data, ApiFunction attribute, BufferHandle ptr);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuPointerGetAttribute")]
+        public static extern CudaResult poj(ref ulong data, ApiFunction attribute, BufferHandle ptr);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuPointerSetAttribute")]
+        public static extern CudaResult pok(ref int value, ApiFunction attribute, BufferHandle ptr);
+    }
+
+    /// <summary>
+    /// Host memory that the mapped host buffers register with the driver and see from the device.
+    /// </summary>
+    internal static class GraphicsInterop
+    {
+        [DllImport(DriverLibrary, EntryPoint = "cuMemHostRegister_v2")]
+        public static extern CudaResult MapResource(IntPtr p, NativeSize byteSize, StreamHandle flags);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemHostGetDevicePointer_v2")]
+        public static extern CudaResult MapResource(ref BufferHandle pdptr, IntPtr p, int flags);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuMemHostUnregister")]
+        public static extern CudaResult UnmapResource(IntPtr p);
+    }
+
+    /// <summary>
+    /// Texture and surface references that a loaded module declares.
+    /// </summary>
+    internal static class ModuleManagement
+    {
+        [DllImport(DriverLibrary, EntryPoint = "cuModuleGetTexRef", CharSet = CharSet.Ansi)]
+        public static extern CudaResult GetReference(ref TextureReference pTexRef, ModuleHandle hmod, string name);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuModuleGetSurfRef", CharSet = CharSet.Ansi)]
+        public static extern CudaResult GetReference(ref SurfaceReference pSurfRef, ModuleHandle hmod, string name);
+    }
+
+    internal static class Modules
+    {
+        [DllImport(DriverLibrary, EntryPoint = "cuModuleGetTexRef", CharSet = CharSet.Ansi)]
+        public static extern CudaResult GetTexRef(ref TextureReference pTexRef, ModuleHandle hmod, string name);
+    }
+
+    /// <summary>
+    /// Texture reference settings, one entry per driver call.
+    /// </summary>
+    internal static class TextureReferences
+    {
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetAddressMode")]
+        public static extern CudaResult SetAddressMode(TextureReference hTexRef, int dim, AddressMode am);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetFilterMode")]
+        public static extern CudaResult SetFilterMode(TextureReference hTexRef, FilterMode fm);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetFlags")]
+        public static extern CudaResult SetFlags(TextureReference hTexRef, TextureFlags flags);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetFormat")]
+        public static extern CudaResult SetFormat(TextureReference hTexRef, CodeValue fmt, int numPackedComponents);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetAddress_v2")]
+        public static extern CudaResult SetAddress(ref NativeSize byteOffset, TextureReference hTexRef, BufferHandle dptr, NativeSize bytes);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetAddress2D_v3")]
+        public static extern CudaResult SetAddress2D(TextureReference hTexRef, ref ObjectPair desc, BufferHandle dptr, NativeSize pitch);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetBorderColor")]
+        public static extern CudaResult SetBorderColor(TextureReference hTexRef, float[] pBorderColor);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetArray")]
+        public static extern CudaResult SetArray(TextureReference hTexRef, ValueHolder hArray, ArrayBindFlags flags);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetMipmappedArray")]
+        public static extern CudaResult SetMipmappedArray(TextureReference hTexRef, ConstantBinding hMipmappedArray, ArrayBindFlags flags);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetMaxAnisotropy")]
+        public static extern CudaResult SetMaxAnisotropy(TextureReference hTexRef, uint maxAniso);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetMipmapFilterMode")]
+        public static extern CudaResult SetMipmapFilterMode(TextureReference hTexRef, FilterMode fm);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetMipmapLevelBias")]
+        public static extern CudaResult SetMipmapLevelBias(TextureReference hTexRef, float bias);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetMipmapLevelClamp")]
+        public static extern CudaResult SetMipmapLevelClamp(TextureReference hTexRef, float minMipmapLevelClamp, float maxMipmapLevelClamp);
+    }
+
+    /// <summary>
+    /// Texture reference settings as the typed texture buffers name them.
+    /// </summary>
+    internal static class TextureReferenceManagement
+    {
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetAddressMode")]
+        public static extern CudaResult Set(TextureReference hTexRef, int dim, AddressMode am);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetFilterMode")]
+        public static extern CudaResult Set(TextureReference hTexRef, FilterMode fm);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetFlags")]
+        public static extern CudaResult Set(TextureReference hTexRef, TextureFlags flags);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetFormat")]
+        public static extern CudaResult Set(TextureReference hTexRef, CodeValue fmt, int numPackedComponents);
+
+        [DllImport(DriverLibrary, EntryPoint = "cuTexRefSetAddress2D_v3")]
+        public static extern CudaResult Set(TextureReference hTexRef, ref ObjectPair desc, BufferHandle dptr, NativeSize pitch);
+    }
+
+    internal static class SurfaceReferenceManagement
+    {
+        [DllImport(DriverLibrary, EntryPoint = "cuSurfRefSetArray")]
+        public static extern CudaResult SetArray(SurfaceReference hSurfRef, ValueHolder hArray, SurfaceFlags flags);
     }
 
     /// <summary>

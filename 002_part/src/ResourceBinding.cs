@@ -43,7 +43,7 @@ internal struct ResourceBinding
         Kind = ResourceKind.Buffer;
         Padding = 0u;
         Payload = default(ResourceUnion);
-        Payload.Buffer = memory.ToValueHolder();
+        Payload.Buffer = memory.GetHandle();
     }
 
     public ResourceBinding(NativeBuffer2 buffer)

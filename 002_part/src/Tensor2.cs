@@ -54,7 +54,7 @@ sealed class Tensor2 : IDisposable
     this.totalSize = width * height * depth * channelCount * elementSize;
     // The array is created before binding; if SetArray then throws, the new array is not disposed.
     buffer = new MemoryBuffer(format, height, width, depth, channels, order);
-    status = DeviceApi.SurfaceReferenceManagement.SetArray(surface, buffer.GetArrayHandle(), flags);
+    status = DeviceApi.SurfaceReferenceManagement.SetArray(surface, buffer.GetHandle(), flags);
     if (status != CudaResult.Success)
       throw new CudaException(status);
     // Only this constructor takes ownership, so Dispose frees only arrays created here.
@@ -78,10 +78,10 @@ sealed class Tensor2 : IDisposable
     this.name = name;
     this.module = device.GetModule();
     this.context = device.GetContext();
-    this.elementSize = SizeCalculator.GetSize(memoryBuffer.GetDescriptor().Format);
-    this.totalSize = memoryBuffer.GetWidth() * memoryBuffer.GetElementCount() * memoryBuffer.GetOffset() * memoryBuffer.GetDescriptor().ChannelCount * elementSize;
+    this.elementSize = SizeCalculator.GetSize(memoryBuffer.GetDescriptor().Owner);
+    this.totalSize = memoryBuffer.GetSecondPart() * memoryBuffer.GetElementCount() * memoryBuffer.GetOffset() * memoryBuffer.GetDescriptor().Flags * elementSize;
     this.buffer = memoryBuffer;
-    this.status = DeviceApi.SurfaceReferenceManagement.SetArray(this.surface, this.buffer.GetArrayHandle(), flags);
+    this.status = DeviceApi.SurfaceReferenceManagement.SetArray(this.surface, this.buffer.GetHandle(), flags);
     if (this.status != CudaResult.Success)
       throw new CudaException(this.status);
     // A supplied buffer stays the caller's to dispose after this object is disposed.
@@ -150,7 +150,7 @@ sealed class Tensor2 : IDisposable
     if (result != CudaResult.Success)
       throw new CudaException(result);
     MemoryBuffer created = new MemoryBuffer(format, height, width, depth, channels, order);
-    result = DeviceApi.SurfaceReferenceManagement.SetArray(reference, created.GetArrayHandle(), flags);
+    result = DeviceApi.SurfaceReferenceManagement.SetArray(reference, created.GetHandle(), flags);
     if (result != CudaResult.Success)
       throw new CudaException(result);
     return created;
@@ -165,7 +165,7 @@ sealed class Tensor2 : IDisposable
     CudaResult result = DeviceApi.ModuleManagement.GetReference(ref reference, device.GetModule(), name);
     if (result != CudaResult.Success)
       throw new CudaException(result);
-    result = DeviceApi.SurfaceReferenceManagement.SetArray(reference, memoryBuffer.GetArrayHandle(), flags);
+    result = DeviceApi.SurfaceReferenceManagement.SetArray(reference, memoryBuffer.GetHandle(), flags);
     if (result != CudaResult.Success)
       throw new CudaException(result);
   }

@@ -1,0 +1,203 @@
+/*
+ * Stand-in for the CUDA driver (nvcuda.dll) on machines without a GPU. It answers one plain
+ * stand-in device; "device memory" is host memory from malloc, so allocation, release, address
+ * ranges, pointer queries, copies and sets really work, and a copy that runs past its allocation
+ * answers CUDA_ERROR_INVALID_VALUE as a checked driver does. Every other entry the program declares
+ * answers CUDA_ERROR_NOT_SUPPORTED (801).
+ */
+#include <stdlib.h>
+#include <string.h>
+#include <stdint.h>
+#include <stddef.h>
+
+typedef int CUresult;
+typedef uint64_t CUdeviceptr;
+#define CUDA_SUCCESS 0
+#define CUDA_ERROR_INVALID_VALUE 1
+#define CUDA_ERROR_OUT_OF_MEMORY 2
+#define CUDA_ERROR_INVALID_DEVICE 101
+#define CUDA_ERROR_NOT_FOUND 500
+#define CUDA_ERROR_NOT_SUPPORTED 801
+
+/* Allocation table: every device allocation made here, so copies can be range-checked. */
+typedef struct { uintptr_t base; size_t size; } Alloc;
+static Alloc *allocs = NULL;
+static size_t nallocs = 0, capallocs = 0;
+
+static Alloc *find_alloc(uintptr_t p)
+{
+    for (size_t i = 0; i < nallocs; i++)
+        if (p >= allocs[i].base && p < allocs[i].base + (allocs[i].size ? allocs[i].size : 1))
+            return &allocs[i];
+    return NULL;
+}
+
+/* A device range is valid when it lies wholly inside one live allocation. */
+static int device_range_ok(CUdeviceptr p, size_t n)
+{
+    Alloc *a = find_alloc((uintptr_t)p);
+    if (!a) return 0;
+    return (uintptr_t)p + n <= a->base + a->size;
+}
+
+static CUresult do_alloc(CUdeviceptr *dptr, size_t bytes)
+{
+    if (!dptr || bytes == 0) return CUDA_ERROR_INVALID_VALUE;
+    void *p = malloc(bytes);
+    if (!p) return CUDA_ERROR_OUT_OF_MEMORY;
+    if (nallocs == capallocs) {
+        size_t nc = capallocs ? capallocs * 2 : 64;
+        Alloc *na = realloc(allocs, nc * sizeof(Alloc));
+        if (!na) { free(p); return CUDA_ERROR_OUT_OF_MEMORY; }
+        allocs = na; capallocs = nc;
+    }
+    allocs[nallocs].base = (uintptr_t)p;
+    allocs[nallocs].size = bytes;
+    nallocs++;
+    *dptr = (CUdeviceptr)(uintptr_t)p;
+    return CUDA_SUCCESS;
+}
+
+CUresult cuInit(unsigned int flags) { return flags == 0 ? CUDA_SUCCESS : CUDA_ERROR_INVALID_VALUE; }
+CUresult cuDriverGetVersion(int *v) { if (!v) return CUDA_ERROR_INVALID_VALUE; *v = 0; return CUDA_SUCCESS; }
+CUresult cuDeviceGetCount(int *count) { if (!count) return CUDA_ERROR_INVALID_VALUE; *count = 1; return CUDA_SUCCESS; }
+CUresult cuDeviceGet(int *dev, int ordinal)
+{
+    if (!dev) return CUDA_ERROR_INVALID_VALUE;
+    if (ordinal != 0) return CUDA_ERROR_INVALID_DEVICE;
+    *dev = 0;
+    return CUDA_SUCCESS;
+}
+CUresult cuDeviceGetName(char *name, int len, int dev)
+{
+    const char *n = "Stand-in device";
+    if (!name || len <= 0) return CUDA_ERROR_INVALID_VALUE;
+    if (dev != 0) return CUDA_ERROR_INVALID_DEVICE;
+    strncpy(name, n, (size_t)len - 1);
+    name[len - 1] = 0;
+    return CUDA_SUCCESS;
+}
+
+CUresult cuMemAlloc_v2(CUdeviceptr *dptr, size_t bytes) { return do_alloc(dptr, bytes); }
+
+CUresult cuMemAllocPitch_v2(CUdeviceptr *dptr, size_t *pitch, size_t widthBytes, size_t height, unsigned int elemSize)
+{
+    if (!pitch || (elemSize != 4 && elemSize != 8 && elemSize != 16)) return CUDA_ERROR_INVALID_VALUE;
+    /* Rows padded to 256 bytes, as the real driver does with its texture alignment. */
+    size_t p = (widthBytes + 255) / 256 * 256;
+    CUresult r = do_alloc(dptr, p * height);
+    if (r == CUDA_SUCCESS) *pitch = p;
+    return r;
+}
+
+CUresult cuMemFree_v2(CUdeviceptr dptr)
+{
+    for (size_t i = 0; i < nallocs; i++)
+        if (allocs[i].base == (uintptr_t)dptr) {
+            free((void *)allocs[i].base);
+            allocs[i] = allocs[--nallocs];
+            return CUDA_SUCCESS;
+        }
+    return CUDA_ERROR_INVALID_VALUE;
+}
+
+CUresult cuMemGetAddressRange_v2(CUdeviceptr *pbase, size_t *psize, CUdeviceptr dptr)
+{
+    Alloc *a = find_alloc((uintptr_t)dptr);
+    if (!a) return CUDA_ERROR_NOT_FOUND;
+    if (pbase) *pbase = a->base;
+    if (psize) *psize = a->size;
+    return CUDA_SUCCESS;
+}
+
+CUresult cuMemcpyHtoD_v2(CUdeviceptr dst, const void *src, size_t n)
+{
+    if (!src || !device_range_ok(dst, n)) return CUDA_ERROR_INVALID_VALUE;
+    memcpy((void *)(uintptr_t)dst, src, n);
+    return CUDA_SUCCESS;
+}
+
+CUresult cuMemcpyDtoH_v2(void *dst, CUdeviceptr src, size_t n)
+{
+    if (!dst || !device_range_ok(src, n)) return CUDA_ERROR_INVALID_VALUE;
+    memcpy(dst, (const void *)(uintptr_t)src, n);
+    return CUDA_SUCCESS;
+}
+
+CUresult cuMemcpyDtoD_v2(CUdeviceptr dst, CUdeviceptr src, size_t n)
+{
+    if (!device_range_ok(dst, n) || !device_range_ok(src, n)) return CUDA_ERROR_INVALID_VALUE;
+    memmove((void *)(uintptr_t)dst, (const void *)(uintptr_t)src, n);
+    return CUDA_SUCCESS;
+}
+
+CUresult cuMemsetD8_v2(CUdeviceptr dst, unsigned char v, size_t n)
+{
+    if (!device_range_ok(dst, n)) return CUDA_ERROR_INVALID_VALUE;
+    memset((void *)(uintptr_t)dst, v, n);
+    return CUDA_SUCCESS;
+}
+
+/* CUDA_MEMCPY2D; only host and device sides are supported (arrays answer not supported). */
+typedef struct {
+    size_t srcXInBytes, srcY; unsigned int srcMemoryType; const void *srcHost; CUdeviceptr srcDevice; void *srcArray; size_t srcPitch;
+    size_t dstXInBytes, dstY; unsigned int dstMemoryType; void *dstHost; CUdeviceptr dstDevice; void *dstArray; size_t dstPitch;
+    size_t WidthInBytes, Height;
+} CUDA_MEMCPY2D;
+
+CUresult cuMemcpy2D_v2(const CUDA_MEMCPY2D *c)
+{
+    if (!c) return CUDA_ERROR_INVALID_VALUE;
+    if ((c->srcMemoryType != 1 && c->srcMemoryType != 2) || (c->dstMemoryType != 1 && c->dstMemoryType != 2))
+        return CUDA_ERROR_NOT_SUPPORTED;
+    if (c->WidthInBytes > c->srcPitch || c->WidthInBytes > c->dstPitch) return CUDA_ERROR_INVALID_VALUE;
+    const unsigned char *s = c->srcMemoryType == 1 ? (const unsigned char *)c->srcHost : (const unsigned char *)(uintptr_t)c->srcDevice;
+    unsigned char *d = c->dstMemoryType == 1 ? (unsigned char *)c->dstHost : (unsigned char *)(uintptr_t)c->dstDevice;
+    if (!s || !d) return CUDA_ERROR_INVALID_VALUE;
+    s += c->srcY * c->srcPitch + c->srcXInBytes;
+    d += c->dstY * c->dstPitch + c->dstXInBytes;
+    if (c->Height == 0) return CUDA_SUCCESS;
+    size_t span_s = (c->Height - 1) * c->srcPitch + c->WidthInBytes;
+    size_t span_d = (c->Height - 1) * c->dstPitch + c->WidthInBytes;
+    if (c->srcMemoryType == 2 && !device_range_ok((CUdeviceptr)(uintptr_t)s, span_s)) return CUDA_ERROR_INVALID_VALUE;
+    if (c->dstMemoryType == 2 && !device_range_ok((CUdeviceptr)(uintptr_t)d, span_d)) return CUDA_ERROR_INVALID_VALUE;
+    for (size_t y = 0; y < c->Height; y++)
+        memcpy(d + y * c->dstPitch, s + y * c->srcPitch, c->WidthInBytes);
+    return CUDA_SUCCESS;
+}
+
+/* cuPointerGetAttribute: context (1) is not supported, memory type (2), device pointer (3). */
+CUresult cuPointerGetAttribute(void *data, int attribute, CUdeviceptr ptr)
+{
+    if (!data) return CUDA_ERROR_INVALID_VALUE;
+    Alloc *a = find_alloc((uintptr_t)ptr);
+    switch (attribute) {
+    case 2: if (!a) return CUDA_ERROR_INVALID_VALUE; *(unsigned int *)data = 2; return CUDA_SUCCESS;
+    case 3: if (!a) return CUDA_ERROR_INVALID_VALUE; *(CUdeviceptr *)data = ptr; return CUDA_SUCCESS;
+    default: return CUDA_ERROR_NOT_SUPPORTED;
+    }
+}
+
+static const struct { int code; const char *name; const char *text; } errors[] = {
+    {0, "CUDA_SUCCESS", "no error"},
+    {1, "CUDA_ERROR_INVALID_VALUE", "invalid argument"},
+    {2, "CUDA_ERROR_OUT_OF_MEMORY", "out of memory"},
+    {101, "CUDA_ERROR_INVALID_DEVICE", "invalid device ordinal"},
+    {500, "CUDA_ERROR_NOT_FOUND", "named symbol not found"},
+    {801, "CUDA_ERROR_NOT_SUPPORTED", "operation not supported"},
+};
+
+static CUresult lookup(int code, const char **out, int want_name)
+{
+    if (!out) return CUDA_ERROR_INVALID_VALUE;
+    for (size_t i = 0; i < sizeof errors / sizeof errors[0]; i++)
+        if (errors[i].code == code) { *out = want_name ? errors[i].name : errors[i].text; return CUDA_SUCCESS; }
+    *out = NULL;
+    return CUDA_ERROR_INVALID_VALUE;
+}
+CUresult cuGetErrorName(int code, const char **s) { return lookup(code, s, 1); }
+CUresult cuGetErrorString(int code, const char **s) { return lookup(code, s, 0); }
+
+/* Every other driver entry the program declares: not supported here. */
+#define NS(name) CUresult name() { return CUDA_ERROR_NOT_SUPPORTED; }
+#include "not_supported.h"
