@@ -1,12 +1,9 @@
 /// <summary>
-/// Flags for registering host memory with the driver (CU_MEMHOSTREGISTER_* bits), as the mapped
-/// host buffers pass them.
+/// A pointer-sized handle passed by value: the JPEG Huffman decode tables that NativeSession sets
+/// up, and the registration argument the mapped host buffers hand the driver.
 /// </summary>
-[System.Flags]
-internal enum StreamHandle : uint
+[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+internal struct StreamHandle
 {
-    None = 0,
-    Portable = 1,
-    DeviceMap = 2,
-    IoMemory = 4
+    public nint Pointer;
 }
