@@ -1,30 +1,27 @@
+using System;
+
 /// <summary>
-/// Status is the raw native callback value as a CallbackFlag, and 0 means success.
+/// What an event callback reports: the stream object it fired for and the execution status.
 /// </summary>
-internal sealed class CallbackEventArgs : System.EventArgs
+internal sealed class CallbackEventArgs : EventArgs
 {
-    private readonly CallbackStreamBase source;
+    private readonly CallbackStreamBase stream;
 
     private readonly CallbackFlag status;
 
-    public CallbackStreamBase GetSource()
+    public CallbackEventArgs(CallbackStreamBase stream, CallbackFlag status)
     {
-        return source;
+        this.stream = stream;
+        this.status = status;
+    }
+
+    public CallbackStreamBase GetStream()
+    {
+        return stream;
     }
 
     public CallbackFlag GetStatus()
     {
         return status;
-    }
-
-    public CallbackEventArgs(CallbackStreamBase context, CallbackFlag status)
-    {
-        source = context;
-        this.status = status;
-    }
-
-    public CallbackEventArgs(CallbackStreamBase source, int status)
-        : this(source, (CallbackFlag)status)
-    {
     }
 }

@@ -87,6 +87,11 @@ internal sealed class NativeHandle3<T> : IDisposable where T : struct
         return devicePointer;
     }
 
+    public BufferHandle GetHandle()
+    {
+        return devicePointer;
+    }
+
     public BufferHandle GetDevicePointer()
     {
         return devicePointer;
@@ -118,6 +123,14 @@ internal sealed class NativeHandle3<T> : IDisposable where T : struct
     }
 
     public NativeSize GetPitch()
+    {
+        return pitch;
+    }
+
+    /// <summary>
+    /// The third extent of the pitched layout: bytes from one row to the next (the pitch).
+    /// </summary>
+    public NativeSize GetDepth()
     {
         return pitch;
     }

@@ -1,0 +1,44 @@
+using System;
+using System.Text;
+
+/// <summary>
+/// A compute platform: its id and the space-separated list of extensions it reports, which tells
+/// DriverFunctions which extension entry points it may look up.
+/// </summary>
+internal sealed class NativeModule
+{
+    // CL_PLATFORM_EXTENSIONS.
+    private const uint PlatformExtensions = 0x0904;
+
+    private readonly nint platform;
+
+    private readonly string extensions;
+
+    public NativeModule(nint platform)
+    {
+        this.platform = platform;
+        NativeSize size;
+        ErrorCode status = NativeLibrary.GetPlatformInfo(platform, PlatformExtensions, (NativeSize)0, null, out size);
+        if (status != 0)
+        {
+            throw new InvalidOperationException(status.ToString());
+        }
+        byte[] text = new byte[(long)size];
+        status = NativeLibrary.GetPlatformInfo(platform, PlatformExtensions, size, text, out size);
+        if (status != 0)
+        {
+            throw new InvalidOperationException(status.ToString());
+        }
+        extensions = Encoding.ASCII.GetString(text).TrimEnd('\0');
+    }
+
+    public nint gdi()
+    {
+        return platform;
+    }
+
+    public string rqz()
+    {
+        return extensions;
+    }
+}
