@@ -79,6 +79,11 @@ internal sealed class ArrayView : IDisposable
         return handle;
     }
 
+    public ValueHolder GetHolder()
+    {
+        return handle;
+    }
+
     public ValueHolder ToValueHolder()
     {
         return handle;

@@ -107,12 +107,22 @@ internal sealed class NativeHandle3<T> : IDisposable where T : struct
         return width;
     }
 
+    public NativeSize GetPrimaryExtent()
+    {
+        return width;
+    }
+
     public NativeSize gkz()
     {
         return height;
     }
 
     public NativeSize GetHeight()
+    {
+        return height;
+    }
+
+    public NativeSize GetSecondaryExtent()
     {
         return height;
     }

@@ -68,13 +68,13 @@ sealed class Tensor2 : IDisposable
     if (this.status != CudaResult.Success)
       throw new CudaException(this.status);
     this.flags = flags;
-    this.format = memoryBuffer.GetDescriptor().Format;
-    this.width = memoryBuffer.GetWidth();
+    this.format = memoryBuffer.GetDescriptor().Owner;
+    this.width = memoryBuffer.GetSecondPart();
     // Height and depth are read from GetElementCount and GetOffset, so they carry whatever those
     // members return.
     this.height = memoryBuffer.GetElementCount();
     this.depth = memoryBuffer.GetOffset();
-    this.channelCount = (int) memoryBuffer.GetDescriptor().ChannelCount;
+    this.channelCount = (int) memoryBuffer.GetDescriptor().Flags;
     this.name = name;
     this.module = device.GetModule();
     this.context = device.GetContext();
