@@ -1,27 +1,30 @@
-using System;
-
 /// <summary>
-/// What an event callback reports: the stream object it fired for and the execution status.
+/// Status is the raw native callback value as a CallbackFlag, and 0 means success.
 /// </summary>
-internal sealed class CallbackEventArgs : EventArgs
+internal sealed class CallbackEventArgs : System.EventArgs
 {
-    private readonly CallbackStreamBase stream;
+    private readonly CallbackStreamBase source;
 
     private readonly CallbackFlag status;
 
-    public CallbackEventArgs(CallbackStreamBase stream, CallbackFlag status)
+    public CallbackStreamBase GetSource()
     {
-        this.stream = stream;
-        this.status = status;
-    }
-
-    public CallbackStreamBase GetStream()
-    {
-        return stream;
+        return source;
     }
 
     public CallbackFlag GetStatus()
     {
         return status;
+    }
+
+    public CallbackEventArgs(CallbackStreamBase context, CallbackFlag status)
+    {
+        source = context;
+        this.status = status;
+    }
+
+    public CallbackEventArgs(CallbackStreamBase source, int status)
+        : this(source, (CallbackFlag)status)
+    {
     }
 }
