@@ -184,7 +184,7 @@ internal abstract class CallbackStreamBase : Disposable
     /// Caches the result before calling handlers. Because both run under the lock, an AddXHandler
     /// call either sees the cached result or gets the live call, and never both.
     /// </summary>
-    private void OnStreamCallback(DeviceHandle stream, int status, nint userData)
+    private void OnStreamCallback(nint stream, int status, nint userData)
     {
         lock (syncRoot)
         {
