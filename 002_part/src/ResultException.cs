@@ -22,4 +22,43 @@ internal class ResultException : Exception
 	{
 		get { return code; }
 	}
+
+	/// <summary>
+	/// The status check of the runtime's calls: Success returns, a status with its own exception
+	/// class throws that class, any other status throws a ResultException carrying it.
+	/// </summary>
+	internal static void hyj(ErrorCode status)
+	{
+		switch (status)
+		{
+			case ErrorCode.Success:
+				return;
+			case ErrorCode.InvalidSampler:
+				throw new InvalidSamplerException();
+			case ErrorCode.MemoryObjectAllocationFailure:
+				throw new MemoryAllocationException();
+			case ErrorCode.InvalidValue:
+				throw new InvalidValueException();
+			case ErrorCode.InvalidKernel:
+				throw new InvalidKernelException();
+			case ErrorCode.InvalidGlobalOffset:
+				throw new InvalidGlobalOffsetException();
+			case ErrorCode.InvalidMemoryObject:
+				throw new InvalidMemoryObjectException();
+			case ErrorCode.InvalidKernelName:
+				throw new InvalidKernelNameException();
+			case ErrorCode.InvalidArgumentSize:
+				throw new InvalidArgumentSizeException();
+			case ErrorCode.InvalidContext:
+				throw new InvalidContextException();
+			case ErrorCode.InvalidHostPointer:
+				throw new InvalidHostPointerException();
+			case ErrorCode.OutOfHostMemory:
+				throw new OutOfHostMemoryException();
+			case ErrorCode.CompilerNotAvailable:
+				throw new CompilerNotAvailableException();
+			default:
+				throw new ResultException(status);
+		}
+	}
 }
