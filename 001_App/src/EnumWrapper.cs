@@ -1,4 +1,14 @@
 using System;
+using en = TypedValue;
+using ea = TeValue;
+using bz = ShortValue;
+using cd = BoolValue;
+using dw = BflValue;
+using dh = AcpValue;
+using df = ULongValue2;
+using et = SByteValue;
+using bl = CharValue;
+using db = ObjectValueNode;
 
 /// <summary>
 /// Wraps a System.Enum under type code 19. CopyFrom uses this code to recognise another wrapper.
@@ -76,31 +86,31 @@ internal sealed class EnumWrapper : en
 
 			break;
 		case 16:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((ea)source).djx()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((ea)source).icj()));
 			break;
 		case 26:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((bz)source).crv()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((bz)source).GetValue()));
 			break;
 		case 1:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((cd)source).csk()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((cd)source).izg()));
 			break;
 		case 13:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((dw)source).djo()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((dw)source).qgx()));
 			break;
 		case 3:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((dh)source).dhd()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((dh)source).GetValue()));
 			break;
 		case 14:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((df)source).dha()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((df)source).Value2()));
 			break;
 		case 17:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((et)source).dot()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((et)source).Value()));
 			break;
 		case 12:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((bl)source).cpa()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((bl)source).gdu()));
 			break;
 		case 7:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((db)source).dgl()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((db)source).hmy()));
 			break;
 		default:
 			throw new System.ArgumentOutOfRangeException();

@@ -1324,7 +1324,7 @@ internal sealed class PointerValue : TypedValue
                 {
                     // The enum holder's value goes through Convert.ToInt64, so any enum underlying
                     // type up to 64 bits is accepted.
-                    SetValue((nint)Convert.ToInt64(((EnumValueHolder)source).mkn()));
+                    SetValue((nint)Convert.ToInt64(((EnumWrapper)source).GetEnum()));
                     break;
                 }
             case 8:

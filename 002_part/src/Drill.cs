@@ -1599,7 +1599,7 @@ internal sealed class CharVariant : TypedValue
         {
             // Convert.ToChar on this value may throw where the casts below would not.
             case 15:
-                Value = Convert.ToChar(((BoolData)arg).Value);
+                Value = Convert.ToChar(((BoolData)arg).Value());
                 break;
             // The plain casts below are unchecked by default, so values wider than 16 bits keep
             // only their low 16 bits; 65601 becomes 65.
@@ -1623,7 +1623,7 @@ internal sealed class CharVariant : TypedValue
                 break;
             // Narrowed to int first and then to Char, so only the low 16 bits survive.
             case 0:
-                Value = (Char)(int)((PointerValue)arg).mgg();
+                Value = (Char)(int)((PointerValue)arg).GetValue();
                 break;
             case 20:
                 Value = (Char)(uint)((NativeUIntValue)arg).GetValue();
@@ -1633,7 +1633,7 @@ internal sealed class CharVariant : TypedValue
                 Value = Convert.ToChar(((ObjectValueNode)arg).hmy());
                 break;
             case 17:
-                Value = (Char)((SByteValue)arg).Value;
+                Value = (Char)((SByteValue)arg).Value();
                 break;
             case 12:
                 Value = (Char)((CharValue)arg).gdu();
@@ -1644,7 +1644,7 @@ internal sealed class CharVariant : TypedValue
             // Boxed before conversion, so Convert.ToChar picks its conversion from the runtime
             // type of the value.
             case 19:
-                Value = Convert.ToChar((object)((EnumValueHolder)arg).mkn());
+                Value = Convert.ToChar((object)((EnumWrapper)arg).GetEnum());
                 break;
             // Any type code not listed throws, leaving Value unchanged but the kkr setting already
             // copied.

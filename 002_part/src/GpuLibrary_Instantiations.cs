@@ -952,7 +952,7 @@ internal sealed class NativeUIntValue : TypedValue
         return copy;
     }
 
-    public override object Value
+    public override object Payload
     {
         get { return GetValue(); }
         set { SetValue((nuint)value); }
@@ -999,7 +999,7 @@ internal sealed class NativeUIntValue : TypedValue
             case 19:
                 // Convert.ToUInt64 throws on negative enum values, and on 32-bit processes UIntPtr
                 // throws for values above uint.MaxValue.
-                SetValue(new UIntPtr(Convert.ToUInt64(((EnumValueHolder)source).GetValue())));
+                SetValue(new UIntPtr(Convert.ToUInt64(((EnumWrapper)source).GetEnum())));
                 break;
             case 8:
                 SetValue((nuint)(ulong)((ByteCountValue)source).GetValue());

@@ -19,7 +19,12 @@ internal sealed class ObjectValueNode : TypedValue
     this.content = value;
   }
 
-  public override object Value
+  public object hmy()
+  {
+    return this.GetContent();
+  }
+
+  public override object Payload
   {
     get => this.GetContent();
     set => this.SetContent(value);
@@ -32,7 +37,7 @@ internal sealed class ObjectValueNode : TypedValue
   public override TypedValue CopyFrom(TypedValue other)
   {
     this.SetKey(other.GetKey());
-    this.SetContent(other.Value);
+    this.SetContent(other.Payload);
     return this;
   }
 

@@ -104,7 +104,7 @@ internal sealed class ShortValue : TypedValue
 			SetValue((short)((BflValue)other).qgx());
 			break;
 		case 19:
-			SetValue(System.Convert.ToInt16(((EnumValueHolder)other).mkn()));
+			SetValue(System.Convert.ToInt16(((EnumWrapper)other).GetEnum()));
 			break;
 		case 16:
 			SetValue((short)((TeValue)other).icj());
@@ -123,7 +123,7 @@ internal sealed class ShortValue : TypedValue
 			break;
 		case 0:
 			// The pointer is narrowed to int first, then to short.
-			SetValue((short)(int)((PointerValue)other).mgg());
+			SetValue((short)(int)((PointerValue)other).GetValue());
 			break;
 		case 7:
 			SetValue(System.Convert.ToInt16(((ObjectValueNode)other).hmy()));

@@ -105,13 +105,13 @@ internal sealed class ULongValue2 : TypedValue
                 Value(((ULongValue2)source).Value2());
                 break;
             case 19:
-                Value(System.Convert.ToUInt64((object)((EnumValueHolder)source).mkn()));
+                Value(System.Convert.ToUInt64((object)((EnumWrapper)source).GetEnum()));
                 break;
             case 7:
                 Value(System.Convert.ToUInt64(((ObjectValueNode)source).hmy()));
                 break;
             case 0:
-                Value((ulong)(long)(System.IntPtr)((PointerValue)source).mgg());
+                Value((ulong)(long)(System.IntPtr)((PointerValue)source).GetValue());
                 break;
             case 20:
                 Value((ulong)(System.UIntPtr)((NativeUIntValue)source).GetValue());

@@ -1027,14 +1027,14 @@ internal sealed class AcpValue : TypedValue
 			SetValue((uint)((ULongValue2)value).Value2());
 			break;
 		case 19:
-			SetValue(Convert.ToUInt32(((EnumValueHolder)value).mkn()));
+			SetValue(Convert.ToUInt32(((EnumWrapper)value).GetEnum()));
 			break;
 		case 7:
 			SetValue(Convert.ToUInt32(((ObjectValueNode)value).hmy()));
 			break;
 		case 0:
 			// The pointer payload is narrowed through int first, so only its low 32 bits are kept.
-			SetValue((uint)(int)((PointerValue)value).mgg());
+			SetValue((uint)(int)((PointerValue)value).GetValue());
 			break;
 		case 20:
 			SetValue((uint)((NativeUIntValue)value).GetValue());

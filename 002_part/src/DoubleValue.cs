@@ -1,0 +1,61 @@
+using System;
+
+/// <summary>
+/// A double under kind 22. Readers truncate it toward zero.
+/// </summary>
+internal sealed class DoubleValue : TypedValue
+{
+	private double value;
+
+	public DoubleValue()
+		: base(22)
+	{
+	}
+
+	public double jhx()
+	{
+		return value;
+	}
+
+	public double GetValue()
+	{
+		return value;
+	}
+
+	public void SetValue(double newValue)
+	{
+		value = newValue;
+	}
+
+	public override object flq()
+	{
+		return value;
+	}
+
+	/// <summary>
+	/// Goes through Convert, which throws on values outside the double range.
+	/// </summary>
+	public override void flq(object newValue)
+	{
+		SetValue(Convert.ToDouble(newValue));
+	}
+
+	/// <summary>
+	/// The extra state is copied first, then the source's value as an object, so it changes even
+	/// when the conversion throws.
+	/// </summary>
+	public override TypedValue CopyFrom(TypedValue source)
+	{
+		kkr(source.ssj());
+		flq(source.flq());
+		return this;
+	}
+
+	public override TypedValue __n6facab01f64abfff1edb16f7()
+	{
+		DoubleValue copy = new DoubleValue();
+		copy.SetValue(value);
+		copy.kkr(ssj());
+		return copy;
+	}
+}
