@@ -1,6 +1,61 @@
+using System;
+
 /// <summary>
-/// A value named in the signatures of Delegates.cs/Interfaces.cs. No caller in this build reads a member.
+/// A typed value under kind 21 holding a native handle. PointerValue's copy (Class1.cs) reads it
+/// through sll() and stores it unchanged; Delegates.cs's NativeFactory makes one from a handle.
 /// </summary>
-internal sealed class NativeObject
+internal sealed class NativeObject : TypedValue
 {
+	private IntPtr handle;
+
+	public NativeObject()
+		: base(21)
+	{
+	}
+
+	public IntPtr sll()
+	{
+		return handle;
+	}
+
+	public void SetValue(IntPtr newValue)
+	{
+		handle = newValue;
+	}
+
+	public override object flq()
+	{
+		return handle;
+	}
+
+	public override void flq(object newValue)
+	{
+		SetValue((IntPtr)newValue);
+	}
+
+	/// <summary>
+	/// Only another handle (kind 21) can be copied; the extra state is copied first, so it changes
+	/// even when another kind then throws.
+	/// </summary>
+	public override TypedValue CopyFrom(TypedValue source)
+	{
+		kkr(source.ssj());
+		switch (source.kkr())
+		{
+		case 21:
+			SetValue(((NativeObject)source).sll());
+			break;
+		default:
+			throw new ArgumentOutOfRangeException();
+		}
+		return this;
+	}
+
+	public override TypedValue __n6facab01f64abfff1edb16f7()
+	{
+		NativeObject copy = new NativeObject();
+		copy.SetValue(handle);
+		copy.kkr(ssj());
+		return copy;
+	}
 }
