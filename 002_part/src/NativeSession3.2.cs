@@ -416,7 +416,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// The device context is passed as the handle from GetHandle() at the moment of the call. The
     /// context must still be alive then. Options is passed through unchanged.
     /// </summary>
-    public void SetArguments(int count4, int width, BufferArg dot, NativeArray<float> rawdata, int over, NativeArray<int> height, DeviceContext context, int indexData, Options options)
+    public void SetArguments(int count4, int width, BufferArg dot, NativeArray<float> rawdata, int over, NativeArray<int> height, DeviceHandle2 context, int indexData, Options options)
     {
         this.lastStatus = NativeMethods2.hdi(this.pow, count4, width, dot.tnd(), rawdata.liz(), over, height.liz(), context.GetHandle(), indexData, options);
         if (this.lastStatus != 0)
@@ -425,7 +425,7 @@ internal sealed partial class NativeSession3 : IDisposable
         }
     }
 
-    public void SetArguments(int count4, int width, BufferArg dot, NativeArray<double> rawdata, int over, NativeArray<int> height, DeviceContext context, int indexData, Options options)
+    public void SetArguments(int count4, int width, BufferArg dot, NativeArray<double> rawdata, int over, NativeArray<int> height, DeviceHandle2 context, int indexData, Options options)
     {
         this.lastStatus = NativeMethods2.hdj(this.pow, count4, width, dot.tnd(), rawdata.liz(), over, height.liz(), context.GetHandle(), indexData, options);
         if (this.lastStatus != 0)
@@ -434,7 +434,7 @@ internal sealed partial class NativeSession3 : IDisposable
         }
     }
 
-    public void SetArguments(int count4, int width, BufferArg dot, NativeArray<Vector2D> rawdata, int over, NativeArray<int> height, DeviceContext context, int indexData, Options options)
+    public void SetArguments(int count4, int width, BufferArg dot, NativeArray<Vector2D> rawdata, int over, NativeArray<int> height, DeviceHandle2 context, int indexData, Options options)
     {
         this.lastStatus = NativeMethods2.hdk(this.pow, count4, width, dot.tnd(), rawdata.liz(), over, height.liz(), context.GetHandle(), indexData, options);
         if (this.lastStatus != 0)
@@ -443,7 +443,7 @@ internal sealed partial class NativeSession3 : IDisposable
         }
     }
 
-    public void SetArguments(int count4, int width, BufferArg dot, NativeArray<ComplexNumber> rawdata, int over, NativeArray<int> height, DeviceContext context, int indexData, Options options)
+    public void SetArguments(int count4, int width, BufferArg dot, NativeArray<ComplexNumber> rawdata, int over, NativeArray<int> height, DeviceHandle2 context, int indexData, Options options)
     {
         this.lastStatus = NativeMethods2.hdl(this.pow, count4, width, dot.tnd(), rawdata.liz(), over, height.liz(), context.GetHandle(), indexData, options);
         if (this.lastStatus != 0)
@@ -456,7 +456,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// count is passed as given and is not checked against the length of data. The caller must keep
     /// it within the array's capacity.
     /// </summary>
-    public void SetArguments(BufferArg buffer, DeviceContext context, NativeArray<float> data, int count)
+    public void SetArguments(BufferArg buffer, DeviceHandle2 context, NativeArray<float> data, int count)
     {
         this.lastStatus = NativeMethods2.hdi(this.pow, buffer.tnd(), context.GetHandle(), data.liz(), count);
         if (this.lastStatus != 0)
@@ -465,7 +465,7 @@ internal sealed partial class NativeSession3 : IDisposable
         }
     }
 
-    public void SetArguments(BufferArg buffer, DeviceContext context, NativeArray<double> data, int count)
+    public void SetArguments(BufferArg buffer, DeviceHandle2 context, NativeArray<double> data, int count)
     {
         this.lastStatus = NativeMethods2.hdj(this.pow, buffer.tnd(), context.GetHandle(), data.liz(), count);
         if (this.lastStatus != 0)
@@ -474,7 +474,7 @@ internal sealed partial class NativeSession3 : IDisposable
         }
     }
 
-    public void SetArguments(BufferArg buffer, DeviceContext context, NativeArray<Vector2D> data, int count)
+    public void SetArguments(BufferArg buffer, DeviceHandle2 context, NativeArray<Vector2D> data, int count)
     {
         this.lastStatus = NativeMethods2.hdk(this.pow, buffer.tnd(), context.GetHandle(), data.liz(), count);
         if (this.lastStatus != 0)
@@ -483,7 +483,7 @@ internal sealed partial class NativeSession3 : IDisposable
         }
     }
 
-    public void SetArguments(BufferArg buffer, DeviceContext context, NativeArray<ComplexNumber> data, int count)
+    public void SetArguments(BufferArg buffer, DeviceHandle2 context, NativeArray<ComplexNumber> data, int count)
     {
         this.lastStatus = NativeMethods2.hdl(this.pow, buffer.tnd(), context.GetHandle(), data.liz(), count);
         if (this.lastStatus != 0)
@@ -496,7 +496,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// Same as the group taking a scalar over, except that over is a native array here. The two
     /// groups bind to different native overloads.
     /// </summary>
-    public void SetArguments(int count4, int width, BufferArg dot, NativeArray<float> rawdata, NativeArray<int> over, NativeArray<int> height, DeviceContext context, int indexData, Options options)
+    public void SetArguments(int count4, int width, BufferArg dot, NativeArray<float> rawdata, NativeArray<int> over, NativeArray<int> height, DeviceHandle2 context, int indexData, Options options)
     {
         this.lastStatus = NativeMethods2.hdi(this.pow, count4, width, dot.tnd(), rawdata.liz(), over.liz(), height.liz(), context.GetHandle(), indexData, options);
         if (this.lastStatus != 0)
@@ -505,7 +505,7 @@ internal sealed partial class NativeSession3 : IDisposable
         }
     }
 
-    public void SetArguments(int count4, int width, BufferArg dot, NativeArray<double> rawdata, NativeArray<int> over, NativeArray<int> height, DeviceContext context, int indexData, Options options)
+    public void SetArguments(int count4, int width, BufferArg dot, NativeArray<double> rawdata, NativeArray<int> over, NativeArray<int> height, DeviceHandle2 context, int indexData, Options options)
     {
         this.lastStatus = NativeMethods2.hdj(this.pow, count4, width, dot.tnd(), rawdata.liz(), over.liz(), height.liz(), context.GetHandle(), indexData, options);
         if (this.lastStatus != 0)
@@ -514,7 +514,7 @@ internal sealed partial class NativeSession3 : IDisposable
         }
     }
 
-    public void SetArguments(int count4, int width, BufferArg dot, NativeArray<Vector2D> rawdata, NativeArray<int> over, NativeArray<int> height, DeviceContext context, int indexData, Options options)
+    public void SetArguments(int count4, int width, BufferArg dot, NativeArray<Vector2D> rawdata, NativeArray<int> over, NativeArray<int> height, DeviceHandle2 context, int indexData, Options options)
     {
         this.lastStatus = NativeMethods2.hdk(this.pow, count4, width, dot.tnd(), rawdata.liz(), over.liz(), height.liz(), context.GetHandle(), indexData, options);
         if (this.lastStatus != 0)
@@ -523,7 +523,7 @@ internal sealed partial class NativeSession3 : IDisposable
         }
     }
 
-    public void SetArguments(int count4, int width, BufferArg dot, NativeArray<ComplexNumber> rawdata, NativeArray<int> over, NativeArray<int> height, DeviceContext context, int indexData, Options options)
+    public void SetArguments(int count4, int width, BufferArg dot, NativeArray<ComplexNumber> rawdata, NativeArray<int> over, NativeArray<int> height, DeviceHandle2 context, int indexData, Options options)
     {
         this.lastStatus = NativeMethods2.hdl(this.pow, count4, width, dot.tnd(), rawdata.liz(), over.liz(), height.liz(), context.GetHandle(), indexData, options);
         if (this.lastStatus != 0)

@@ -293,11 +293,11 @@ internal sealed partial class NativeSession3 : IDisposable
         }
     }
     /// <summary>
-    /// This takes a descriptor, the handle of the given DeviceContext and a compressed matrix, with
+    /// This takes a descriptor, the handle of the given DeviceHandle2 and a compressed matrix, with
     /// no dimensions or counts passed. context must still be valid when this is called, since only
     /// its handle is forwarded.
     /// </summary>
-    public void Dispatch(BufferArg descriptor, DeviceContext context, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
+    public void Dispatch(BufferArg descriptor, DeviceHandle2 context, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
     {
         lastStatus = NativeMethods2.hdi(pow, descriptor.tnd(), context.GetHandle(), values.liz(), rowOffsets.liz(), columnIndices.liz());
         if (lastStatus != 0)
@@ -308,7 +308,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// <summary>
     /// This is the double form; the argument order matches the float form exactly.
     /// </summary>
-    public void Dispatch(BufferArg descriptor, DeviceContext context, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
+    public void Dispatch(BufferArg descriptor, DeviceHandle2 context, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
     {
         lastStatus = NativeMethods2.hdj(pow, descriptor.tnd(), context.GetHandle(), values.liz(), rowOffsets.liz(), columnIndices.liz());
         if (lastStatus != 0)
@@ -319,7 +319,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// <summary>
     /// This is the Vector2D form.
     /// </summary>
-    public void Dispatch(BufferArg descriptor, DeviceContext context, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
+    public void Dispatch(BufferArg descriptor, DeviceHandle2 context, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
     {
         lastStatus = NativeMethods2.hdk(pow, descriptor.tnd(), context.GetHandle(), values.liz(), rowOffsets.liz(), columnIndices.liz());
         if (lastStatus != 0)
@@ -330,7 +330,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// <summary>
     /// This is the ComplexNumber form.
     /// </summary>
-    public void Dispatch(BufferArg descriptor, DeviceContext context, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
+    public void Dispatch(BufferArg descriptor, DeviceHandle2 context, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
     {
         lastStatus = NativeMethods2.hdl(pow, descriptor.tnd(), context.GetHandle(), values.liz(), rowOffsets.liz(), columnIndices.liz());
         if (lastStatus != 0)
@@ -342,7 +342,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// Enqueue uses a separate family of native entry points from Dispatch for each precision.
     /// flags and options are forwarded unchanged along with the context handle.
     /// </summary>
-    public void Enqueue(int rows, int columns, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, DeviceContext context, int flags, Options options)
+    public void Enqueue(int rows, int columns, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, DeviceHandle2 context, int flags, Options options)
     {
         lastStatus = NativeMethods2.hdm(pow, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), context.GetHandle(), flags, options);
         if (lastStatus != 0)
@@ -353,7 +353,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// <summary>
     /// This is the double Enqueue with dimensions, flags and options.
     /// </summary>
-    public void Enqueue(int rows, int columns, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, DeviceContext context, int flags, Options options)
+    public void Enqueue(int rows, int columns, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, DeviceHandle2 context, int flags, Options options)
     {
         lastStatus = NativeMethods2.hdn(pow, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), context.GetHandle(), flags, options);
         if (lastStatus != 0)
@@ -364,7 +364,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// <summary>
     /// This is the Vector2D Enqueue with dimensions, flags and options.
     /// </summary>
-    public void Enqueue(int rows, int columns, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, DeviceContext context, int flags, Options options)
+    public void Enqueue(int rows, int columns, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, DeviceHandle2 context, int flags, Options options)
     {
         lastStatus = NativeMethods2.hdo(pow, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), context.GetHandle(), flags, options);
         if (lastStatus != 0)
@@ -375,7 +375,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// <summary>
     /// This is the ComplexNumber Enqueue with dimensions, flags and options.
     /// </summary>
-    public void Enqueue(int rows, int columns, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, DeviceContext context, int flags, Options options)
+    public void Enqueue(int rows, int columns, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, DeviceHandle2 context, int flags, Options options)
     {
         lastStatus = NativeMethods2.hdp(pow, rows, columns, descriptor.tnd(), values.liz(), rowOffsets.liz(), columnIndices.liz(), context.GetHandle(), flags, options);
         if (lastStatus != 0)
@@ -387,7 +387,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// This is the short Enqueue form with no dimensions, flags or options. It mirrors the short
     /// Dispatch form but uses the Enqueue entry points.
     /// </summary>
-    public void Enqueue(BufferArg descriptor, DeviceContext context, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
+    public void Enqueue(BufferArg descriptor, DeviceHandle2 context, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
     {
         lastStatus = NativeMethods2.hdm(pow, descriptor.tnd(), context.GetHandle(), values.liz(), rowOffsets.liz(), columnIndices.liz());
         if (lastStatus != 0)
@@ -398,7 +398,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// <summary>
     /// This is the double short Enqueue.
     /// </summary>
-    public void Enqueue(BufferArg descriptor, DeviceContext context, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
+    public void Enqueue(BufferArg descriptor, DeviceHandle2 context, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
     {
         lastStatus = NativeMethods2.hdn(pow, descriptor.tnd(), context.GetHandle(), values.liz(), rowOffsets.liz(), columnIndices.liz());
         if (lastStatus != 0)
@@ -409,7 +409,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// <summary>
     /// This is the Vector2D short Enqueue.
     /// </summary>
-    public void Enqueue(BufferArg descriptor, DeviceContext context, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
+    public void Enqueue(BufferArg descriptor, DeviceHandle2 context, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
     {
         lastStatus = NativeMethods2.hdo(pow, descriptor.tnd(), context.GetHandle(), values.liz(), rowOffsets.liz(), columnIndices.liz());
         if (lastStatus != 0)
@@ -420,7 +420,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// <summary>
     /// This is the ComplexNumber short Enqueue.
     /// </summary>
-    public void Enqueue(BufferArg descriptor, DeviceContext context, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
+    public void Enqueue(BufferArg descriptor, DeviceHandle2 context, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
     {
         lastStatus = NativeMethods2.hdp(pow, descriptor.tnd(), context.GetHandle(), values.liz(), rowOffsets.liz(), columnIndices.liz());
         if (lastStatus != 0)

@@ -9,6 +9,7 @@ sealed partial class NativeSession3 : IDisposable
 	/// every later native call.
 	/// </summary>
 	NativeHandle handle;
+	NativeHandle pow => handle;
 	/// <summary>
 	/// Status of the most recent native call. Zero means success, and every other value is raised
 	/// as NativeException2 by the caller of that native call.
@@ -733,7 +734,7 @@ sealed partial class NativeSession3 : IDisposable
 	/// Form driven by a device context: its handle is fetched at call time and passed next to the
 	/// descriptor.
 	/// </summary>
-	public void Apply(ContextHandle4 context, float alpha, BufferArg descriptor, DeviceContext device, NativeArray<float> x, float beta, NativeArray<float> y)
+	public void Apply(ContextHandle4 context, float alpha, BufferArg descriptor, DeviceHandle2 device, NativeArray<float> x, float beta, NativeArray<float> y)
 	{
 		lastStatus = NativeMethods2.hdi(handle, context, ref alpha, descriptor.tnd(), device.GetHandle(), x.liz(), ref beta, y.liz());
 		
@@ -741,7 +742,7 @@ sealed partial class NativeSession3 : IDisposable
 			throw new NativeException2(lastStatus);
 	}
 
-	public void Apply(ContextHandle4 context, double alpha, BufferArg descriptor, DeviceContext device, NativeArray<double> x, double beta, NativeArray<double> y)
+	public void Apply(ContextHandle4 context, double alpha, BufferArg descriptor, DeviceHandle2 device, NativeArray<double> x, double beta, NativeArray<double> y)
 	{
 		lastStatus = NativeMethods2.hdi(handle, context, ref alpha, descriptor.tnd(), device.GetHandle(), x.liz(), ref beta, y.liz());
 		
@@ -749,7 +750,7 @@ sealed partial class NativeSession3 : IDisposable
 			throw new NativeException2(lastStatus);
 	}
 
-	public void Apply(ContextHandle4 context, Vector2D alpha, BufferArg descriptor, DeviceContext device, NativeArray<Vector2D> x, Vector2D beta, NativeArray<Vector2D> y)
+	public void Apply(ContextHandle4 context, Vector2D alpha, BufferArg descriptor, DeviceHandle2 device, NativeArray<Vector2D> x, Vector2D beta, NativeArray<Vector2D> y)
 	{
 		lastStatus = NativeMethods2.hdi(handle, context, ref alpha, descriptor.tnd(), device.GetHandle(), x.liz(), ref beta, y.liz());
 		
@@ -757,7 +758,7 @@ sealed partial class NativeSession3 : IDisposable
 			throw new NativeException2(lastStatus);
 	}
 
-	public void Apply(ContextHandle4 context, ComplexNumber alpha, BufferArg descriptor, DeviceContext device, NativeArray<ComplexNumber> x, ComplexNumber beta, NativeArray<ComplexNumber> y)
+	public void Apply(ContextHandle4 context, ComplexNumber alpha, BufferArg descriptor, DeviceHandle2 device, NativeArray<ComplexNumber> x, ComplexNumber beta, NativeArray<ComplexNumber> y)
 	{
 		lastStatus = NativeMethods2.hdi(handle, context, ref alpha, descriptor.tnd(), device.GetHandle(), x.liz(), ref beta, y.liz());
 		
@@ -765,7 +766,7 @@ sealed partial class NativeSession3 : IDisposable
 			throw new NativeException2(lastStatus);
 	}
 
-	public void Apply(ContextHandle4 context, NativeArray<float> alpha, BufferArg descriptor, DeviceContext device, NativeArray<float> x, NativeArray<float> beta, NativeArray<float> y)
+	public void Apply(ContextHandle4 context, NativeArray<float> alpha, BufferArg descriptor, DeviceHandle2 device, NativeArray<float> x, NativeArray<float> beta, NativeArray<float> y)
 	{
 		lastStatus = NativeMethods2.hdi(handle, context, alpha.liz(), descriptor.tnd(), device.GetHandle(), x.liz(), beta.liz(), y.liz());
 		
@@ -773,7 +774,7 @@ sealed partial class NativeSession3 : IDisposable
 			throw new NativeException2(lastStatus);
 	}
 
-	public void Apply(ContextHandle4 context, NativeArray<double> alpha, BufferArg descriptor, DeviceContext device, NativeArray<double> x, NativeArray<double> beta, NativeArray<double> y)
+	public void Apply(ContextHandle4 context, NativeArray<double> alpha, BufferArg descriptor, DeviceHandle2 device, NativeArray<double> x, NativeArray<double> beta, NativeArray<double> y)
 	{
 		lastStatus = NativeMethods2.hdj(handle, context, alpha.liz(), descriptor.tnd(), device.GetHandle(), x.liz(), beta.liz(), y.liz());
 		
@@ -781,7 +782,7 @@ sealed partial class NativeSession3 : IDisposable
 			throw new NativeException2(lastStatus);
 	}
 
-	public void Apply(ContextHandle4 context, NativeArray<Vector2D> alpha, BufferArg descriptor, DeviceContext device, NativeArray<Vector2D> x, NativeArray<Vector2D> beta, NativeArray<Vector2D> y)
+	public void Apply(ContextHandle4 context, NativeArray<Vector2D> alpha, BufferArg descriptor, DeviceHandle2 device, NativeArray<Vector2D> x, NativeArray<Vector2D> beta, NativeArray<Vector2D> y)
 	{
 		lastStatus = NativeMethods2.hdk(handle, context, alpha.liz(), descriptor.tnd(), device.GetHandle(), x.liz(), beta.liz(), y.liz());
 		
@@ -789,7 +790,7 @@ sealed partial class NativeSession3 : IDisposable
 			throw new NativeException2(lastStatus);
 	}
 
-	public void Apply(ContextHandle4 context, NativeArray<ComplexNumber> alpha, BufferArg descriptor, DeviceContext device, NativeArray<ComplexNumber> x, NativeArray<ComplexNumber> beta, NativeArray<ComplexNumber> y)
+	public void Apply(ContextHandle4 context, NativeArray<ComplexNumber> alpha, BufferArg descriptor, DeviceHandle2 device, NativeArray<ComplexNumber> x, NativeArray<ComplexNumber> beta, NativeArray<ComplexNumber> y)
 	{
 		lastStatus = NativeMethods2.hdl(handle, context, alpha.liz(), descriptor.tnd(), device.GetHandle(), x.liz(), beta.liz(), y.liz());
 		
