@@ -1,0 +1,68 @@
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// The program's own P/Invoke declarations into the deep neural network library: the library
+/// handle and the tensor, pooling, dropout and activation descriptors.
+/// </summary>
+internal static class NativeApi
+{
+	internal const string DnnDll = "cudnn64_7.dll";
+
+	[DllImport(DnnDll, EntryPoint = "cudnnCreate")]
+	public static extern ChannelOrder omk(ref CommandHandle handle);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnDestroy")]
+	public static extern ChannelOrder omk(CommandHandle handle);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnCreateTensorDescriptor")]
+	public static extern ChannelOrder CreateTensorDescriptor(ref IntPtr descriptor);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnDestroyTensorDescriptor")]
+	public static extern ChannelOrder DestroyTensorDescriptor(IntPtr descriptor);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnCreatePoolingDescriptor")]
+	public static extern ChannelOrder omk(ref NativeHandle5 descriptor);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnDestroyPoolingDescriptor")]
+	public static extern ChannelOrder omk(NativeHandle5 descriptor);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnSetPooling2dDescriptor")]
+	public static extern ChannelOrder omk(NativeHandle5 descriptor, pr mode, aef nanPropagation, int windowHeight, int windowWidth, int verticalPadding, int horizontalPadding, int verticalStride, int horizontalStride);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnGetPooling2dDescriptor")]
+	public static extern ChannelOrder omk(NativeHandle5 descriptor, ref pr mode, ref aef nanPropagation, ref int windowHeight, ref int windowWidth, ref int verticalPadding, ref int horizontalPadding, ref int verticalStride, ref int horizontalStride);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnSetPoolingNdDescriptor")]
+	public static extern ChannelOrder omk(NativeHandle5 descriptor, pr mode, aef nanPropagation, int dimensionCount, int[] window, int[] padding, int[] stride);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnGetPoolingNdDescriptor")]
+	public static extern ChannelOrder omk(NativeHandle5 descriptor, int requestedCount, ref pr mode, ref aef nanPropagation, ref int dimensionCount, int[] window, int[] padding, int[] stride);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnGetPoolingNdForwardOutputDim")]
+	public static extern ChannelOrder omk(NativeHandle5 descriptor, IntPtr input, int dimensionCount, int[] outputDimensions);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnGetPooling2dForwardOutputDim")]
+	public static extern ChannelOrder omk(NativeHandle5 descriptor, IntPtr input, ref int n, ref int c, ref int h, ref int w);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnCreateDropoutDescriptor")]
+	public static extern ChannelOrder omk(ref DeviceHandle4 descriptor);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnDestroyDropoutDescriptor")]
+	public static extern ChannelOrder omk(DeviceHandle4 descriptor);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnSetDropoutDescriptor")]
+	public static extern ChannelOrder omk(DeviceHandle4 descriptor, CommandHandle handle, float dropout, BufferHandle states, NativeSize stateSize, ulong seed);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnCreateActivationDescriptor")]
+	public static extern ChannelOrder omk(ref BufferHandle2 descriptor);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnDestroyActivationDescriptor")]
+	public static extern ChannelOrder omk(BufferHandle2 descriptor);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnSetActivationDescriptor")]
+	public static extern ChannelOrder omk(BufferHandle2 descriptor, wt mode, aef nanPropagation, double coefficient);
+
+	[DllImport(DnnDll, EntryPoint = "cudnnGetActivationDescriptor")]
+	public static extern ChannelOrder omk(BufferHandle2 descriptor, ref wt mode, ref aef nanPropagation, ref double coefficient);
+}

@@ -1,0 +1,42 @@
+using System;
+
+/// <summary>
+/// Owns one deep neural network library handle, created when constructed and released on Dispose.
+/// </summary>
+internal sealed class SessionSource : IDisposable
+{
+	private CommandHandle handle;
+	private bool disposed;
+
+	public SessionSource()
+	{
+		ChannelOrder status = NativeApi.omk(ref handle);
+		if (status != ChannelOrder.Success)
+			throw new NativeException(status);
+	}
+
+	~SessionSource()
+	{
+		Release(false);
+	}
+
+	public void Dispose()
+	{
+		Release(true);
+		GC.SuppressFinalize(this);
+	}
+
+	private void Release(bool disposing)
+	{
+		if (disposing && !disposed)
+		{
+			NativeApi.omk(handle);
+			disposed = true;
+		}
+	}
+
+	public CommandHandle sbt()
+	{
+		return handle;
+	}
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// Whether NaN values are propagated by pooling and activation.
+/// </summary>
+internal enum aef
+{
+	NotPropagateNan = 0,
+	PropagateNan = 1
+}

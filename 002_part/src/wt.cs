@@ -1,0 +1,12 @@
+/// <summary>
+/// Activation function of an activation descriptor.
+/// </summary>
+internal enum wt
+{
+	Sigmoid = 0,
+	Relu = 1,
+	Tanh = 2,
+	ClippedRelu = 3,
+	Elu = 4,
+	Identity = 5
+}
