@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 /// The program's own P/Invoke declarations into the sparse solver library: Methods holds the
 /// refactorization (RF) entry points, pc the sparse solver context.
 /// </summary>
-internal static class NativeLibrary2
+internal static partial class NativeLibrary2
 {
 	internal const string SolverDll = "cusolver64_100.dll";
 
@@ -18,7 +18,7 @@ internal static class NativeLibrary2
 		public static extern ResultCode2 hhc(ContextHandle3 handle);
 	}
 
-	internal static class Methods
+	internal static partial class Methods
 	{
 		[DllImport(SolverDll, EntryPoint = "cusolverRfCreate")]
 		public static extern ResultCode2 Invoke(ref SessionHandle handle);
@@ -46,12 +46,6 @@ internal static class NativeLibrary2
 
 		[DllImport(SolverDll, EntryPoint = "cusolverRfGetAlgs")]
 		public static extern ResultCode2 Invoke(SessionHandle handle, ref PolicyKind factorization, ref PolicyValue solve);
-
-		[DllImport(SolverDll, EntryPoint = "cusolverRfGetResetValuesFastMode")]
-		public static extern ResultCode2 Invoke(SessionHandle handle, ref Descriptor fastMode);
-
-		[DllImport(SolverDll, EntryPoint = "cusolverRfSetResetValuesFastMode")]
-		public static extern ResultCode2 Invoke(SessionHandle handle, Descriptor fastMode);
 
 		[DllImport(SolverDll, EntryPoint = "cusolverRfSetupHost")]
 		public static extern ResultCode2 Invoke(int n, int nnzA, int[] rowPtrA, int[] colIndA, double[] valA, int nnzL, int[] rowPtrL, int[] colIndL, double[] valL, int nnzU, int[] rowPtrU, int[] colIndU, double[] valU, int[] p, int[] q, SessionHandle handle);

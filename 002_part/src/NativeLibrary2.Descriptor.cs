@@ -1,0 +1,17 @@
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// The refactorization solver's fast-reset mode calls, which take the Descriptor type as their
+/// callers name it.
+/// </summary>
+internal static partial class NativeLibrary2
+{
+	internal static partial class Methods
+	{
+		[DllImport(SolverDll, EntryPoint = "cusolverRfGetResetValuesFastMode")]
+		public static extern ResultCode2 Invoke(SessionHandle handle, ref Descriptor fastMode);
+
+		[DllImport(SolverDll, EntryPoint = "cusolverRfSetResetValuesFastMode")]
+		public static extern ResultCode2 Invoke(SessionHandle handle, Descriptor fastMode);
+	}
+}
