@@ -1,7 +1,9 @@
+using System.Runtime.InteropServices;
+
 /// <summary>
-/// Double-precision complex value (real and imaginary part), laid out as the native library's
-/// double complex type.
+/// Double-precision complex value (Npp64fc); Vector2D is its single-precision twin.
 /// </summary>
+[StructLayout(LayoutKind.Sequential)]
 internal struct ComplexNumber
 {
     public double Real;
