@@ -1,15 +1,19 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
+using co = NativeMethods;
+using dg = CryptoBase;
+using dv = KeyBlob;
+using ed = OsVersionChecker;
 
 /// <summary>
 /// RSA block transform through the Windows crypto service. Dispose releases the native handles.
 /// </summary>
 internal sealed class NativeCipher : dg, IDisposable
 {
-	protected co.cq contextHandle;
+	protected co.ProviderHandle contextHandle;
 
-	protected co.cr keyHandle;
+	protected co.KeyHandle keyHandle;
 
 	protected int blockSizeBytes;
 
@@ -30,14 +34,14 @@ internal sealed class NativeCipher : dg, IDisposable
 			throw new System.ArgumentNullException(StringDecoder.LookupString(-1424900516));
 		}
 
-		int num = key.djl().deu();
+		int num = key.GetModulus().GetBitLength();
 		blockSizeBytes = ComputeBlockSizeBytes(num);
 		SetInputBlockSize(ComputeInputBlockSize(num, forEncryption));
 		SetOutputBlockSize(ComputeOutputBlockSize(num, forEncryption));
-		co.ddf(co.ddj(out contextHandle, StringDecoder.LookupString(-1424901715), 0u));
+		co.ThrowIfFailed(co.OpenAlgorithmProvider(out contextHandle, StringDecoder.LookupString(-1424901715), 0u));
 		string blobType;
 		byte[] array = GetKeyBlob(key, out blobType);
-		co.ddf(co.ddi(contextHandle, System.IntPtr.Zero, blobType, System.IntPtr.Zero, out keyHandle, array, array.Length, 64u));
+		co.ThrowIfFailed(co.ImportKeyPair(contextHandle, System.IntPtr.Zero, blobType, System.IntPtr.Zero, out keyHandle, array, array.Length, 64u));
 	}
 
 	/// <summary>
@@ -53,7 +57,7 @@ internal sealed class NativeCipher : dg, IDisposable
 			return null;
 		}
 
-		if (!ed.dkr())
+		if (!ed.IsInteractiveSafe())
 		{
 			IsSupported = false;
 			return null;
@@ -154,7 +158,7 @@ internal sealed class NativeCipher : dg, IDisposable
 		int num2;
 		int num3;
 		int required;
-		co.ddf(co.ddh(keyHandle, array, array.Length, System.IntPtr.Zero, outputBuffer, blockSizeBytes, out required, 1));
+		co.ThrowIfFailed(co.Encrypt(keyHandle, array, array.Length, System.IntPtr.Zero, outputBuffer, blockSizeBytes, out required, 1));
 		num2 = GetOutputBlockSize();
 		// Keeps only the last num2 bytes of the result and drops the leading ones.
 		num3 = required - num2;
@@ -174,22 +178,22 @@ internal sealed class NativeCipher : dg, IDisposable
 	/// </summary>
 	protected static byte[] BuildHeaderBlob(dv key)
 	{
-		int num = Marshal.SizeOf(typeof(co.cp));
-		byte[] array = new byte[num + key.djm().dfr() + key.djl().dfr()];
-		WriteStructure(new co.cp
+		int num = Marshal.SizeOf(typeof(co.BlobHeader));
+		byte[] array = new byte[num + key.GetExponent().GetByteLength() + key.GetModulus().GetByteLength()];
+		WriteStructure(new co.BlobHeader
 		{
-			ddk = 826364754u,
-			ddl = key.djl().deu(),
-			ddm = key.djm().dfr(),
-			ddn = key.djl().dfr()
+			Magic = 826364754u,
+			BitLength = key.GetModulus().GetBitLength(),
+			ExponentLength = key.GetExponent().GetByteLength(),
+			ModulusLength = key.GetModulus().GetByteLength()
 		}, array, 0);
 		int num2 = num;
-		num2 += key.djm().dfs(array, num2);
-		num2 += key.djl().dfs(array, num2);
+		num2 += key.GetExponent().CopyTo(array, num2);
+		num2 += key.GetModulus().CopyTo(array, num2);
 		return array;
 	}
 
-	protected static void WriteStructure(co.cp header, byte[] buffer, int num)
+	protected static void WriteStructure(co.BlobHeader header, byte[] buffer, int num)
 	{
 		int num2 = Marshal.SizeOf(header);
 		if (num + num2 > buffer.Length)
@@ -207,7 +211,7 @@ internal sealed class NativeCipher : dg, IDisposable
 			System.IntPtr intPtr = Marshal.AllocHGlobal(num2);
 			Marshal.StructureToPtr(header, intPtr, fDeleteOld: false);
 			Marshal.Copy(intPtr, buffer, num, num2);
-			Marshal.DestroyStructure(intPtr, typeof(co.cp));
+			Marshal.DestroyStructure(intPtr, typeof(co.BlobHeader));
 			Marshal.FreeHGlobal(intPtr);
 		}
 	}
