@@ -1,0 +1,46 @@
+// Tests of the licence signature check (job 11) through the program's own code. NativeCipher is
+// in the build. CryptoHelper needs 002_part/src/emu.cs (ByteCountCalculator, through
+// CipherTransform/Verifier/Hasher), which waits on Class1.cs (NativeSize, BufferHandle), and
+// PrefixedBuffer (its base bdp, BlockBase and BaseChannel.hht are not written): until both are in
+// the build the CryptoHelper tests compile to nothing. Define CRYPTOHELPER_IN_BUILD (or drop the
+// #if) once CryptoHelper.cs is in the build.
+using System;
+using System.Security.Cryptography;
+using Xunit;
+
+public class SignatureTests
+{
+    [Fact]
+    public void NativeCipher_is_refused_off_Windows_and_stays_refused()
+    {
+        var key = new KeyBlob(false, new SeedValue(1, new byte[] { 0xC5, 0x01 }), SeedValue.ljo(65537uL));
+        // Mono reports no interactive-safe NT 6+ session, so the native provider is never tried.
+        Assert.Null(NativeCipher.Create(false, key));
+        Assert.Null(NativeCipher.Create(true, key));
+    }
+
+#if CRYPTOHELPER_IN_BUILD
+    [Fact]
+    public void VerifySignature_refuses_a_wrong_signature()
+    {
+        // The built-in modulus is a placeholder (all zero bytes): the signer's block is empty, so
+        // hashing the value through it fails and no signature can ever be accepted.
+        Assert.Throws<CryptographicException>(() => CryptoHelper.VerifySignature("licence", new byte[256], 42uL, 0));
+    }
+
+    [Fact]
+    public void VerifySignature_refuses_a_missing_signature()
+    {
+        Assert.False(CryptoHelper.VerifySignature("licence", null, 42uL, 0));
+    }
+
+    [Fact]
+    public void VerifySignature_null_inside_the_value_follows_nullBehavior()
+    {
+        object value = new object[] { "a", new object[] { 1, null } };
+        Assert.False(CryptoHelper.VerifySignature(value, new byte[256], 42uL, 0));
+        // The exception's message is a hidden string, so the throwing branches end in hidden code.
+        Assert.Throws<NotSupportedException>(() => CryptoHelper.VerifySignature(value, new byte[256], 42uL, 1));
+    }
+#endif
+}
