@@ -3,7 +3,9 @@
 // CipherTransform/Verifier/Hasher), which waits on Class1.cs (NativeSize, BufferHandle), and
 // PrefixedBuffer (its base bdp, BlockBase and BaseChannel.hht are not written): until both are in
 // the build the CryptoHelper tests compile to nothing. Define CRYPTOHELPER_IN_BUILD (or drop the
-// #if) once CryptoHelper.cs is in the build.
+// #if) once CryptoHelper.cs is in the build. Base85Codec (fxp.cs) likewise waits on Class1.cs
+// (NativeSize), StateRecord (GpuLibrary_Instantiations.cs), Chunk, BlockVolume and the `source`
+// field of BlockVolumeEnumerator: define FXP_IN_BUILD once fxp.cs is in the build.
 using System;
 using System.Security.Cryptography;
 using Xunit;
@@ -41,6 +43,25 @@ public class SignatureTests
         Assert.False(CryptoHelper.VerifySignature(value, new byte[256], 42uL, 0));
         // The exception's message is a hidden string, so the throwing branches end in hidden code.
         Assert.Throws<NotSupportedException>(() => CryptoHelper.VerifySignature(value, new byte[256], 42uL, 1));
+    }
+#endif
+
+#if FXP_IN_BUILD
+    [Fact]
+    public void Base85Codec_decodes_known_Ascii85_text()
+    {
+        // Full groups, a 'z' group and a short last group (three digits give two bytes).
+        Assert.Equal("Man is distinguished", System.Text.Encoding.ASCII.GetString(Base85Codec.Decode("9jqo^BlbD-BleB1DJ+*+F(f,q")));
+        Assert.Equal(new byte[] { 0, 0, 0, 0, (byte)'M', (byte)'a', (byte)'n' }, Base85Codec.Decode("z9jqo"));
+        Assert.Equal(new byte[] { (byte)'M', (byte)'a' }, Base85Codec.Decode("9jr"));
+    }
+
+    [Fact]
+    public void Base85Codec_refuses_bad_text()
+    {
+        Assert.Throws<Exception>(() => Base85Codec.Decode("9jqo~"));
+        Assert.Throws<Exception>(() => Base85Codec.Decode("9jqo^9"));
+        Assert.Throws<OverflowException>(() => Base85Codec.Decode("uuuuu"));
     }
 #endif
 }
