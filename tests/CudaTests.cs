@@ -1,9 +1,5 @@
 // Tests of device memory (job 15) through the program's wrappers over the CUDA driver, run against
-// the driver stand-in in stubs/cuda. They need 002_part/src/Class1.cs (NativeSize, BufferHandle,
-// MemoryBuffer) in the build, which waits on the TypedValue family that Class1's PointerValue
-// casts to; until then the build leaves NativeArray/MemoryBuffer out, so this file compiles to
-// nothing. Define CUDA_CLASS1_IN_BUILD (or drop this #if) once Class1.cs is in the build.
-#if CUDA_CLASS1_IN_BUILD
+// the driver stand-in in stubs/cuda.
 using System;
 using Xunit;
 
@@ -80,4 +76,3 @@ public class CudaTests
         Assert.Equal(source, back);
     }
 }
-#endif

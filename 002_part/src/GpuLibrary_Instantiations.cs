@@ -112,7 +112,7 @@ internal sealed class NativeSession2 : IDisposable
         }
     }
 
-    public void Execute(ref Descriptor descriptor)
+    public void Execute(ref FastResetMode descriptor)
     {
         _status = NativeLibrary2.Methods.Invoke(_handle, ref descriptor);
         if (_status != ResultCode2.Success)
@@ -121,7 +121,7 @@ internal sealed class NativeSession2 : IDisposable
         }
     }
 
-    public void Execute(Descriptor descriptor)
+    public void Execute(FastResetMode descriptor)
     {
         _status = NativeLibrary2.Methods.Invoke(_handle, descriptor);
         if (_status != ResultCode2.Success)
@@ -661,6 +661,7 @@ internal sealed class EnumValueHolder : TypedValue
 
 internal sealed partial class ElementEnumerator2 : IEnumerator<MatrixElement>, IEnumerator, IDisposable
 {
+    private MatrixElementList _collection;
     private NativeSize _index;
 
     public ElementEnumerator2(MatrixElementList collection)
@@ -702,6 +703,7 @@ internal sealed partial class ElementEnumerator2 : IEnumerator<MatrixElement>, I
 
 internal sealed partial class BlockEnumerator2 : IEnumerator<ShortPair>, IEnumerator, IDisposable
 {
+    private ShortPairList _collection;
     private NativeSize _index;
 
     public BlockEnumerator2(ShortPairList collection)
@@ -739,6 +741,7 @@ internal sealed partial class BlockEnumerator2 : IEnumerator<ShortPair>, IEnumer
 
 internal sealed partial class IdEnumerator : IEnumerator<uint>, IEnumerator, IDisposable
 {
+    private UIntList _collection;
     private NativeSize _index;
 
     public IdEnumerator(UIntList collection)
@@ -776,6 +779,7 @@ internal sealed partial class IdEnumerator : IEnumerator<uint>, IEnumerator, IDi
 
 internal sealed partial class RecordEnumerator2 : IEnumerator<Int4Vector>, IEnumerator, IDisposable
 {
+    private Int4VectorList _collection;
     private NativeSize _index;
 
     public RecordEnumerator2(Int4VectorList collection)
@@ -813,6 +817,7 @@ internal sealed partial class RecordEnumerator2 : IEnumerator<Int4Vector>, IEnum
 
 internal sealed partial class SectionEnumerator : IEnumerator<ScalarValue>, IEnumerator, IDisposable
 {
+    private FloatScalarList _collection;
     private NativeSize _index;
 
     public SectionEnumerator(FloatScalarList collection)
@@ -850,6 +855,7 @@ internal sealed partial class SectionEnumerator : IEnumerator<ScalarValue>, IEnu
 
 internal sealed partial class ChunkEnumerator2 : IEnumerator<ULongVector2>, IEnumerator, IDisposable
 {
+    private ULongVector2List _collection;
     private NativeSize _index;
 
     public ChunkEnumerator2(ULongVector2List collection)
@@ -887,6 +893,7 @@ internal sealed partial class ChunkEnumerator2 : IEnumerator<ULongVector2>, IEnu
 
 internal sealed partial class SegmentEnumerator : IEnumerator<Chunk>, IEnumerator, IDisposable
 {
+    private ChunkList _collection;
     private NativeSize _index;
 
     public SegmentEnumerator(ChunkList collection)

@@ -1,17 +1,17 @@
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// The refactorization solver's fast-reset mode calls, which take the Descriptor type as their
-/// callers name it.
+/// The refactorization solver's fast-reset mode calls, which take the fast-reset mode
+/// (FastResetMode).
 /// </summary>
 internal static partial class NativeLibrary2
 {
 	internal static partial class Methods
 	{
 		[DllImport(SolverDll, EntryPoint = "cusolverRfGetResetValuesFastMode")]
-		public static extern ResultCode2 Invoke(SessionHandle handle, ref Descriptor fastMode);
+		public static extern ResultCode2 Invoke(SessionHandle handle, ref FastResetMode fastMode);
 
 		[DllImport(SolverDll, EntryPoint = "cusolverRfSetResetValuesFastMode")]
-		public static extern ResultCode2 Invoke(SessionHandle handle, Descriptor fastMode);
+		public static extern ResultCode2 Invoke(SessionHandle handle, FastResetMode fastMode);
 	}
 }

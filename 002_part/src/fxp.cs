@@ -61,6 +61,7 @@ public ScalarValue Current
 }
 internal sealed partial class BlockVolumeEnumerator:System.Collections.Generic.IEnumerator<Chunk>,System.Collections.IEnumerator,System.IDisposable
 {
+  private BlockVolume source;
   /// <summary>
   /// Same walk as CellVolumeEnumerator: x fastest, then y, then z, starting at x = -1.
   /// </summary>
