@@ -1169,6 +1169,7 @@ internal sealed partial class NativeItemEnumerator : System.Collections.Generic.
     private NativeSize index_i;
     private NativeSize index_j;
     private NativeSize index_k;
+    private ara source;
 }
 
 internal sealed partial class NativeThirdEnumerator : System.Collections.Generic.IEnumerator<Item>, System.Collections.IEnumerator, IDisposable
@@ -1232,6 +1233,7 @@ internal sealed partial class NativeThirdEnumerator : System.Collections.Generic
     private NativeSize index_i;
     private NativeSize index_j;
     private NativeSize index_k;
+    private aqw source;
 }
 
 internal sealed partial class NativeRecordEnumerator : System.Collections.Generic.IEnumerator<UInt32Scalar>, System.Collections.IEnumerator, IDisposable
@@ -1295,6 +1297,7 @@ internal sealed partial class NativeRecordEnumerator : System.Collections.Generi
     private NativeSize index_i;
     private NativeSize index_j;
     private NativeSize index_k;
+    private anm source;
 }
 
 internal sealed partial class NativeUInt16Enumerator : System.Collections.Generic.IEnumerator<UInt16>, System.Collections.IEnumerator, IDisposable
@@ -1358,6 +1361,7 @@ internal sealed partial class NativeUInt16Enumerator : System.Collections.Generi
     private NativeSize index_i;
     private NativeSize index_j;
     private NativeSize index_k;
+    private anw source;
 }
 
 internal sealed partial class NativeSequenceEnumerator : System.Collections.Generic.IEnumerator<Short3Vector>, System.Collections.IEnumerator, IDisposable
@@ -1421,6 +1425,7 @@ internal sealed partial class NativeSequenceEnumerator : System.Collections.Gene
     private NativeSize index_i;
     private NativeSize index_j;
     private NativeSize index_k;
+    private ann source;
 }
 
 internal sealed partial class NativeSecondEnumerator : System.Collections.Generic.IEnumerator<FloatVector3>, System.Collections.IEnumerator, IDisposable
@@ -1484,6 +1489,7 @@ internal sealed partial class NativeSecondEnumerator : System.Collections.Generi
     private NativeSize index_i;
     private NativeSize index_j;
     private NativeSize index_k;
+    private anv source;
 }
 
 internal sealed partial class NativeInt64Enumerator : System.Collections.Generic.IEnumerator<long>, System.Collections.IEnumerator, IDisposable
@@ -1547,6 +1553,7 @@ internal sealed partial class NativeInt64Enumerator : System.Collections.Generic
     private NativeSize index_i;
     private NativeSize index_j;
     private NativeSize index_k;
+    private ans source;
 }
 
 /// <summary>
