@@ -51,3 +51,16 @@ public class InstTests
         Assert.Equal((nuint)65, target.GetValue());
     }
 }
+
+public class InstRandomSourceTests
+{
+    [Fact]
+    public void CreateRandomSource_prefers_the_secure_buffer_and_hands_it_out_empty_after_its_self_test()
+    {
+        IByteSource source = RandomSourceFactory.CreateRandomSource();
+
+        Assert.IsType<SecureCharBuffer>(source);
+        Assert.Equal(0, source.bjh());
+        ((SecureCharBuffer)source).Dispose();
+    }
+}

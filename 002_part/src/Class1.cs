@@ -444,9 +444,9 @@ internal struct NativeSize
     // 构造方法。
     public NativeSize(int value)
     {
-        // A negative int is reinterpreted as unsigned, so -1 becomes 4294967295 rather than an
-        // error.
-        this.value = (UIntPtr)(uint)value;
+        // A negative int is sign-extended, so -1 becomes the all-ones size and -1 + 1 wraps to 0
+        // (the enumerators start at (NativeSize)(-1)).
+        this.value = (nuint)(nint)value;
     }
 
     // 构造方法。
