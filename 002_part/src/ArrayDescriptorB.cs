@@ -1,0 +1,24 @@
+/// <summary>
+/// An NPP image of one 16-bit signed channel (16s C1), over a device buffer it wraps (the same state as the other image
+/// classes: handle, size, row step). The image classes take it as a source or destination only.
+/// </summary>
+internal sealed class ArrayDescriptorB : MatrixBase
+{
+    public ArrayDescriptorB(BufferHandle handle, int width, int height, int offset, bool isReadOnly)
+    {
+        NativeHandle4 = handle;
+        BaseHandle = NativeHandle4;
+        Extent.Width = width;
+        Extent.Height = height;
+        Stride.Width = width;
+        Stride.Height = height;
+        Offset = offset;
+        ElementCount = 1;
+        IsReadOnly = isReadOnly;
+    }
+
+    public ArrayDescriptorB(BufferHandle handle, int width, int height, int offset)
+        : this(handle, width, height, offset, false)
+    {
+    }
+}

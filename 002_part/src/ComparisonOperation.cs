@@ -1,0 +1,11 @@
+/// <summary>
+/// NPP comparison operator (NppCmpOp).
+/// </summary>
+internal enum ComparisonOperation
+{
+    Less,
+    LessEq,
+    Eq,
+    GreaterEq,
+    Greater,
+}

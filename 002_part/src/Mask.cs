@@ -1,0 +1,9 @@
+/// <summary>
+/// NPP mirror axis (NppiAxis).
+/// </summary>
+internal enum Mask
+{
+    Horizontal,
+    Vertical,
+    Both,
+}

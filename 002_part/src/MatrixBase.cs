@@ -1,0 +1,96 @@
+using System;
+
+/// <summary>
+/// Common state of the NPP image classes: one device buffer (NativeHandle4, with BaseHandle the
+/// handle the kernels start from), the image size (Extent), the size every operation spans
+/// (Stride), the row step in bytes the allocator reports (Offset), the region origin (Pitch), the
+/// channel count and channel width, whether this instance allocated the buffer and frees it
+/// (IsReadOnly), and the status of the last native call.
+/// The image classes were written against two naming sets for the same members; the second set
+/// (lower-case fields, short accessor names) is served by the ref properties and accessors below
+/// so both read and write the same storage.
+/// </summary>
+internal abstract class MatrixBase : IDisposable
+{
+    protected BufferHandle NativeHandle4;
+    protected BufferHandle BaseHandle;
+    protected Dimensions2 Extent;
+    protected Dimensions2 Stride;
+    protected int Offset;
+    protected Alignment Pitch;
+    protected int ElementCount;
+    protected int ElementStride;
+    protected bool IsReadOnly;
+    protected ErrorInfo LastStatus;
+    protected bool disposed;
+
+    protected ref BufferHandle nativeMatrix => ref NativeHandle4;
+    protected ref BufferHandle NativeHandle => ref NativeHandle4;
+    protected ref BufferHandle matrix => ref BaseHandle;
+    protected ref Dimensions2 dimensions => ref Extent;
+    protected ref Dimensions2 strides => ref Stride;
+    protected ref int leadingDimension => ref Offset;
+    protected ref int componentCount => ref ElementCount;
+    protected ref int elementBytes => ref ElementStride;
+    protected ref bool isComplex => ref IsReadOnly;
+    protected ref ErrorInfo lastStatus => ref LastStatus;
+
+    ~MatrixBase()
+    {
+        Dispose(false);
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Frees the device buffer once, and only when this instance allocated it; wrapped buffers
+    /// stay with their owner.
+    /// </summary>
+    protected virtual void Dispose(bool disposing)
+    {
+        if (!disposed)
+        {
+            if (IsReadOnly && NativeHandle4.Handle != (NativeSize)0)
+            {
+                SignalInterop.Kernels.Builder.Free(NativeHandle4);
+                NativeHandle4 = default(BufferHandle);
+                BaseHandle = default(BufferHandle);
+            }
+            disposed = true;
+        }
+    }
+
+    protected void pwt(bool disposing)
+    {
+        Dispose(disposing);
+    }
+
+    public BufferHandle GetNativeHandle() { return NativeHandle4; }
+    public BufferHandle tyj() { return NativeHandle4; }
+    public BufferHandle GetHandle() { return NativeHandle4; }
+    public BufferHandle GetBuffer() { return NativeHandle4; }
+    public BufferHandle GetMatrix() { return BaseHandle; }
+    public BufferHandle GetBaseHandle() { return BaseHandle; }
+    public BufferHandle tym() { return BaseHandle; }
+    public BufferHandle GetPointer() { return BaseHandle; }
+    public BufferHandle GetBasePointer() { return BaseHandle; }
+    public int GetWidth() { return Extent.Width; }
+    public int tyk() { return Extent.Width; }
+    public int GetHeight() { return Extent.Height; }
+    public int pww() { return Extent.Height; }
+    public int GetOffset() { return Offset; }
+    public int pxa() { return Offset; }
+    public int GetPitch() { return Offset; }
+    public Alignment tyi() { return Pitch; }
+    public Dimensions2 GetStride() { return Stride; }
+    public Dimensions2 pwv() { return Stride; }
+    public Dimensions2 GetExtent() { return Extent; }
+    public Dimensions2 pwu() { return Extent; }
+    public int GetElementCount() { return ElementCount; }
+    public int pxc() { return ElementCount; }
+    public ErrorInfo GetLastStatus() { return LastStatus; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// NPP watershed/flood policy as the wrappers pass it.
+/// </summary>
+internal enum Policy
+{
+    Default,
+}

@@ -1,0 +1,10 @@
+/// <summary>
+/// NPP Bayer grid position (NppiBayerGridPosition).
+/// </summary>
+internal enum SamplingMode
+{
+    Bggr,
+    Rggb,
+    Gbrg,
+    Grbg,
+}

@@ -1,0 +1,10 @@
+/// <summary>
+/// NPP watershed segmentation mode (NppiWatershedSegmentBoundaryType).
+/// </summary>
+internal enum SegmentationMode
+{
+    None,
+    Black,
+    White,
+    Only,
+}

@@ -1,0 +1,24 @@
+/// <summary>
+/// An NPP image of the result image of MatrixView's image-matching operations, over a device buffer it wraps (the same state as the other image
+/// classes: handle, size, row step). The image classes take it as a source or destination only.
+/// </summary>
+internal sealed class anz : MatrixBase
+{
+    public anz(BufferHandle handle, int width, int height, int offset, bool isReadOnly)
+    {
+        NativeHandle4 = handle;
+        BaseHandle = NativeHandle4;
+        Extent.Width = width;
+        Extent.Height = height;
+        Stride.Width = width;
+        Stride.Height = height;
+        Offset = offset;
+        ElementCount = 1;
+        IsReadOnly = isReadOnly;
+    }
+
+    public anz(BufferHandle handle, int width, int height, int offset)
+        : this(handle, width, height, offset, false)
+    {
+    }
+}

@@ -1,0 +1,24 @@
+/// <summary>
+/// An NPP image of another pixel format that MatrixView swaps channels from, over a device buffer it wraps (the same state as the other image
+/// classes: handle, size, row step). The image classes take it as a source or destination only.
+/// </summary>
+internal sealed class avv : MatrixBase
+{
+    public avv(BufferHandle handle, int width, int height, int offset, bool isReadOnly)
+    {
+        NativeHandle4 = handle;
+        BaseHandle = NativeHandle4;
+        Extent.Width = width;
+        Extent.Height = height;
+        Stride.Width = width;
+        Stride.Height = height;
+        Offset = offset;
+        ElementCount = 1;
+        IsReadOnly = isReadOnly;
+    }
+
+    public avv(BufferHandle handle, int width, int height, int offset)
+        : this(handle, width, height, offset, false)
+    {
+    }
+}
