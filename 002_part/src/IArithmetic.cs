@@ -1,7 +1,6 @@
 /// <summary>
-/// A value type that can be an element of a device array: tells its element format.
+/// Marks a value type that can be an element of a device array (the vector and scalar value types).
 /// </summary>
 internal interface IArithmetic
 {
-    CodeValue GetCodeValue();
 }

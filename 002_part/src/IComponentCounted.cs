@@ -4,6 +4,4 @@
 internal interface IComponentCounted
 {
     uint GetComponentCount();
-
-    CodeValue ComponentCount();
 }

@@ -393,10 +393,6 @@ internal static partial class SignalInterop
 
         public static partial class Builder
         {
-            /// <summary>Frees image memory from any of the allocators (nppiFree).</summary>
-            [DllImport("nppisu64_100.dll", EntryPoint = "nppiFree", CallingConvention = CallingConvention.Cdecl)]
-            public static extern void Free(BufferHandle pData);
-
             /// <summary>Called from DenseMatrix.cs:27.</summary>
             [DllImport("nppisu64_100.dll", EntryPoint = "nppiBuilder_Allocate_32sc_C1R", CallingConvention = CallingConvention.Cdecl)]
             public static extern BufferHandle Allocate(int p0, int p1, ref int p2);
@@ -406,7 +402,7 @@ internal static partial class SignalInterop
             public static extern BufferHandle CreateBuffer(int p0, int p1, ref int p2);
 
             /// <summary>Called from MatrixBase.cs:59.</summary>
-            [DllImport("nppisu64_100.dll", EntryPoint = "nppiBuilder_Free_x", CallingConvention = CallingConvention.Cdecl)]
+            [DllImport("nppisu64_100.dll", EntryPoint = "nppiFree", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo Free(BufferHandle p0);
 
             /// <summary>Called from Descriptor.cs:24.</summary>
