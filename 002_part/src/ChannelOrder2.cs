@@ -1,11 +1,12 @@
 /// <summary>
-/// Channel order of a texture or image format; None when not given.
+/// Creation flags of a three-dimensional array (the driver's CUDA_ARRAY3D_* bits).
 /// </summary>
+[System.Flags]
 internal enum ChannelOrder2
 {
-    None,
-    Rgb,
-    Bgr,
-    Rgba,
-    Bgra,
+    None = 0,
+    Layered = 1,
+    SurfaceLoadStore = 2,
+    Cubemap = 4,
+    TextureGather = 8,
 }

@@ -2,43 +2,70 @@ using System;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// A one-dimensional device buffer of Count elements of T. (Only the part the NPP image classes use;
-/// the device memory helper's version of this type is the full one.)
+/// A one-dimensional block of device memory holding elements of T: a device pointer and an element
+/// count, sized by the marshalled size of T. Memory allocated here is freed on Dispose; a wrapped
+/// pointer is freed only when the wrapper was told it owns it.
 /// </summary>
 internal sealed class NativeArray<T> : IDisposable where T : struct
 {
-    private BufferHandle pointer;
-    private NativeSize count;
-    private readonly bool owns;
+    private BufferHandle devicePointer;
+
+    private NativeSize size = (NativeSize)0;
+
+    private NativeSize typeSize = (NativeSize)0;
+
+    private CudaResult result;
+
     private bool disposed;
 
-    public NativeArray(NativeSize count)
+    private bool isOwner;
+
+    /// <summary>
+    /// Allocates room for size elements on the current device.
+    /// </summary>
+    public NativeArray(NativeSize size)
     {
-        this.count = count;
-        this.owns = true;
-        this.pointer = new BufferHandle(new NativeSize(Marshal.AllocHGlobal((IntPtr)((long)count * Marshal.SizeOf(typeof(T))))));
+        devicePointer = default(BufferHandle);
+        this.size = size;
+        typeSize = (NativeSize)Marshal.SizeOf(typeof(T));
+        result = DeviceApi.MemoryManagement.Allocate(ref devicePointer, GetSizeInBytes());
+        if (result != CudaResult.Success)
+        {
+            throw new CudaException(result);
+        }
+        isOwner = true;
     }
 
-    public NativeArray(BufferHandle pointer, bool owns)
+    /// <summary>
+    /// Wraps an existing device pointer without taking ownership.
+    /// </summary>
+    public NativeArray(BufferHandle devicePointer) : this(devicePointer, false)
     {
-        this.pointer = pointer;
-        this.owns = owns;
-        this.count = 0;
+    }
+
+    /// <summary>
+    /// Wraps an existing device pointer; the element count comes from the driver's record of the
+    /// allocation the pointer belongs to.
+    /// </summary>
+    public NativeArray(BufferHandle devicePointer, bool isOwner)
+    {
+        this.devicePointer = devicePointer;
+        typeSize = (NativeSize)Marshal.SizeOf(typeof(T));
+        BufferHandle basePointer = default(BufferHandle);
+        NativeSize byteSize = (NativeSize)0;
+        result = DeviceApi.MemoryManagement.GetAddressRange(ref basePointer, ref byteSize, devicePointer);
+        if (result != CudaResult.Success)
+        {
+            throw new CudaException(result);
+        }
+        size = byteSize / typeSize;
+        this.isOwner = isOwner;
     }
 
     ~NativeArray()
     {
         Dispose(false);
     }
-
-    public BufferHandle GetPointer() { return pointer; }
-    public BufferHandle liz() { return pointer; }
-    public BufferHandle GetDevicePointer() { return pointer; }
-    public BufferHandle GetHandle() { return pointer; }
-    public BufferHandle GetBufferHandle() { return pointer; }
-    public NativeSize GetSize() { return count; }
-    public NativeSize ljc() { return count; }
-    public NativeSize GetLength() { return count; }
 
     public void Dispose()
     {
@@ -48,10 +75,123 @@ internal sealed class NativeArray<T> : IDisposable where T : struct
 
     private void Dispose(bool disposing)
     {
-        if (!disposed && owns)
+        if (disposing && !disposed)
         {
-            Marshal.FreeHGlobal((IntPtr)(long)(ulong)pointer.Handle);
+            if (isOwner)
+            {
+                // The status of the free is kept but not checked, so Dispose does not throw.
+                result = DeviceApi.MemoryManagement.Free(devicePointer);
+            }
+            disposed = true;
         }
-        disposed = true;
+    }
+
+    public BufferHandle liz()
+    {
+        return devicePointer;
+    }
+
+    public BufferHandle GetPointer()
+    {
+        return devicePointer;
+    }
+
+    public BufferHandle GetDevicePointer()
+    {
+        return devicePointer;
+    }
+
+    public BufferHandle GetHandle()
+    {
+        return devicePointer;
+    }
+
+    public BufferHandle GetBufferHandle()
+    {
+        return devicePointer;
+    }
+
+    /// <summary>
+    /// Element count.
+    /// </summary>
+    public NativeSize ljc()
+    {
+        return size;
+    }
+
+    public NativeSize GetSize()
+    {
+        return size;
+    }
+
+    public NativeSize GetLength()
+    {
+        return size;
+    }
+
+    public NativeSize GetTypeSize()
+    {
+        return typeSize;
+    }
+
+    public NativeSize GetSizeInBytes()
+    {
+        return size * typeSize;
+    }
+
+    public bool IsOwner()
+    {
+        return isOwner;
+    }
+
+    /// <summary>
+    /// Copies host elements to the start of the device memory. The byte count is the host array's,
+    /// and the driver's status decides whether it fits.
+    /// </summary>
+    public void CopyToDevice(T[] source)
+    {
+        if (disposed)
+        {
+            throw new ObjectDisposedException(ToString());
+        }
+        NativeSize byteCount = (NativeSize)(source.LongLength * (long)typeSize);
+        GCHandle pinned = GCHandle.Alloc(source, GCHandleType.Pinned);
+        try
+        {
+            result = DeviceApi.bat.pmu(devicePointer, pinned.AddrOfPinnedObject(), byteCount);
+        }
+        finally
+        {
+            pinned.Free();
+        }
+        if (result != CudaResult.Success)
+        {
+            throw new CudaException(result);
+        }
+    }
+
+    /// <summary>
+    /// Copies device elements from the start of the device memory into a host array.
+    /// </summary>
+    public void CopyToHost(T[] destination)
+    {
+        if (disposed)
+        {
+            throw new ObjectDisposedException(ToString());
+        }
+        NativeSize byteCount = (NativeSize)(destination.LongLength * (long)typeSize);
+        GCHandle pinned = GCHandle.Alloc(destination, GCHandleType.Pinned);
+        try
+        {
+            result = DeviceApi.bat.pmu(pinned.AddrOfPinnedObject(), devicePointer, byteCount);
+        }
+        finally
+        {
+            pinned.Free();
+        }
+        if (result != CudaResult.Success)
+        {
+            throw new CudaException(result);
+        }
     }
 }
