@@ -95,11 +95,11 @@ internal static partial class SignalInterop
         public static partial class Addition
         {
             /// <summary>Called from DeviceArray.cs:327.</summary>
-            [DllImport("nppial64_100.dll", EntryPoint = "nppiAddition_Run_16u_C3R", CallingConvention = CallingConvention.Cdecl)]
+            [DllImport("nppial64_100.dll", EntryPoint = "nppiAdd_16u_C3RSfs", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo Run(BufferHandle p0, int p1, BufferHandle p2, int p3, BufferHandle p4, int p5, Dimensions2 p6, int p7);
 
             /// <summary>Called from DeviceArray.cs:336.</summary>
-            [DllImport("nppial64_100.dll", EntryPoint = "nppiAddition_Run_16u_C3R_2", CallingConvention = CallingConvention.Cdecl)]
+            [DllImport("nppial64_100.dll", EntryPoint = "nppiAdd_16u_C3IRSfs", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo Run(BufferHandle p0, int p1, BufferHandle p2, int p3, Dimensions2 p4, int p5);
         }
 
@@ -394,11 +394,11 @@ internal static partial class SignalInterop
         public static partial class Builder
         {
             /// <summary>Called from DenseMatrix.cs:27.</summary>
-            [DllImport("nppisu64_100.dll", EntryPoint = "nppiBuilder_Allocate_32sc_C1R", CallingConvention = CallingConvention.Cdecl)]
+            [DllImport("nppisu64_100.dll", EntryPoint = "nppiMalloc_64fc_C4", CallingConvention = CallingConvention.Cdecl)]
             public static extern BufferHandle Allocate(int p0, int p1, ref int p2);
 
             /// <summary>Called from DeviceArray.cs:32.</summary>
-            [DllImport("nppisu64_100.dll", EntryPoint = "nppiBuilder_CreateBuffer_16u_C3R", CallingConvention = CallingConvention.Cdecl)]
+            [DllImport("nppisu64_100.dll", EntryPoint = "nppiMalloc_16u_C3", CallingConvention = CallingConvention.Cdecl)]
             public static extern BufferHandle CreateBuffer(int p0, int p1, ref int p2);
 
             /// <summary>Called from MatrixBase.cs:59.</summary>
@@ -406,15 +406,15 @@ internal static partial class SignalInterop
             public static extern ErrorInfo Free(BufferHandle p0);
 
             /// <summary>Called from Descriptor.cs:24.</summary>
-            [DllImport("nppisu64_100.dll", EntryPoint = "nppiBuilder_brf_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
+            [DllImport("nppisu64_100.dll", EntryPoint = "nppiMalloc_8s_C1", CallingConvention = CallingConvention.Cdecl)]
             public static extern BufferHandle brf(int p0, int p1, ref int p2);
 
             /// <summary>Called from MatrixView.cs:24.</summary>
-            [DllImport("nppisu64_100.dll", EntryPoint = "nppiBuilder_bri_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
+            [DllImport("nppisu64_100.dll", EntryPoint = "nppiMalloc_8u_C4", CallingConvention = CallingConvention.Cdecl)]
             public static extern BufferHandle bri(int p0, int p1, ref int p2);
 
             /// <summary>Called from GPU.cs:89.</summary>
-            [DllImport("nppisu64_100.dll", EntryPoint = "nppiBuilder_brn_16s_C2R", CallingConvention = CallingConvention.Cdecl)]
+            [DllImport("nppisu64_100.dll", EntryPoint = "nppiMalloc_16s_C2", CallingConvention = CallingConvention.Cdecl)]
             public static extern BufferHandle brn(int p0, int p1, ref int p2);
         }
 
@@ -1023,7 +1023,7 @@ internal static partial class SignalInterop
             public static extern ErrorInfo Fill(ComplexFloat[] p0, BufferHandle p1, int p2, Dimensions2 p3);
 
             /// <summary>Called from DeviceArray.cs:1831.</summary>
-            [DllImport("nppidei64_100.dll", EntryPoint = "nppiDecomposition_Fill_16u_C3R_3", CallingConvention = CallingConvention.Cdecl)]
+            [DllImport("nppidei64_100.dll", EntryPoint = "nppiSet_16u_C3R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo Fill(ushort[] p0, BufferHandle p1, int p2, Dimensions2 p3);
 
             /// <summary>Called from Short3Matrix.cs:1061.</summary>
@@ -1891,11 +1891,11 @@ internal static partial class SignalInterop
             public static extern ErrorInfo RangeScratchSize(Dimensions2 p0, int[] p1, ref int p2);
 
             /// <summary>Called from DeviceArray.cs:1528.</summary>
-            [DllImport("nppist64_100.dll", EntryPoint = "nppiHistogram_Run_16u_C3R", CallingConvention = CallingConvention.Cdecl)]
+            [DllImport("nppist64_100.dll", EntryPoint = "nppiHistogramEvenGetBufferSize_16u_C3R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo Run(Dimensions2 p0, int[] p1, ref int p2);
 
             /// <summary>Called from DeviceArray.cs:1554.</summary>
-            [DllImport("nppist64_100.dll", EntryPoint = "nppiHistogram_Run_16u_C3R_2", CallingConvention = CallingConvention.Cdecl)]
+            [DllImport("nppist64_100.dll", EntryPoint = "nppiHistogramEven_16u_C3R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo Run(BufferHandle p0, int p1, Dimensions2 p2, BufferHandle[] p3, int[] p4, int[] p5, int[] p6, BufferHandle p7);
 
             /// <summary>Called from DeviceArray.cs:1592.</summary>
@@ -2461,11 +2461,11 @@ internal static partial class SignalInterop
             public static extern ErrorInfo GetMaskedScratchSize(Dimensions2 p0, ref int p1);
 
             /// <summary>Called from DeviceArray.cs:1119.</summary>
-            [DllImport("nppist64_100.dll", EntryPoint = "nppiMean_Run_16u_C3R", CallingConvention = CallingConvention.Cdecl)]
+            [DllImport("nppist64_100.dll", EntryPoint = "nppiMeanGetBufferHostSize_16u_C3R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo Run(Dimensions2 p0, ref int p1);
 
             /// <summary>Called from DeviceArray.cs:1138.</summary>
-            [DllImport("nppist64_100.dll", EntryPoint = "nppiMean_Run_16u_C3R_2", CallingConvention = CallingConvention.Cdecl)]
+            [DllImport("nppist64_100.dll", EntryPoint = "nppiMean_16u_C3R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo Run(BufferHandle p0, int p1, Dimensions2 p2, BufferHandle p3, BufferHandle p4);
 
             /// <summary>Called from DeviceArray.cs:1159.</summary>
