@@ -1,7 +1,6 @@
 /// <summary>
-/// A value type made of one or more components of one format: tells how many.
+/// Marks a value type made of one or more components of one format (the vector value types).
 /// </summary>
 internal interface IComponentCounted
 {
-    uint GetComponentCount();
 }
