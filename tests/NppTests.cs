@@ -73,6 +73,24 @@ public class NppTests
     }
 
     [Fact]
+    public void Mean_with_a_too_small_scratch_buffer_is_refused_before_the_kernel_runs()
+    {
+        using (var a = new DeviceArray(W, H))
+        using (var result = new NativeArray<double>((NativeSize)3))
+        using (var scratch = new NativeArray<byte>((NativeSize)1))
+        {
+            a.Set(new ushort[] { 7, 7, 7 });
+            result.CopyToDevice(new[] { -1.0, -1.0, -1.0 });
+            // The size check throws the library's exception; its message is a hidden string, whose
+            // refusal (NotSupportedException) comes first. Either way the kernel never runs.
+            Assert.Throws<NotSupportedException>(() => a.Mean(result, scratch));
+            var m = new double[3];
+            result.CopyToHost(m);
+            Assert.Equal(new[] { -1.0, -1.0, -1.0 }, m);
+        }
+    }
+
+    [Fact]
     public void Signal_multiply_by_constant_in_place()
     {
         using (var buffer = new NativeArray<float>((NativeSize)4))
