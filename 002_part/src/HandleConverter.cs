@@ -2,7 +2,7 @@
 /// Wraps a pitched device buffer as the matching NPP image class, sharing the buffer (nothing is
 /// copied or allocated): the implicit conversions from NativeHandle3 of the image classes use it.
 /// </summary>
-internal static class HandleConverter
+internal static partial class HandleConverter
 {
     public static MatrixView hrn(NativeHandle3<ByteVector4> handle)
     {
@@ -14,11 +14,6 @@ internal static class HandleConverter
         return new Descriptor(handle.GetDevicePointer(), (int)handle.GetWidth(), (int)handle.GetHeight(), (int)handle.GetPitch());
     }
 
-    public static NativeMatrix hrn(NativeHandle3<ShortPair> handle)
-    {
-        return new NativeMatrix(handle.GetDevicePointer(), (int)handle.GetWidth(), (int)handle.GetHeight(), (int)handle.GetPitch());
-    }
-
     public static DeviceArray ToDeviceArray(NativeHandle3<UInt16Vector3> handle)
     {
         return new DeviceArray(handle.GetDevicePointer(), (int)handle.GetWidth(), (int)handle.GetHeight(), (int)handle.GetPitch());
@@ -27,10 +22,5 @@ internal static class HandleConverter
     public static Tensor ToTensor(NativeHandle3<Cell2> handle)
     {
         return new Tensor(handle.GetDevicePointer(), (int)handle.GetWidth(), (int)handle.GetHeight(), (int)handle.GetPitch());
-    }
-
-    public static Short3Matrix ToShort3Matrix(NativeHandle3<Short3Vector> handle)
-    {
-        return new Short3Matrix(handle.GetDevicePointer(), (int)handle.GetWidth(), (int)handle.GetHeight(), (int)handle.GetPitch());
     }
 }

@@ -35,11 +35,6 @@ internal abstract class MatrixBase : IDisposable
     protected ref bool isComplex => ref IsReadOnly;
     protected ref ErrorInfo lastStatus => ref LastStatus;
 
-    ~MatrixBase()
-    {
-        Dispose(false);
-    }
-
     public void Dispose()
     {
         Dispose(true);

@@ -1014,10 +1014,6 @@ internal static partial class SignalInterop
 
         public static partial class Decomposition
         {
-            /// <summary>Called from DenseMatrix.cs:109.</summary>
-            [DllImport("nppidei64_100.dll", EntryPoint = "nppiDecomposition_Fill_32sc_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo Fill(IntPair[] src, BufferHandle matrix, int leadingDimension, Dimensions2 strides);
-
             /// <summary>Called from ComputeChain.cs:96.</summary>
             [DllImport("nppidei64_100.dll", EntryPoint = "nppiDecomposition_Fill_32fc_C4R_2", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo Fill(ComplexFloat[] values, BufferHandle baseHandle, int offset, Dimensions2 stride);
