@@ -1,5 +1,6 @@
 /// <summary>
-/// NPP watershed/flood policy as the wrappers pass it.
+/// Mode that Short3Matrix.ApplyPolicy (one result per given point) passes through unchanged to its
+/// NPP entry; Default is the only mode the code names.
 /// </summary>
 internal enum Policy
 {

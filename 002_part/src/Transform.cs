@@ -1,8 +1,9 @@
 /// <summary>
-/// NPP discrete cosine/wavelet direction as the transform wrappers pass it.
+/// NPP algorithm hint (NppHintAlgorithm) for the scaling conversions to a narrower pixel type.
 /// </summary>
 internal enum Transform
 {
-    Forward,
-    Inverse,
+    None,
+    Fast,
+    Accurate,
 }
