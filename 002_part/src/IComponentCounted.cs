@@ -1,5 +1,8 @@
 /// <summary>
-/// Marks a value type made of one or more components of one format (the vector value types).
+/// Marks the value structs that report their component count and the array format code
+/// (<see cref="CodeValue"/>) of one component. Nothing calls through the interface, and the structs
+/// name those members differently (ComponentCount/GetComponentCount, GetCode/GetValueCode/...), so it
+/// declares none.
 /// </summary>
 internal interface IComponentCounted
 {

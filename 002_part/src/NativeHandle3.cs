@@ -87,6 +87,11 @@ internal sealed class NativeHandle3<T> : IDisposable where T : struct
         return devicePointer;
     }
 
+    public BufferHandle GetHandle()
+    {
+        return devicePointer;
+    }
+
     public BufferHandle GetDevicePointer()
     {
         return devicePointer;
@@ -102,6 +107,11 @@ internal sealed class NativeHandle3<T> : IDisposable where T : struct
         return width;
     }
 
+    public NativeSize GetPrimaryExtent()
+    {
+        return width;
+    }
+
     public NativeSize gkz()
     {
         return height;
@@ -112,12 +122,25 @@ internal sealed class NativeHandle3<T> : IDisposable where T : struct
         return height;
     }
 
+    public NativeSize GetSecondaryExtent()
+    {
+        return height;
+    }
+
     public NativeSize gla()
     {
         return pitch;
     }
 
     public NativeSize GetPitch()
+    {
+        return pitch;
+    }
+
+    /// <summary>
+    /// The third extent of the pitched layout: bytes from one row to the next (the pitch).
+    /// </summary>
+    public NativeSize GetDepth()
     {
         return pitch;
     }
