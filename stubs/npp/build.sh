@@ -6,4 +6,4 @@ set -e
 out="${1:?output folder}"
 here="$(cd "$(dirname "$0")" && pwd)"
 mkdir -p "$out"
-gcc -O2 -shared -fPIC -o "$out/libnpp_stub.so" "$here/npp_entries.c" "$here/npp_ops.c"
+gcc -O2 -shared -fPIC -Wall -o "$out/libnpp_stub.so" "$here/npp_entries.c" "$here/npp_ops.c" -ldl

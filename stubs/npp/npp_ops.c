@@ -1,9 +1,11 @@
 /* Stand-in for NVIDIA NPP: the entries the tests use, really computed on host memory (the CUDA
    stand-in keeps device memory in host memory, so a device pointer is a host pointer). Every other
    entry is a catch-all in npp_entries.c answering NPP_NOT_SUPPORTED_MODE_ERROR. */
+#define _GNU_SOURCE
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
+#include <dlfcn.h>
 
 #define NPP_NO_ERROR 0
 #define NPP_SIZE_ERROR (-6)
@@ -14,13 +16,42 @@
 
 typedef struct { int width; int height; } NppiSize;
 
-/* ---- image memory (nppisu) ---- */
+/* ---- image memory (nppisu) ----
+   Real NPP allocates image memory in the CUDA context; so does this stand-in: through the CUDA
+   driver stand-in (libcuda_stub.so beside this library, the same copy Mono has loaded), so its
+   copies and pointer queries know these buffers. Rows are pitched as the driver pitches them. */
+
+typedef int (*alloc_pitch_fn)(uintptr_t *, size_t *, size_t, size_t, unsigned int);
+typedef int (*free_fn)(uintptr_t);
+static alloc_pitch_fn cu_alloc_pitch;
+static free_fn cu_free;
+
+static int load_driver(void)
+{
+    if (cu_alloc_pitch && cu_free) return 1;
+    Dl_info info;
+    if (!dladdr((void *)load_driver, &info) || !info.dli_fname) return 0;
+    char path[4096];
+    strncpy(path, info.dli_fname, sizeof(path) - 32);
+    path[sizeof(path) - 32] = 0;
+    char *slash = strrchr(path, '/');
+    strcpy(slash ? slash + 1 : path, "libcuda_stub.so");
+    void *h = dlopen(path, RTLD_NOW);
+    if (!h) return 0;
+    cu_alloc_pitch = (alloc_pitch_fn)dlsym(h, "cuMemAllocPitch_v2");
+    cu_free = (free_fn)dlsym(h, "cuMemFree_v2");
+    return cu_alloc_pitch && cu_free;
+}
 
 static void *alloc_image(int width, int height, int pixelBytes, int *step)
 {
-    if (width <= 0 || height <= 0) { *step = 0; return NULL; }
-    *step = width * pixelBytes;
-    return calloc((size_t)height, (size_t)*step);
+    uintptr_t p = 0;
+    size_t pitch = 0;
+    *step = 0;
+    if (width <= 0 || height <= 0 || !load_driver()) return NULL;
+    if (cu_alloc_pitch(&p, &pitch, (size_t)width * (size_t)pixelBytes, (size_t)height, 4) != 0) return NULL;
+    *step = (int)pitch;
+    return (void *)p;
 }
 
 void *nppiMalloc_16u_C3(int w, int h, int *step) { return alloc_image(w, h, 6, step); }
@@ -30,7 +61,7 @@ void *nppiMalloc_16s_C2(int w, int h, int *step) { return alloc_image(w, h, 4, s
 /* One allocator serves the 16s C3/C4, 32sc, 32fc C4 and 64fc C4 classes: sized for the widest
    pixel (64fc C4, 64 bytes), which fits every one of them. */
 void *nppiMalloc_64fc_C4(int w, int h, int *step) { return alloc_image(w, h, 64, step); }
-void nppiFree(void *p) { free(p); }
+void nppiFree(void *p) { if (p && load_driver()) cu_free((uintptr_t)p); }
 
 #define ROW(T, base, step, y) ((T *)((uint8_t *)(base) + (size_t)(y) * (size_t)(step)))
 
