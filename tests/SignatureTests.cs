@@ -1,11 +1,8 @@
 // Tests of the licence signature check (job 11) through the program's own code. NativeCipher is
-// in the build. CryptoHelper needs 002_part/src/emu.cs (ByteCountCalculator, through
-// CipherTransform/Verifier/Hasher), which waits on Class1.cs (NativeSize, BufferHandle), and
+// in the build. CryptoHelper needs
 // PrefixedBuffer (its base bdp, BlockBase and BaseChannel.hht are not written): until both are in
 // the build the CryptoHelper tests compile to nothing. Define CRYPTOHELPER_IN_BUILD (or drop the
-// #if) once CryptoHelper.cs is in the build. Base85Codec (fxp.cs) likewise waits on Class1.cs
-// (NativeSize), StateRecord (GpuLibrary_Instantiations.cs), Chunk, BlockVolume and the `source`
-// field of BlockVolumeEnumerator: define FXP_IN_BUILD once fxp.cs is in the build.
+// #if) once CryptoHelper.cs is in the build.
 using System;
 using System.Security.Cryptography;
 using Xunit;
@@ -46,7 +43,6 @@ public class SignatureTests
     }
 #endif
 
-#if FXP_IN_BUILD
     [Fact]
     public void Base85Codec_decodes_known_Ascii85_text()
     {
@@ -63,5 +59,4 @@ public class SignatureTests
         Assert.Throws<Exception>(() => Base85Codec.Decode("9jqo^9"));
         Assert.Throws<OverflowException>(() => Base85Codec.Decode("uuuuu"));
     }
-#endif
 }
