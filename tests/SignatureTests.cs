@@ -1,8 +1,5 @@
-// Tests of the licence signature check (job 11) through the program's own code. NativeCipher is
-// in the build. CryptoHelper needs
-// PrefixedBuffer (its base bdp, BlockBase and BaseChannel.hht are not written): until both are in
-// the build the CryptoHelper tests compile to nothing. Define CRYPTOHELPER_IN_BUILD (or drop the
-// #if) once CryptoHelper.cs is in the build.
+// Tests of the licence signature check (job 11) through the program's own code: NativeCipher and
+// CryptoHelper.VerifySignature.
 using System;
 using System.Security.Cryptography;
 using Xunit;
@@ -18,7 +15,6 @@ public class SignatureTests
         Assert.Null(NativeCipher.Create(true, key));
     }
 
-#if CRYPTOHELPER_IN_BUILD
     [Fact]
     public void VerifySignature_refuses_a_wrong_signature()
     {
@@ -41,7 +37,6 @@ public class SignatureTests
         // The exception's message is a hidden string, so the throwing branches end in hidden code.
         Assert.Throws<NotSupportedException>(() => CryptoHelper.VerifySignature(value, new byte[256], 42uL, 1));
     }
-#endif
 
     [Fact]
     public void Base85Codec_decodes_known_Ascii85_text()

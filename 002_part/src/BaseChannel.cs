@@ -14,6 +14,11 @@ abstract class BaseChannel : IDisposable
   public abstract void Advance(long count);
 
   /// <summary>
+  /// Reads up to count bytes into buffer at offset and returns how many were read; 0 at the end.
+  /// </summary>
+  public abstract int hht(byte[] buffer, int offset, int count);
+
+  /// <summary>
   /// Dispose casts to ChannelImplementation, so any other subclass throws InvalidCastException
   /// here.
   /// </summary>

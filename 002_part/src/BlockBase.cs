@@ -1,0 +1,6 @@
+/// <summary>
+/// Block argument of PrefixedBuffer.ReadFramed; the reader doesn't use any of its members.
+/// </summary>
+internal abstract class BlockBase
+{
+}
