@@ -240,12 +240,14 @@ internal sealed partial class ArwGridEnumerator : IEnumerator<UShort2>, IEnumera
 }
 internal sealed partial class AcnGridEnumerator : IEnumerator<Block>, IEnumerator, IDisposable
 {
+    private BlockGrid2 grid;
+
     private NativeSize x;
     private NativeSize y;
     /// <summary>
     /// Starts before the first cell. Reset restores this same position.
     /// </summary>
-    public AcnGridEnumerator(BlockGrid source)
+    public AcnGridEnumerator(BlockGrid2 source)
     {
         x = (NativeSize)(-1);
         y = (NativeSize)0;
