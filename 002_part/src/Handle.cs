@@ -1,7 +1,13 @@
 /// <summary>
-/// Native stream handle passed to library calls.
+/// A CUDA stream handle (CUstream); the default value is the null stream.
 /// </summary>
+[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
 internal struct Handle
 {
     public nint Pointer;
+
+    public nint GetHandle()
+    {
+        return Pointer;
+    }
 }
