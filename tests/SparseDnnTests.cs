@@ -1,11 +1,26 @@
 // Tests of sparse BLAS (job 16) and DNN descriptors (job 17) through the program's classes, run
 // against the stand-in in stubs/sparse. NativeSession3 needs 002_part/src/Class1.cs (NativeSize,
 // BufferHandle, for NativeArray) and Vector2D.cs in the build, and NativeContext needs GpuLibrary.cs;
-// until they compile the build leaves those out, so this file compiles to nothing. Define
+// until they compile the build leaves those out, so the part under the #if compiles to nothing. Define
 // SPARSE_IN_BUILD (or drop this #if) once they are in the build.
-#if SPARSE_IN_BUILD
 using System;
 using Xunit;
+
+// The sparse solver context (sparse solve, job 16) is in the build now.
+public class SparseSolverHandleTests
+{
+    // The stand-in frees the context on release, so a second native release would be a double free.
+    [Fact]
+    public void Solver_context_is_released_once_however_often_disposed()
+    {
+        var holder = new NativeHandleHolder();
+        Assert.NotEqual(IntPtr.Zero, holder.GetHandle().Pointer);
+        holder.Dispose();
+        holder.Dispose();
+    }
+}
+
+#if SPARSE_IN_BUILD
 
 public class SparseDnnTests
 {

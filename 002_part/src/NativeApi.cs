@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 /// The program's own P/Invoke declarations into the deep neural network library: the library
 /// handle and the tensor, pooling, dropout and activation descriptors.
 /// </summary>
-internal static class NativeApi
+internal static partial class NativeApi
 {
 	internal const string DnnDll = "cudnn64_7.dll";
 
@@ -50,9 +50,6 @@ internal static class NativeApi
 
 	[DllImport(DnnDll, EntryPoint = "cudnnDestroyDropoutDescriptor")]
 	public static extern ChannelOrder omk(DeviceHandle4 descriptor);
-
-	[DllImport(DnnDll, EntryPoint = "cudnnSetDropoutDescriptor")]
-	public static extern ChannelOrder omk(DeviceHandle4 descriptor, CommandHandle handle, float dropout, BufferHandle states, NativeSize stateSize, ulong seed);
 
 	[DllImport(DnnDll, EntryPoint = "cudnnCreateActivationDescriptor")]
 	public static extern ChannelOrder omk(ref BufferHandle2 descriptor);

@@ -50,20 +50,11 @@ internal static partial class NativeLibrary2
 		[DllImport(SolverDll, EntryPoint = "cusolverRfSetupHost")]
 		public static extern ResultCode2 Invoke(int n, int nnzA, int[] rowPtrA, int[] colIndA, double[] valA, int nnzL, int[] rowPtrL, int[] colIndL, double[] valL, int nnzU, int[] rowPtrU, int[] colIndU, double[] valU, int[] p, int[] q, SessionHandle handle);
 
-		[DllImport(SolverDll, EntryPoint = "cusolverRfSetupDevice")]
-		public static extern ResultCode2 Invoke(int n, int nnzA, BufferHandle rowPtrA, BufferHandle colIndA, BufferHandle valA, int nnzL, BufferHandle rowPtrL, BufferHandle colIndL, BufferHandle valL, int nnzU, BufferHandle rowPtrU, BufferHandle colIndU, BufferHandle valU, BufferHandle p, BufferHandle q, SessionHandle handle);
-
-		[DllImport(SolverDll, EntryPoint = "cusolverRfResetValues")]
-		public static extern ResultCode2 Invoke(int n, int nnzA, BufferHandle rowPtrA, BufferHandle colIndA, BufferHandle valA, BufferHandle p, BufferHandle q, SessionHandle handle);
-
 		[DllImport(SolverDll, EntryPoint = "cusolverRfAnalyze")]
 		public static extern ResultCode2 Run(SessionHandle handle);
 
 		[DllImport(SolverDll, EntryPoint = "cusolverRfRefactor")]
 		public static extern ResultCode2 RunWith(SessionHandle handle);
-
-		[DllImport(SolverDll, EntryPoint = "cusolverRfAccessBundledFactorsDevice")]
-		public static extern ResultCode2 Invoke(SessionHandle handle, ref int nnzM, ref BufferHandle rowPtrM, ref BufferHandle colIndM, ref BufferHandle valM);
 
 		[DllImport(SolverDll, EntryPoint = "cusolverRfExtractBundledFactorsHost")]
 		public static extern ResultCode2 Invoke(SessionHandle handle, ref int nnzM, ref IntPtr rowPtrM, ref IntPtr colIndM, ref IntPtr valM);
@@ -71,23 +62,14 @@ internal static partial class NativeLibrary2
 		[DllImport(SolverDll, EntryPoint = "cusolverRfExtractSplitFactorsHost")]
 		public static extern ResultCode2 Invoke(SessionHandle handle, ref int nnzL, ref IntPtr rowPtrL, ref IntPtr colIndL, ref IntPtr valL, ref int nnzU, ref IntPtr rowPtrU, ref IntPtr colIndU, ref IntPtr valU);
 
-		[DllImport(SolverDll, EntryPoint = "cusolverRfSolve")]
-		public static extern ResultCode2 Invoke(SessionHandle handle, BufferHandle p, BufferHandle q, int nrhs, double[] temp, int ldt, double[] xf, int ldxf);
-
 		[DllImport(SolverDll, EntryPoint = "cusolverRfBatchSetupHost")]
 		public static extern ResultCode2 Invoke(int batchSize, int n, int nnzA, int[] rowPtrA, int[] colIndA, IntPtr[] valuesA, int nnzL, int[] rowPtrL, int[] colIndL, double[] valL, int nnzU, int[] rowPtrU, int[] colIndU, double[] valU, int[] p, int[] q, SessionHandle handle);
-
-		[DllImport(SolverDll, EntryPoint = "cusolverRfBatchResetValues")]
-		public static extern ResultCode2 Invoke(int batchSize, int n, int nnzA, BufferHandle rowPtrA, BufferHandle colIndA, BufferHandle[] valuesA, BufferHandle p, BufferHandle q, SessionHandle handle);
 
 		[DllImport(SolverDll, EntryPoint = "cusolverRfBatchAnalyze")]
 		public static extern ResultCode2 Prepare(SessionHandle handle);
 
 		[DllImport(SolverDll, EntryPoint = "cusolverRfBatchRefactor")]
 		public static extern ResultCode2 Finish(SessionHandle handle);
-
-		[DllImport(SolverDll, EntryPoint = "cusolverRfBatchSolve")]
-		public static extern ResultCode2 Invoke(SessionHandle handle, BufferHandle p, BufferHandle q, int nrhs, double[] temp, int ldt, IntPtr[] xf, int ldxf);
 
 		[DllImport(SolverDll, EntryPoint = "cusolverRfBatchZeroPivot")]
 		public static extern ResultCode2 Invoke(SessionHandle handle, int[] position);
