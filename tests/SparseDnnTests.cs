@@ -1,8 +1,6 @@
 // Tests of sparse BLAS (job 16) and DNN descriptors (job 17) through the program's classes, run
-// against the stand-in in stubs/sparse. NativeSession3 needs 002_part/src/Class1.cs (NativeSize,
-// BufferHandle, for NativeArray) and Vector2D.cs in the build, and NativeContext needs GpuLibrary.cs;
-// until they compile the build leaves those out, so the part under the #if compiles to nothing. Define
-// SPARSE_IN_BUILD (or drop this #if) once they are in the build.
+// against the stand-in in stubs/sparse. NativeContext needs GpuLibrary.cs, which the build still
+// leaves out: its test compiles to nothing until then (define GPULIBRARY_IN_BUILD or drop the #if).
 using System;
 using Xunit;
 
@@ -20,7 +18,6 @@ public class SparseSolverHandleTests
     }
 }
 
-#if SPARSE_IN_BUILD
 
 public class SparseDnnTests
 {
@@ -114,6 +111,7 @@ public class SparseDnnTests
         }
     }
 
+#if GPULIBRARY_IN_BUILD
     [Fact]
     public void Pooling_descriptor_reads_back_what_was_set()
     {
@@ -129,5 +127,5 @@ public class SparseDnnTests
             Assert.Equal(new[] { 3, 2, 1, 0, 2, 1 }, new[] { wh, ww, vp, hp, vs, hs });
         }
     }
-}
 #endif
+}
