@@ -1,6 +1,5 @@
 // Tests of sparse BLAS (job 16) and DNN descriptors (job 17) through the program's classes, run
-// against the stand-in in stubs/sparse. NativeContext needs GpuLibrary.cs, which the build still
-// leaves out: its test compiles to nothing until then (define GPULIBRARY_IN_BUILD or drop the #if).
+// against the stand-in in stubs/sparse.
 using System;
 using Xunit;
 
@@ -111,7 +110,6 @@ public class SparseDnnTests
         }
     }
 
-#if GPULIBRARY_IN_BUILD
     [Fact]
     public void Pooling_descriptor_reads_back_what_was_set()
     {
@@ -127,5 +125,4 @@ public class SparseDnnTests
             Assert.Equal(new[] { 3, 2, 1, 0, 2, 1 }, new[] { wh, ww, vp, hp, vs, hs });
         }
     }
-#endif
 }

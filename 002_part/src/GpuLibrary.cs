@@ -129,6 +129,7 @@ internal sealed class PointerParameter : NativeBufferBase {
 
 internal sealed partial class ItemEnumerator : System.Collections.Generic.IEnumerator<Chunk>, System.Collections.IEnumerator, System.IDisposable {
     private NativeSize index;
+    private aqc mxf;
     public ItemEnumerator(aqc collection) {
         // Starts one before the first element; MoveNext must be called before Current, as
         // IEnumerator requires.
@@ -320,8 +321,9 @@ internal sealed class StatusException : System.Exception, System.Runtime.Seriali
         status = value;
     }
 }
-internal sealed partial class ValueEnumerator : System.Collections.Generic.IEnumerator<FloatScalar>, System.Collections.IEnumerator, System.IDisposable {
+internal sealed partial class ValueEnumerator : System.Collections.Generic.IEnumerator<ScalarValue>, System.Collections.IEnumerator, System.IDisposable {
     private NativeSize index;
+    private apy mxq;
     public ValueEnumerator(apy collection) {
         // Starts one before the first element, so MoveNext must run before Current.
         index = (NativeSize)(-1);
@@ -332,7 +334,7 @@ internal sealed partial class ValueEnumerator : System.Collections.Generic.IEnum
     public void Reset() {
         index = (NativeSize)(-1);
     }
-    public FloatScalar Current {
+    public ScalarValue Current {
         get {
             return mxq[index];
         }
