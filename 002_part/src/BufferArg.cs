@@ -2,42 +2,24 @@ using System;
 
 /// <summary>
 /// Owns one native sparse matrix descriptor (matrix type and index base), created when
-/// constructed and released on Dispose.
+/// constructed.
 /// </summary>
-internal sealed class BufferArg : IDisposable
+internal sealed class BufferArg : OwnedNativeHandle
 {
-	private IntPtr descriptor;
-	private bool disposed;
-
 	public BufferArg()
 	{
-		NativeStatus status = NativeMethods2.CreateMatDescr(ref descriptor);
+		NativeStatus status = NativeMethods2.CreateMatDescr(ref handle);
 		if (status != NativeStatus.Success)
 			throw new NativeException2(status);
 	}
 
-	~BufferArg()
+	protected override void Destroy(IntPtr value)
 	{
-		Release(false);
-	}
-
-	public void Dispose()
-	{
-		Release(true);
-		GC.SuppressFinalize(this);
-	}
-
-	private void Release(bool disposing)
-	{
-		if (disposing && !disposed)
-		{
-			NativeMethods2.DestroyMatDescr(descriptor);
-			disposed = true;
-		}
+		NativeMethods2.DestroyMatDescr(value);
 	}
 
 	public IntPtr tnd()
 	{
-		return descriptor;
+		return handle;
 	}
 }

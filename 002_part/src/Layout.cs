@@ -1,42 +1,24 @@
 using System;
 
 /// <summary>
-/// Owns one native csrgemm2 info (the plan of a sparse matrix product), created when constructed and released on Dispose.
+/// Owns one native csrgemm2 info (the plan of a sparse matrix product), created when constructed.
 /// </summary>
-internal sealed class Layout : IDisposable
+internal sealed class Layout : OwnedNativeHandle
 {
-	private IntPtr info;
-	private bool disposed;
-
 	public Layout()
 	{
-		NativeStatus status = NativeMethods2.CreateCsrgemm2Info(ref info);
+		NativeStatus status = NativeMethods2.CreateCsrgemm2Info(ref handle);
 		if (status != NativeStatus.Success)
 			throw new NativeException2(status);
 	}
 
-	~Layout()
+	protected override void Destroy(IntPtr value)
 	{
-		Release(false);
-	}
-
-	public void Dispose()
-	{
-		Release(true);
-		GC.SuppressFinalize(this);
-	}
-
-	private void Release(bool disposing)
-	{
-		if (disposing && !disposed)
-		{
-			NativeMethods2.DestroyCsrgemm2Info(info);
-			disposed = true;
-		}
+		NativeMethods2.DestroyCsrgemm2Info(value);
 	}
 
 	public IntPtr nyj()
 	{
-		return info;
+		return handle;
 	}
 }

@@ -1,42 +1,24 @@
 using System;
 
 /// <summary>
-/// Owns one native tensor descriptor, created when constructed and released on Dispose.
+/// Owns one native tensor descriptor, created when constructed.
 /// </summary>
-internal sealed class NativeSource : IDisposable
+internal sealed class NativeSource : OwnedNativeHandle
 {
-	private IntPtr descriptor;
-	private bool disposed;
-
 	public NativeSource()
 	{
-		ChannelOrder status = NativeApi.CreateTensorDescriptor(ref descriptor);
+		ChannelOrder status = NativeApi.CreateTensorDescriptor(ref handle);
 		if (status != ChannelOrder.Success)
 			throw new NativeException(status);
 	}
 
-	~NativeSource()
+	protected override void Destroy(IntPtr value)
 	{
-		Release(false);
-	}
-
-	public void Dispose()
-	{
-		Release(true);
-		GC.SuppressFinalize(this);
-	}
-
-	private void Release(bool disposing)
-	{
-		if (disposing && !disposed)
-		{
-			NativeApi.DestroyTensorDescriptor(descriptor);
-			disposed = true;
-		}
+		NativeApi.DestroyTensorDescriptor(value);
 	}
 
 	public IntPtr hvq()
 	{
-		return descriptor;
+		return handle;
 	}
 }

@@ -1,42 +1,24 @@
 using System;
 
 /// <summary>
-/// Owns one native coloring info, created when constructed and released on Dispose.
+/// Owns one native coloring info, created when constructed.
 /// </summary>
-internal sealed class Output : IDisposable
+internal sealed class Output : OwnedNativeHandle
 {
-	private IntPtr info;
-	private bool disposed;
-
 	public Output()
 	{
-		NativeStatus status = NativeMethods2.CreateColorInfo(ref info);
+		NativeStatus status = NativeMethods2.CreateColorInfo(ref handle);
 		if (status != NativeStatus.Success)
 			throw new NativeException2(status);
 	}
 
-	~Output()
+	protected override void Destroy(IntPtr value)
 	{
-		Release(false);
-	}
-
-	public void Dispose()
-	{
-		Release(true);
-		GC.SuppressFinalize(this);
-	}
-
-	private void Release(bool disposing)
-	{
-		if (disposing && !disposed)
-		{
-			NativeMethods2.DestroyColorInfo(info);
-			disposed = true;
-		}
+		NativeMethods2.DestroyColorInfo(value);
 	}
 
 	public IntPtr reh()
 	{
-		return info;
+		return handle;
 	}
 }

@@ -1,42 +1,24 @@
 using System;
 
 /// <summary>
-/// Owns one native solve analysis info (the level schedule of a triangular solve), created when constructed and released on Dispose.
+/// Owns one native solve analysis info (the level schedule of a triangular solve), created when constructed.
 /// </summary>
-internal sealed class ShapeInfo : IDisposable
+internal sealed class ShapeInfo : OwnedNativeHandle
 {
-	private IntPtr info;
-	private bool disposed;
-
 	public ShapeInfo()
 	{
-		NativeStatus status = NativeMethods2.CreateSolveAnalysisInfo(ref info);
+		NativeStatus status = NativeMethods2.CreateSolveAnalysisInfo(ref handle);
 		if (status != NativeStatus.Success)
 			throw new NativeException2(status);
 	}
 
-	~ShapeInfo()
+	protected override void Destroy(IntPtr value)
 	{
-		Release(false);
-	}
-
-	public void Dispose()
-	{
-		Release(true);
-		GC.SuppressFinalize(this);
-	}
-
-	private void Release(bool disposing)
-	{
-		if (disposing && !disposed)
-		{
-			NativeMethods2.DestroySolveAnalysisInfo(info);
-			disposed = true;
-		}
+		NativeMethods2.DestroySolveAnalysisInfo(value);
 	}
 
 	public IntPtr kiq()
 	{
-		return info;
+		return handle;
 	}
 }
