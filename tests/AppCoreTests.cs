@@ -1,7 +1,11 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using Xunit;
+
+// One test sets the process-wide shutdown flag, which would stop other classes' loops midway.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 public class AppCoreTests
 {
@@ -22,12 +26,23 @@ public class AppCoreTests
     }
 
     [Fact]
-    public void ParallelRunner_For_over_a_long_range_builds_a_pooled_runner_whose_name_is_hidden()
+    public void ParallelRunner_For_over_a_long_range_runs_every_index_once_on_the_pooled_workers()
     {
-        // The pooled path starts a runner, whose constructor reads a hidden string.
+        int count = 10 * GcInfo.gds + 7;
+        var seen = new int[count];
+        var workers = new int[GcInfo.gds];
+        ParallelRunner.For("sum", 0, count, (i, worker) =>
+        {
+            Interlocked.Increment(ref seen[i]);
+            Interlocked.Increment(ref workers[worker]);
+        }, ParallelMode.Any);
+        Assert.All(seen, n => Assert.Equal(1, n));
+        Assert.Equal(count, workers.Sum());
+
+        // ForEach hands its list to StartForEach, a hidden body.
         var ex = Assert.Throws<NotSupportedException>(() =>
-            ParallelRunner.For("sum", 0, 10 * GcInfo.gds, (i, worker) => { }, ParallelMode.Any));
-        Assert.Contains("-1424884310", ex.Message);
+            ParallelRunner.ForEach("each", new System.Collections.Generic.List<object>(new object[count]), null, (s, item, worker) => { }, ParallelMode.Any));
+        Assert.Contains("d[lkoT:VU'", ex.Message);
     }
 
     [Fact]
@@ -80,14 +95,15 @@ public class AppCoreTests
     }
 
     [Fact]
-    public void GifLengthScanner_opens_its_stream_under_a_hidden_name()
+    public void GifLengthScanner_finds_the_end_past_the_trailer_and_rejects_a_bad_header()
     {
-        // GIF89a, 1x1, no tables, one image, trailer: FindTrailerEnd would scan it, but naming
-        // its stream reads a hidden string first.
-        byte[] gif = { 71, 73, 70, 56, 57, 97, 1, 0, 1, 0, 0, 0, 0, 44, 0, 0, 0, 0, 1, 0, 1, 0, 0, 2, 2, 68, 1, 0, 59 };
+        // GIF89a, 1x1, no tables, one image, trailer, then bytes that are not part of the picture.
+        byte[] gif = { 71, 73, 70, 56, 57, 97, 1, 0, 1, 0, 0, 0, 0, 44, 0, 0, 0, 0, 1, 0, 1, 0, 0, 2, 2, 68, 1, 0, 59, 9, 9, 9 };
         var reader = Archive(gif, 0, out var handle, out var entry);
-        var ex = Assert.Throws<NotSupportedException>(() => GifLengthScanner.FindTrailerEnd(reader, handle, entry, null, 0, 0));
-        Assert.Contains("-1424937076", ex.Message);
+        Assert.Equal(29L, GifLengthScanner.FindTrailerEnd(reader, handle, entry, null, 0, 0));
+        gif[3] = 57;
+        reader = Archive(gif, 0, out handle, out entry);
+        Assert.Equal(-1L, GifLengthScanner.FindTrailerEnd(reader, handle, entry, null, 0, 0));
     }
 
     [Fact]

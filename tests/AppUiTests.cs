@@ -29,10 +29,19 @@ public class AppUiTests
     }
 
     [Fact]
-    public void ItemArchive_hidden_header_strings_are_refused()
+    public void ItemArchive_save_and_load_stop_at_their_hidden_stream_and_header_bodies()
     {
-        var ex = Assert.Throws<TypeInitializationException>(() => ItemArchive.ReadIntArray());
-        Assert.IsType<NotSupportedException>(ex.InnerException);
+        Assert.Contains(";P';DT:VUF", Assert.Throws<NotSupportedException>(() => ItemArchive.Save()).Message);
+        string path = System.IO.Path.GetTempFileName();
+        try
+        {
+            Assert.Contains("LRsp$T:VU?", Assert.Throws<NotSupportedException>(() => ItemArchive.ReadItems(path)).Message);
+            Assert.Null(ItemArchive.ArchiveStream);
+        }
+        finally
+        {
+            System.IO.File.Delete(path);
+        }
     }
 
     [Fact]

@@ -85,7 +85,7 @@ public class ChecksumTests
     public void A_window_shorter_than_144_MiB_is_refused()
     {
         Assert.Equal(1, ChecksumDispatcher.Initialize());
-        Assert.Throws<NotSupportedException>(() => glComputeZfsHashes(glGpuMode.OpenCL, ZfsChecksumType.ZfsChecksumType_Fletcher_4,
+        Assert.Throws<Exception>(() => glComputeZfsHashes(glGpuMode.OpenCL, ZfsChecksumType.ZfsChecksumType_Fletcher_4,
             new[] { 512 }, new[] { 0 }, new byte[1][] { new byte[32] }, new byte[1][] { new byte[1024] },
             new byte[1][] { new byte[32] }, new ulong[1][] { new ulong[4] }));
     }
@@ -96,7 +96,7 @@ public class ChecksumTests
         byte[] window = Window(3);
         var ex = Assert.Throws<AggregateException>(() => Run(ZfsChecksumType.ZfsChecksumType_Fletcher_4, window, 1 << 20, 0, 145));
         Assert.Equal(ErrorCode.InvalidValue, Assert.IsAssignableFrom<ResultException>(ex.InnerException).GetErrorCode());
-        Assert.Throws<NotSupportedException>(() => Run(ZfsChecksumType.ZfsChecksumType_Fletcher_4, window, 512, 0, 1));
+        Assert.Throws<Exception>(() => Run(ZfsChecksumType.ZfsChecksumType_Fletcher_4, window, 512, 0, 1));
     }
 
     // A disk image held in memory, read the way the scan reads a disk.

@@ -25,9 +25,10 @@ public class CudaTests
     {
         using (var array = new NativeArray<int>((NativeSize)4))
         {
-            // The driver answers ErrorInvalidValue; CudaException builds its message from the hidden
-            // string table entry for that code, which refuses.
-            var ex = Assert.Throws<NotSupportedException>(() => array.CopyToDevice(new int[5]));
+            // The driver answers ErrorInvalidValue; CudaException's message names the code and its
+            // hidden string table entry (the id).
+            var ex = Assert.Throws<CudaException>(() => array.CopyToDevice(new int[5]));
+            Assert.Contains("ErrorInvalidValue", ex.Message);
             Assert.Contains("751369999", ex.Message);
         }
     }

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Text;
 using Xunit;
@@ -102,18 +101,9 @@ public class LicenceCryptoTests
 
     internal sealed class ImageDisk : VirtualDiskBase
     {
+        internal ImageDisk(string path) { ebt = path; }
         internal override long __nec427c2c4bbc82c9853bd191() => 0;
         internal override bool edj(long offset, byte[] buffer, long count, int bufferOffset, int flags) => false;
-    }
-
-    static ImageDisk DiskFor(string path)
-    {
-        // VirtualDiskBase's constructor reads a hidden string (ViewGroup), so the disk is made
-        // without it and given the fields a constructed disk starts with.
-        var disk = (ImageDisk)FormatterServices.GetUninitializedObject(typeof(ImageDisk));
-        disk.sdm = NativeMethods.pdy;
-        disk.ebt = path;
-        return disk;
     }
 
     [Fact]
@@ -123,7 +113,7 @@ public class LicenceCryptoTests
         File.WriteAllBytes(image, new byte[4096]);
         try
         {
-            var disk = DiskFor(image);
+            var disk = new ImageDisk(image);
             Assert.True(disk.TryOpen());
             Assert.NotEqual(NativeMethods.pdy, disk.sdm);
             Assert.True(NativeMethods.ped(disk.sdm));
@@ -132,10 +122,8 @@ public class LicenceCryptoTests
         {
             File.Delete(image);
         }
-        // The failure message is a hidden string, so the refusal ends in NotSupportedException
-        // rather than the logged false.
-        var missing = DiskFor(image + ".missing");
-        Assert.Throws<NotSupportedException>(() => missing.TryOpen());
+        var missing = new ImageDisk(image + ".missing");
+        Assert.False(missing.TryOpen());
         Assert.Equal(NativeMethods.pdy, missing.sdm);
     }
 

@@ -81,9 +81,8 @@ public class NppTests
         {
             a.Set(new ushort[] { 7, 7, 7 });
             result.CopyToDevice(new[] { -1.0, -1.0, -1.0 });
-            // The size check throws the library's exception; its message is a hidden string, whose
-            // refusal (NotSupportedException) comes first. Either way the kernel never runs.
-            Assert.Throws<NotSupportedException>(() => a.Mean(result, scratch));
+            // The size check throws the library's exception, so the kernel never runs.
+            Assert.Throws<NativeException3>(() => a.Mean(result, scratch));
             var m = new double[3];
             result.CopyToHost(m);
             Assert.Equal(new[] { -1.0, -1.0, -1.0 }, m);

@@ -34,8 +34,7 @@ public class SignatureTests
     {
         object value = new object[] { "a", new object[] { 1, null } };
         Assert.False(CryptoHelper.VerifySignature(value, new byte[256], 42uL, 0));
-        // The exception's message is a hidden string, so the throwing branches end in hidden code.
-        Assert.Throws<NotSupportedException>(() => CryptoHelper.VerifySignature(value, new byte[256], 42uL, 1));
+        Assert.Throws<ArgumentNullException>(() => CryptoHelper.VerifySignature(value, new byte[256], 42uL, 1));
     }
 
     [Fact]

@@ -45,8 +45,8 @@ sealed partial class ParallelRunner
         {
             arsWork[i] = new AutoResetEvent(false);
             // Workers run below normal priority so the pooled loops yield to the UI and other
-            // foreground work.
-            thsWork[i] = new Thread(delegate(object a) { DoWork(Conversions.ToInteger(a)); }) { Priority = ThreadPriority.BelowNormal };
+            // foreground work; as background threads, idle workers don't keep the process alive.
+            thsWork[i] = new Thread(delegate(object a) { DoWork(Conversions.ToInteger(a)); }) { Priority = ThreadPriority.BelowNormal, IsBackground = true };
             thsWork[i].Name = string.Format(StringDecoder.LookupString(-1424932927), Instance, i);
             thsWork[i].Start(i);
         }

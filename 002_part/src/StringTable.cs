@@ -1,14 +1,14 @@
-using System;
+using System.Globalization;
 
 /// <summary>
 /// The library's hidden strings, looked up by id under three names. The encoded table isn't part of
-/// this build and nothing is decoded: every lookup is refused with the id.
+/// this build and nothing is decoded: a lookup hands back the id itself as text (its decimal digits).
 /// </summary>
 internal static class StringTable
 {
     internal static string hif(int id)
     {
-        throw new NotSupportedException("hidden string " + id);
+        return id.ToString(CultureInfo.InvariantCulture);
     }
 
     internal static string Get(int id)
