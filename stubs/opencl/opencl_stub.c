@@ -1,8 +1,10 @@
 /* Stand-in for the OpenCL runtime (OpenCL.dll / libOpenCL.so), used because no GPU or OpenCL driver
  * is present here. It answers one plain device on one platform; buffers live in host memory and
  * writes/reads/copies really work; the device offers two built-in kernels that really compute ZFS
- * checksums on the host: "zfs_fletcher4" and "zfs_sha256". Every other request answers
- * CL_INVALID_OPERATION, OpenCL's status for what this device does not support. */
+ * checksums on the host: "zfs_fletcher4" and "zfs_sha256". User events live on the host: their
+ * status, reference count and callbacks really work. The platform reports no extensions. Every
+ * other request answers CL_INVALID_OPERATION, OpenCL's status for what this device does not support. */
+#include <pthread.h>
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
@@ -11,12 +13,15 @@
 #define CL_DEVICE_NOT_FOUND -1
 #define CL_MEM_OBJECT_ALLOCATION_FAILURE -4
 #define CL_INVALID_VALUE -30
+#define CL_INVALID_PLATFORM -32
 #define CL_INVALID_DEVICE -33
+#define CL_INVALID_CONTEXT -34
 #define CL_INVALID_MEM_OBJECT -38
 #define CL_INVALID_KERNEL_NAME -46
 #define CL_INVALID_ARG_INDEX -49
 #define CL_INVALID_ARG_SIZE -51
 #define CL_INVALID_KERNEL_ARGS -52
+#define CL_INVALID_EVENT -58
 #define CL_INVALID_OPERATION -59
 
 typedef struct { int magic; } obj_t;
@@ -27,6 +32,14 @@ typedef struct { int magic; int kind; void *args[4]; int set[4]; } kernel_t;
 int32_t clGetPlatformIDs(uint32_t n, void **platforms, uint32_t *count) {
   if (count) *count = 1;
   if (platforms && n > 0) platforms[0] = &the_platform;
+  return CL_SUCCESS;
+}
+/* CL_PLATFORM_EXTENSIONS: the stand-in offers none, so the list is the empty string. */
+int32_t clGetPlatformInfo(void *platform, uint32_t name, size_t size, void *value, size_t *size_ret) {
+  if (platform != &the_platform) return CL_INVALID_PLATFORM;
+  if (name != 0x0904 || (value && size < 1)) return CL_INVALID_VALUE;
+  if (value) *(char *)value = 0;
+  if (size_ret) *size_ret = 1;
   return CL_SUCCESS;
 }
 int32_t clGetDeviceIDs(void *platform, uint64_t type, uint32_t n, void **devices, uint32_t *count) {
@@ -160,5 +173,66 @@ int32_t clEnqueueNDRangeKernel(void *q, void *kp, uint32_t dim, const size_t *go
     if (k->kind == 1) fletcher4(in->data + first + i * bsize, bsize, o);
     else sha256(in->data + first + i * bsize, bsize, o);
   }
+  return CL_SUCCESS;
+}
+
+/* User events: CL_SUBMITTED (2) until clSetUserEventStatus sets CL_COMPLETE (0) or an error (< 0).
+ * A callback fires once, when the status reaches its type (0 complete, 1 running, 2 submitted) or an
+ * error, with that error or its type; it fires at once if registered after that. Live events are
+ * kept in a list, so a handle that is not one answers CL_INVALID_EVENT. */
+typedef void (*event_cb)(void *event, int32_t status, void *user);
+typedef struct cb_t { event_cb fn; void *user; int32_t type; struct cb_t *next; } cb_t;
+typedef struct event_t { int32_t status, refs; cb_t *cbs; struct event_t *next; } event_t;
+static event_t *events;
+static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
+
+static event_t *find_event(void *e) {
+  event_t *v = events; while (v && v != e) v = v->next; return v;
+}
+void *clCreateUserEvent(void *ctx, int32_t *err) {
+  obj_t *c = ctx;
+  if (!c || c->magic != 3) { if (err) *err = CL_INVALID_CONTEXT; return NULL; }
+  event_t *e = calloc(1, sizeof(event_t)); e->status = 2; e->refs = 1;
+  pthread_mutex_lock(&lock); e->next = events; events = e; pthread_mutex_unlock(&lock);
+  if (err) *err = CL_SUCCESS; return e;
+}
+int32_t clRetainEvent(void *p) {
+  pthread_mutex_lock(&lock);
+  event_t *e = find_event(p); if (e) e->refs++;
+  pthread_mutex_unlock(&lock); return e ? CL_SUCCESS : CL_INVALID_EVENT;
+}
+int32_t clReleaseEvent(void *p) {
+  pthread_mutex_lock(&lock);
+  event_t *e = find_event(p), **at = &events;
+  if (e && --e->refs == 0) {
+    while (*at != e) at = &(*at)->next;
+    *at = e->next;
+    for (cb_t *c = e->cbs, *n; c; c = n) { n = c->next; free(c); }
+    free(e);
+  }
+  pthread_mutex_unlock(&lock); return e ? CL_SUCCESS : CL_INVALID_EVENT;
+}
+int32_t clSetEventCallback(void *p, int32_t type, event_cb fn, void *user) {
+  if (!fn || type < 0 || type > 2) return CL_INVALID_VALUE;
+  pthread_mutex_lock(&lock);
+  event_t *e = find_event(p); int32_t status = e ? e->status : 0;
+  if (e && status > type) {
+    cb_t *c = malloc(sizeof(cb_t)); c->fn = fn; c->user = user; c->type = type; c->next = e->cbs; e->cbs = c;
+  }
+  pthread_mutex_unlock(&lock);
+  if (!e) return CL_INVALID_EVENT;
+  if (status <= type) fn(p, status < 0 ? status : type, user);
+  return CL_SUCCESS;
+}
+/* The callbacks run on the caller's thread, outside the lock, each with the new status or its type. */
+int32_t clSetUserEventStatus(void *p, int32_t status) {
+  if (status > 0) return CL_INVALID_VALUE;
+  pthread_mutex_lock(&lock);
+  event_t *e = find_event(p); int first = e && e->status == 2; cb_t *c = NULL;
+  if (first) { e->status = status; c = e->cbs; e->cbs = NULL; }
+  pthread_mutex_unlock(&lock);
+  if (!e) return CL_INVALID_EVENT;
+  if (!first) return CL_INVALID_OPERATION; /* a user event's status is set only once */
+  for (cb_t *n; c; c = n) { n = c->next; c->fn(p, status < 0 ? status : c->type, c->user); free(c); }
   return CL_SUCCESS;
 }
