@@ -46,6 +46,22 @@ public class CudaTests
     }
 
     [Fact]
+    public void Registered_buffer_resolves_a_device_pointer_for_its_last_byte()
+    {
+        IntPtr host = System.Runtime.InteropServices.Marshal.AllocHGlobal(32);
+        try
+        {
+            using (var buffer = new NativeBuffer(host, (NativeSize)4))
+            {
+                buffer.Register(adv.None);
+                // Four longs register 32 bytes, so byte 31 is inside the range the driver knows.
+                Assert.Equal((ulong)host + 31, (ulong)new NativeBuffer(host + 31, (NativeSize)1).Fetch());
+            }
+        }
+        finally { System.Runtime.InteropServices.Marshal.FreeHGlobal(host); }
+    }
+
+    [Fact]
     public void Pitched_image_round_trip_keeps_rows_apart()
     {
         short[] source = new short[5 * 3];

@@ -99,6 +99,16 @@ public class LicenceCryptoTests
         Assert.ThrowsAny<Exception>(() => XteaCipher.Encrypt(new byte[8], 0, 6, new byte[16]));
     }
 
+    [Fact]
+    public void XteaCipher_drops_the_trailing_bytes_of_a_ten_byte_key()
+    {
+        byte[] key = { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10 };
+        byte[] ten = { 1, 2, 3, 4, 5, 6, 7, 8 }, eight = (byte[])ten.Clone();
+        XteaCipher.Encrypt(ten, 0, 8, key);
+        XteaCipher.Encrypt(eight, 0, 8, new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 });
+        Assert.Equal(eight, ten);
+    }
+
     internal sealed class ImageDisk : VirtualDiskBase
     {
         internal ImageDisk(string path) { ebt = path; }

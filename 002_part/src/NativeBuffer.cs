@@ -310,9 +310,8 @@ internal sealed class NativeBuffer : System.IDisposable
 		{
 			throw new System.ObjectDisposedException(ToString());
 		}
-		// Passes the element count, not GetByteLength(), as the size; registered is set only after
-		// the call succeeds.
-		result = DeviceApi.bbq.poj(pointer, length, flags);
+		// Registers GetByteLength() bytes; registered is set only after the call succeeds.
+		result = DeviceApi.bbq.poj(pointer, GetByteLength(), flags);
 		if (result != 0)
 		{
 			throw new CudaException(result);

@@ -93,10 +93,9 @@ internal static class XteaCipher {
 
 		if (targetOffset + wordCount > target.Length) throw new ArgumentException();
 
-		var end = offset + count;
+		// A trailing group of fewer than four bytes is left out: only whole words are converted.
+		var end = offset + wordCount * 4;
 
-		// A trailing group of fewer than four bytes would read past the range, so count is
-		// expected to be a multiple of four.
 		for (var position = offset; position < end; position += 4) {
 			target[targetOffset + (position - offset) / 4] = (uint)source[position] | (uint)source[position + 1] << 8 | (uint)source[position + 2] << 16 | (uint)source[position + 3] << 24;
 		}
