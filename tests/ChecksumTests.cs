@@ -99,26 +99,6 @@ public class ChecksumTests
         Assert.Throws<Exception>(() => Run(ZfsChecksumType.ZfsChecksumType_Fletcher_4, window, 512, 0, 1));
     }
 
-    // A disk image held in memory, read the way the scan reads a disk.
-    class ImageDisk : DiskBase
-    {
-        readonly byte[] image;
-        public ImageDisk(byte[] image) { this.image = image; }
-        internal override long __nec427c2c4bbc82c9853bd191() => image.Length;
-        public override string ViewGroup { get; set; }
-        public override string DisplayModel { get; set; }
-        internal override void CollectInto(HashSet<ElementNode> a) => a.Add(this);
-        internal override NativeMethods.BusType GetBusType() => NativeMethods.BusType.BusTypeFileBackedVirtual;
-        internal override void SetBusType(NativeMethods.BusType a) { }
-        internal override bool TryOpen() => true;
-        internal override bool IsBusy(HashSet<string> a) => false;
-        internal override bool edj(long offset, byte[] buffer, long count, int bufferOffset, int flags)
-        {
-            Buffer.BlockCopy(image, (int)offset, buffer, bufferOffset, (int)count);
-            return true;
-        }
-    }
-
     // An objset record: os_type at byte 704, the meta-dnode's block pointer checksum at 64 + 96.
     static byte[] Objset(byte kind, ulong key)
     {
@@ -131,13 +111,17 @@ public class ChecksumTests
 
     static ChecksumCache.GpuHashJob Job(byte[] image, HashFlags flags)
     {
+        string path = Path.GetTempFileName();
+        File.WriteAllBytes(path, image);
+        var disk = new ImageDisk(path);
+        Assert.True(disk.TryOpen());
         var cache = new ChecksumCache();
-        cache.kdq.Add(new ImageDisk(image));
+        cache.kdq.Add(disk);
         return new ChecksumCache.GpuHashJob(cache, flags, 0);
     }
 
     [Fact]
-    public void Scan_of_an_image_finds_the_lz4_and_the_zlib_compressed_objsets()
+    public void Scan_of_an_image_finds_the_lz4_and_the_zlib_compressed_objsets_and_runs_the_hash_pass()
     {
         var image = new byte[1 << 20];
         byte[] lz4 = new byte[4096];
@@ -151,16 +135,20 @@ public class ChecksumTests
         zlib.ToArray().CopyTo(image, 20 * 512);
 
         var job = Job(image, HashFlags.Fletcher4);
-        new ChecksumCache.GpuHashJob.ParallelReader(null) { owner = job, baseOffset = 0 }.ReadSlotsInParallel();
-        HashSlot slot = job.slots[0];
-        Assert.Equal(image.Length, slot.kyc());
-        var worker = new ChecksumCache.GpuHashJob.SectorWorker { slot = slot, buffer = slot.kya(), owner = job };
-        var state = new ScanState();
-        for (long sector = 0; sector < slot.kyc() / 512; sector++) worker.ProcessSector(sector, null, state);
+        // A mode left from an earlier pass: the self-test's helper program (a hidden name) doesn't
+        // run here, so the hash pass runs without the GPU.
+        job.kut = glGpuMode.OpenCL;
+        // The first window is read, scanned and hashed; handing it to the host is a hidden body.
+        var ex = Assert.Throws<NotSupportedException>(() => job.ScanDisks());
+        Assert.Contains("(mp_YT:VU&", ex.Message);
 
+        Assert.Equal(image.Length, job.kzv.kdq[0].BytesRead);
         Assert.Equal(new ulong[] { 0x1111 }, job.kzv.kdu[(int)PoolKind.ObjectSet].Select(b => b.kkm));
         Assert.Equal(new ulong[] { 0x2222 }, job.kzv.kdu[(int)PoolKind.MOS].Select(b => b.kkm));
-        Assert.Contains(0x1111UL, job.kvj);
+        Assert.Contains(0x1111UL, job.kvi[0x111]);
+        Assert.Empty(job.kvj);
+        Assert.Equal(glGpuMode.None, job.kut);
+        Assert.False(job.kuv);
     }
 
     [Fact]

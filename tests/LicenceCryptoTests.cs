@@ -109,23 +109,24 @@ public class LicenceCryptoTests
         Assert.Equal(eight, ten);
     }
 
-    internal sealed class ImageDisk : VirtualDiskBase
-    {
-        internal ImageDisk(string path) { ebt = path; }
-        internal override long __nec427c2c4bbc82c9853bd191() => 0;
-        internal override bool edj(long offset, byte[] buffer, long count, int bufferOffset, int flags) => false;
-    }
-
     [Fact]
-    public void VirtualDiskBase_TryOpen_opens_an_image_and_fails_on_a_missing_path()
+    public void ImageDisk_reads_the_bytes_of_an_image_file_and_fails_to_open_a_missing_one()
     {
         string image = Path.GetTempFileName();
-        File.WriteAllBytes(image, new byte[4096]);
+        var bytes = new byte[4096];
+        new Random(3).NextBytes(bytes);
+        File.WriteAllBytes(image, bytes);
         try
         {
             var disk = new ImageDisk(image);
             Assert.True(disk.TryOpen());
-            Assert.NotEqual(NativeMethods.pdy, disk.sdm);
+            Assert.Equal(4096L, disk.__nec427c2c4bbc82c9853bd191());
+            var buffer = new byte[1100];
+            Assert.True(disk.edj(3000, buffer, 1000, 100, 0));
+            Assert.Equal(new ArraySegment<byte>(bytes, 3000, 1000), new ArraySegment<byte>(buffer, 100, 1000));
+            // Past the end of the file the read comes back short.
+            Assert.False(disk.edj(3584, buffer, 1024, 0, 0));
+            Assert.Equal(1000L + 512L, disk.BytesRead);
             Assert.True(NativeMethods.ped(disk.sdm));
         }
         finally

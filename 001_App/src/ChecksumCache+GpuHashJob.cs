@@ -606,6 +606,19 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 			{
 				return new ShardedDictionary<ulong, List<CacheRecord>>(10);
 			}
+
+			/// <summary>A sector scan's per-thread state (bucketFactory).</summary>
+			[SpecialName]
+			internal ScanState CreateScanState()
+			{
+				return new ScanState();
+			}
+
+			/// <summary>Ends a thread's part of a sector scan (recordAction): its state holds nothing to keep.</summary>
+			[SpecialName]
+			internal void ReleaseScanState(ScanState state)
+			{
+			}
 		}
 
 		internal sealed class SectorWorker

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using System.Threading.Tasks;
 using static GpuLibrary.GpuLibrary;
 
 /// <summary>
@@ -93,6 +94,72 @@ public sealed partial class ChecksumCache
 				kvi[i] = new HashSet<ulong>();
 			kwd(ref primaryBuckets);
 			kwd(ref secondaryBuckets);
+		}
+
+		/// <summary>
+		/// The scan and hash pass over the cache's disks, one read window at a time. Each slot reads
+		/// 144 MiB from the window's base, of which 128 MiB are usable, so the windows step by 128 MiB
+		/// and the rest overlaps the next window for records that cross the boundary. Per window:
+		/// read every disk, scan each usable sector for compressed blocks and records, move the keys
+		/// found to their shards, hash on the GPU and hand the results to the host.
+		/// </summary>
+		internal void ScanDisks()
+		{
+			RunGpuSelfTest(null);
+			long end = 0L;
+			foreach (DiskBase disk in kzv.kdq)
+				end = Math.Max(end, disk.__nec427c2c4bbc82c9853bd191());
+			long windows = (end + 134217727L) / 134217728L;
+			// One four-word checksum per 512-byte sector of the usable 128 MiB: the 4 * 262144 words
+			// that the GPU library's workspace holds.
+			foreach (HashSlot slot in slots)
+				slot.kxy = new ulong[4 * 262144];
+			try
+			{
+				for (long window = 0L; window < windows; window++)
+				{
+					if (kzv.window != null)
+						ShowProgress(window, windows);
+					// A disk that ends before this window reads nothing, so its slot must not keep
+					// the last window's count.
+					foreach (HashSlot slot in slots)
+						slot.kyd(0L);
+					new ParallelReader(null) { owner = this, baseOffset = window * 134217728L }.ReadSlotsInParallel();
+					foreach (HashSlot slot in slots)
+					{
+						SectorWorker worker = new SectorWorker { slot = slot, buffer = slot.kya(), owner = this };
+						Parallel.For(0L, slot.kyc() >> 9,
+							SharedState.bucketFactory ?? (SharedState.bucketFactory = SharedState.Instance.CreateScanState),
+							worker.ProcessSector,
+							SharedState.recordAction ?? (SharedState.recordAction = SharedState.Instance.ReleaseScanState));
+					}
+					FlushPendingKeys();
+					RunGpuHashes();
+					NotifyHost();
+				}
+			}
+			finally
+			{
+				if (kzv.window != null)
+					EndProgress();
+			}
+		}
+
+		/// <summary>Fills the window's progress bar on its UI thread when the pass ends.</summary>
+		private void EndProgress()
+		{
+			kzv.tkj.Dispatcher.Invoke(new Action(ResetProgress));
+		}
+
+		/// <summary>Shows on the window's progress bar and label that the scan is at window done of total.</summary>
+		private void ShowProgress(long done, long total)
+		{
+			kzv.tkj.Dispatcher.Invoke(new Action(delegate
+			{
+				kzv.tkj.__n15f9f2a22d0cf57e622fca39().Maximum = total;
+				kzv.tkj.__n15f9f2a22d0cf57e622fca39().Value = done;
+				kzv.tkj.__n5ac92d119df15e315ef70a5f().Content = string.Format("{0} / {1} MiB", done * 128L, total * 128L);
+			}));
 		}
 
 		/// <summary>The slots, one per disk.</summary>

@@ -4,7 +4,7 @@ using System.Security.Cryptography;
 using Microsoft.Win32.SafeHandles;
 
 /// <summary>
-/// The program's own P/Invoke declarations: kernel32 file handles for raw disk reading and the
+/// The program's own P/Invoke declarations: kernel32 file handles and reads for raw disk reading and the
 /// bcrypt provider that CryptoBlockCipher runs its public-key blocks through.
 /// </summary>
 internal static class NativeMethods
@@ -24,6 +24,17 @@ internal static class NativeMethods
     /// <summary>CloseHandle.</summary>
     [DllImport("kernel32.dll", EntryPoint = "CloseHandle", SetLastError = true)]
     internal static extern bool ped(IntPtr handle);
+
+    /// <summary>ERROR_IO_PENDING: an overlapped ReadFile that is still running.</summary>
+    internal const int ErrorIoPending = 997;
+
+    /// <summary>ReadFile on a handle opened for overlapped I/O: the read offset is in the OVERLAPPED.</summary>
+    [DllImport("kernel32.dll", SetLastError = true)]
+    internal static extern unsafe bool ReadFile(IntPtr handle, byte* buffer, uint count, out uint read, ref System.Threading.NativeOverlapped overlapped);
+
+    /// <summary>Waits for an overlapped read to end and gives the bytes it read.</summary>
+    [DllImport("kernel32.dll", SetLastError = true)]
+    internal static extern bool GetOverlappedResult(IntPtr handle, ref System.Threading.NativeOverlapped overlapped, out uint read, bool wait);
 
     [StructLayout(LayoutKind.Sequential)]
     internal struct BlobHeader

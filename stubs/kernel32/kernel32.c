@@ -1,7 +1,9 @@
 /*
  * Stand-in for the few kernel32.dll entries the program calls, which Mono on Linux lacks:
  * CreateFileW/CloseHandle (VirtualDiskBase.TryOpen through NativeMethods) map to open/close, the
- * handle being the file descriptor; IsProcessorFeaturePresent (CpuInfo) asks the CPU itself.
+ * handle being the file descriptor; ReadFile (ImageDisk.edj) reads at the OVERLAPPED's offset with
+ * pread and always completes at once, GetOverlappedResult gives what it read;
+ * IsProcessorFeaturePresent (CpuInfo) asks the CPU itself.
  * Last-error semantics: Mono's SetLastError=true reads errno after the call, so errno is set to
  * the Win32 error code (0 on success) for Marshal.GetLastWin32Error.
  * Built by build.sh into libkernel32_stub.so; dllmap.fragment maps "kernel32.dll" and "kernel32".
@@ -81,6 +83,42 @@ intptr_t CreateFileW(const uint16_t *name, uint32_t access, uint32_t share, void
 int CloseHandle(intptr_t handle)
 {
     if (handle < 0 || close((int)handle) != 0) { errno = 6; return 0; } /* ERROR_INVALID_HANDLE */
+    errno = 0;
+    return 1;
+}
+
+/* OVERLAPPED: status and bytes transferred, then the 64-bit offset in two halves, then an event. */
+typedef struct {
+    uintptr_t status;
+    uintptr_t transferred;
+    uint32_t offset_low;
+    uint32_t offset_high;
+    void *event;
+} overlapped_t;
+
+int ReadFile(intptr_t handle, void *buffer, uint32_t count, uint32_t *read, overlapped_t *ov)
+{
+    if (!ov) { errno = 87; return 0; } /* the disks are opened for overlapped I/O: an offset is needed */
+    off_t offset = (off_t)(((uint64_t)ov->offset_high << 32) | ov->offset_low);
+    uint32_t done = 0;
+    while (done < count) {
+        ssize_t n = pread((int)handle, (char *)buffer + done, count - done, offset + done);
+        if (n < 0) { if (errno == EINTR) continue; errno = win32_error(errno); if (read) *read = done; return 0; }
+        if (n == 0) break; /* end of file: a short read that still succeeds */
+        done += (uint32_t)n;
+    }
+    ov->status = 0;
+    ov->transferred = done;
+    if (read) *read = done;
+    errno = 0;
+    return 1;
+}
+
+int GetOverlappedResult(intptr_t handle, overlapped_t *ov, uint32_t *read, int wait)
+{
+    (void)handle; (void)wait;
+    if (!ov) { errno = 87; return 0; }
+    if (read) *read = (uint32_t)ov->transferred;
     errno = 0;
     return 1;
 }
