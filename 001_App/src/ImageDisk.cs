@@ -31,11 +31,9 @@ internal sealed class ImageDisk : VirtualDiskBase
             done = NativeMethods.ReadFile(sdm, target + bufferOffset, checked((uint)count), out read, ref overlapped)
                 || (Marshal.GetLastWin32Error() == NativeMethods.ErrorIoPending && NativeMethods.GetOverlappedResult(sdm, ref overlapped, out read, true));
         }
-        Interlocked.Add(ref BytesRead, read);
-        lock (this)
-        {
-            ActiveTime = ActiveTime.Add(watch.Elapsed);
-        }
+        // One read at a time per disk: the scan reads each disk on its own task.
+        BytesRead += read;
+        ActiveTime = ActiveTime.Add(watch.Elapsed);
         return done && read == count;
     }
 }
