@@ -1,21 +1,15 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of Block elements stored with the column
-/// index fastest, then the row; the memory is never allocated or freed here, and the indexer does
-/// no bounds check. Walked by AcnGridEnumerator. Named BlockGrid2 because BlockGrid is GridEnumerators.cs's grid of ULongVector2.
+/// Views caller-provided memory as a width x height grid of Block elements (see NativeGridView).
+/// Walked by AcnGridEnumerator. Named BlockGrid2 because BlockGrid is GridEnumerators.cs's grid of
+/// ULongVector2.
 /// </summary>
-internal sealed class BlockGrid2
+internal sealed class BlockGrid2 : NativeGridView<Block>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-
     public BlockGrid2(IntPtr pointer, NativeSize width, NativeSize height)
+        : base(pointer, width, height)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
     }
 
     public NativeSize GetWidth()
@@ -26,10 +20,5 @@ internal sealed class BlockGrid2
     public NativeSize GetHeight()
     {
         return height;
-    }
-
-    public unsafe Block this[NativeSize column, NativeSize row]
-    {
-        get { return ((Block*)handle)[(long)column + (long)width * (long)row]; }
     }
 }

@@ -1,27 +1,18 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a run of sbyte elements; the memory is never allocated or freed
-/// here, and the indexer does no bounds check. Walked by ByteCursorEnumerator.
+/// Views caller-provided memory as a run of sbyte elements (see NativeRunView). Walked by
+/// ByteCursorEnumerator.
 /// </summary>
-internal sealed class ByteArray
+internal sealed class ByteArray : NativeRunView<sbyte>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize length;
-
     public ByteArray(IntPtr pointer, NativeSize length)
+        : base(pointer, length)
     {
-        handle = pointer;
-        this.length = length;
     }
 
     public NativeSize GetCount()
     {
         return length;
-    }
-
-    public unsafe sbyte this[NativeSize index]
-    {
-        get { return ((sbyte*)handle)[(long)index]; }
     }
 }

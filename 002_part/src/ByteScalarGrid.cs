@@ -1,21 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of ByteScalar elements stored with the
-/// column index fastest, then the row; the memory is never allocated or freed here, and the indexer
-/// does no bounds check. Walked by NtGridEnumerator.
+/// Views caller-provided memory as a width x height grid of ByteScalar elements (see
+/// NativeGridView). Walked by NtGridEnumerator.
 /// </summary>
-internal sealed class ByteScalarGrid
+internal sealed class ByteScalarGrid : NativeGridView<ByteScalar>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-
     public ByteScalarGrid(IntPtr pointer, NativeSize width, NativeSize height)
+        : base(pointer, width, height)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
     }
 
     public NativeSize GetWidth()
@@ -26,10 +19,5 @@ internal sealed class ByteScalarGrid
     public NativeSize GetHeight()
     {
         return height;
-    }
-
-    public unsafe ByteScalar this[NativeSize column, NativeSize row]
-    {
-        get { return ((ByteScalar*)handle)[(long)column + (long)width * (long)row]; }
     }
 }

@@ -1,21 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of ShortValue2 elements stored with the
-/// column index fastest, then the row; the memory is never allocated or freed here, and the indexer
-/// does no bounds check. Walked by GridEnumerator.
+/// Views caller-provided memory as a width x height grid of ShortValue2 elements (see
+/// NativeGridView). Walked by GridEnumerator.
 /// </summary>
-internal sealed class CellGrid
+internal sealed class CellGrid : NativeGridView<ShortValue2>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-
     public CellGrid(IntPtr pointer, NativeSize width, NativeSize height)
+        : base(pointer, width, height)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
     }
 
     public NativeSize GetWidth()
@@ -26,10 +19,5 @@ internal sealed class CellGrid
     public NativeSize GetHeight()
     {
         return height;
-    }
-
-    public unsafe ShortValue2 this[NativeSize column, NativeSize row]
-    {
-        get { return ((ShortValue2*)handle)[(long)column + (long)width * (long)row]; }
     }
 }

@@ -1,21 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of ComplexNumber elements stored with the
-/// column index fastest, then the row; the memory is never allocated or freed here, and the indexer
-/// does no bounds check. Walked by CellPairEnumerator.
+/// Views caller-provided memory as a width x height grid of ComplexNumber elements (see
+/// NativeGridView). Walked by CellPairEnumerator.
 /// </summary>
-internal sealed class CellPairSource
+internal sealed class CellPairSource : NativeGridView<ComplexNumber>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-
     public CellPairSource(IntPtr pointer, NativeSize width, NativeSize height)
+        : base(pointer, width, height)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
     }
 
     public NativeSize rwo()
@@ -26,10 +19,5 @@ internal sealed class CellPairSource
     public NativeSize gvb()
     {
         return height;
-    }
-
-    public unsafe ComplexNumber this[NativeSize column, NativeSize row]
-    {
-        get { return ((ComplexNumber*)handle)[(long)column + (long)width * (long)row]; }
     }
 }

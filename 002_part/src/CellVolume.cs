@@ -1,23 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height x depth volume of ScalarValue elements stored
-/// with the column index fastest, then the row, then the layer; the memory is never allocated or
-/// freed here, and the indexer does no bounds check. Walked by CellVolumeEnumerator.
+/// Views caller-provided memory as a width x height x depth volume of ScalarValue elements (see
+/// NativeVolumeView). Walked by CellVolumeEnumerator.
 /// </summary>
-internal sealed class CellVolume
+internal sealed class CellVolume : NativeVolumeView<ScalarValue>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-    private readonly NativeSize depth;
-
     public CellVolume(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
+        : base(pointer, width, height, depth)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
-        this.depth = depth;
     }
 
     public NativeSize GetWidth()
@@ -33,10 +24,5 @@ internal sealed class CellVolume
     public NativeSize GetDepth()
     {
         return depth;
-    }
-
-    public unsafe ScalarValue this[NativeSize column, NativeSize row, NativeSize layer]
-    {
-        get { return ((ScalarValue*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
     }
 }

@@ -1,27 +1,18 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a run of Chunk elements; the memory is never allocated or
-/// freed here, and the indexer does no bounds check. Walked by SegmentEnumerator.
+/// Views caller-provided memory as a run of Chunk elements (see NativeRunView). Walked by
+/// SegmentEnumerator.
 /// </summary>
-internal sealed class ChunkList
+internal sealed class ChunkList : NativeRunView<Chunk>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize length;
-
     public ChunkList(IntPtr pointer, NativeSize length)
+        : base(pointer, length)
     {
-        handle = pointer;
-        this.length = length;
     }
 
     public NativeSize Size()
     {
         return length;
-    }
-
-    public unsafe Chunk this[NativeSize index]
-    {
-        get { return ((Chunk*)handle)[(long)index]; }
     }
 }

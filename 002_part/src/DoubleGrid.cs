@@ -1,21 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of double elements stored with the column
-/// index fastest, then the row; the memory is never allocated or freed here, and the indexer does
-/// no bounds check. Walked by DoubleGridEnumerator.
+/// Views caller-provided memory as a width x height grid of double elements (see NativeGridView).
+/// Walked by DoubleGridEnumerator.
 /// </summary>
-internal sealed class DoubleGrid
+internal sealed class DoubleGrid : NativeGridView<double>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-
     public DoubleGrid(IntPtr pointer, NativeSize width, NativeSize height)
+        : base(pointer, width, height)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
     }
 
     public NativeSize GetWidth()
@@ -26,10 +19,5 @@ internal sealed class DoubleGrid
     public NativeSize GetHeight()
     {
         return height;
-    }
-
-    public unsafe double this[NativeSize column, NativeSize row]
-    {
-        get { return ((double*)handle)[(long)column + (long)width * (long)row]; }
     }
 }

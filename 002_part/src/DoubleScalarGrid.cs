@@ -1,21 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of DoubleScalar elements stored with the
-/// column index fastest, then the row; the memory is never allocated or freed here, and the indexer
-/// does no bounds check. Walked by AkyGridEnumerator.
+/// Views caller-provided memory as a width x height grid of DoubleScalar elements (see
+/// NativeGridView). Walked by AkyGridEnumerator.
 /// </summary>
-internal sealed class DoubleScalarGrid
+internal sealed class DoubleScalarGrid : NativeGridView<DoubleScalar>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-
     public DoubleScalarGrid(IntPtr pointer, NativeSize width, NativeSize height)
+        : base(pointer, width, height)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
     }
 
     public NativeSize GetWidth()
@@ -26,10 +19,5 @@ internal sealed class DoubleScalarGrid
     public NativeSize GetHeight()
     {
         return height;
-    }
-
-    public unsafe DoubleScalar this[NativeSize column, NativeSize row]
-    {
-        get { return ((DoubleScalar*)handle)[(long)column + (long)width * (long)row]; }
     }
 }

@@ -1,23 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height x depth volume of double elements stored with
-/// the column index fastest, then the row, then the layer; the memory is never allocated or freed
-/// here, and the indexer does no bounds check. Walked by DoubleVolumeEnumerator.
+/// Views caller-provided memory as a width x height x depth volume of double elements (see
+/// NativeVolumeView). Walked by DoubleVolumeEnumerator.
 /// </summary>
-internal sealed class DoubleSource
+internal sealed class DoubleSource : NativeVolumeView<double>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-    private readonly NativeSize depth;
-
     public DoubleSource(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
+        : base(pointer, width, height, depth)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
-        this.depth = depth;
     }
 
     public NativeSize rwb()
@@ -33,10 +24,5 @@ internal sealed class DoubleSource
     public NativeSize grs()
     {
         return depth;
-    }
-
-    public unsafe double this[NativeSize column, NativeSize row, NativeSize layer]
-    {
-        get { return ((double*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
     }
 }

@@ -1,21 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of Int64Vector2 elements stored with the
-/// column index fastest, then the row; the memory is never allocated or freed here, and the indexer
-/// does no bounds check. Walked by NqGridEnumerator.
+/// Views caller-provided memory as a width x height grid of Int64Vector2 elements (see
+/// NativeGridView). Walked by NqGridEnumerator.
 /// </summary>
-internal sealed class Int64Vector2Grid
+internal sealed class Int64Vector2Grid : NativeGridView<Int64Vector2>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-
     public Int64Vector2Grid(IntPtr pointer, NativeSize width, NativeSize height)
+        : base(pointer, width, height)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
     }
 
     public NativeSize GetWidth()
@@ -26,10 +19,5 @@ internal sealed class Int64Vector2Grid
     public NativeSize GetHeight()
     {
         return height;
-    }
-
-    public unsafe Int64Vector2 this[NativeSize column, NativeSize row]
-    {
-        get { return ((Int64Vector2*)handle)[(long)column + (long)width * (long)row]; }
     }
 }

@@ -1,21 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of int elements stored with the column
-/// index fastest, then the row; the memory is never allocated or freed here, and the indexer does
-/// no bounds check. Walked by IntGridEnumerator.
+/// Views caller-provided memory as a width x height grid of int elements (see NativeGridView).
+/// Walked by IntGridEnumerator.
 /// </summary>
-internal sealed class IntGrid
+internal sealed class IntGrid : NativeGridView<int>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-
     public IntGrid(IntPtr pointer, NativeSize width, NativeSize height)
+        : base(pointer, width, height)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
     }
 
     public NativeSize GetWidth()
@@ -26,10 +19,5 @@ internal sealed class IntGrid
     public NativeSize GetHeight()
     {
         return height;
-    }
-
-    public unsafe int this[NativeSize column, NativeSize row]
-    {
-        get { return ((int*)handle)[(long)column + (long)width * (long)row]; }
     }
 }

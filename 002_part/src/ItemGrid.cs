@@ -1,21 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of ByteVector4 elements stored with the
-/// column index fastest, then the row; the memory is never allocated or freed here, and the indexer
-/// does no bounds check. Walked by BlockGridEnumerator.
+/// Views caller-provided memory as a width x height grid of ByteVector4 elements (see
+/// NativeGridView). Walked by BlockGridEnumerator.
 /// </summary>
-internal sealed class ItemGrid
+internal sealed class ItemGrid : NativeGridView<ByteVector4>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-
     public ItemGrid(IntPtr pointer, NativeSize width, NativeSize height)
+        : base(pointer, width, height)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
     }
 
     public NativeSize GetWidth()
@@ -26,10 +19,5 @@ internal sealed class ItemGrid
     public NativeSize GetHeight()
     {
         return height;
-    }
-
-    public unsafe ByteVector4 this[NativeSize column, NativeSize row]
-    {
-        get { return ((ByteVector4*)handle)[(long)column + (long)width * (long)row]; }
     }
 }

@@ -1,27 +1,18 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a run of ULongValue elements; the memory is never allocated or
-/// freed here, and the indexer does no bounds check. Walked by AkrEnumerator2.
+/// Views caller-provided memory as a run of ULongValue elements (see NativeRunView). Walked by
+/// AkrEnumerator2.
 /// </summary>
-internal sealed class KernelInfoArray
+internal sealed class KernelInfoArray : NativeRunView<ULongValue>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize length;
-
     public KernelInfoArray(IntPtr pointer, NativeSize length)
+        : base(pointer, length)
     {
-        handle = pointer;
-        this.length = length;
     }
 
     public NativeSize opy()
     {
         return length;
-    }
-
-    public unsafe ULongValue this[NativeSize index]
-    {
-        get { return ((ULongValue*)handle)[(long)index]; }
     }
 }

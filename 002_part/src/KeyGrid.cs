@@ -1,21 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of FloatVector4 elements stored with the
-/// column index fastest, then the row; the memory is never allocated or freed here, and the indexer
-/// does no bounds check. Walked by KeyGridEnumerator.
+/// Views caller-provided memory as a width x height grid of FloatVector4 elements (see
+/// NativeGridView). Walked by KeyGridEnumerator.
 /// </summary>
-internal sealed class KeyGrid
+internal sealed class KeyGrid : NativeGridView<FloatVector4>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-
     public KeyGrid(IntPtr pointer, NativeSize width, NativeSize height)
+        : base(pointer, width, height)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
     }
 
     public NativeSize GetWidth()
@@ -26,10 +19,5 @@ internal sealed class KeyGrid
     public NativeSize GetHeight()
     {
         return height;
-    }
-
-    public unsafe FloatVector4 this[NativeSize column, NativeSize row]
-    {
-        get { return ((FloatVector4*)handle)[(long)column + (long)width * (long)row]; }
     }
 }

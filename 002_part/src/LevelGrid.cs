@@ -1,21 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of UShortValue elements stored with the
-/// column index fastest, then the row; the memory is never allocated or freed here, and the indexer
-/// does no bounds check. Walked by LevelGridEnumerator.
+/// Views caller-provided memory as a width x height grid of UShortValue elements (see
+/// NativeGridView). Walked by LevelGridEnumerator.
 /// </summary>
-internal sealed class LevelGrid
+internal sealed class LevelGrid : NativeGridView<UShortValue>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-
     public LevelGrid(IntPtr pointer, NativeSize width, NativeSize height)
+        : base(pointer, width, height)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
     }
 
     public NativeSize GetWidth()
@@ -26,10 +19,5 @@ internal sealed class LevelGrid
     public NativeSize GetHeight()
     {
         return height;
-    }
-
-    public unsafe UShortValue this[NativeSize column, NativeSize row]
-    {
-        get { return ((UShortValue*)handle)[(long)column + (long)width * (long)row]; }
     }
 }

@@ -1,21 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of SByteVector3 elements stored with the
-/// column index fastest, then the row; the memory is never allocated or freed here, and the indexer
-/// does no bounds check. Walked by PairGridEnumerator.
+/// Views caller-provided memory as a width x height grid of SByteVector3 elements (see
+/// NativeGridView). Walked by PairGridEnumerator.
 /// </summary>
-internal sealed class PairGrid
+internal sealed class PairGrid : NativeGridView<SByteVector3>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-
     public PairGrid(IntPtr pointer, NativeSize width, NativeSize height)
+        : base(pointer, width, height)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
     }
 
     public NativeSize GetWidth()
@@ -26,10 +19,5 @@ internal sealed class PairGrid
     public NativeSize GetHeight()
     {
         return height;
-    }
-
-    public unsafe SByteVector3 this[NativeSize column, NativeSize row]
-    {
-        get { return ((SByteVector3*)handle)[(long)column + (long)width * (long)row]; }
     }
 }

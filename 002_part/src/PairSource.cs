@@ -1,21 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of Segment elements stored with the column
-/// index fastest, then the row; the memory is never allocated or freed here, and the indexer does
-/// no bounds check. Walked by PairEnumerator.
+/// Views caller-provided memory as a width x height grid of Segment elements (see NativeGridView).
+/// Walked by PairEnumerator.
 /// </summary>
-internal sealed class PairSource
+internal sealed class PairSource : NativeGridView<Segment>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-
     public PairSource(IntPtr pointer, NativeSize width, NativeSize height)
+        : base(pointer, width, height)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
     }
 
     public NativeSize rwl()
@@ -26,10 +19,5 @@ internal sealed class PairSource
     public NativeSize gum()
     {
         return height;
-    }
-
-    public unsafe Segment this[NativeSize column, NativeSize row]
-    {
-        get { return ((Segment*)handle)[(long)column + (long)width * (long)row]; }
     }
 }

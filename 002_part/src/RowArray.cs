@@ -1,27 +1,18 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a run of ByteVector2 elements; the memory is never allocated or
-/// freed here, and the indexer does no bounds check. Walked by RowEnumerator.
+/// Views caller-provided memory as a run of ByteVector2 elements (see NativeRunView). Walked by
+/// RowEnumerator.
 /// </summary>
-internal sealed class RowArray
+internal sealed class RowArray : NativeRunView<ByteVector2>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize length;
-
     public RowArray(IntPtr pointer, NativeSize length)
+        : base(pointer, length)
     {
-        handle = pointer;
-        this.length = length;
     }
 
     public NativeSize GetCount()
     {
         return length;
-    }
-
-    public unsafe ByteVector2 this[NativeSize index]
-    {
-        get { return ((ByteVector2*)handle)[(long)index]; }
     }
 }

@@ -1,21 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of UInt32Vector4 elements stored with the
-/// column index fastest, then the row; the memory is never allocated or freed here, and the indexer
-/// does no bounds check. Walked by SlotEnumerator.
+/// Views caller-provided memory as a width x height grid of UInt32Vector4 elements (see
+/// NativeGridView). Walked by SlotEnumerator.
 /// </summary>
-internal sealed class SlotSource
+internal sealed class SlotSource : NativeGridView<UInt32Vector4>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-
     public SlotSource(IntPtr pointer, NativeSize width, NativeSize height)
+        : base(pointer, width, height)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
     }
 
     public NativeSize rvy()
@@ -26,10 +19,5 @@ internal sealed class SlotSource
     public NativeSize gqw()
     {
         return height;
-    }
-
-    public unsafe UInt32Vector4 this[NativeSize column, NativeSize row]
-    {
-        get { return ((UInt32Vector4*)handle)[(long)column + (long)width * (long)row]; }
     }
 }

@@ -1,21 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of LongScalar elements stored with the
-/// column index fastest, then the row; the memory is never allocated or freed here, and the indexer
-/// does no bounds check. Walked by SpanGridEnumerator.
+/// Views caller-provided memory as a width x height grid of LongScalar elements (see
+/// NativeGridView). Walked by SpanGridEnumerator.
 /// </summary>
-internal sealed class SpanGrid
+internal sealed class SpanGrid : NativeGridView<LongScalar>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-
     public SpanGrid(IntPtr pointer, NativeSize width, NativeSize height)
+        : base(pointer, width, height)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
     }
 
     public NativeSize GetWidth()
@@ -26,10 +19,5 @@ internal sealed class SpanGrid
     public NativeSize GetHeight()
     {
         return height;
-    }
-
-    public unsafe LongScalar this[NativeSize column, NativeSize row]
-    {
-        get { return ((LongScalar*)handle)[(long)column + (long)width * (long)row]; }
     }
 }

@@ -1,21 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of MatrixElement elements stored with the
-/// column index fastest, then the row; the memory is never allocated or freed here, and the indexer
-/// does no bounds check. Walked by TileStatEnumerator.
+/// Views caller-provided memory as a width x height grid of MatrixElement elements (see
+/// NativeGridView). Walked by TileStatEnumerator.
 /// </summary>
-internal sealed class TileStatGrid
+internal sealed class TileStatGrid : NativeGridView<MatrixElement>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-
     public TileStatGrid(IntPtr pointer, NativeSize width, NativeSize height)
+        : base(pointer, width, height)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
     }
 
     public NativeSize shn()
@@ -26,10 +19,5 @@ internal sealed class TileStatGrid
     public NativeSize imj()
     {
         return height;
-    }
-
-    public unsafe MatrixElement this[NativeSize column, NativeSize row]
-    {
-        get { return ((MatrixElement*)handle)[(long)column + (long)width * (long)row]; }
     }
 }

@@ -1,27 +1,18 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a run of uint elements; the memory is never allocated or
-/// freed here, and the indexer does no bounds check. Walked by IdEnumerator.
+/// Views caller-provided memory as a run of uint elements (see NativeRunView). Walked by
+/// IdEnumerator.
 /// </summary>
-internal sealed class UIntList
+internal sealed class UIntList : NativeRunView<uint>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize length;
-
     public UIntList(IntPtr pointer, NativeSize length)
+        : base(pointer, length)
     {
-        handle = pointer;
-        this.length = length;
     }
 
     public NativeSize Size()
     {
         return length;
-    }
-
-    public unsafe uint this[NativeSize index]
-    {
-        get { return ((uint*)handle)[(long)index]; }
     }
 }

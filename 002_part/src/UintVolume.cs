@@ -1,23 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height x depth volume of uint elements stored with the
-/// column index fastest, then the row, then the layer; the memory is never allocated or freed here,
-/// and the indexer does no bounds check. Walked by UintVolumeEnumerator.
+/// Views caller-provided memory as a width x height x depth volume of uint elements (see
+/// NativeVolumeView). Walked by UintVolumeEnumerator.
 /// </summary>
-internal sealed class UintVolume
+internal sealed class UintVolume : NativeVolumeView<uint>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-    private readonly NativeSize depth;
-
     public UintVolume(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
+        : base(pointer, width, height, depth)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
-        this.depth = depth;
     }
 
     public NativeSize GetWidth()
@@ -33,10 +24,5 @@ internal sealed class UintVolume
     public NativeSize GetDepth()
     {
         return depth;
-    }
-
-    public unsafe uint this[NativeSize column, NativeSize row, NativeSize layer]
-    {
-        get { return ((uint*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
     }
 }

@@ -1,21 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height grid of ByteVector2 elements stored with the
-/// column index fastest, then the row; the memory is never allocated or freed here, and the indexer
-/// does no bounds check. Walked by ValueEnumerator2.
+/// Views caller-provided memory as a width x height grid of ByteVector2 elements (see
+/// NativeGridView). Walked by ValueEnumerator2.
 /// </summary>
-internal sealed class ValueSource
+internal sealed class ValueSource : NativeGridView<ByteVector2>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-
     public ValueSource(IntPtr pointer, NativeSize width, NativeSize height)
+        : base(pointer, width, height)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
     }
 
     public NativeSize rwe()
@@ -26,10 +19,5 @@ internal sealed class ValueSource
     public NativeSize gsh()
     {
         return height;
-    }
-
-    public unsafe ByteVector2 this[NativeSize column, NativeSize row]
-    {
-        get { return ((ByteVector2*)handle)[(long)column + (long)width * (long)row]; }
     }
 }

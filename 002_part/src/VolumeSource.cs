@@ -1,23 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height x depth volume of Cell2 elements stored with
-/// the column index fastest, then the row, then the layer; the memory is never allocated or freed
-/// here, and the indexer does no bounds check. Walked by VolumeEnumerator.
+/// Views caller-provided memory as a width x height x depth volume of Cell2 elements (see
+/// NativeVolumeView). Walked by VolumeEnumerator.
 /// </summary>
-internal sealed class VolumeSource
+internal sealed class VolumeSource : NativeVolumeView<Cell2>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-    private readonly NativeSize depth;
-
     public VolumeSource(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
+        : base(pointer, width, height, depth)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
-        this.depth = depth;
     }
 
     public NativeSize ror()
@@ -33,10 +24,5 @@ internal sealed class VolumeSource
     public NativeSize bko()
     {
         return depth;
-    }
-
-    public unsafe Cell2 this[NativeSize column, NativeSize row, NativeSize layer]
-    {
-        get { return ((Cell2*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
     }
 }

@@ -1,23 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height x depth volume of long elements stored
-/// with the first index fastest, then the second, then the third; the memory is never allocated or
-/// freed here, and the indexer does no bounds check. Walked by Drill.cs's NativeInt64Enumerator.
+/// Views caller-provided memory as a width x height x depth volume of long elements (see
+/// NativeVolumeView). Walked by Drill.cs's NativeInt64Enumerator.
 /// </summary>
-internal sealed class ans
+internal sealed class ans : NativeVolumeView<long>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-    private readonly NativeSize depth;
-
     public ans(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
+        : base(pointer, width, height, depth)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
-        this.depth = depth;
     }
 
     public NativeSize teq()
@@ -33,10 +24,5 @@ internal sealed class ans
     public NativeSize mmv()
     {
         return depth;
-    }
-
-    public unsafe long this[NativeSize column, NativeSize row, NativeSize layer]
-    {
-        get { return ((long*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
     }
 }

@@ -1,23 +1,14 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height x depth volume of UInt16 elements stored
-/// with the first index fastest, then the second, then the third; the memory is never allocated or
-/// freed here, and the indexer does no bounds check. Walked by Drill.cs's NativeUInt16Enumerator.
+/// Views caller-provided memory as a width x height x depth volume of UInt16 elements (see
+/// NativeVolumeView). Walked by Drill.cs's NativeUInt16Enumerator.
 /// </summary>
-internal sealed class anw
+internal sealed class anw : NativeVolumeView<UInt16>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize width;
-    private readonly NativeSize height;
-    private readonly NativeSize depth;
-
     public anw(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
+        : base(pointer, width, height, depth)
     {
-        handle = pointer;
-        this.width = width;
-        this.height = height;
-        this.depth = depth;
     }
 
     public NativeSize tew()
@@ -33,10 +24,5 @@ internal sealed class anw
     public NativeSize moj()
     {
         return depth;
-    }
-
-    public unsafe UInt16 this[NativeSize column, NativeSize row, NativeSize layer]
-    {
-        get { return ((UInt16*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
     }
 }

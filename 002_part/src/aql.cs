@@ -1,27 +1,18 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a run of ULongValue elements; the memory is never allocated or
-/// freed here, and the indexer does no bounds check. Walked by AkrEnumerator.
+/// Views caller-provided memory as a run of ULongValue elements (see NativeRunView). Walked by
+/// AkrEnumerator.
 /// </summary>
-internal sealed class aql
+internal sealed class aql : NativeRunView<ULongValue>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize length;
-
     public aql(IntPtr pointer, NativeSize length)
+        : base(pointer, length)
     {
-        handle = pointer;
-        this.length = length;
     }
 
     public NativeSize nin()
     {
         return length;
-    }
-
-    public unsafe ULongValue this[NativeSize index]
-    {
-        get { return ((ULongValue*)handle)[(long)index]; }
     }
 }

@@ -1,27 +1,18 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a run of byte elements; the memory is never allocated or freed
-/// here, and the indexer does no bounds check. Walked by ByteEnumerator.
+/// Views caller-provided memory as a run of byte elements (see NativeRunView). Walked by
+/// ByteEnumerator.
 /// </summary>
-internal sealed class aqn
+internal sealed class aqn : NativeRunView<byte>
 {
-    private readonly IntPtr handle;
-    private readonly NativeSize length;
-
     public aqn(IntPtr pointer, NativeSize length)
+        : base(pointer, length)
     {
-        handle = pointer;
-        this.length = length;
     }
 
     public NativeSize njh()
     {
         return length;
-    }
-
-    public unsafe byte this[NativeSize index]
-    {
-        get { return ((byte*)handle)[(long)index]; }
     }
 }
