@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using Xunit;
+using ResultCode = System.Data.SQLite.SQLiteErrorCode;
 
 // One test sets the process-wide shutdown flag, which would stop other classes' loops midway.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
