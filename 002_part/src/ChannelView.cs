@@ -5,16 +5,8 @@
 internal sealed class ChannelView : MatrixBase
 {
     public ChannelView(BufferHandle handle, int width, int height, int offset, bool isReadOnly)
+        : base(handle, width, height, offset, isReadOnly)
     {
-        NativeHandle4 = handle;
-        BaseHandle = NativeHandle4;
-        Extent.Width = width;
-        Extent.Height = height;
-        Stride.Width = width;
-        Stride.Height = height;
-        Offset = offset;
-        ElementCount = 1;
-        IsReadOnly = isReadOnly;
     }
 
     public ChannelView(BufferHandle handle, int width, int height, int offset)

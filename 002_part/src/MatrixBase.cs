@@ -25,7 +25,6 @@ internal abstract class MatrixBase : IDisposable
     protected bool disposed;
 
     protected ref BufferHandle nativeMatrix => ref NativeHandle4;
-    protected ref BufferHandle NativeHandle => ref NativeHandle4;
     protected ref BufferHandle matrix => ref BaseHandle;
     protected ref Dimensions2 dimensions => ref Extent;
     protected ref Dimensions2 strides => ref Stride;
@@ -34,6 +33,27 @@ internal abstract class MatrixBase : IDisposable
     protected ref int elementBytes => ref ElementStride;
     protected ref bool isComplex => ref IsReadOnly;
     protected ref ErrorInfo lastStatus => ref LastStatus;
+
+    protected MatrixBase()
+    {
+    }
+
+    /// <summary>
+    /// Wraps a one-channel device buffer (BaseHandle starts at it) of width x height, spanned whole,
+    /// with offset as its row step; isReadOnly says whether this instance frees it.
+    /// </summary>
+    protected MatrixBase(BufferHandle handle, int width, int height, int offset, bool isReadOnly)
+    {
+        NativeHandle4 = handle;
+        BaseHandle = NativeHandle4;
+        Extent.Width = width;
+        Extent.Height = height;
+        Stride.Width = width;
+        Stride.Height = height;
+        Offset = offset;
+        ElementCount = 1;
+        IsReadOnly = isReadOnly;
+    }
 
     public void Dispose()
     {
@@ -87,5 +107,4 @@ internal abstract class MatrixBase : IDisposable
     public Dimensions2 pwu() { return Extent; }
     public int GetElementCount() { return ElementCount; }
     public int pxc() { return ElementCount; }
-    public ErrorInfo GetLastStatus() { return LastStatus; }
 }

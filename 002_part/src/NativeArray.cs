@@ -129,19 +129,9 @@ internal sealed class NativeArray<T> : IDisposable where T : struct
         return size;
     }
 
-    public NativeSize GetTypeSize()
-    {
-        return typeSize;
-    }
-
     public NativeSize GetSizeInBytes()
     {
         return size * typeSize;
-    }
-
-    public bool IsOwner()
-    {
-        return isOwner;
     }
 
     /// <summary>
