@@ -25,44 +25,10 @@ internal static class BlockMath
     }
 
     /// <summary>
-    /// A fixed set of chunks, each built on first use by the factory from its index.
+    /// A fixed set of chunks built on first use. Only the type of two cache fields that nothing
+    /// assigns or reads, so it has no members.
     /// </summary>
     internal sealed class ChunkHolder<T> where T : class
     {
-        private readonly T[] chunks;
-
-        private readonly System.Func<int, T> factory;
-
-        public ChunkHolder(int count, System.Func<int, T> factory)
-        {
-            chunks = new T[count];
-            this.factory = factory;
-        }
-
-        public int Count
-        {
-            get { return chunks.Length; }
-        }
-
-        public T this[int index]
-        {
-            get
-            {
-                T chunk = chunks[index];
-                if (chunk == null)
-                {
-                    lock (chunks)
-                    {
-                        chunk = chunks[index];
-                        if (chunk == null)
-                        {
-                            chunk = factory(index);
-                            chunks[index] = chunk;
-                        }
-                    }
-                }
-                return chunk;
-            }
-        }
     }
 }
