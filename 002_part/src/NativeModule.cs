@@ -1,4 +1,3 @@
-using System;
 using System.Text;
 
 /// <summary>
@@ -18,17 +17,9 @@ internal sealed class NativeModule
     {
         this.platform = platform;
         NativeSize size;
-        ErrorCode status = NativeLibrary.GetPlatformInfo(platform, PlatformExtensions, (NativeSize)0, null, out size);
-        if (status != 0)
-        {
-            throw new InvalidOperationException(status.ToString());
-        }
+        ResultException.hyj(NativeLibrary.GetPlatformInfo(platform, PlatformExtensions, (NativeSize)0, null, out size));
         byte[] text = new byte[(long)size];
-        status = NativeLibrary.GetPlatformInfo(platform, PlatformExtensions, size, text, out size);
-        if (status != 0)
-        {
-            throw new InvalidOperationException(status.ToString());
-        }
+        ResultException.hyj(NativeLibrary.GetPlatformInfo(platform, PlatformExtensions, size, text, out size));
         extensions = Encoding.ASCII.GetString(text).TrimEnd('\0');
     }
 

@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 internal static class OpenClApi
 {
-	private const string Library = "OpenCL.dll";
+	internal const string Library = "OpenCL.dll";
 
 	/// <summary>CL_DEVICE_TYPE_ALL.</summary>
 	internal const ulong DeviceTypeAll = 0xFFFFFFFFuL;
@@ -68,11 +68,10 @@ internal static class OpenClApi
 	internal static extern int clEnqueueNDRangeKernel(IntPtr queue, IntPtr kernel, uint dimensions, IntPtr globalOffset, UIntPtr[] globalSize, UIntPtr[] localSize, uint waitCount, IntPtr waitList, IntPtr completion);
 
 	/// <summary>
-	/// Status 0 is CL_SUCCESS; any other status is thrown with its code.
+	/// Status 0 is CL_SUCCESS; any other status is thrown with its code (ResultException.hyj).
 	/// </summary>
 	internal static void Check(int status)
 	{
-		if (status != 0)
-			throw new ResultException((ErrorCode)status);
+		ResultException.hyj((ErrorCode)status);
 	}
 }
