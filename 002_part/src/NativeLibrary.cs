@@ -7,7 +7,7 @@ using System.Text;
 /// </summary>
 internal static class NativeLibrary
 {
-    private const string Library = "OpenCL.dll";
+    private const string Library = OpenClApi.Library;
 
     [DllImport(Library, EntryPoint = "clGetExtensionFunctionAddressForPlatform", CharSet = CharSet.Ansi)]
     public static extern nint ljr(nint platform, string functionName);

@@ -10,7 +10,7 @@ internal static partial class SignalInterop
     {
         public static class Transfers
         {
-            internal const string Library = "nppicom64_100.dll";
+            internal const string Library = Kernels2.Library;
 
             [DllImport(Library, EntryPoint = "nppiQuantFwdRawTableInit_JPEG_8u")]
             public static extern ErrorInfo Send(byte[] hpQuantRawTable, int nQualityFactor);

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 internal static class StreamApi
 {
-    private const string Library = "OpenCL.dll";
+    private const string Library = OpenClApi.Library;
 
     [DllImport(Library, EntryPoint = "clSetUserEventStatus")]
     public static extern ErrorCode gcx(DeviceHandle userEvent, int executionStatus);

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 internal static class StreamHandleApi
 {
-    private const string Library = "OpenCL.dll";
+    private const string Library = OpenClApi.Library;
 
     [DllImport(Library, EntryPoint = "clRetainEvent")]
     public static extern ErrorCode myg(DeviceHandle eventHandle);
