@@ -611,7 +611,7 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 			[SpecialName]
 			internal ScanState CreateScanState()
 			{
-				return new ScanState();
+				return new ScanState { kza = new byte[16777216] };
 			}
 
 			/// <summary>Ends a thread's part of a sector scan (recordAction): its state holds nothing to keep.</summary>

@@ -1,10 +1,11 @@
 /// <summary>
-/// Per-thread state of a sector scan: the 16 MiB output area decoders write into, the copy bits of
-/// the LZJB test, and the stripe this scan covers (sectors whose number masked with kzf equals kze).
+/// Per-thread state of a sector scan: the 16 MiB output area decoders write into (given by
+/// SharedState.CreateScanState; a slot's stripe state has none), the copy bits of the LZJB test, and
+/// the stripe this scan covers (sectors whose number masked with kzf equals kze).
 /// </summary>
 internal sealed class ScanState
 {
-	public byte[] kza = new byte[16777216];
+	public byte[] kza;
 
 	public int[] kzb = new int[8];
 
