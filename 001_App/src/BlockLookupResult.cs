@@ -9,7 +9,10 @@ internal sealed class BlockLookupResult
 {
 	internal static readonly ResultPool kfx = new ResultPool();
 
-	public int vzq;
+	public int vzq
+	{
+		get { return kft.Count; }
+	}
 
 	public List<string> kft = new List<string>();
 
@@ -33,7 +36,6 @@ internal sealed class BlockLookupResult
 		/// <summary>Hands a result back for reuse.</summary>
 		internal void rcj(BlockLookupResult result)
 		{
-			result.vzq = 0;
 			result.kft.Clear();
 			result.kfv.Clear();
 			result.kfu.Clear();

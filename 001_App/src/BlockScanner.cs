@@ -43,7 +43,6 @@ internal static class BlockScanner
 			result.kft.Add(encoding.GetString(name, 0, textLength));
 			result.kfv.Add(value);
 			result.kfu.Add(value.Length);
-			result.vzq++;
 		}
 		return result;
 	}
