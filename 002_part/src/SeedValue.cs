@@ -77,7 +77,7 @@ internal sealed class SeedValue
 		int length = GetByteLength();
 		for (int i = 0; i < length; i++)
 		{
-			buffer[offset + i] = i < littleEndian.Length ? littleEndian[length - 1 - i] : (byte)0;
+			buffer[offset + i] = littleEndian[length - 1 - i];
 		}
 		return length;
 	}
