@@ -53,7 +53,7 @@ public class CudaTests
         {
             using (var buffer = new NativeBuffer(host, (NativeSize)4))
             {
-                buffer.Register(adv.None);
+                buffer.Register(AllocationFlags.None);
                 // Four longs register 32 bytes, so byte 31 is inside the range the driver knows.
                 Assert.Equal((ulong)host + 31, (ulong)new NativeBuffer(host + 31, (NativeSize)1).Fetch());
             }

@@ -1,12 +1,3 @@
-/// <summary>
-/// Flags for registering host memory with the driver (CU_MEMHOSTREGISTER_* bits), as the host
-/// buffers' Register takes them.
-/// </summary>
-[System.Flags]
-internal enum adv : uint
-{
-    None = 0,
-    Portable = 1,
-    DeviceMap = 2,
-    IoMemory = 4
-}
+// Flags for registering host memory with the driver, as the host buffers' Register takes them:
+// AllocationFlags under this name.
+global using adv = AllocationFlags;
