@@ -8,6 +8,7 @@
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
+#include "../native/sha256.h"
 
 #define CL_SUCCESS 0
 #define CL_DEVICE_NOT_FOUND -1
@@ -121,41 +122,10 @@ static void fletcher4(const unsigned char *p, size_t size, uint64_t *out) {
   out[0] = a; out[1] = b; out[2] = c; out[3] = d;
 }
 
-static const uint32_t K[64] = {
-  0x428a2f98,0x71374491,0xb5c0fbcf,0xe9b5dba5,0x3956c25b,0x59f111f1,0x923f82a4,0xab1c5ed5,
-  0xd807aa98,0x12835b01,0x243185be,0x550c7dc3,0x72be5d74,0x80deb1fe,0x9bdc06a7,0xc19bf174,
-  0xe49b69c1,0xefbe4786,0x0fc19dc6,0x240ca1cc,0x2de92c6f,0x4a7484aa,0x5cb0a9dc,0x76f988da,
-  0x983e5152,0xa831c66d,0xb00327c8,0xbf597fc7,0xc6e00bf3,0xd5a79147,0x06ca6351,0x14292967,
-  0x27b70a85,0x2e1b2138,0x4d2c6dfc,0x53380d13,0x650a7354,0x766a0abb,0x81c2c92e,0x92722c85,
-  0xa2bfe8a1,0xa81a664b,0xc24b8b70,0xc76c51a3,0xd192e819,0xd6990624,0xf40e3585,0x106aa070,
-  0x19a4c116,0x1e376c08,0x2748774c,0x34b0bcb5,0x391c0cb3,0x4ed8aa4a,0x5b9cca4f,0x682e6ff3,
-  0x748f82ee,0x78a5636f,0x84c87814,0x8cc70208,0x90befffa,0xa4506ceb,0xbef9a3f7,0xc67178f2};
-#define ROR(x, n) (((x) >> (n)) | ((x) << (32 - (n))))
-static void sha_block(uint32_t *h, const unsigned char *p) {
-  uint32_t w[64], s[8];
-  for (int i = 0; i < 16; i++) w[i] = ((uint32_t)p[4*i] << 24) | (p[4*i+1] << 16) | (p[4*i+2] << 8) | p[4*i+3];
-  for (int i = 16; i < 64; i++) {
-    uint32_t s0 = ROR(w[i-15], 7) ^ ROR(w[i-15], 18) ^ (w[i-15] >> 3);
-    uint32_t s1 = ROR(w[i-2], 17) ^ ROR(w[i-2], 19) ^ (w[i-2] >> 10);
-    w[i] = w[i-16] + s0 + w[i-7] + s1;
-  }
-  memcpy(s, h, 32);
-  for (int i = 0; i < 64; i++) {
-    uint32_t t1 = s[7] + (ROR(s[4], 6) ^ ROR(s[4], 11) ^ ROR(s[4], 25)) + ((s[4] & s[5]) ^ (~s[4] & s[6])) + K[i] + w[i];
-    uint32_t t2 = (ROR(s[0], 2) ^ ROR(s[0], 13) ^ ROR(s[0], 22)) + ((s[0] & s[1]) ^ (s[0] & s[2]) ^ (s[1] & s[2]));
-    memmove(s + 1, s, 28); s[4] += t1; s[0] = t1 + t2;
-  }
-  for (int i = 0; i < 8; i++) h[i] += s[i];
-}
 /* ZFS keeps a SHA-256 digest as four 64-bit words read big-endian from the digest bytes. */
 static void sha256(const unsigned char *p, size_t size, uint64_t *out) {
-  uint32_t h[8] = {0x6a09e667,0xbb67ae85,0x3c6ef372,0xa54ff53a,0x510e527f,0x9b05688c,0x1f83d9ab,0x5be0cd19};
-  size_t i = 0; unsigned char tail[128];
-  for (; i + 64 <= size; i += 64) sha_block(h, p + i);
-  size_t r = size - i; memset(tail, 0, sizeof tail); memcpy(tail, p + i, r); tail[r] = 0x80;
-  size_t tl = r + 9 <= 64 ? 64 : 128; uint64_t bits = (uint64_t)size * 8;
-  for (int j = 0; j < 8; j++) tail[tl - 1 - j] = (unsigned char)(bits >> (8 * j));
-  sha_block(h, tail); if (tl == 128) sha_block(h, tail + 64);
+  uint32_t h[8];
+  sha256_words(p, size, h);
   for (int j = 0; j < 4; j++) out[j] = ((uint64_t)h[2*j] << 32) | h[2*j+1];
 }
 
