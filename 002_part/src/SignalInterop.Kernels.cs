@@ -401,7 +401,7 @@ internal static partial class SignalInterop
             [DllImport("nppisu64_100.dll", EntryPoint = "nppiMalloc_16u_C3", CallingConvention = CallingConvention.Cdecl)]
             public static extern BufferHandle CreateBuffer(int width, int height, ref int offset);
 
-            /// <summary>Called from MatrixBase.cs:59.</summary>
+            /// <summary>Called from MatrixBase.cs:74.</summary>
             [DllImport("nppisu64_100.dll", EntryPoint = "nppiFree", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo Free(BufferHandle nativeHandle4);
 
