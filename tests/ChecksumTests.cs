@@ -1,25 +1,13 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Security.Cryptography;
 using Xunit;
-using Xunit.Abstractions;
-using Xunit.Sdk;
 using static GpuLibrary.GpuLibrary;
 
-// A batch that fails on the device leaves its worker behind and the dispatcher refuses every later
-// batch (its leftover-worker check), so the tests run in name order and that one comes last.
-[TestCaseOrderer("ChecksumTests+ByName", "tests")]
 public class ChecksumTests
 {
-    public class ByName : ITestCaseOrderer
-    {
-        public IEnumerable<T> OrderTestCases<T>(IEnumerable<T> cases) where T : ITestCase
-            => cases.OrderBy(c => c.TestMethod.Method.Name, StringComparer.Ordinal);
-    }
-
     const int WindowSize = 150994944;
 
     static byte[] Window(int seed)
@@ -91,12 +79,12 @@ public class ChecksumTests
     }
 
     [Fact]
-    public void Z_blocks_past_the_device_window_fail_with_the_device_status_and_later_batches_are_refused()
+    public void Blocks_past_the_device_window_fail_with_the_device_status_and_later_batches_still_run()
     {
         byte[] window = Window(3);
         var ex = Assert.Throws<AggregateException>(() => Run(ZfsChecksumType.ZfsChecksumType_Fletcher_4, window, 1 << 20, 0, 145));
         Assert.Equal(ErrorCode.InvalidValue, Assert.IsAssignableFrom<ResultException>(ex.InnerException).GetErrorCode());
-        Assert.Throws<Exception>(() => Run(ZfsChecksumType.ZfsChecksumType_Fletcher_4, window, 512, 0, 1));
+        Assert.Equal(Fletcher4(window, 0, 512), Run(ZfsChecksumType.ZfsChecksumType_Fletcher_4, window, 512, 0, 1));
     }
 
     // An objset record: os_type at byte 704, the meta-dnode's block pointer checksum at 64 + 96.

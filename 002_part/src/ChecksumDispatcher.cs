@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
 using System.Threading.Tasks;
 
 internal static partial class ChecksumDispatcher
@@ -70,7 +71,7 @@ internal static partial class ChecksumDispatcher
 
 	/// <summary>
 	/// Synchronized on the type, so only one batch runs at a time; the worker check below guards
-	/// against a worker left over from a batch that threw.
+	/// against a worker left over from an earlier batch.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Synchronized)]
 	public static void RunChecksumBatch(GpuLibrary.GpuLibrary.ZfsChecksumType checksumKind, int[] checksumSizes, int[] checksumOffsets, byte[][] dataBlocks, byte[][] parityBlocks, byte[][] expectedBlocks, ulong[][] checksums)
@@ -114,12 +115,23 @@ internal static partial class ChecksumDispatcher
 			Jobs[i].Worker = Task.Run(new Action(arguments.Execute));
 		}
 
+		Exception workerError = null;
 		for (int i = 0; i < Jobs.Count; i++)
 		{
-			Jobs[i].Worker?.Wait();
+			try
+			{
+				Jobs[i].Worker?.Wait();
+			}
+			catch (Exception e)
+			{
+				if (workerError == null)
+					workerError = e;
+			}
 			// Clears the worker so the next batch passes the leftover-worker check.
 			Jobs[i].Worker = null;
 		}
+		if (workerError != null)
+			ExceptionDispatchInfo.Capture(workerError).Throw();
 	}
 
 	private static void EnsureBuffers(ChecksumJob job, GpuLibrary.GpuLibrary.ZfsChecksumType checksumKind, int blockCount)
