@@ -1570,7 +1570,7 @@ internal sealed class DeviceArray : MatrixBase
   }
 
   /// <summary>
-  /// Scratch size for a range histogram. In this form the level counts equal the histogram lengths.
+  /// Scratch size for a range histogram. In this form each level count is the histogram length + 1.
   /// </summary>
   public int GetHistogramRangeScratchSize ( int[] levelCounts )
   {
@@ -1582,8 +1582,8 @@ internal sealed class DeviceArray : MatrixBase
 
   public void HistogramRange ( NativeArray<int>[] histograms, NativeArray<int>[] levels )
   {
-    // Here the count passed is the histogram length itself, not length + 1, unlike HistogramEven.
-    int[] levelCounts = new int[] { (int)histograms[ 0 ].GetLength ( ), (int)histograms[ 1 ].GetLength ( ), (int)histograms[ 2 ].GetLength ( ) };
+    // As in HistogramEven, each histogram of n bins needs n + 1 level boundaries.
+    int[] levelCounts = new int[] { (int)( histograms[ 0 ].GetLength ( ) + 1 ), (int)( histograms[ 1 ].GetLength ( ) + 1 ), (int)( histograms[ 2 ].GetLength ( ) + 1 ) };
     BufferHandle[] histogramHandles = new BufferHandle[] { histograms[ 0 ].GetHandle ( ), histograms[ 1 ].GetHandle ( ), histograms[ 2 ].GetHandle ( ) };
     // levels supplies the bin boundaries for each channel, in the same channel order as
     // histograms.
@@ -1596,7 +1596,7 @@ internal sealed class DeviceArray : MatrixBase
 
   public void HistogramRange ( NativeArray<int>[] histograms, NativeArray<int>[] levels, NativeArray<byte> scratch )
   {
-    int[] levelCounts = new int[] { (int)histograms[ 0 ].GetLength ( ), (int)histograms[ 1 ].GetLength ( ), (int)histograms[ 2 ].GetLength ( ) };
+    int[] levelCounts = new int[] { (int)( histograms[ 0 ].GetLength ( ) + 1 ), (int)( histograms[ 1 ].GetLength ( ) + 1 ), (int)( histograms[ 2 ].GetLength ( ) + 1 ) };
     BufferHandle[] histogramHandles = new BufferHandle[] { histograms[ 0 ].GetHandle ( ), histograms[ 1 ].GetHandle ( ), histograms[ 2 ].GetHandle ( ) };
     BufferHandle[] levelHandles = new BufferHandle[] { levels[ 0 ].GetHandle ( ), levels[ 1 ].GetHandle ( ), levels[ 2 ].GetHandle ( ) };
 

@@ -745,8 +745,8 @@ internal sealed class MatrixView : MatrixBase {
 		NativeException3.jgz(LastStatus, this);
 	}
 	/// <summary>
-	/// Asks for the scratch size of the histogram form that takes explicit level arrays. Here the
-	/// counts are the histogram lengths with no +1.
+	/// Asks for the scratch size of the histogram form that takes explicit level arrays. Here too
+	/// the counts are the histogram lengths + 1.
 	/// </summary>
 	public int mtc(int[] levels) {
 		int size = 0;
@@ -761,15 +761,15 @@ internal sealed class MatrixView : MatrixBase {
 		return size;
 	}
 	/// <summary>
-	/// Four-channel histogram using caller-supplied level arrays. levels[i] must have as many
-	/// entries as histograms[i], because only the histogram lengths are sent as counts.
+	/// Four-channel histogram using caller-supplied level arrays. levels[i] must have one entry
+	/// more than histograms[i], because the histogram lengths + 1 are sent as counts.
 	/// </summary>
 	public void mta(NativeArray<int>[] histograms, NativeArray<int>[] levels) {
 		int[] counts = new int[4] {
-			(int)histograms[0].ljc(),
-			(int)histograms[1].ljc(),
-			(int)histograms[2].ljc(),
-			(int)histograms[3].ljc()
+			(int)(histograms[0].ljc() + 1),
+			(int)(histograms[1].ljc() + 1),
+			(int)(histograms[2].ljc() + 1),
+			(int)(histograms[3].ljc() + 1)
 		};
 		BufferHandle[] histogramHandles = new BufferHandle[4] {
 			histograms[0].liz(),
@@ -790,10 +790,10 @@ internal sealed class MatrixView : MatrixBase {
 	}
 	public void mta(NativeArray<int>[] histograms, NativeArray<int>[] levels, NativeArray<byte> buffer) {
 		int[] counts = new int[4] {
-			(int)histograms[0].ljc(),
-			(int)histograms[1].ljc(),
-			(int)histograms[2].ljc(),
-			(int)histograms[3].ljc()
+			(int)(histograms[0].ljc() + 1),
+			(int)(histograms[1].ljc() + 1),
+			(int)(histograms[2].ljc() + 1),
+			(int)(histograms[3].ljc() + 1)
 		};
 		BufferHandle[] histogramHandles = new BufferHandle[4] {
 			histograms[0].liz(),
@@ -815,9 +815,9 @@ internal sealed class MatrixView : MatrixBase {
 	}
 	public void mtb(NativeArray<int>[] histograms, NativeArray<int>[] levels) {
 		int[] counts = new int[3] {
-			(int)histograms[0].ljc(),
-			(int)histograms[1].ljc(),
-			(int)histograms[2].ljc()
+			(int)(histograms[0].ljc() + 1),
+			(int)(histograms[1].ljc() + 1),
+			(int)(histograms[2].ljc() + 1)
 		};
 		BufferHandle[] histogramHandles = new BufferHandle[3] {
 			histograms[0].liz(),
@@ -836,9 +836,9 @@ internal sealed class MatrixView : MatrixBase {
 	}
 	public void mtb(NativeArray<int>[] histograms, NativeArray<int>[] levels, NativeArray<byte> buffer) {
 		int[] counts = new int[3] {
-			(int)histograms[0].ljc(),
-			(int)histograms[1].ljc(),
-			(int)histograms[2].ljc()
+			(int)(histograms[0].ljc() + 1),
+			(int)(histograms[1].ljc() + 1),
+			(int)(histograms[2].ljc() + 1)
 		};
 		BufferHandle[] histogramHandles = new BufferHandle[3] {
 			histograms[0].liz(),

@@ -849,12 +849,12 @@ internal sealed class Short3Matrix : MatrixBase
     }
 
     /// <summary>
-    /// The range form takes explicit level arrays. Here the level count equals the histogram size
-    /// with no +1, unlike Histogram.
+    /// The range form takes explicit level arrays. As in Histogram, each level count is the
+    /// histogram size + 1.
     /// </summary>
     public void RangeHistogram(NativeArray<int>[] histograms, NativeArray<int>[] levels)
     {
-        int[] levelCounts = new int[] { (int)histograms[0].GetSize(), (int)histograms[1].GetSize(), (int)histograms[2].GetSize() };
+        int[] levelCounts = new int[] { (int)(histograms[0].GetSize() + 1), (int)(histograms[1].GetSize() + 1), (int)(histograms[2].GetSize() + 1) };
         BufferHandle[] histogramPointers = new BufferHandle[] { histograms[0].GetPointer(), histograms[1].GetPointer(), histograms[2].GetPointer() };
         BufferHandle[] levelPointers = new BufferHandle[] { levels[0].GetPointer(), levels[1].GetPointer(), levels[2].GetPointer() };
         NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)RangeHistogramBufferSize(levelCounts));
@@ -865,7 +865,7 @@ internal sealed class Short3Matrix : MatrixBase
 
     public void RangeHistogram(NativeArray<int>[] histograms, NativeArray<int>[] levels, NativeArray<byte> buffer)
     {
-        int[] levelCounts = new int[] { (int)histograms[0].GetSize(), (int)histograms[1].GetSize(), (int)histograms[2].GetSize() };
+        int[] levelCounts = new int[] { (int)(histograms[0].GetSize() + 1), (int)(histograms[1].GetSize() + 1), (int)(histograms[2].GetSize() + 1) };
         BufferHandle[] histogramPointers = new BufferHandle[] { histograms[0].GetPointer(), histograms[1].GetPointer(), histograms[2].GetPointer() };
         BufferHandle[] levelPointers = new BufferHandle[] { levels[0].GetPointer(), levels[1].GetPointer(), levels[2].GetPointer() };
         if (RangeHistogramBufferSize(levelCounts) > buffer.GetSize())

@@ -644,9 +644,9 @@ internal sealed class Tensor : MatrixBase
 
     public void HistogramRange(NativeArray<int>[] histograms, NativeArray<int>[] levels)
     {
-        // Unlike the even-level form, the counts here are the histogram sizes themselves with no
-        // +1, and they are passed together with explicit level arrays.
-        int[] counts = new int[] { (int)histograms[0].GetSize(), (int)histograms[1].GetSize(), (int)histograms[2].GetSize(), (int)histograms[3].GetSize() };
+        // As in the even-level form, each count is the histogram size + 1, passed together with
+        // explicit level arrays.
+        int[] counts = new int[] { (int)(histograms[0].GetSize() + 1), (int)(histograms[1].GetSize() + 1), (int)(histograms[2].GetSize() + 1), (int)(histograms[3].GetSize() + 1) };
         BufferHandle[] histogramPointers = new BufferHandle[] { histograms[0].GetPointer(), histograms[1].GetPointer(), histograms[2].GetPointer(), histograms[3].GetPointer() };
         BufferHandle[] levelPointers = new BufferHandle[] { levels[0].GetPointer(), levels[1].GetPointer(), levels[2].GetPointer(), levels[3].GetPointer() };
         NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)HistogramRangeBufferSize(counts));
@@ -657,7 +657,7 @@ internal sealed class Tensor : MatrixBase
 
     public void HistogramRange(NativeArray<int>[] histograms, NativeArray<int>[] levels, NativeArray<byte> buffer)
     {
-        int[] counts = new int[] { (int)histograms[0].GetSize(), (int)histograms[1].GetSize(), (int)histograms[2].GetSize(), (int)histograms[3].GetSize() };
+        int[] counts = new int[] { (int)(histograms[0].GetSize() + 1), (int)(histograms[1].GetSize() + 1), (int)(histograms[2].GetSize() + 1), (int)(histograms[3].GetSize() + 1) };
         BufferHandle[] histogramPointers = new BufferHandle[] { histograms[0].GetPointer(), histograms[1].GetPointer(), histograms[2].GetPointer(), histograms[3].GetPointer() };
         BufferHandle[] levelPointers = new BufferHandle[] { levels[0].GetPointer(), levels[1].GetPointer(), levels[2].GetPointer(), levels[3].GetPointer() };
         // Same pre-check of the caller's buffer as the even-level form.
@@ -672,7 +672,7 @@ internal sealed class Tensor : MatrixBase
     /// </summary>
     public void HistogramRangeNoAlpha(NativeArray<int>[] histograms, NativeArray<int>[] levels)
     {
-        int[] counts = new int[] { (int)histograms[0].GetSize(), (int)histograms[1].GetSize(), (int)histograms[2].GetSize() };
+        int[] counts = new int[] { (int)(histograms[0].GetSize() + 1), (int)(histograms[1].GetSize() + 1), (int)(histograms[2].GetSize() + 1) };
         BufferHandle[] histogramPointers = new BufferHandle[] { histograms[0].GetPointer(), histograms[1].GetPointer(), histograms[2].GetPointer() };
         BufferHandle[] levelPointers = new BufferHandle[] { levels[0].GetPointer(), levels[1].GetPointer(), levels[2].GetPointer() };
         NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)HistogramRangeBufferSizeNoAlpha(counts));
@@ -683,7 +683,7 @@ internal sealed class Tensor : MatrixBase
 
     public void HistogramRangeNoAlpha(NativeArray<int>[] histograms, NativeArray<int>[] levels, NativeArray<byte> buffer)
     {
-        int[] counts = new int[] { (int)histograms[0].GetSize(), (int)histograms[1].GetSize(), (int)histograms[2].GetSize() };
+        int[] counts = new int[] { (int)(histograms[0].GetSize() + 1), (int)(histograms[1].GetSize() + 1), (int)(histograms[2].GetSize() + 1) };
         BufferHandle[] histogramPointers = new BufferHandle[] { histograms[0].GetPointer(), histograms[1].GetPointer(), histograms[2].GetPointer() };
         BufferHandle[] levelPointers = new BufferHandle[] { levels[0].GetPointer(), levels[1].GetPointer(), levels[2].GetPointer() };
         if (HistogramRangeBufferSizeNoAlpha(counts) > buffer.GetSize())
