@@ -242,6 +242,7 @@ internal sealed class CudaException : System.Exception, System.Runtime.Serializa
     protected CudaException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         : base(info, context)
     {
+        errorCode = (CudaResult)info.GetValue(StringTable.hif(751370031), typeof(CudaResult));
     }
 
     /// <summary>
@@ -288,9 +289,9 @@ internal sealed class CudaException : System.Exception, System.Runtime.Serializa
     }
 
     /// <summary>
-    /// Only the error code is written to serialization data. The name and description are not
-    /// written, and the serialization constructor reads nothing back, so all three are default
-    /// after a round trip.
+    /// Only the error code is written to serialization data and read back by the serialization
+    /// constructor. The name and description are not written, so both are default after a round
+    /// trip.
     /// </summary>
     public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
     {

@@ -14,12 +14,13 @@ internal sealed class DeviceException : System.Exception, System.Runtime.Seriali
 	}
 
 	/// <summary>
-	/// This deserialization constructor does not read the code back, so errorCode keeps its default
+	/// This deserialization constructor reads the code back, so errorCode keeps its stored
 	/// value after deserializing.
 	/// </summary>
 	protected DeviceException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
 		: base(info, context)
 	{
+		errorCode = (Descriptors.DeviceResult)info.GetValue(StringTable.hif(751345914), typeof(Descriptors.DeviceResult));
 	}
 
 	/// <summary>
