@@ -288,7 +288,7 @@ internal sealed class NativeItemBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bbq.poj(field, length, flags);
+        return_c = DeviceApi.bbq.poj(field, this.GetByteLength(), flags);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
         jest_rezydent = true;
@@ -553,7 +553,7 @@ internal sealed class NativeSecondBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bbq.poj(field, length, flags);
+        return_c = DeviceApi.bbq.poj(field, this.GetByteLength(), flags);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
         jest_rezydent = true;
@@ -814,7 +814,7 @@ internal sealed class NativeThirdBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bbq.poj(field, length, flags);
+        return_c = DeviceApi.bbq.poj(field, this.GetByteLength(), flags);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
         jest_rezydent = true;
@@ -1075,7 +1075,7 @@ internal sealed class NativeInt64Buffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bbq.poj(field, length, flags);
+        return_c = DeviceApi.bbq.poj(field, this.GetByteLength(), flags);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
         jest_rezydent = true;

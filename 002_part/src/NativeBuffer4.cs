@@ -193,7 +193,7 @@ sealed class NativeBuffer4 : IDisposable
       throw new ObjectDisposedException(ToString());
     // isMapped is set only after success, so a failed map leaves the flag unchanged and Dispose
     // does not try to unmap.
-    status = DeviceApi.GraphicsInterop.MapResource(this.handle, count, stream);
+    status = DeviceApi.GraphicsInterop.MapResource(this.handle, ByteLength(), stream);
     if (status != CudaResult.Success)
       throw new CudaException(status);
     isMapped = true;

@@ -186,7 +186,7 @@ sealed class NativeRegion : IDisposable
     if (disposed)
       throw new ObjectDisposedException(ToString());
     // isMapped is set only after a successful map.
-    status = DeviceApi.GraphicsInterop.MapResource(this.handle, count, stream);
+    status = DeviceApi.GraphicsInterop.MapResource(this.handle, ByteLength(), stream);
     if (status != CudaResult.Success)
       throw new CudaException(status);
     isMapped = true;

@@ -187,7 +187,7 @@ sealed class NativeSpan : IDisposable
     if (disposed)
       throw new ObjectDisposedException(ToString());
     // The flag changes only after success, so Dispose unmaps only what was really mapped.
-    status = DeviceApi.GraphicsInterop.MapResource(this.handle, count, stream);
+    status = DeviceApi.GraphicsInterop.MapResource(this.handle, ByteLength(), stream);
     if (status != CudaResult.Success)
       throw new CudaException(status);
     isMapped = true;

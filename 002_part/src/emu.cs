@@ -285,7 +285,7 @@ public void Allocate(AllocationFlags flags)
       throw new ObjectDisposedException(ToString());
     }
 
-    result=DeviceApi.MemoryManagement.Allocate(handle,count,flags);
+    result=DeviceApi.MemoryManagement.Allocate(handle,ByteLength(),flags);
     if(result!=0)
     {
       throw new CudaException(result);
