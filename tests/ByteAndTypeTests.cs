@@ -9,6 +9,7 @@ public class ByteAndTypeTests
         Assert.Equal(1, open);
         Assert.True(TypeMatcher.MatchTypes(typeof(System.Collections.Generic.Dictionary<int, string>), typeof(System.Collections.Generic.Dictionary<int, string>), out var same));
         Assert.Equal(1, same);
+        Assert.False(TypeMatcher.MatchTypes(typeof(System.Collections.Generic.Dictionary<int, string>), typeof(System.Collections.Generic.Dictionary<int, long>), out _));
         Assert.True(TypeMatcher.MatchTypes(typeof(System.Collections.Generic.List<int[]>), typeof(System.Collections.Generic.List<int[]>), out _));
         Assert.False(TypeMatcher.MatchTypes(typeof(int[]), typeof(int[,]), out _));
         Assert.False(TypeMatcher.MatchTypes(typeof(int).MakeByRefType(), typeof(int), out _));

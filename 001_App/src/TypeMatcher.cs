@@ -3,10 +3,10 @@ using System;
 internal static class TypeMatcher
 {
 	/// <summary>
-	/// Score counts matched levels; identical references give 1. Generic arguments that do not
-	/// match add nothing but do not fail the match. For example, List&lt;&gt; against
-	/// List&lt;int&gt; returns true with score 1. By-ref, pointer and array layers are unwrapped
-	/// without adding to the score.
+	/// Score counts matched levels; identical references give 1. A generic parameter that does not
+	/// match adds nothing but does not fail the match; any other mismatched argument does. For
+	/// example, List&lt;&gt; against List&lt;int&gt; returns true with score 1. By-ref, pointer and
+	/// array layers are unwrapped without adding to the score.
 	/// </summary>
 	public static bool MatchTypes(System.Type first, System.Type second, out int score)
 	{
@@ -100,6 +100,11 @@ internal static class TypeMatcher
 				if (MatchTypes(genericArguments[i], genericArguments2[i], out var num))
 				{
 					score += num;
+				}
+				else if (!genericArguments[i].IsGenericParameter && !genericArguments2[i].IsGenericParameter)
+				{
+					score = 0;
+					return false;
 				}
 			}
 		}

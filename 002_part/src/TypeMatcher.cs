@@ -66,9 +66,14 @@ internal static class TypeMatcher
 			for (int i = 0; i < firstArguments.Length; i++)
 			{
 				int argumentScore;
-				// A mismatched argument adds nothing but does not make the whole match fail.
+				// A generic parameter adds nothing but does not make the whole match fail; any other mismatch does.
 				if (TypesMatch(firstArguments[i], secondArguments[i], out argumentScore))
 					score += argumentScore;
+				else if (!firstArguments[i].IsGenericParameter && !secondArguments[i].IsGenericParameter)
+				{
+					score = 0;
+					return false;
+				}
 			}
 		}
 		else if (first != second)
