@@ -18,7 +18,7 @@ internal sealed class BufferArg : OwnedNativeHandle
 		NativeMethods2.DestroyMatDescr(value);
 	}
 
-	public IntPtr tnd()
+	public IntPtr GetHandle()
 	{
 		return handle;
 	}

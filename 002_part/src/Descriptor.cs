@@ -63,7 +63,7 @@ internal sealed class Descriptor : MatrixBase
         /// and always as writable.
         /// </summary>
         public Descriptor(MatrixBase source)
-            : this(source.tyj(), source.tyk(), source.pww(), source.pxa(), false)
+            : this(source.GetNativeHandle(), source.GetWidth(), source.GetHeight(), source.GetOffset(), false)
         {
         }
         public Descriptor(Dimensions2 size)
@@ -84,7 +84,7 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         ~Descriptor()
         {
-            this.pwt(false);
+            this.Dispose(false);
         }
 
         /// <summary>
@@ -114,33 +114,33 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void ConvertFrom(VectorOps source)
         {
-            this.LastStatus = SignalInterop.Kernels.dh.cph(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.dh.cph(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ConvertFrom(OperandHandle source)
         {
-            this.LastStatus = SignalInterop.Kernels.dh.cpl(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.dh.cpl(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ConvertFrom(OperandA source)
         {
-            this.LastStatus = SignalInterop.Kernels.dh.cqb(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.dh.cqb(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ConvertFrom(ArrayDescriptorA source)
         {
-            this.LastStatus = SignalInterop.Kernels.dh.cqc(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.dh.cqc(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ConvertFrom(ArrayDescriptorB source)
         {
-            this.LastStatus = SignalInterop.Kernels.dh.cqd(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.dh.cqd(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ConvertFrom(RangeDescriptor source)
         {
-            this.LastStatus = SignalInterop.Kernels.dh.cqe(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.dh.cqe(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         /// <summary>
         /// The source is read from its own offset, while the destination region size comes from
@@ -148,8 +148,8 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void CopyElementwise(Descriptor source)
         {
-            this.LastStatus = SignalInterop.Kernels.Elementwise.ddq(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.Elementwise.ddq(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ internal sealed class Descriptor : MatrixBase
         public void Fill(sbyte value)
         {
             this.LastStatus = SignalInterop.Kernels.Decomposition.ctg(value, this.BaseHandle, this.Offset, this.Stride);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -167,13 +167,13 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void ApplyShift(uint amount, Descriptor source)
         {
-            this.LastStatus = SignalInterop.Kernels.bq.btg(this.BaseHandle, this.Offset, amount, source.tym(), source.pxa(), this.Stride);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.bq.btg(this.BaseHandle, this.Offset, amount, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ApplyShift(uint amount)
         {
             this.LastStatus = SignalInterop.Kernels.bq.btg(amount, this.BaseHandle, this.Offset, this.Stride);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -182,8 +182,8 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void Combine(sbyte alpha, Descriptor first, sbyte beta, Descriptor second, ComputeOptions options)
         {
-            this.LastStatus = SignalInterop.Kernels.ec.dab(this.BaseHandle, this.Offset, alpha, first.tym(), first.pxa(), beta, second.tym(), second.pxa(), this.Stride, options);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.ec.dab(this.BaseHandle, this.Offset, alpha, first.GetBaseHandle(), first.GetOffset(), beta, second.GetBaseHandle(), second.GetOffset(), this.Stride, options);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -194,7 +194,7 @@ internal sealed class Descriptor : MatrixBase
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.fj.don(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         /// <summary>
@@ -205,7 +205,7 @@ internal sealed class Descriptor : MatrixBase
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.fj.dor(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         /// <summary>
@@ -215,9 +215,9 @@ internal sealed class Descriptor : MatrixBase
         public void MinMaxIndex(NativeArray<sbyte> min, NativeArray<sbyte> max, NativeArray<Alignment> minIndex, NativeArray<Alignment> maxIndex)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMinMaxIndexBufferSize());
-            this.LastStatus = SignalInterop.Kernels.fj.don(this.BaseHandle, this.Offset, this.Stride, min.liz(), max.liz(), minIndex.liz(), maxIndex.liz(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.fj.don(this.BaseHandle, this.Offset, this.Stride, min.GetDevicePointer(), max.GetDevicePointer(), minIndex.GetDevicePointer(), maxIndex.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         /// <summary>
         /// Caller-supplied scratch must be at least the queried size. It may be larger, and a
@@ -225,12 +225,12 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void MinMaxIndex(NativeArray<sbyte> min, NativeArray<sbyte> max, NativeArray<Alignment> minIndex, NativeArray<Alignment> maxIndex, NativeArray<byte> buffer)
         {
-            if (this.GetMinMaxIndexBufferSize() > buffer.ljc())
+            if (this.GetMinMaxIndexBufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.fj.don(this.BaseHandle, this.Offset, this.Stride, min.liz(), max.liz(), minIndex.liz(), maxIndex.liz(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.fj.don(this.BaseHandle, this.Offset, this.Stride, min.GetDevicePointer(), max.GetDevicePointer(), minIndex.GetDevicePointer(), maxIndex.GetDevicePointer(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         /// <summary>
         /// Only pixels selected by mask take part. The scratch size comes from the masked query.
@@ -238,18 +238,18 @@ internal sealed class Descriptor : MatrixBase
         public void MinMaxIndex(NativeArray<sbyte> min, NativeArray<sbyte> max, NativeArray<Alignment> minIndex, NativeArray<Alignment> maxIndex, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedMinMaxIndexBufferSize());
-            this.LastStatus = SignalInterop.Kernels.fj.don(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, min.liz(), max.liz(), minIndex.liz(), maxIndex.liz(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.fj.don(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, min.GetDevicePointer(), max.GetDevicePointer(), minIndex.GetDevicePointer(), maxIndex.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MinMaxIndex(NativeArray<sbyte> min, NativeArray<sbyte> max, NativeArray<Alignment> minIndex, NativeArray<Alignment> maxIndex, OperandA mask, NativeArray<byte> buffer)
         {
-            if (this.GetMaskedMinMaxIndexBufferSize() > buffer.ljc())
+            if (this.GetMaskedMinMaxIndexBufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.fj.don(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, min.liz(), max.liz(), minIndex.liz(), maxIndex.liz(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.fj.don(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, min.GetDevicePointer(), max.GetDevicePointer(), minIndex.GetDevicePointer(), maxIndex.GetDevicePointer(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -260,7 +260,7 @@ internal sealed class Descriptor : MatrixBase
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.go.ecl(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         /// <summary>
@@ -271,9 +271,9 @@ internal sealed class Descriptor : MatrixBase
         public void MaskedMean(NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedMeanBufferSize());
-            this.LastStatus = SignalInterop.Kernels.go.ebv(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, buffer.liz(), result.liz());
+            this.LastStatus = SignalInterop.Kernels.go.ebv(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         /// <summary>
         /// The buffer must hold at least GetMaskedMeanBufferSize bytes, or the call throws before
@@ -281,12 +281,12 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void MaskedMean(NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
         {
-            if (this.GetMaskedMeanBufferSize() > buffer.ljc())
+            if (this.GetMaskedMeanBufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.go.ebv(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, buffer.liz(), result.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.go.ebv(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -296,14 +296,14 @@ internal sealed class Descriptor : MatrixBase
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.fk.dpd(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         public int GetMaskedMeanStdDevBufferSize()
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.fk.dph(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         /// <summary>
@@ -312,37 +312,37 @@ internal sealed class Descriptor : MatrixBase
         public void MeanStdDev(NativeArray<double> mean, NativeArray<double> stdDev)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMeanStdDevBufferSize());
-            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.BaseHandle, this.Offset, this.Stride, buffer.liz(), mean.liz(), stdDev.liz());
+            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.BaseHandle, this.Offset, this.Stride, buffer.GetDevicePointer(), mean.GetDevicePointer(), stdDev.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         /// <summary>
         /// Reuses caller scratch after checking that it is large enough.
         /// </summary>
         public void MeanStdDev(NativeArray<double> mean, NativeArray<double> stdDev, NativeArray<byte> buffer)
         {
-            if (this.GetMeanStdDevBufferSize() > buffer.ljc())
+            if (this.GetMeanStdDevBufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.BaseHandle, this.Offset, this.Stride, buffer.liz(), mean.liz(), stdDev.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.BaseHandle, this.Offset, this.Stride, buffer.GetDevicePointer(), mean.GetDevicePointer(), stdDev.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MeanStdDev(NativeArray<double> mean, NativeArray<double> stdDev, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedMeanStdDevBufferSize());
-            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, buffer.liz(), mean.liz(), stdDev.liz());
+            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, buffer.GetDevicePointer(), mean.GetDevicePointer(), stdDev.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MeanStdDev(NativeArray<double> mean, NativeArray<double> stdDev, OperandA mask, NativeArray<byte> buffer)
         {
-            if (this.GetMaskedMeanStdDevBufferSize() > buffer.ljc())
+            if (this.GetMaskedMeanStdDevBufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, buffer.liz(), mean.liz(), stdDev.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, buffer.GetDevicePointer(), mean.GetDevicePointer(), stdDev.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -353,7 +353,7 @@ internal sealed class Descriptor : MatrixBase
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.cv.cid(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         /// <summary>
@@ -363,66 +363,66 @@ internal sealed class Descriptor : MatrixBase
         public void MaskedNormInf(NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormInfBufferSize());
-            this.LastStatus = SignalInterop.Kernels.cv.chy(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.cv.chy(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MaskedNormInf(NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
         {
-            if (this.GetMaskedNormInfBufferSize() > buffer.ljc())
+            if (this.GetMaskedNormInfBufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.cv.chy(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.cv.chy(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         public int GetMaskedNormL1BufferSize()
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.hp.ett(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         public void MaskedNormL1(NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormL1BufferSize());
-            this.LastStatus = SignalInterop.Kernels.hp.etp(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.hp.etp(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MaskedNormL1(NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
         {
-            if (this.GetMaskedNormL1BufferSize() > buffer.ljc())
+            if (this.GetMaskedNormL1BufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.hp.etp(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.hp.etp(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         public int GetMaskedNormL2BufferSize()
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.gr.eds(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         public void MaskedNormL2(NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormL2BufferSize());
-            this.LastStatus = SignalInterop.Kernels.gr.edo(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.gr.edo(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MaskedNormL2(NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
         {
-            if (this.GetMaskedNormL2BufferSize() > buffer.ljc())
+            if (this.GetMaskedNormL2BufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.gr.edo(this.BaseHandle, this.Offset, mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.gr.edo(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -432,7 +432,7 @@ internal sealed class Descriptor : MatrixBase
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.ea.cyw(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         /// <summary>
@@ -441,19 +441,19 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void DotProduct(Descriptor other, NativeArray<double> result, NativeArray<byte> buffer)
         {
-            if (this.GetDotProductBufferSize() > buffer.ljc())
+            if (this.GetDotProductBufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.ea.cyw(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.ea.cyw(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void DotProduct(Descriptor other, NativeArray<double> result)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetDotProductBufferSize());
-            this.LastStatus = SignalInterop.Kernels.ea.cyw(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.ea.cyw(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -464,7 +464,7 @@ internal sealed class Descriptor : MatrixBase
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.dv.cvp(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         /// <summary>
@@ -472,19 +472,19 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void MaskedNormDiffInf(Descriptor other, NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
         {
-            if (this.GetMaskedNormDiffInfBufferSize() > buffer.ljc())
+            if (this.GetMaskedNormDiffInfBufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.dv.cvl(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.dv.cvl(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MaskedNormDiffInf(Descriptor other, NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormDiffInfBufferSize());
-            this.LastStatus = SignalInterop.Kernels.dv.cvl(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.dv.cvl(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -494,7 +494,7 @@ internal sealed class Descriptor : MatrixBase
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.dv.cwn(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         /// <summary>
@@ -503,19 +503,19 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void MaskedNormDiffL1(Descriptor other, NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
         {
-            if (this.GetMaskedNormDiffL1BufferSize() > buffer.ljc())
+            if (this.GetMaskedNormDiffL1BufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.dv.cvp(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.dv.cvp(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MaskedNormDiffL1(Descriptor other, NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormDiffL1BufferSize());
-            this.LastStatus = SignalInterop.Kernels.dv.cvp(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.dv.cvp(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -525,24 +525,24 @@ internal sealed class Descriptor : MatrixBase
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.dv.cxl(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         public void MaskedNormDiffL2(Descriptor other, NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
         {
-            if (this.GetMaskedNormDiffL2BufferSize() > buffer.ljc())
+            if (this.GetMaskedNormDiffL2BufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.dv.cvt(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.dv.cvt(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MaskedNormDiffL2(Descriptor other, NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormDiffL2BufferSize());
-            this.LastStatus = SignalInterop.Kernels.dv.cvt(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.dv.cvt(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -552,24 +552,24 @@ internal sealed class Descriptor : MatrixBase
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.fu.dsb(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         public void MaskedNormRelInf(Descriptor other, NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
         {
-            if (this.GetMaskedNormRelInfBufferSize() > buffer.ljc())
+            if (this.GetMaskedNormRelInfBufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.fu.drx(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.fu.drx(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MaskedNormRelInf(Descriptor other, NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormRelInfBufferSize());
-            this.LastStatus = SignalInterop.Kernels.fu.drx(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.fu.drx(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -579,7 +579,7 @@ internal sealed class Descriptor : MatrixBase
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.fu.dsz(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         /// <summary>
@@ -587,19 +587,19 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void MaskedNormRelL1(Descriptor other, NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
         {
-            if (this.GetMaskedNormRelL1BufferSize() > buffer.ljc())
+            if (this.GetMaskedNormRelL1BufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.fu.dsb(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.fu.dsb(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MaskedNormRelL1(Descriptor other, NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormRelL1BufferSize());
-            this.LastStatus = SignalInterop.Kernels.fu.dsb(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.fu.dsb(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -609,24 +609,24 @@ internal sealed class Descriptor : MatrixBase
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.fu.dtx(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         public void MaskedNormRelL2(Descriptor other, NativeArray<double> result, OperandA mask, NativeArray<byte> buffer)
         {
-            if (this.GetMaskedNormRelL2BufferSize() > buffer.ljc())
+            if (this.GetMaskedNormRelL2BufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.fu.dsf(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.fu.dsf(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MaskedNormRelL2(Descriptor other, NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormRelL2BufferSize());
-            this.LastStatus = SignalInterop.Kernels.fu.dsf(this.BaseHandle, this.Offset, other.tym(), other.pxa(), mask.tym(), mask.pxa(), this.Stride, result.liz(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.fu.dsf(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -635,13 +635,13 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void Convolve(ArrayDescriptorB source, NativeArray<float> kernel, Dimensions2 kernelSize, Alignment anchor)
         {
-            this.LastStatus = SignalInterop.Kernels.gz.eld(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride, kernel.liz(), kernelSize, anchor);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.gz.eld(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, kernel.GetDevicePointer(), kernelSize, anchor);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void Convolve(Descriptor source, NativeArray<float> kernel, Dimensions2 kernelSize, Alignment anchor)
         {
-            this.LastStatus = SignalInterop.Kernels.gz.eki(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride, kernel.liz(), kernelSize, anchor);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.gz.eki(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, kernel.GetDevicePointer(), kernelSize, anchor);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -650,46 +650,46 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void ApplyFilterA(ArrayDescriptorB source, qj mode)
         {
-            this.LastStatus = SignalInterop.Kernels.ck.cae(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride, mode);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.ck.cae(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ApplyFilterB(ArrayDescriptorB source, qj mode)
         {
-            this.LastStatus = SignalInterop.Kernels.ck.cah(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride, mode);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.ck.cah(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ApplyFilterC(ArrayDescriptorB source, qj mode)
         {
-            this.LastStatus = SignalInterop.Kernels.ck.cak(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride, mode);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.ck.cak(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ApplyFilterD(ArrayDescriptorB source, qj mode)
         {
-            this.LastStatus = SignalInterop.Kernels.ck.can(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride, mode);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.ck.can(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ApplyFilterE(ArrayDescriptorB source, qj mode)
         {
-            this.LastStatus = SignalInterop.Kernels.ck.caq(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride, mode);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.ck.caq(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ApplyFilterF(ArrayDescriptorB source)
         {
-            this.LastStatus = SignalInterop.Kernels.ck.cbc(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.ck.cbc(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ApplyFilterG(ArrayDescriptorB source)
         {
-            this.LastStatus = SignalInterop.Kernels.ck.cbf(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.ck.cbf(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         /// <summary>
         /// This overload of ApplyFilterG also forwards a mode.
         /// </summary>
         public void ApplyFilterG(ArrayDescriptorB source, qj mode)
         {
-            this.LastStatus = SignalInterop.Kernels.ck.cbf(this.BaseHandle, this.Offset, source.tym(), source.pxa(), this.Stride, mode);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.ck.cbf(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -698,38 +698,38 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void CorrelateA(Descriptor other, OperandHandle result)
         {
-            this.LastStatus = SignalInterop.Kernels.gx.efx(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tym(), result.pxa());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.gx.efx(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void CorrelateB(Descriptor other, OperandHandle result)
         {
-            this.LastStatus = SignalInterop.Kernels.gx.egn(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tym(), result.pxa());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.gx.egn(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void CorrelateC(Descriptor other, OperandHandle result)
         {
-            this.LastStatus = SignalInterop.Kernels.gx.ehd(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tym(), result.pxa());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.gx.ehd(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void CorrelateD(Descriptor other, OperandHandle result)
         {
-            this.LastStatus = SignalInterop.Kernels.gx.eht(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tym(), result.pxa());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.gx.eht(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void CorrelateE(Descriptor other, OperandHandle result)
         {
-            this.LastStatus = SignalInterop.Kernels.gx.eij(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tym(), result.pxa());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.gx.eij(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void CorrelateF(Descriptor other, OperandHandle result)
         {
-            this.LastStatus = SignalInterop.Kernels.gx.eiz(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tym(), result.pxa());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.gx.eiz(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void CorrelateG(Descriptor other, OperandHandle result)
         {
-            this.LastStatus = SignalInterop.Kernels.gx.ejj(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tym(), result.pxa());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.gx.ejj(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -739,7 +739,7 @@ internal sealed class Descriptor : MatrixBase
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.gx.egb(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         /// <summary>
@@ -747,12 +747,12 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void CorrelateNormalizedA(Descriptor other, OperandHandle result, NativeArray<byte> buffer)
         {
-            if (this.GetCorrelateNormalizedABufferSize() > buffer.ljc())
+            if (this.GetCorrelateNormalizedABufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.gx.efx(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tyj(), result.pxa(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.gx.efx(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         /// <summary>
         /// Temporary scratch is freed before the status check, so it is released even on failure.
@@ -760,57 +760,57 @@ internal sealed class Descriptor : MatrixBase
         public void CorrelateNormalizedA(Descriptor other, OperandHandle result)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetCorrelateNormalizedABufferSize());
-            this.LastStatus = SignalInterop.Kernels.gx.efx(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tyj(), result.pxa(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.gx.efx(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         public int GetCorrelateNormalizedBBufferSize()
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.gx.egv(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         public void CorrelateNormalizedB(Descriptor other, OperandHandle result, NativeArray<byte> buffer)
         {
-            if (this.GetCorrelateNormalizedBBufferSize() > buffer.ljc())
+            if (this.GetCorrelateNormalizedBBufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.gx.egn(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tyj(), result.pxa(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.gx.egn(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void CorrelateNormalizedB(Descriptor other, OperandHandle result)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetCorrelateNormalizedBBufferSize());
-            this.LastStatus = SignalInterop.Kernels.gx.egn(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tyj(), result.pxa(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.gx.egn(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         public int GetCorrelateNormalizedCBufferSize()
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.gx.ehp(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         public void CorrelateNormalizedC(Descriptor other, OperandHandle result, NativeArray<byte> buffer)
         {
-            if (this.GetCorrelateNormalizedCBufferSize() > buffer.ljc())
+            if (this.GetCorrelateNormalizedCBufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.gx.ehd(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tyj(), result.pxa(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.gx.ehd(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void CorrelateNormalizedC(Descriptor other, OperandHandle result)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetCorrelateNormalizedCBufferSize());
-            this.LastStatus = SignalInterop.Kernels.gx.ehd(this.BaseHandle, this.Offset, this.Stride, other.tym(), other.pxa(), other.pwv(), result.tyj(), result.pxa(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.gx.ehd(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -820,18 +820,18 @@ internal sealed class Descriptor : MatrixBase
         public void NormDiffInf(Descriptor other, NativeArray<double> result)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetNormDiffInfBufferSize());
-            this.LastStatus = SignalInterop.Kernels.Multiplication.cft(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.Multiplication.cft(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void NormDiffInf(Descriptor other, NativeArray<double> result, NativeArray<byte> buffer)
         {
-            if (this.GetNormDiffInfBufferSize() > buffer.ljc())
+            if (this.GetNormDiffInfBufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.Multiplication.cft(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.Multiplication.cft(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -841,24 +841,24 @@ internal sealed class Descriptor : MatrixBase
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.Multiplication.cft(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         public void NormDiffL1(Descriptor other, NativeArray<double> result)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetNormDiffL1BufferSize());
-            this.LastStatus = SignalInterop.Kernels.Accumulation.bus(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.Accumulation.bus(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void NormDiffL1(Descriptor other, NativeArray<double> result, NativeArray<byte> buffer)
         {
-            if (this.GetNormDiffL1BufferSize() > buffer.ljc())
+            if (this.GetNormDiffL1BufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.Accumulation.bus(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.Accumulation.bus(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -868,24 +868,24 @@ internal sealed class Descriptor : MatrixBase
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.Accumulation.bus(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         public void NormDiffL2(Descriptor other, NativeArray<double> result)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetNormDiffL2BufferSize());
-            this.LastStatus = SignalInterop.Kernels.Scaling.eqn(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.Scaling.eqn(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void NormDiffL2(Descriptor other, NativeArray<double> result, NativeArray<byte> buffer)
         {
-            if (this.GetNormDiffL2BufferSize() > buffer.ljc())
+            if (this.GetNormDiffL2BufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.Scaling.eqn(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.Scaling.eqn(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -895,7 +895,7 @@ internal sealed class Descriptor : MatrixBase
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.Scaling.eqn(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         /// <summary>
@@ -904,18 +904,18 @@ internal sealed class Descriptor : MatrixBase
         public void AverageError(Descriptor other, NativeArray<double> result)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetAverageErrorBufferSize());
-            this.LastStatus = SignalInterop.Kernels.Factorization.djd(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
+            this.LastStatus = SignalInterop.Kernels.Factorization.djd(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void AverageError(Descriptor other, NativeArray<double> result, NativeArray<byte> buffer)
         {
-            if (this.GetAverageErrorBufferSize() > buffer.ljc())
+            if (this.GetAverageErrorBufferSize() > buffer.GetLength())
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.Factorization.djd(this.BaseHandle, this.Offset, other.tym(), other.pxa(), this.Stride, result.liz(), buffer.liz());
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.Factorization.djd(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -925,7 +925,7 @@ internal sealed class Descriptor : MatrixBase
         {
             int size = 0;
             this.LastStatus = SignalInterop.Kernels.Factorization.djd(this.Stride, ref size);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
 
@@ -935,13 +935,13 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void ConvolveWithBorder(Descriptor source, NativeArray<float> kernel, Dimensions2 kernelSize, Alignment anchor, Flags2 borderMode)
         {
-            this.LastStatus = SignalInterop.Kernels.di.cra(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), kernel.liz(), kernelSize, anchor, borderMode);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.di.cra(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), kernelSize, anchor, borderMode);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ConvolveWithBorder(ArrayDescriptorB source, NativeArray<float> kernel, Dimensions2 kernelSize, Alignment anchor, Flags2 borderMode)
         {
-            this.LastStatus = SignalInterop.Kernels.di.crv(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), kernel.liz(), kernelSize, anchor, borderMode);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.di.crv(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), kernelSize, anchor, borderMode);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -949,13 +949,13 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void BorderFilterA(ArrayDescriptorB source, Flags2 borderMode)
         {
-            this.LastStatus = SignalInterop.Kernels.ex.dja(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), borderMode);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.ex.dja(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), borderMode);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void BorderFilterB(ArrayDescriptorB source, Flags2 borderMode)
         {
-            this.LastStatus = SignalInterop.Kernels.dy.cyq(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), borderMode);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.dy.cyq(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), borderMode);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -963,28 +963,28 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void BorderFilterC(ArrayDescriptorB source, qj mode, Flags2 borderMode)
         {
-            this.LastStatus = SignalInterop.Kernels.hs.eux(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), mode, borderMode);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.hs.eux(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), mode, borderMode);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void BorderFilterD(ArrayDescriptorB source, qj mode, Flags2 borderMode)
         {
-            this.LastStatus = SignalInterop.Kernels.fi.dob(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), mode, borderMode);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.fi.dob(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), mode, borderMode);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void BorderFilterE(ArrayDescriptorB source, qj mode, Flags2 borderMode)
         {
-            this.LastStatus = SignalInterop.Kernels.gu.eeq(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), mode, borderMode);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.gu.eeq(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), mode, borderMode);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void BorderFilterF(ArrayDescriptorB source, qj mode, Flags2 borderMode)
         {
-            this.LastStatus = SignalInterop.Kernels.bk.bqn(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), mode, borderMode);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.bk.bqn(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), mode, borderMode);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void BorderFilterG(ArrayDescriptorB source, qj mode, Flags2 borderMode)
         {
-            this.LastStatus = SignalInterop.Kernels.cy.ckl(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.tym(), source.pxa(), source.pwv(), mode, borderMode);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.cy.ckl(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), mode, borderMode);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         /// <summary>
@@ -993,12 +993,12 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void ApplyMatrix(Descriptor source, float[,] coefficients)
         {
-            this.LastStatus = SignalInterop.Kernels.hc.ema(this.NativeHandle4, this.Offset, source.tyj(), source.pxa(), this.Stride, coefficients);
-            NativeException3.jgz(this.LastStatus, this);
+            this.LastStatus = SignalInterop.Kernels.hc.ema(this.NativeHandle4, this.Offset, source.GetNativeHandle(), source.GetOffset(), this.Stride, coefficients);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ApplyMatrix(float[,] coefficients)
         {
             this.LastStatus = SignalInterop.Kernels.hc.ema(this.NativeHandle4, this.Offset, this.Stride, coefficients);
-            NativeException3.jgz(this.LastStatus, this);
+            NativeException3.ThrowOnError(this.LastStatus, this);
         }
 }

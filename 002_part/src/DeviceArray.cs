@@ -582,7 +582,7 @@ internal sealed class DeviceArray : MatrixBase
   /// </summary>
   public void RotateTo ( DeviceArray destination, double angle, double shiftX, double shiftY, ExecutionOptions interpolation )
   {
-    LastStatus = Kernels.Geometry.Apply ( NativeHandle4, Stride, Offset, new ArrayLayout2 ( Pitch, Stride ), destination.GetNativeHandle ( ), destination.GetOffset ( ), new ArrayLayout2 ( destination.tyi ( ), destination.GetStride ( ) ), angle, shiftX, shiftY, interpolation );
+    LastStatus = Kernels.Geometry.Apply ( NativeHandle4, Stride, Offset, new ArrayLayout2 ( Pitch, Stride ), destination.GetNativeHandle ( ), destination.GetOffset ( ), new ArrayLayout2 ( destination.GetRegionOrigin ( ), destination.GetStride ( ) ), angle, shiftX, shiftY, interpolation );
     NativeException3.ThrowOnError ( LastStatus, this );
   }
 
@@ -640,7 +640,7 @@ internal sealed class DeviceArray : MatrixBase
   public void WarpAffineTo ( DeviceArray destination, double[ ,] coefficients, ExecutionOptions interpolation )
   {
     ArrayLayout2 layout = new ArrayLayout2 ( Pitch, Stride );
-    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination.tyi ( ), destination.GetStride ( ) );
+    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination.GetRegionOrigin ( ), destination.GetStride ( ) );
     LastStatus = Kernels.AffineWarp.Warp ( NativeHandle4, Extent, Offset, layout, destination.GetNativeHandle ( ), destination.GetOffset ( ), destinationLayout, coefficients, interpolation );
     NativeException3.ThrowOnError ( LastStatus, this );
   }
@@ -652,7 +652,7 @@ internal sealed class DeviceArray : MatrixBase
   public void WarpAffineBackTo ( DeviceArray destination, double[ ,] coefficients, ExecutionOptions interpolation )
   {
     ArrayLayout2 layout = new ArrayLayout2 ( Pitch, Stride );
-    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination.tyi ( ), destination.GetStride ( ) );
+    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination.GetRegionOrigin ( ), destination.GetStride ( ) );
     LastStatus = Kernels.AffineWarp.WarpBack ( NativeHandle4, Extent, Offset, layout, destination.GetNativeHandle ( ), destination.GetOffset ( ), destinationLayout, coefficients, interpolation );
     NativeException3.ThrowOnError ( LastStatus, this );
   }
@@ -664,7 +664,7 @@ internal sealed class DeviceArray : MatrixBase
   public void WarpAffineQuadTo ( double[ ,] sourceQuad, DeviceArray destination, double[ ,] destinationQuad, ExecutionOptions interpolation )
   {
     ArrayLayout2 layout = new ArrayLayout2 ( Pitch, Stride );
-    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination.tyi ( ), destination.GetStride ( ) );
+    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination.GetRegionOrigin ( ), destination.GetStride ( ) );
     LastStatus = Kernels.AffineWarp.WarpQuad ( NativeHandle4, Extent, Offset, layout, sourceQuad, destination.GetNativeHandle ( ), destination.GetOffset ( ), destinationLayout, destinationQuad, interpolation );
     NativeException3.ThrowOnError ( LastStatus, this );
   }
@@ -676,8 +676,8 @@ internal sealed class DeviceArray : MatrixBase
   /// </summary>
   public static void WarpAffinePlanes ( ArrayDescriptorA source0, ArrayDescriptorA source1, ArrayDescriptorA source2, ArrayDescriptorA destination0, ArrayDescriptorA destination1, ArrayDescriptorA destination2, double[ ,] coefficients, ExecutionOptions interpolation )
   {
-    ArrayLayout2 sourceLayout = new ArrayLayout2 ( source0.tyi ( ), source0.GetStride ( ) );
-    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination0.tyi ( ), destination0.GetStride ( ) );
+    ArrayLayout2 sourceLayout = new ArrayLayout2 ( source0.GetRegionOrigin ( ), source0.GetStride ( ) );
+    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination0.GetRegionOrigin ( ), destination0.GetStride ( ) );
     BufferHandle[] sources = new BufferHandle[] { source0.GetNativeHandle ( ), source1.GetNativeHandle ( ), source2.GetNativeHandle ( ) };
     BufferHandle[] destinations = new BufferHandle[] { destination0.GetNativeHandle ( ), destination1.GetNativeHandle ( ), destination2.GetNativeHandle ( ) };
     NativeException3.ThrowOnError ( Kernels.AffineWarp.WarpPlanar ( sources, source0.GetExtent ( ), source0.GetOffset ( ), sourceLayout, destinations, destination0.GetOffset ( ), destinationLayout, coefficients, interpolation ), null );
@@ -688,8 +688,8 @@ internal sealed class DeviceArray : MatrixBase
   /// </summary>
   public static void WarpAffineBackPlanes ( ArrayDescriptorA source0, ArrayDescriptorA source1, ArrayDescriptorA source2, ArrayDescriptorA destination0, ArrayDescriptorA destination1, ArrayDescriptorA destination2, double[ ,] coefficients, ExecutionOptions interpolation )
   {
-    ArrayLayout2 sourceLayout = new ArrayLayout2 ( source0.tyi ( ), source0.GetStride ( ) );
-    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination0.tyi ( ), destination0.GetStride ( ) );
+    ArrayLayout2 sourceLayout = new ArrayLayout2 ( source0.GetRegionOrigin ( ), source0.GetStride ( ) );
+    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination0.GetRegionOrigin ( ), destination0.GetStride ( ) );
     BufferHandle[] sources = new BufferHandle[] { source0.GetNativeHandle ( ), source1.GetNativeHandle ( ), source2.GetNativeHandle ( ) };
     BufferHandle[] destinations = new BufferHandle[] { destination0.GetNativeHandle ( ), destination1.GetNativeHandle ( ), destination2.GetNativeHandle ( ) };
     NativeException3.ThrowOnError ( Kernels.AffineWarp.WarpBackPlanar ( sources, source0.GetExtent ( ), source0.GetOffset ( ), sourceLayout, destinations, destination0.GetOffset ( ), destinationLayout, coefficients, interpolation ), null );
@@ -700,8 +700,8 @@ internal sealed class DeviceArray : MatrixBase
   /// </summary>
   public static void WarpAffineQuadPlanes ( ArrayDescriptorA source0, ArrayDescriptorA source1, ArrayDescriptorA source2, double[ ,] sourceQuad, ArrayDescriptorA destination0, ArrayDescriptorA destination1, ArrayDescriptorA destination2, double[ ,] destinationQuad, ExecutionOptions interpolation )
   {
-    ArrayLayout2 sourceLayout = new ArrayLayout2 ( source0.tyi ( ), source0.GetStride ( ) );
-    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination0.tyi ( ), destination0.GetStride ( ) );
+    ArrayLayout2 sourceLayout = new ArrayLayout2 ( source0.GetRegionOrigin ( ), source0.GetStride ( ) );
+    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination0.GetRegionOrigin ( ), destination0.GetStride ( ) );
     BufferHandle[] sources = new BufferHandle[] { source0.GetNativeHandle ( ), source1.GetNativeHandle ( ), source2.GetNativeHandle ( ) };
     BufferHandle[] destinations = new BufferHandle[] { destination0.GetNativeHandle ( ), destination1.GetNativeHandle ( ), destination2.GetNativeHandle ( ) };
     NativeException3.ThrowOnError ( Kernels.AffineWarp.Compute ( sources, source0.GetExtent ( ), source0.GetOffset ( ), sourceLayout, sourceQuad, destinations, destination0.GetOffset ( ), destinationLayout, destinationQuad, interpolation ), null );
@@ -749,7 +749,7 @@ internal sealed class DeviceArray : MatrixBase
   public void WarpPerspectiveTo ( DeviceArray destination, double[ ,] coefficients, ExecutionOptions interpolation )
   {
     ArrayLayout2 layout = new ArrayLayout2 ( Pitch, Stride );
-    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination.tyi ( ), destination.GetStride ( ) );
+    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination.GetRegionOrigin ( ), destination.GetStride ( ) );
     LastStatus = Kernels.PerspectiveWarp.Warp ( NativeHandle4, Extent, Offset, layout, destination.GetNativeHandle ( ), destination.GetOffset ( ), destinationLayout, coefficients, interpolation );
     NativeException3.ThrowOnError ( LastStatus, this );
   }
@@ -760,7 +760,7 @@ internal sealed class DeviceArray : MatrixBase
   public void WarpPerspectiveBackTo ( DeviceArray destination, double[ ,] coefficients, ExecutionOptions interpolation )
   {
     ArrayLayout2 layout = new ArrayLayout2 ( Pitch, Stride );
-    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination.tyi ( ), destination.GetStride ( ) );
+    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination.GetRegionOrigin ( ), destination.GetStride ( ) );
     LastStatus = Kernels.PerspectiveWarp.WarpBack ( NativeHandle4, Extent, Offset, layout, destination.GetNativeHandle ( ), destination.GetOffset ( ), destinationLayout, coefficients, interpolation );
     NativeException3.ThrowOnError ( LastStatus, this );
   }
@@ -771,7 +771,7 @@ internal sealed class DeviceArray : MatrixBase
   public void WarpPerspectiveQuadTo ( double[ ,] sourceQuad, DeviceArray destination, double[ ,] destinationQuad, ExecutionOptions interpolation )
   {
     ArrayLayout2 layout = new ArrayLayout2 ( Pitch, Stride );
-    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination.tyi ( ), destination.GetStride ( ) );
+    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination.GetRegionOrigin ( ), destination.GetStride ( ) );
     LastStatus = Kernels.PerspectiveWarp.WarpQuad ( NativeHandle4, Extent, Offset, layout, sourceQuad, destination.GetNativeHandle ( ), destination.GetOffset ( ), destinationLayout, destinationQuad, interpolation );
     NativeException3.ThrowOnError ( LastStatus, this );
   }
@@ -781,8 +781,8 @@ internal sealed class DeviceArray : MatrixBase
   /// </summary>
   public static void WarpPerspectivePlanes ( ArrayDescriptorA source0, ArrayDescriptorA source1, ArrayDescriptorA source2, ArrayDescriptorA destination0, ArrayDescriptorA destination1, ArrayDescriptorA destination2, double[ ,] coefficients, ExecutionOptions interpolation )
   {
-    ArrayLayout2 sourceLayout = new ArrayLayout2 ( source0.tyi ( ), source0.GetStride ( ) );
-    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination0.tyi ( ), destination0.GetStride ( ) );
+    ArrayLayout2 sourceLayout = new ArrayLayout2 ( source0.GetRegionOrigin ( ), source0.GetStride ( ) );
+    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination0.GetRegionOrigin ( ), destination0.GetStride ( ) );
     BufferHandle[] sources = new BufferHandle[] { source0.GetNativeHandle ( ), source1.GetNativeHandle ( ), source2.GetNativeHandle ( ) };
     BufferHandle[] destinations = new BufferHandle[] { destination0.GetNativeHandle ( ), destination1.GetNativeHandle ( ), destination2.GetNativeHandle ( ) };
     NativeException3.ThrowOnError ( Kernels.PerspectiveWarp.WarpPlanar ( sources, source0.GetExtent ( ), source0.GetOffset ( ), sourceLayout, destinations, destination0.GetOffset ( ), destinationLayout, coefficients, interpolation ), null );
@@ -793,8 +793,8 @@ internal sealed class DeviceArray : MatrixBase
   /// </summary>
   public static void WarpPerspectiveBackPlanes ( ArrayDescriptorA source0, ArrayDescriptorA source1, ArrayDescriptorA source2, ArrayDescriptorA destination0, ArrayDescriptorA destination1, ArrayDescriptorA destination2, double[ ,] coefficients, ExecutionOptions interpolation )
   {
-    ArrayLayout2 sourceLayout = new ArrayLayout2 ( source0.tyi ( ), source0.GetStride ( ) );
-    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination0.tyi ( ), destination0.GetStride ( ) );
+    ArrayLayout2 sourceLayout = new ArrayLayout2 ( source0.GetRegionOrigin ( ), source0.GetStride ( ) );
+    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination0.GetRegionOrigin ( ), destination0.GetStride ( ) );
     BufferHandle[] sources = new BufferHandle[] { source0.GetNativeHandle ( ), source1.GetNativeHandle ( ), source2.GetNativeHandle ( ) };
     BufferHandle[] destinations = new BufferHandle[] { destination0.GetNativeHandle ( ), destination1.GetNativeHandle ( ), destination2.GetNativeHandle ( ) };
     NativeException3.ThrowOnError ( Kernels.PerspectiveWarp.WarpBackPlanar ( sources, source0.GetExtent ( ), source0.GetOffset ( ), sourceLayout, destinations, destination0.GetOffset ( ), destinationLayout, coefficients, interpolation ), null );
@@ -805,8 +805,8 @@ internal sealed class DeviceArray : MatrixBase
   /// </summary>
   public static void WarpPerspectiveQuadPlanes ( ArrayDescriptorA source0, ArrayDescriptorA source1, ArrayDescriptorA source2, double[ ,] sourceQuad, ArrayDescriptorA destination0, ArrayDescriptorA destination1, ArrayDescriptorA destination2, double[ ,] destinationQuad, ExecutionOptions interpolation )
   {
-    ArrayLayout2 sourceLayout = new ArrayLayout2 ( source0.tyi ( ), source0.GetStride ( ) );
-    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination0.tyi ( ), destination0.GetStride ( ) );
+    ArrayLayout2 sourceLayout = new ArrayLayout2 ( source0.GetRegionOrigin ( ), source0.GetStride ( ) );
+    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination0.GetRegionOrigin ( ), destination0.GetStride ( ) );
     BufferHandle[] sources = new BufferHandle[] { source0.GetNativeHandle ( ), source1.GetNativeHandle ( ), source2.GetNativeHandle ( ) };
     BufferHandle[] destinations = new BufferHandle[] { destination0.GetNativeHandle ( ), destination1.GetNativeHandle ( ), destination2.GetNativeHandle ( ) };
     NativeException3.ThrowOnError ( Kernels.PerspectiveWarp.Compute ( sources, source0.GetExtent ( ), source0.GetOffset ( ), sourceLayout, sourceQuad, destinations, destination0.GetOffset ( ), destinationLayout, destinationQuad, interpolation ), null );
@@ -2602,7 +2602,7 @@ internal sealed class DeviceArray : MatrixBase
   public void ResizeTo ( DeviceArray destination, double factorX, double factorY, double shiftX, double shiftY, ExecutionOptions interpolation )
   {
     ArrayLayout2 layout = new ArrayLayout2 ( Pitch, Stride );
-    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination.tyi ( ), destination.GetStride ( ) );
+    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination.GetRegionOrigin ( ), destination.GetStride ( ) );
     LastStatus = Kernels.ScaledResize.Run ( NativeHandle4, Stride, Offset, layout, destination.GetNativeHandle ( ), destination.GetOffset ( ), destinationLayout, factorX, factorY, shiftX, shiftY, interpolation );
     NativeException3.ThrowOnError ( LastStatus, this );
   }
@@ -2634,8 +2634,8 @@ internal sealed class DeviceArray : MatrixBase
   {
     BufferHandle[] sources = new BufferHandle[] { source0.GetNativeHandle ( ), source1.GetNativeHandle ( ), source2.GetNativeHandle ( ) };
     BufferHandle[] destinations = new BufferHandle[] { destination0.GetNativeHandle ( ), destination1.GetNativeHandle ( ), destination2.GetNativeHandle ( ) };
-    ArrayLayout2 sourceLayout = new ArrayLayout2 ( source0.tyi ( ), source0.GetStride ( ) );
-    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination0.tyi ( ), destination0.GetStride ( ) );
+    ArrayLayout2 sourceLayout = new ArrayLayout2 ( source0.GetRegionOrigin ( ), source0.GetStride ( ) );
+    ArrayLayout2 destinationLayout = new ArrayLayout2 ( destination0.GetRegionOrigin ( ), destination0.GetStride ( ) );
     NativeException3.ThrowOnError ( Kernels.ScaledResize.RunPlanar ( sources, source0.GetStride ( ), source0.GetOffset ( ), sourceLayout, destinations, destination0.GetOffset ( ), destinationLayout, factorX, factorY, shiftX, shiftY, interpolation ), null );
   }
 
@@ -2646,7 +2646,7 @@ internal sealed class DeviceArray : MatrixBase
   {
     BufferHandle[] sources = new BufferHandle[] { source0.GetNativeHandle ( ), source1.GetNativeHandle ( ), source2.GetNativeHandle ( ) };
     BufferHandle[] destinations = new BufferHandle[] { destination0.GetBaseHandle ( ), destination1.GetBaseHandle ( ), destination2.GetBaseHandle ( ) };
-    ArrayLayout2 sourceLayout = new ArrayLayout2 ( source0.tyi ( ), source0.GetStride ( ) );
+    ArrayLayout2 sourceLayout = new ArrayLayout2 ( source0.GetRegionOrigin ( ), source0.GetStride ( ) );
     NativeException3.ThrowOnError ( Kernels.Remapping.RunPlanar ( sources, source0.GetStride ( ), source0.GetOffset ( ), sourceLayout, mapX.GetBaseHandle ( ), mapX.GetOffset ( ), mapY.GetBaseHandle ( ), mapY.GetOffset ( ), destinations, destination0.GetOffset ( ), destination0.GetStride ( ), interpolation ), null );
   }
 
@@ -3047,7 +3047,7 @@ internal sealed class DeviceArray : MatrixBase
   /// </summary>
   public void ResizeTo ( DeviceArray destination, ExecutionOptions interpolation )
   {
-    LastStatus = Kernels.Geometry.Apply ( NativeHandle4, Offset, Extent, new ArrayLayout2 ( Pitch, Stride ), destination.GetNativeHandle ( ), destination.GetOffset ( ), destination.GetExtent ( ), new ArrayLayout2 ( destination.tyi ( ), destination.GetStride ( ) ), interpolation );
+    LastStatus = Kernels.Geometry.Apply ( NativeHandle4, Offset, Extent, new ArrayLayout2 ( Pitch, Stride ), destination.GetNativeHandle ( ), destination.GetOffset ( ), destination.GetExtent ( ), new ArrayLayout2 ( destination.GetRegionOrigin ( ), destination.GetStride ( ) ), interpolation );
     NativeException3.ThrowOnError ( LastStatus, this );
   }
 
@@ -3058,6 +3058,6 @@ internal sealed class DeviceArray : MatrixBase
   {
     BufferHandle[] sources = new BufferHandle[] { source0.GetNativeHandle ( ), source1.GetNativeHandle ( ), source2.GetNativeHandle ( ) };
     BufferHandle[] destinations = new BufferHandle[] { destination0.GetNativeHandle ( ), destination1.GetNativeHandle ( ), destination2.GetNativeHandle ( ) };
-    NativeException3.ThrowOnError ( Kernels.Geometry.ApplyPlanar ( sources, source0.GetOffset ( ), source0.GetExtent ( ), new ArrayLayout2 ( source0.tyi ( ), source0.GetStride ( ) ), destinations, destination0.GetOffset ( ), destination0.GetExtent ( ), new ArrayLayout2 ( destination0.tyi ( ), destination0.GetStride ( ) ), interpolation ), null );
+    NativeException3.ThrowOnError ( Kernels.Geometry.ApplyPlanar ( sources, source0.GetOffset ( ), source0.GetExtent ( ), new ArrayLayout2 ( source0.GetRegionOrigin ( ), source0.GetStride ( ) ), destinations, destination0.GetOffset ( ), destination0.GetExtent ( ), new ArrayLayout2 ( destination0.GetRegionOrigin ( ), destination0.GetStride ( ) ), interpolation ), null );
   }
 }

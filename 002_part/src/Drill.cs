@@ -171,7 +171,7 @@ internal sealed class NativeItemBuffer : IDisposable
     }
     public void Read(NativeArray<Node> destination)
     {
-        Read(destination.liz());
+        Read(destination.GetDevicePointer());
     }
     public void Write(BufferHandle source)
     {
@@ -184,7 +184,7 @@ internal sealed class NativeItemBuffer : IDisposable
     }
     public void Write(NativeArray<Node> source)
     {
-        Write(source.liz());
+        Write(source.GetDevicePointer());
     }
     /// <summary>
     /// Queues the copy on the given stream, so the destination may not hold the data when this
@@ -246,7 +246,7 @@ internal sealed class NativeItemBuffer : IDisposable
     }
     public void ReadStrided(NativeArray<Node> destination, Handle stream)
     {
-        ReadStrided(destination.liz(), stream);
+        ReadStrided(destination.GetDevicePointer(), stream);
     }
     public void WriteStrided(BufferHandle source, Handle stream)
     {
@@ -259,7 +259,7 @@ internal sealed class NativeItemBuffer : IDisposable
     }
     public void WriteStrided(NativeArray<Node> source, Handle stream)
     {
-        WriteStrided(source.liz(), stream);
+        WriteStrided(source.GetDevicePointer(), stream);
     }
     #endregion
 
@@ -448,7 +448,7 @@ internal sealed class NativeSecondBuffer : IDisposable
     }
     public void Read(NativeArray<FloatVector3> destination)
     {
-        Read(destination.liz());
+        Read(destination.GetDevicePointer());
     }
     public void Write(BufferHandle source)
     {
@@ -461,7 +461,7 @@ internal sealed class NativeSecondBuffer : IDisposable
     }
     public void Write(NativeArray<FloatVector3> source)
     {
-        Write(source.liz());
+        Write(source.GetDevicePointer());
     }
     public void ReadStrided(ValueHolder destination, Handle stream, NativeSize offset)
     {
@@ -516,7 +516,7 @@ internal sealed class NativeSecondBuffer : IDisposable
     }
     public void ReadStrided(NativeArray<FloatVector3> destination, Handle stream)
     {
-        ReadStrided(destination.liz(), stream);
+        ReadStrided(destination.GetDevicePointer(), stream);
     }
     public void WriteStrided(BufferHandle source, Handle stream)
     {
@@ -529,7 +529,7 @@ internal sealed class NativeSecondBuffer : IDisposable
     }
     public void WriteStrided(NativeArray<FloatVector3> source, Handle stream)
     {
-        WriteStrided(source.liz(), stream);
+        WriteStrided(source.GetDevicePointer(), stream);
     }
     #endregion
 
@@ -709,7 +709,7 @@ internal sealed class NativeThirdBuffer : IDisposable
     }
     public void Read(NativeArray<Item> destination)
     {
-        Read(destination.liz());
+        Read(destination.GetDevicePointer());
     }
     public void Write(BufferHandle source)
     {
@@ -722,7 +722,7 @@ internal sealed class NativeThirdBuffer : IDisposable
     }
     public void Write(NativeArray<Item> source)
     {
-        Write(source.liz());
+        Write(source.GetDevicePointer());
     }
     public void ReadStrided(ValueHolder destination, Handle stream, NativeSize offset)
     {
@@ -777,7 +777,7 @@ internal sealed class NativeThirdBuffer : IDisposable
     }
     public void ReadStrided(NativeArray<Item> destination, Handle stream)
     {
-        ReadStrided(destination.liz(), stream);
+        ReadStrided(destination.GetDevicePointer(), stream);
     }
     public void WriteStrided(BufferHandle source, Handle stream)
     {
@@ -790,7 +790,7 @@ internal sealed class NativeThirdBuffer : IDisposable
     }
     public void WriteStrided(NativeArray<Item> source, Handle stream)
     {
-        WriteStrided(source.liz(), stream);
+        WriteStrided(source.GetDevicePointer(), stream);
     }
     #endregion
 
@@ -970,7 +970,7 @@ internal sealed class NativeInt64Buffer : IDisposable
     }
     public void Read(NativeArray<long> destination)
     {
-        Read(destination.liz());
+        Read(destination.GetDevicePointer());
     }
     public void Write(BufferHandle source)
     {
@@ -983,7 +983,7 @@ internal sealed class NativeInt64Buffer : IDisposable
     }
     public void Write(NativeArray<long> source)
     {
-        Write(source.liz());
+        Write(source.GetDevicePointer());
     }
     public void ReadStrided(ValueHolder destination, Handle stream, NativeSize offset)
     {
@@ -1038,7 +1038,7 @@ internal sealed class NativeInt64Buffer : IDisposable
     }
     public void ReadStrided(NativeArray<long> destination, Handle stream)
     {
-        ReadStrided(destination.liz(), stream);
+        ReadStrided(destination.GetDevicePointer(), stream);
     }
     public void WriteStrided(BufferHandle source, Handle stream)
     {
@@ -1051,7 +1051,7 @@ internal sealed class NativeInt64Buffer : IDisposable
     }
     public void WriteStrided(NativeArray<long> source, Handle stream)
     {
-        WriteStrided(source.liz(), stream);
+        WriteStrided(source.GetDevicePointer(), stream);
     }
     #endregion
 

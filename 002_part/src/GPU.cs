@@ -119,7 +119,7 @@ internal sealed class NativeMatrix : MatrixBase
     /// <summary>
     /// Copies another matrix's handle, shape and offset into a writable view of the same memory.
     /// </summary>
-    public NativeMatrix(MatrixBase matrix) : this(matrix.tyj(), matrix.tyk(), matrix.pww(), matrix.pxa(), false)
+    public NativeMatrix(MatrixBase matrix) : this(matrix.GetNativeHandle(), matrix.GetWidth(), matrix.GetHeight(), matrix.GetOffset(), false)
     {
     }
 
@@ -137,7 +137,7 @@ internal sealed class NativeMatrix : MatrixBase
 
     ~NativeMatrix()
     {
-        pwt(false);
+        Dispose(false);
     }
 
     /// <summary>
@@ -166,13 +166,13 @@ internal sealed class NativeMatrix : MatrixBase
     public void AssignFromShorts(short[] a)
     {
         LastStatus = SignalInterop.Kernels.Decomposition.ctg(a, BaseHandle, Offset, Stride);
-        NativeException3.jgz(LastStatus, this);
+        NativeException3.ThrowOnError(LastStatus, this);
     }
 
     public void Combine(NativeMatrix a, NativeMatrix b, ComputeOptions options)
     {
-        LastStatus = SignalInterop.Kernels.fb.dlt(BaseHandle, Offset, a.tym(), a.pxa(), b.tym(), b.pxa(), Stride, options);
-        NativeException3.jgz(LastStatus, this);
+        LastStatus = SignalInterop.Kernels.fb.dlt(BaseHandle, Offset, a.GetBaseHandle(), a.GetOffset(), b.GetBaseHandle(), b.GetOffset(), Stride, options);
+        NativeException3.ThrowOnError(LastStatus, this);
     }
 
     /// <summary>
@@ -182,9 +182,9 @@ internal sealed class NativeMatrix : MatrixBase
     public void Multiply(NativeMatrix a, NativeArray<double> b)
     {
         NativeArray<byte> work = new NativeArray<byte>((NativeSize)MultiplyWorkspaceSize());
-        LastStatus = SignalInterop.Kernels.Multiplication.cgg(BaseHandle, Offset, a.tym(), a.pxa(), Stride, b.liz(), work.liz());
+        LastStatus = SignalInterop.Kernels.Multiplication.cgg(BaseHandle, Offset, a.GetBaseHandle(), a.GetOffset(), Stride, b.GetDevicePointer(), work.GetDevicePointer());
         work.Dispose();
-        NativeException3.jgz(LastStatus, this);
+        NativeException3.ThrowOnError(LastStatus, this);
     }
 
     /// <summary>
@@ -193,12 +193,12 @@ internal sealed class NativeMatrix : MatrixBase
     /// </summary>
     public void Multiply(NativeMatrix a, NativeArray<double> b, NativeArray<byte> gwork)
     {
-        if (MultiplyWorkspaceSize() > gwork.ljc())
+        if (MultiplyWorkspaceSize() > gwork.GetLength())
         {
             throw new NativeException3(StringTable.hif(751342369));
         }
-        LastStatus = SignalInterop.Kernels.Multiplication.cgg(BaseHandle, Offset, a.tym(), a.pxa(), Stride, b.liz(), gwork.liz());
-        NativeException3.jgz(LastStatus, this);
+        LastStatus = SignalInterop.Kernels.Multiplication.cgg(BaseHandle, Offset, a.GetBaseHandle(), a.GetOffset(), Stride, b.GetDevicePointer(), gwork.GetDevicePointer());
+        NativeException3.ThrowOnError(LastStatus, this);
     }
 
     /// <summary>
@@ -210,16 +210,16 @@ internal sealed class NativeMatrix : MatrixBase
     {
         int wsize = 0;
         LastStatus = SignalInterop.Kernels.Multiplication.cgg(Stride, ref wsize);
-        NativeException3.jgz(LastStatus, this);
+        NativeException3.ThrowOnError(LastStatus, this);
         return wsize;
     }
 
     public void Add(NativeMatrix a, NativeArray<double> b)
     {
         NativeArray<byte> work = new NativeArray<byte>((NativeSize)AddWorkspaceSize());
-        LastStatus = SignalInterop.Kernels.Accumulation.bvf(BaseHandle, Offset, a.tym(), a.pxa(), Stride, b.liz(), work.liz());
+        LastStatus = SignalInterop.Kernels.Accumulation.bvf(BaseHandle, Offset, a.GetBaseHandle(), a.GetOffset(), Stride, b.GetDevicePointer(), work.GetDevicePointer());
         work.Dispose();
-        NativeException3.jgz(LastStatus, this);
+        NativeException3.ThrowOnError(LastStatus, this);
     }
 
     /// <summary>
@@ -228,28 +228,28 @@ internal sealed class NativeMatrix : MatrixBase
     /// </summary>
     public void Add(NativeMatrix a, NativeArray<double> b, NativeArray<byte> gwork)
     {
-        if (AddWorkspaceSize() > gwork.ljc())
+        if (AddWorkspaceSize() > gwork.GetLength())
         {
             throw new NativeException3(StringTable.hif(751342369));
         }
-        LastStatus = SignalInterop.Kernels.Accumulation.bvf(BaseHandle, Offset, a.tym(), a.pxa(), Stride, b.liz(), gwork.liz());
-        NativeException3.jgz(LastStatus, this);
+        LastStatus = SignalInterop.Kernels.Accumulation.bvf(BaseHandle, Offset, a.GetBaseHandle(), a.GetOffset(), Stride, b.GetDevicePointer(), gwork.GetDevicePointer());
+        NativeException3.ThrowOnError(LastStatus, this);
     }
 
     public int AddWorkspaceSize()
     {
         int wsize = 0;
         LastStatus = SignalInterop.Kernels.Accumulation.bvf(Stride, ref wsize);
-        NativeException3.jgz(LastStatus, this);
+        NativeException3.ThrowOnError(LastStatus, this);
         return wsize;
     }
 
     public void Subtract(NativeMatrix a, NativeArray<double> b)
     {
         NativeArray<byte> work = new NativeArray<byte>((NativeSize)SubtractWorkspaceSize());
-        LastStatus = SignalInterop.Kernels.Scaling.era(BaseHandle, Offset, a.tym(), a.pxa(), Stride, b.liz(), work.liz());
+        LastStatus = SignalInterop.Kernels.Scaling.era(BaseHandle, Offset, a.GetBaseHandle(), a.GetOffset(), Stride, b.GetDevicePointer(), work.GetDevicePointer());
         work.Dispose();
-        NativeException3.jgz(LastStatus, this);
+        NativeException3.ThrowOnError(LastStatus, this);
     }
 
     /// <summary>
@@ -258,28 +258,28 @@ internal sealed class NativeMatrix : MatrixBase
     /// </summary>
     public void Subtract(NativeMatrix a, NativeArray<double> b, NativeArray<byte> gwork)
     {
-        if (SubtractWorkspaceSize() > gwork.ljc())
+        if (SubtractWorkspaceSize() > gwork.GetLength())
         {
             throw new NativeException3(StringTable.hif(751342369));
         }
-        LastStatus = SignalInterop.Kernels.Scaling.era(BaseHandle, Offset, a.tym(), a.pxa(), Stride, b.liz(), gwork.liz());
-        NativeException3.jgz(LastStatus, this);
+        LastStatus = SignalInterop.Kernels.Scaling.era(BaseHandle, Offset, a.GetBaseHandle(), a.GetOffset(), Stride, b.GetDevicePointer(), gwork.GetDevicePointer());
+        NativeException3.ThrowOnError(LastStatus, this);
     }
 
     public int SubtractWorkspaceSize()
     {
         int wsize = 0;
         LastStatus = SignalInterop.Kernels.Scaling.era(Stride, ref wsize);
-        NativeException3.jgz(LastStatus, this);
+        NativeException3.ThrowOnError(LastStatus, this);
         return wsize;
     }
 
     public void Divide(NativeMatrix a, NativeArray<double> b)
     {
         NativeArray<byte> work = new NativeArray<byte>((NativeSize)DivideWorkspaceSize());
-        LastStatus = SignalInterop.Kernels.Factorization.djq(BaseHandle, Offset, a.tym(), a.pxa(), Stride, b.liz(), work.liz());
+        LastStatus = SignalInterop.Kernels.Factorization.djq(BaseHandle, Offset, a.GetBaseHandle(), a.GetOffset(), Stride, b.GetDevicePointer(), work.GetDevicePointer());
         work.Dispose();
-        NativeException3.jgz(LastStatus, this);
+        NativeException3.ThrowOnError(LastStatus, this);
     }
 
     /// <summary>
@@ -288,19 +288,19 @@ internal sealed class NativeMatrix : MatrixBase
     /// </summary>
     public void Divide(NativeMatrix a, NativeArray<double> b, NativeArray<byte> gwork)
     {
-        if (DivideWorkspaceSize() > gwork.ljc())
+        if (DivideWorkspaceSize() > gwork.GetLength())
         {
             throw new NativeException3(StringTable.hif(751342369));
         }
-        LastStatus = SignalInterop.Kernels.Factorization.djq(BaseHandle, Offset, a.tym(), a.pxa(), Stride, b.liz(), gwork.liz());
-        NativeException3.jgz(LastStatus, this);
+        LastStatus = SignalInterop.Kernels.Factorization.djq(BaseHandle, Offset, a.GetBaseHandle(), a.GetOffset(), Stride, b.GetDevicePointer(), gwork.GetDevicePointer());
+        NativeException3.ThrowOnError(LastStatus, this);
     }
 
     public int DivideWorkspaceSize()
     {
         int wsize = 0;
         LastStatus = SignalInterop.Kernels.Factorization.djq(Stride, ref wsize);
-        NativeException3.jgz(LastStatus, this);
+        NativeException3.ThrowOnError(LastStatus, this);
         return wsize;
     }
 
@@ -310,13 +310,13 @@ internal sealed class NativeMatrix : MatrixBase
     /// </summary>
     public void LoadFromArray(NativeMatrix a, float[,] b)
     {
-        LastStatus = SignalInterop.Kernels.hc.emf(NativeHandle4, Offset, a.tyj(), a.pxa(), Stride, b);
-        NativeException3.jgz(LastStatus, this);
+        LastStatus = SignalInterop.Kernels.hc.emf(NativeHandle4, Offset, a.GetNativeHandle(), a.GetOffset(), Stride, b);
+        NativeException3.ThrowOnError(LastStatus, this);
     }
 
     public void LoadFromArray(float[,] a)
     {
         LastStatus = SignalInterop.Kernels.hc.emf(NativeHandle4, Offset, Stride, a);
-        NativeException3.jgz(LastStatus, this);
+        NativeException3.ThrowOnError(LastStatus, this);
     }
 }

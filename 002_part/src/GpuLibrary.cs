@@ -63,13 +63,13 @@ internal sealed class NativeContext : System.IDisposable {
         }
     }
     public void Execute(NativeSource source, int length, int[] dimensions) {
-        status = NativeApi.omk(handle, source.hvq(), length, dimensions);
+        status = NativeApi.omk(handle, source.GetHandle(), length, dimensions);
         if (status != ChannelOrder.Success) {
             throw new NativeException(status);
         }
     }
     public void Execute(NativeSource source, ref int first, ref int second, ref int third, ref int fourth) {
-        status = NativeApi.omk(handle, source.hvq(), ref first, ref second, ref third, ref fourth);
+        status = NativeApi.omk(handle, source.GetHandle(), ref first, ref second, ref third, ref fourth);
         if (status != ChannelOrder.Success) {
             throw new NativeException(status);
         }
@@ -207,7 +207,7 @@ internal sealed class NativeSessionHandle : System.IDisposable {
     }
     public DeviceHandle4 GetHandle() => handle;
     public void Execute(float value, NativeArray<byte> data, NativeSize size, ulong count) {
-        status = NativeApi.omk(handle, command, value, data.liz(), size, count);
+        status = NativeApi.omk(handle, command, value, data.GetDevicePointer(), size, count);
         if (status != ChannelOrder.Success) {
             throw new NativeException(status);
         }

@@ -17,7 +17,7 @@ internal sealed class Layout : OwnedNativeHandle
 		NativeMethods2.DestroyCsrgemm2Info(value);
 	}
 
-	public IntPtr nyj()
+	public IntPtr GetHandle()
 	{
 		return handle;
 	}

@@ -6,9 +6,9 @@ using System;
 /// (Stride), the row step in bytes the allocator reports (Offset), the region origin (Pitch), the
 /// channel count and channel width, whether this instance allocated the buffer and frees it
 /// (IsReadOnly), and the status of the last native call.
-/// The image classes were written against two naming sets for the same members; the second set
-/// (lower-case fields, short accessor names) is served by the ref properties and accessors below
-/// so both read and write the same storage.
+/// The image classes were written against two naming sets for the same fields; the second set
+/// (lower-case fields) is served by the ref properties below so both read and write the same
+/// storage.
 /// </summary>
 internal abstract class MatrixBase : IDisposable
 {
@@ -79,32 +79,19 @@ internal abstract class MatrixBase : IDisposable
         }
     }
 
-    protected void pwt(bool disposing)
-    {
-        Dispose(disposing);
-    }
-
     public BufferHandle GetNativeHandle() { return NativeHandle4; }
-    public BufferHandle tyj() { return NativeHandle4; }
     public BufferHandle GetHandle() { return NativeHandle4; }
     public BufferHandle GetBuffer() { return NativeHandle4; }
     public BufferHandle GetMatrix() { return BaseHandle; }
     public BufferHandle GetBaseHandle() { return BaseHandle; }
-    public BufferHandle tym() { return BaseHandle; }
     public BufferHandle GetPointer() { return BaseHandle; }
     public BufferHandle GetBasePointer() { return BaseHandle; }
     public int GetWidth() { return Extent.Width; }
-    public int tyk() { return Extent.Width; }
     public int GetHeight() { return Extent.Height; }
-    public int pww() { return Extent.Height; }
     public int GetOffset() { return Offset; }
-    public int pxa() { return Offset; }
     public int GetPitch() { return Offset; }
-    public Alignment tyi() { return Pitch; }
+    public Alignment GetRegionOrigin() { return Pitch; }
     public Dimensions2 GetStride() { return Stride; }
-    public Dimensions2 pwv() { return Stride; }
     public Dimensions2 GetExtent() { return Extent; }
-    public Dimensions2 pwu() { return Extent; }
     public int GetElementCount() { return ElementCount; }
-    public int pxc() { return ElementCount; }
 }

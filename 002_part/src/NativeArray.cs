@@ -86,11 +86,6 @@ internal sealed class NativeArray<T> : IDisposable where T : struct
         }
     }
 
-    public BufferHandle liz()
-    {
-        return devicePointer;
-    }
-
     public BufferHandle GetPointer()
     {
         return devicePointer;
@@ -109,14 +104,6 @@ internal sealed class NativeArray<T> : IDisposable where T : struct
     public BufferHandle GetBufferHandle()
     {
         return devicePointer;
-    }
-
-    /// <summary>
-    /// Element count.
-    /// </summary>
-    public NativeSize ljc()
-    {
-        return size;
     }
 
     public NativeSize GetSize()

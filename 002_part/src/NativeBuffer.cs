@@ -172,7 +172,7 @@ internal sealed class NativeBuffer : System.IDisposable
 
 	public void CopyFrom(NativeArray<LongScalar> source)
 	{
-		CopyFrom(source.liz());
+		CopyFrom(source.GetDevicePointer());
 	}
 
 	public void CopyTo(BufferHandle destination)
@@ -190,7 +190,7 @@ internal sealed class NativeBuffer : System.IDisposable
 
 	public void CopyTo(NativeArray<LongScalar> destination)
 	{
-		CopyTo(destination.liz());
+		CopyTo(destination.GetDevicePointer());
 	}
 
 	public void CopyFrom(ValueHolder source, Handle stream, NativeSize offset)
@@ -266,7 +266,7 @@ internal sealed class NativeBuffer : System.IDisposable
 
 	public void CopyFrom(NativeArray<LongScalar> source, Handle stream)
 	{
-		CopyFrom(source.liz(), stream);
+		CopyFrom(source.GetDevicePointer(), stream);
 	}
 
 	public void CopyTo(BufferHandle destination, Handle stream)
@@ -284,7 +284,7 @@ internal sealed class NativeBuffer : System.IDisposable
 
 	public void CopyTo(NativeArray<LongScalar> destination, Handle stream)
 	{
-		CopyTo(destination.liz(), stream);
+		CopyTo(destination.GetDevicePointer(), stream);
 	}
 
 	public BufferHandle Fetch()

@@ -74,9 +74,4 @@ internal sealed class NativeException3 : Exception
     {
         ThrowOnError(status, source);
     }
-
-    public static void jgz(ErrorInfo status, object source)
-    {
-        ThrowOnError(status, source);
-    }
 }

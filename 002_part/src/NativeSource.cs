@@ -17,7 +17,7 @@ internal sealed class NativeSource : OwnedNativeHandle
 		NativeApi.DestroyTensorDescriptor(value);
 	}
 
-	public IntPtr hvq()
+	public IntPtr GetHandle()
 	{
 		return handle;
 	}

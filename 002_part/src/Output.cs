@@ -17,7 +17,7 @@ internal sealed class Output : OwnedNativeHandle
 		NativeMethods2.DestroyColorInfo(value);
 	}
 
-	public IntPtr reh()
+	public IntPtr GetHandle()
 	{
 		return handle;
 	}

@@ -17,7 +17,7 @@ internal sealed class ShapeInfo : OwnedNativeHandle
 		NativeMethods2.DestroySolveAnalysisInfo(value);
 	}
 
-	public IntPtr kiq()
+	public IntPtr GetHandle()
 	{
 		return handle;
 	}

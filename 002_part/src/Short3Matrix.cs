@@ -1459,7 +1459,7 @@ internal sealed class Short3Matrix : MatrixBase
     {
         // Both layouts pair the row pitch with the region size that the resampler needs.
         ArrayLayout2 sourceLayout = new ArrayLayout2(Pitch, Stride);
-        ArrayLayout2 destinationLayout = new ArrayLayout2(destination.tyi(), destination.GetStride());
+        ArrayLayout2 destinationLayout = new ArrayLayout2(destination.GetRegionOrigin(), destination.GetStride());
         // Resize reads from NativeHandle4 plus Offset rather than BaseHandle, and takes the source
         // size explicitly.
         LastStatus = SignalInterop.Kernels.Resampling.Resize(NativeHandle4, Stride, Offset, sourceLayout, destination.GetNativeHandle(), destination.GetOffset(), destinationLayout, xFactor, yFactor, xShift, yShift, options);
@@ -1489,8 +1489,8 @@ internal sealed class Short3Matrix : MatrixBase
     {
         BufferHandle[] sources = new BufferHandle[] { sourceFirst.GetNativeHandle(), sourceSecond.GetNativeHandle(), sourceThird.GetNativeHandle() };
         BufferHandle[] destinations = new BufferHandle[] { destinationFirst.GetNativeHandle(), destinationSecond.GetNativeHandle(), destinationThird.GetNativeHandle() };
-        ArrayLayout2 sourceLayout = new ArrayLayout2(sourceFirst.tyi(), sourceFirst.GetStride());
-        ArrayLayout2 destinationLayout = new ArrayLayout2(destinationFirst.tyi(), destinationFirst.GetStride());
+        ArrayLayout2 sourceLayout = new ArrayLayout2(sourceFirst.GetRegionOrigin(), sourceFirst.GetStride());
+        ArrayLayout2 destinationLayout = new ArrayLayout2(destinationFirst.GetRegionOrigin(), destinationFirst.GetStride());
         NativeException3.Check(SignalInterop.Kernels.Resampling.ResizePlanar(sources, sourceFirst.GetStride(), sourceFirst.GetOffset(), sourceLayout, destinations, destinationFirst.GetOffset(), destinationLayout, xFactor, yFactor, xShift, yShift, options), null);
     }
 
@@ -1502,7 +1502,7 @@ internal sealed class Short3Matrix : MatrixBase
     {
         BufferHandle[] sources = new BufferHandle[] { sourceFirst.GetNativeHandle(), sourceSecond.GetNativeHandle(), sourceThird.GetNativeHandle() };
         BufferHandle[] destinations = new BufferHandle[] { destinationFirst.GetBaseHandle(), destinationSecond.GetBaseHandle(), destinationThird.GetBaseHandle() };
-        ArrayLayout2 sourceLayout = new ArrayLayout2(sourceFirst.tyi(), sourceFirst.GetStride());
+        ArrayLayout2 sourceLayout = new ArrayLayout2(sourceFirst.GetRegionOrigin(), sourceFirst.GetStride());
         NativeException3.Check(SignalInterop.Kernels.Remapping.RemapPlanar(sources, sourceFirst.GetStride(), sourceFirst.GetOffset(), sourceLayout, xMap.GetBaseHandle(), xMap.GetOffset(), yMap.GetBaseHandle(), yMap.GetOffset(), destinations, destinationFirst.GetOffset(), destinationFirst.GetStride(), options), null);
     }
 
@@ -1892,7 +1892,7 @@ internal sealed class Short3Matrix : MatrixBase
     /// </summary>
     public void ApplyScalar(Short3Matrix destination, ExecutionOptions options)
     {
-        LastStatus = SignalInterop.Kernels.Geometry.Apply(NativeHandle4, Offset, Extent, new ArrayLayout2(Pitch, Stride), destination.GetNativeHandle(), destination.GetOffset(), destination.GetExtent(), new ArrayLayout2(destination.tyi(), destination.GetStride()), options);
+        LastStatus = SignalInterop.Kernels.Geometry.Apply(NativeHandle4, Offset, Extent, new ArrayLayout2(Pitch, Stride), destination.GetNativeHandle(), destination.GetOffset(), destination.GetExtent(), new ArrayLayout2(destination.GetRegionOrigin(), destination.GetStride()), options);
         NativeException3.Check(LastStatus, this);
     }
 
@@ -1904,6 +1904,6 @@ internal sealed class Short3Matrix : MatrixBase
     {
         BufferHandle[] sources = new BufferHandle[] { sourceFirst.GetNativeHandle(), sourceSecond.GetNativeHandle(), sourceThird.GetNativeHandle() };
         BufferHandle[] destinations = new BufferHandle[] { destinationFirst.GetNativeHandle(), destinationSecond.GetNativeHandle(), destinationThird.GetNativeHandle() };
-        NativeException3.Check(SignalInterop.Kernels.Geometry.ApplyPlanar(sources, sourceFirst.GetOffset(), sourceFirst.GetExtent(), new ArrayLayout2(sourceFirst.tyi(), sourceFirst.GetStride()), destinations, destinationFirst.GetOffset(), destinationFirst.GetExtent(), new ArrayLayout2(destinationFirst.tyi(), destinationFirst.GetStride()), options), null);
+        NativeException3.Check(SignalInterop.Kernels.Geometry.ApplyPlanar(sources, sourceFirst.GetOffset(), sourceFirst.GetExtent(), new ArrayLayout2(sourceFirst.GetRegionOrigin(), sourceFirst.GetStride()), destinations, destinationFirst.GetOffset(), destinationFirst.GetExtent(), new ArrayLayout2(destinationFirst.GetRegionOrigin(), destinationFirst.GetStride()), options), null);
     }
 }

@@ -1909,7 +1909,7 @@ internal sealed class Tensor : MatrixBase
     /// </summary>
     public void ResizeScaled(Tensor destination, double factorX, double factorY, double shiftX, double shiftY, ExecutionOptions interpolation)
     {
-        ArrayLayout2 sourceLayout = new ArrayLayout2(Pitch, Stride), destinationLayout = new ArrayLayout2(destination.tyi(), destination.GetStride());
+        ArrayLayout2 sourceLayout = new ArrayLayout2(Pitch, Stride), destinationLayout = new ArrayLayout2(destination.GetRegionOrigin(), destination.GetStride());
         LastStatus = SignalInterop.Kernels.ScaledResizing.Resize(NativeHandle4, Stride, Offset, sourceLayout, destination.GetNativeHandle(), destination.GetOffset(), destinationLayout, factorX, factorY, shiftX, shiftY, interpolation);
         NativeException3.Check(LastStatus, this);
     }
@@ -2144,7 +2144,7 @@ internal sealed class Tensor : MatrixBase
 
     public void ResizeScaledNoAlpha(Tensor destination, double factorX, double factorY, double shiftX, double shiftY, ExecutionOptions interpolation)
     {
-        ArrayLayout2 sourceLayout = new ArrayLayout2(Pitch, Stride), destinationLayout = new ArrayLayout2(destination.tyi(), destination.GetStride());
+        ArrayLayout2 sourceLayout = new ArrayLayout2(Pitch, Stride), destinationLayout = new ArrayLayout2(destination.GetRegionOrigin(), destination.GetStride());
         LastStatus = SignalInterop.Kernels.ScaledResizing.ResizeNoAlpha(NativeHandle4, Stride, Offset, sourceLayout, destination.GetNativeHandle(), destination.GetOffset(), destinationLayout, factorX, factorY, shiftX, shiftY, interpolation);
         NativeException3.Check(LastStatus, this);
     }
@@ -2292,8 +2292,8 @@ internal sealed class Tensor : MatrixBase
         // share one layout.
         BufferHandle[] sources = new BufferHandle[] { source0.GetNativeHandle(), source1.GetNativeHandle(), source2.GetNativeHandle(), source3.GetNativeHandle() };
         BufferHandle[] destinations = new BufferHandle[] { destination0.GetNativeHandle(), destination1.GetNativeHandle(), destination2.GetNativeHandle(), destination3.GetNativeHandle() };
-        ArrayLayout2 sourceLayout = new ArrayLayout2(source0.tyi(), source0.GetStride());
-        ArrayLayout2 destinationLayout = new ArrayLayout2(destination0.tyi(), destination0.GetStride());
+        ArrayLayout2 sourceLayout = new ArrayLayout2(source0.GetRegionOrigin(), source0.GetStride());
+        ArrayLayout2 destinationLayout = new ArrayLayout2(destination0.GetRegionOrigin(), destination0.GetStride());
         NativeException3.Check(SignalInterop.Kernels.ScaledResizing.ResizePlanes(sources, source0.GetStride(), source0.GetOffset(), sourceLayout, destinations, destination0.GetOffset(),
                           destinationLayout, factorX, factorY, shiftX, shiftY, interpolation), null);
     }
@@ -2304,7 +2304,7 @@ internal sealed class Tensor : MatrixBase
         // Sources use their native handles, while destinations use base pointers.
         BufferHandle[] sources = new BufferHandle[] { source0.GetNativeHandle(), source1.GetNativeHandle(), source2.GetNativeHandle(), source3.GetNativeHandle() };
         BufferHandle[] destinations = new BufferHandle[] { destination0.GetBasePointer(), destination1.GetBasePointer(), destination2.GetBasePointer(), destination3.GetBasePointer() };
-        ArrayLayout2 sourceLayout = new ArrayLayout2(source0.tyi(), source0.GetStride());
+        ArrayLayout2 sourceLayout = new ArrayLayout2(source0.GetRegionOrigin(), source0.GetStride());
         NativeException3.Check(SignalInterop.Kernels.Remapping.RemapPlanes(sources, source0.GetStride(), source0.GetOffset(), sourceLayout, mapX.GetBasePointer(),
                           mapX.GetOffset(), mapY.GetBasePointer(), mapY.GetOffset(), destinations,
                           destination0.GetOffset(), destination0.GetStride(), interpolation), null);
@@ -2961,14 +2961,14 @@ internal sealed class Tensor : MatrixBase
         // The output size comes from the destination's extent, so the scale follows from the two
         // sizes. Both sides pass their own pitch and stride.
         LastStatus = SignalInterop.Kernels.Geometry.Apply(NativeHandle4, Offset, Extent, new ArrayLayout2(Pitch, Stride), destination.GetNativeHandle(),
-                           destination.GetOffset(), destination.GetExtent(), new ArrayLayout2(destination.tyi(), destination.GetStride()), interpolation);
+                           destination.GetOffset(), destination.GetExtent(), new ArrayLayout2(destination.GetRegionOrigin(), destination.GetStride()), interpolation);
         NativeException3.Check(LastStatus, this);
     }
 
     public void ResizeNoAlpha(Tensor destination, ExecutionOptions interpolation)
     {
         LastStatus = SignalInterop.Kernels.Geometry.ApplyNoAlpha(NativeHandle4, Offset, Extent, new ArrayLayout2(Pitch, Stride), destination.GetNativeHandle(),
-                           destination.GetOffset(), destination.GetExtent(), new ArrayLayout2(destination.tyi(), destination.GetStride()), interpolation);
+                           destination.GetOffset(), destination.GetExtent(), new ArrayLayout2(destination.GetRegionOrigin(), destination.GetStride()), interpolation);
         NativeException3.Check(LastStatus, this);
     }
 
@@ -2978,8 +2978,8 @@ internal sealed class Tensor : MatrixBase
         // Plane-wise resize. Each side's layout and offset come from its plane 0.
         BufferHandle[] sources = new BufferHandle[] { source0.GetNativeHandle(), source1.GetNativeHandle(), source2.GetNativeHandle(), source3.GetNativeHandle() };
         BufferHandle[] destinations = new BufferHandle[] { destination0.GetNativeHandle(), destination1.GetNativeHandle(), destination2.GetNativeHandle(), destination3.GetNativeHandle() };
-        NativeException3.Check(SignalInterop.Kernels.Geometry.ResizePlanes(sources, source0.GetOffset(), source0.GetExtent(), new ArrayLayout2(source0.tyi(), source0.GetStride()),
-                          destinations, destination0.GetOffset(), destination0.GetExtent(), new ArrayLayout2(destination0.tyi(),
+        NativeException3.Check(SignalInterop.Kernels.Geometry.ResizePlanes(sources, source0.GetOffset(), source0.GetExtent(), new ArrayLayout2(source0.GetRegionOrigin(), source0.GetStride()),
+                          destinations, destination0.GetOffset(), destination0.GetExtent(), new ArrayLayout2(destination0.GetRegionOrigin(),
                           destination0.GetStride()), interpolation), null);
     }
 }
