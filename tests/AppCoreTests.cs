@@ -3,7 +3,8 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using Xunit;
-using ResultCode = System.Data.SQLite.SQLiteErrorCode;
+using SQLiteErrorCode = System.Data.SQLite.SQLiteErrorCode;
+using System.Data.SQLite;
 
 // One test sets the process-wide shutdown flag, which would stop other classes' loops midway.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -110,17 +111,17 @@ public class AppCoreTests
     [Fact]
     public void DatabaseException_maps_a_result_code_to_its_message_and_HResult()
     {
-        var busy = new DatabaseException(ResultCode.Busy, "while saving");
+        var busy = new DatabaseException(SQLiteErrorCode.Busy, "while saving");
         Assert.Equal("database is locked" + Environment.NewLine + "while saving", busy.Message);
         Assert.Equal(5, busy.ErrorCode);
         Assert.Equal(unchecked((int)0x87AF00AA), busy.HResult);
 
         // An extended code (busy/recovery) keeps its own number but maps through its primary code.
-        var recovery = new DatabaseException((ResultCode)261, "x");
+        var recovery = new DatabaseException((SQLiteErrorCode)261, "x");
         Assert.Equal(261, recovery.ErrorCode);
         Assert.Equal(busy.HResult, recovery.HResult);
 
         // Done is a success code: its HResult has no failure bit.
-        Assert.Equal(0x07AF0065, new DatabaseException(ResultCode.Done, "x").HResult);
+        Assert.Equal(0x07AF0065, new DatabaseException(SQLiteErrorCode.Done, "x").HResult);
     }
 }

@@ -4,25 +4,26 @@ using System.Globalization;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Reflection;
+using System.Data.SQLite;
 
 [Serializable()]
 internal sealed class DatabaseException : DbException, ISerializable
 {
-    private ResultCode resultCode;
+    private SQLiteErrorCode resultCode;
 
     private DatabaseException(SerializationInfo info, StreamingContext context) : base(info, context)
     {
-        resultCode = (ResultCode)GetBaseCode(info.GetInt32("SqliteErrorCode"));
+        resultCode = (SQLiteErrorCode)GetBaseCode(info.GetInt32("SqliteErrorCode"));
         InitializeHResult();
     }
 
-    public DatabaseException(ResultCode code, string message) : base(FormatMessage(GetBaseCode(code), message))
+    public DatabaseException(SQLiteErrorCode code, string message) : base(FormatMessage(GetBaseCode(code), message))
     {
         resultCode = GetBaseCode(code);
         InitializeHResult();
     }
 
-    public DatabaseException(string message) : this(ResultCode.Unknown, message)
+    public DatabaseException(string message) : this(SQLiteErrorCode.Unknown, message)
     {
     }
 
@@ -46,7 +47,7 @@ internal sealed class DatabaseException : DbException, ISerializable
         base.GetObjectData(info, context);
     }
 
-    public ResultCode GetResultCode()
+    public SQLiteErrorCode GetResultCode()
     {
         return resultCode;
     }
@@ -93,9 +94,9 @@ internal sealed class DatabaseException : DbException, ISerializable
         return GetPrimaryCode(code);
     }
 
-    private static ResultCode GetBaseCode(ResultCode code)
+    private static SQLiteErrorCode GetBaseCode(SQLiteErrorCode code)
     {
-        return (ResultCode)GetBaseCode((int)code);
+        return (SQLiteErrorCode)GetBaseCode((int)code);
     }
 
     private static int GetPrimaryCode(int code)
@@ -103,75 +104,75 @@ internal sealed class DatabaseException : DbException, ISerializable
         return code & 65535;
     }
 
-    private static int? GetHResultFor(ResultCode code)
+    private static int? GetHResultFor(SQLiteErrorCode code)
     {
-        switch (code & ResultCode.NonExtendedMask)
+        switch (code & SQLiteErrorCode.NonExtendedMask)
         {
-            case ResultCode.Ok:
+            case SQLiteErrorCode.Ok:
                 return 0;
-            case ResultCode.Error:
+            case SQLiteErrorCode.Error:
                 return MakeHResult(31, false);
-            case ResultCode.Internal:
+            case SQLiteErrorCode.Internal:
                 return -2147418113;
-            case ResultCode.Perm:
+            case SQLiteErrorCode.Perm:
                 return MakeHResult(5, false);
-            case ResultCode.Abort:
+            case SQLiteErrorCode.Abort:
                 return -2147467260;
-            case ResultCode.Busy:
+            case SQLiteErrorCode.Busy:
                 return MakeHResult(170, false);
-            case ResultCode.Locked:
+            case SQLiteErrorCode.Locked:
                 return MakeHResult(212, false);
-            case ResultCode.NoMem:
+            case SQLiteErrorCode.NoMem:
                 return MakeHResult(14, false);
-            case ResultCode.ReadOnly:
+            case SQLiteErrorCode.ReadOnly:
                 return MakeHResult(6009, false);
-            case ResultCode.Interrupt:
+            case SQLiteErrorCode.Interrupt:
                 return MakeHResult(1223, false);
-            case ResultCode.IoErr:
+            case SQLiteErrorCode.IoErr:
                 return MakeHResult(1117, false);
-            case ResultCode.Corrupt:
+            case SQLiteErrorCode.Corrupt:
                 return MakeHResult(1358, false);
-            case ResultCode.NotFound:
+            case SQLiteErrorCode.NotFound:
                 return MakeHResult(50, false);
-            case ResultCode.Full:
+            case SQLiteErrorCode.Full:
                 return MakeHResult(112, false);
-            case ResultCode.CantOpen:
+            case SQLiteErrorCode.CantOpen:
                 return MakeHResult(1011, false);
-            case ResultCode.Protocol:
+            case SQLiteErrorCode.Protocol:
                 return MakeHResult(1460, false);
-            case ResultCode.Empty:
+            case SQLiteErrorCode.Empty:
                 return MakeHResult(4306, false);
-            case ResultCode.Schema:
+            case SQLiteErrorCode.Schema:
                 return MakeHResult(1931, false);
-            case ResultCode.TooBig:
+            case SQLiteErrorCode.TooBig:
                 return -2147317563;
-            case ResultCode.Constraint:
+            case SQLiteErrorCode.Constraint:
                 return MakeHResult(8239, false);
-            case ResultCode.Mismatch:
+            case SQLiteErrorCode.Mismatch:
                 return MakeHResult(1629, false);
-            case ResultCode.Misuse:
+            case SQLiteErrorCode.Misuse:
                 return MakeHResult(1609, false);
-            case ResultCode.NoLfs:
+            case SQLiteErrorCode.NoLfs:
                 return MakeHResult(1606, false);
-            case ResultCode.Auth:
+            case SQLiteErrorCode.Auth:
                 return MakeHResult(1935, false);
-            case ResultCode.Format:
+            case SQLiteErrorCode.Format:
                 return MakeHResult(11, false);
-            case ResultCode.Range:
+            case SQLiteErrorCode.Range:
                 return -2147316575;
-            case ResultCode.NotADb:
+            case SQLiteErrorCode.NotADb:
                 return MakeHResult(1392, false);
-            case ResultCode.Notice:
-            case ResultCode.Warning:
-            case ResultCode.Row:
-            case ResultCode.Done:
+            case SQLiteErrorCode.Notice:
+            case SQLiteErrorCode.Warning:
+            case SQLiteErrorCode.Row:
+            case SQLiteErrorCode.Done:
                 return MakeHResult((int)code, true);
             default:
                 return default(int?);
         }
     }
 
-    private static string GetErrorMessage(ResultCode code)
+    private static string GetErrorMessage(SQLiteErrorCode code)
     {
         BindingFlags flags = BindingFlags.InvokeMethod | BindingFlags.NonPublic | BindingFlags.Static;
         return typeof(ErrorNames).InvokeMember("GetStaticErrorMessage", flags, null, null, new object[]
@@ -180,7 +181,7 @@ internal sealed class DatabaseException : DbException, ISerializable
         }) as string;
     }
 
-    private static string FormatMessage(ResultCode code, string message)
+    private static string FormatMessage(SQLiteErrorCode code, string message)
     {
         return MessageFormatter.Format(CultureInfo.CurrentCulture, "{0}{1}{2}", new object[]
         {

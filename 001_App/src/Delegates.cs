@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Data.SQLite;
 
 /// <summary>
 /// Returns object, so any value-typed result comes back boxed and the caller must cast or unbox it.
@@ -11,7 +12,7 @@ internal delegate void ItemCallback(ItemOwner owner, int index, IntPtr data);
 /// <summary>
 /// The out parameter means every implementation must assign complete on every return path.
 /// </summary>
-internal delegate void FlagSetter(ValueConverter converter, CommandObject command, System.Data.SQLite.SQLiteConnectionFlags flags, ParameterObject parameter, string typeName, int index, object userData, out bool complete);
+internal delegate void FlagSetter(SQLiteConvert converter, SQLiteCommand command, System.Data.SQLite.SQLiteConnectionFlags flags, SQLiteParameter parameter, string typeName, int index, object userData, out bool complete);
 
 internal delegate void ArgsHandler(object sender, HandlerArgs args);
 
@@ -90,7 +91,7 @@ internal delegate void PropertyHandler(string name, object[] args, int flags, re
 /// <summary>
 /// The out parameter means every implementation must assign complete on every return path.
 /// </summary>
-internal delegate void ConnectionFlagHandler(ValueConverter converter, ReaderObject reader, System.Data.SQLite.SQLiteConnectionFlags flags, ReadArgs args, string typeName, int index, object userData, out bool complete);
+internal delegate void ConnectionFlagHandler(SQLiteConvert converter, SQLiteDataReader reader, System.Data.SQLite.SQLiteConnectionFlags flags, SQLiteReadEventArgs args, string typeName, int index, object userData, out bool complete);
 
 internal delegate object ValueSelector(string name, object value);
 

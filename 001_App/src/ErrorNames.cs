@@ -1,3 +1,4 @@
+using System.Data.SQLite;
 /// <summary>
 /// SQLite's own English text for each primary result code (as sqlite3_errstr gives it), used by
 /// DatabaseException when no native library is at hand.
@@ -40,7 +41,7 @@ internal static class ErrorNames
     /// <summary>
     /// Called through reflection by name; the extended bits of the code are ignored.
     /// </summary>
-    private static string GetStaticErrorMessage(ResultCode code)
+    private static string GetStaticErrorMessage(SQLiteErrorCode code)
     {
         int primary = (int)code & 255;
         switch (primary)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Data.SQLite;
 
 /// <summary>
 /// Public, unlike most contracts here, so types outside this assembly can implement it.
@@ -123,7 +124,7 @@ public interface IRetryable
 }
 
 /// <summary>
-/// Most operations report through ResultCode rather than exceptions, so callers must check every
+/// Most operations report through SQLiteErrorCode rather than exceptions, so callers must check every
 /// returned code.
 /// </summary>
 internal interface IDeviceNode
@@ -134,35 +135,35 @@ internal interface IDeviceNode
     /// The record and error arguments are passed by ref so the callee can fill them in; error is
     /// meaningful only when the result reports failure.
     /// </summary>
-    ResultCode Open(WorkContext context, IntPtr handle, string[] options, ref DisposableRecord record, ref string error);
-    ResultCode Create(WorkContext context, IntPtr handle, string[] options, ref DisposableRecord record, ref string error);
-    ResultCode SetTag(DisposableRecord record, Tag tag);
-    ResultCode Close(DisposableRecord record);
-    ResultCode Begin(DisposableRecord record);
-    ResultCode Prepare(DisposableRecord record, ref StatementHandle statement);
-    ResultCode Step(StatementHandle statement);
-    ResultCode Bind(StatementHandle statement, int index, string name, RowData[] rows);
-    ResultCode FinalizeStatement(StatementHandle statement);
+    SQLiteErrorCode Open(WorkContext context, IntPtr handle, string[] options, ref DisposableRecord record, ref string error);
+    SQLiteErrorCode Create(WorkContext context, IntPtr handle, string[] options, ref DisposableRecord record, ref string error);
+    SQLiteErrorCode SetTag(DisposableRecord record, Tag tag);
+    SQLiteErrorCode Close(DisposableRecord record);
+    SQLiteErrorCode Begin(DisposableRecord record);
+    SQLiteErrorCode Prepare(DisposableRecord record, ref StatementHandle statement);
+    SQLiteErrorCode Step(StatementHandle statement);
+    SQLiteErrorCode Bind(StatementHandle statement, int index, string name, RowData[] rows);
+    SQLiteErrorCode FinalizeStatement(StatementHandle statement);
     bool IsBusy(StatementHandle statement);
-    ResultCode SetOption(StatementHandle statement, BindFlags flags, int value);
+    SQLiteErrorCode SetOption(StatementHandle statement, BindFlags flags, int value);
     /// <summary>
     /// The change count comes back through the ref argument, not the return value.
     /// </summary>
-    ResultCode GetChanges(StatementHandle statement, ref long changes);
-    ResultCode Execute(DisposableRecord record, RowData[] rows, ref long changes);
-    ResultCode Commit(DisposableRecord record);
-    ResultCode Rollback(DisposableRecord record);
-    ResultCode Sync(DisposableRecord record);
-    ResultCode Reset(DisposableRecord record);
+    SQLiteErrorCode GetChanges(StatementHandle statement, ref long changes);
+    SQLiteErrorCode Execute(DisposableRecord record, RowData[] rows, ref long changes);
+    SQLiteErrorCode Commit(DisposableRecord record);
+    SQLiteErrorCode Rollback(DisposableRecord record);
+    SQLiteErrorCode Sync(DisposableRecord record);
+    SQLiteErrorCode Reset(DisposableRecord record);
     /// <summary>
     /// Reports success as a bool. The component and handle are outputs through ref and should be
     /// read only when it returns true.
     /// </summary>
     bool TryGetComponent(DisposableRecord record, int index, string name, ref ComponentBase component, ref IntPtr handle);
-    ResultCode SetThird(DisposableRecord record, string value);
-    ResultCode SetTimeout(DisposableRecord record, int value);
-    ResultCode SetLimit(DisposableRecord record, int value);
-    ResultCode SetMode(DisposableRecord record, int value);
+    SQLiteErrorCode SetThird(DisposableRecord record, string value);
+    SQLiteErrorCode SetTimeout(DisposableRecord record, int value);
+    SQLiteErrorCode SetLimit(DisposableRecord record, int value);
+    SQLiteErrorCode SetMode(DisposableRecord record, int value);
 }
 
 /// <summary>
@@ -226,32 +227,32 @@ internal interface IStateSource
 /// </summary>
 internal interface INativeHandle
 {
-    ResultCode CreateBuffer(IntPtr context, IntPtr flags, int size, IntPtr host, ref IntPtr buffer, ref IntPtr error);
-    ResultCode CreateImage(IntPtr context, IntPtr flags, int size, IntPtr host, ref IntPtr image, ref IntPtr error);
-    ResultCode Retain(IntPtr handle, IntPtr target);
-    ResultCode Release(IntPtr handle);
-    ResultCode Flush(IntPtr handle);
-    ResultCode GetInfo(IntPtr handle, ref IntPtr info);
-    ResultCode Finish(IntPtr handle);
-    ResultCode EnqueueRead(IntPtr queue, int blocking, IntPtr buffer, int size, IntPtr target);
-    ResultCode Wait(IntPtr handle);
+    SQLiteErrorCode CreateBuffer(IntPtr context, IntPtr flags, int size, IntPtr host, ref IntPtr buffer, ref IntPtr error);
+    SQLiteErrorCode CreateImage(IntPtr context, IntPtr flags, int size, IntPtr host, ref IntPtr image, ref IntPtr error);
+    SQLiteErrorCode Retain(IntPtr handle, IntPtr target);
+    SQLiteErrorCode Release(IntPtr handle);
+    SQLiteErrorCode Flush(IntPtr handle);
+    SQLiteErrorCode GetInfo(IntPtr handle, ref IntPtr info);
+    SQLiteErrorCode Finish(IntPtr handle);
+    SQLiteErrorCode EnqueueRead(IntPtr queue, int blocking, IntPtr buffer, int size, IntPtr target);
+    SQLiteErrorCode Wait(IntPtr handle);
     int GetStatus(IntPtr handle);
-    ResultCode SetArg(IntPtr kernel, IntPtr value, int index);
-    ResultCode GetSize(IntPtr handle, ref long size);
-    ResultCode GetProfile(IntPtr handle, int kind, IntPtr info, ref long value);
-    ResultCode Map(IntPtr handle);
-    ResultCode Unmap(IntPtr handle);
-    ResultCode Lock(IntPtr handle);
-    ResultCode Unlock(IntPtr handle);
+    SQLiteErrorCode SetArg(IntPtr kernel, IntPtr value, int index);
+    SQLiteErrorCode GetSize(IntPtr handle, ref long size);
+    SQLiteErrorCode GetProfile(IntPtr handle, int kind, IntPtr info, ref long value);
+    SQLiteErrorCode Map(IntPtr handle);
+    SQLiteErrorCode Unmap(IntPtr handle);
+    SQLiteErrorCode Lock(IntPtr handle);
+    SQLiteErrorCode Unlock(IntPtr handle);
     /// <summary>
     /// The callback is passed by ref, and native code may call it later. The delegate must be kept
     /// referenced until then.
     /// </summary>
     int Build(IntPtr program, int count, IntPtr devices, ref NativeVisitor callback, ref IntPtr userData);
-    ResultCode Bind(IntPtr handle, IntPtr target);
-    ResultCode Resize(IntPtr handle, int size);
-    ResultCode Pin(IntPtr handle, int size);
-    ResultCode Unpin(IntPtr handle, int size);
+    SQLiteErrorCode Bind(IntPtr handle, IntPtr target);
+    SQLiteErrorCode Resize(IntPtr handle, int size);
+    SQLiteErrorCode Pin(IntPtr handle, int size);
+    SQLiteErrorCode Unpin(IntPtr handle, int size);
 }
 
 internal interface ITransformerAsync

@@ -648,27 +648,27 @@ internal sealed class Descriptor : MatrixBase
         /// The lettered filters differ only in which native kernel they call, and mode is passed
         /// through unchanged.
         /// </summary>
-        public void ApplyFilterA(ArrayDescriptorB source, qj mode)
+        public void ApplyFilterA(ArrayDescriptorB source, MaskSize mode)
         {
             this.LastStatus = SignalInterop.Kernels.ck.cae(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
-        public void ApplyFilterB(ArrayDescriptorB source, qj mode)
+        public void ApplyFilterB(ArrayDescriptorB source, MaskSize mode)
         {
             this.LastStatus = SignalInterop.Kernels.ck.cah(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
-        public void ApplyFilterC(ArrayDescriptorB source, qj mode)
+        public void ApplyFilterC(ArrayDescriptorB source, MaskSize mode)
         {
             this.LastStatus = SignalInterop.Kernels.ck.cak(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
-        public void ApplyFilterD(ArrayDescriptorB source, qj mode)
+        public void ApplyFilterD(ArrayDescriptorB source, MaskSize mode)
         {
             this.LastStatus = SignalInterop.Kernels.ck.can(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
-        public void ApplyFilterE(ArrayDescriptorB source, qj mode)
+        public void ApplyFilterE(ArrayDescriptorB source, MaskSize mode)
         {
             this.LastStatus = SignalInterop.Kernels.ck.caq(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
             NativeException3.ThrowOnError(this.LastStatus, this);
@@ -686,7 +686,7 @@ internal sealed class Descriptor : MatrixBase
         /// <summary>
         /// This overload of ApplyFilterG also forwards a mode.
         /// </summary>
-        public void ApplyFilterG(ArrayDescriptorB source, qj mode)
+        public void ApplyFilterG(ArrayDescriptorB source, MaskSize mode)
         {
             this.LastStatus = SignalInterop.Kernels.ck.cbf(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
             NativeException3.ThrowOnError(this.LastStatus, this);
@@ -961,27 +961,27 @@ internal sealed class Descriptor : MatrixBase
         /// <summary>
         /// Border filters with a mode; both mode and borderMode are forwarded unchanged.
         /// </summary>
-        public void BorderFilterC(ArrayDescriptorB source, qj mode, Flags2 borderMode)
+        public void BorderFilterC(ArrayDescriptorB source, MaskSize mode, Flags2 borderMode)
         {
             this.LastStatus = SignalInterop.Kernels.hs.eux(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), mode, borderMode);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
-        public void BorderFilterD(ArrayDescriptorB source, qj mode, Flags2 borderMode)
+        public void BorderFilterD(ArrayDescriptorB source, MaskSize mode, Flags2 borderMode)
         {
             this.LastStatus = SignalInterop.Kernels.fi.dob(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), mode, borderMode);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
-        public void BorderFilterE(ArrayDescriptorB source, qj mode, Flags2 borderMode)
+        public void BorderFilterE(ArrayDescriptorB source, MaskSize mode, Flags2 borderMode)
         {
             this.LastStatus = SignalInterop.Kernels.gu.eeq(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), mode, borderMode);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
-        public void BorderFilterF(ArrayDescriptorB source, qj mode, Flags2 borderMode)
+        public void BorderFilterF(ArrayDescriptorB source, MaskSize mode, Flags2 borderMode)
         {
             this.LastStatus = SignalInterop.Kernels.bk.bqn(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), mode, borderMode);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
-        public void BorderFilterG(ArrayDescriptorB source, qj mode, Flags2 borderMode)
+        public void BorderFilterG(ArrayDescriptorB source, MaskSize mode, Flags2 borderMode)
         {
             this.LastStatus = SignalInterop.Kernels.cy.ckl(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), mode, borderMode);
             NativeException3.ThrowOnError(this.LastStatus, this);

@@ -196,7 +196,7 @@ internal static class DeviceApi
     internal static class bbq
     {
         [DllImport(DriverLibrary, EntryPoint = "cuMemHostRegister_v2")]
-        public static extern CudaResult poj(IntPtr p, NativeSize byteSize, adv flags);
+        public static extern CudaResult poj(IntPtr p, NativeSize byteSize, AllocationFlags flags);
 
         [DllImport(DriverLibrary, EntryPoint = "cuMemHostGetDevicePointer_v2")]
         public static extern CudaResult poj(ref BufferHandle pdptr, IntPtr p, int flags);

@@ -283,7 +283,7 @@ internal sealed class NativeItemBuffer : IDisposable
     /// Registers the whole block, length times element size, with the given flags; the resident
     /// flag is set only after a zero result code, so a failed Lock leaves nothing to undo.
     /// </summary>
-    public void Lock(adv flags)
+    public void Lock(AllocationFlags flags)
     {
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
@@ -548,7 +548,7 @@ internal sealed class NativeSecondBuffer : IDisposable
     /// <summary>
     /// The resident flag changes only after a zero result code.
     /// </summary>
-    public void Lock(adv flags)
+    public void Lock(AllocationFlags flags)
     {
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
@@ -809,7 +809,7 @@ internal sealed class NativeThirdBuffer : IDisposable
     /// <summary>
     /// The resident flag changes only after a zero result code.
     /// </summary>
-    public void Lock(adv flags)
+    public void Lock(AllocationFlags flags)
     {
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
@@ -1070,7 +1070,7 @@ internal sealed class NativeInt64Buffer : IDisposable
     /// <summary>
     /// The resident flag changes only after a zero result code.
     /// </summary>
-    public void Lock(adv flags)
+    public void Lock(AllocationFlags flags)
     {
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());

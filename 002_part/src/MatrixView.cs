@@ -2413,21 +2413,21 @@ internal sealed class MatrixView : MatrixBase {
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
-	/// The qj argument picks the mask size for the fixed filter.
+	/// The MaskSize argument picks the mask size for the fixed filter.
 	/// </summary>
-	public void mta(MatrixView source, qj maskSize) {
+	public void mta(MatrixView source, MaskSize maskSize) {
 		LastStatus = Kernels.ck.cau(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, qj maskSize) {
+	public void mtb(MatrixView source, MaskSize maskSize) {
 		LastStatus = Kernels.ck.cbi(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView source, qj maskSize) {
+	public void mtc(MatrixView source, MaskSize maskSize) {
 		LastStatus = Kernels.ck.cby(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView source, qj maskSize) {
+	public void mtd(MatrixView source, MaskSize maskSize) {
 		LastStatus = Kernels.ck.cco(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -2904,19 +2904,19 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.ck.ccu(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(MatrixView source, qj maskSize) {
+	public void mte(MatrixView source, MaskSize maskSize) {
 		LastStatus = Kernels.ck.cav(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(MatrixView source, qj maskSize) {
+	public void mtf(MatrixView source, MaskSize maskSize) {
 		LastStatus = Kernels.ck.cbj(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtg(MatrixView source, qj maskSize) {
+	public void mtg(MatrixView source, MaskSize maskSize) {
 		LastStatus = Kernels.ck.cbz(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mth(MatrixView source, qj maskSize) {
+	public void mth(MatrixView source, MaskSize maskSize) {
 		LastStatus = Kernels.ck.ccp(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -3699,11 +3699,11 @@ internal sealed class MatrixView : MatrixBase {
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mta(MatrixView source, qj maskSize, Flags2 flags) {
+	public void mta(MatrixView source, MaskSize maskSize, Flags2 flags) {
 		LastStatus = Kernels.he.emn(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, qj maskSize, Flags2 flags) {
+	public void mtb(MatrixView source, MaskSize maskSize, Flags2 flags) {
 		LastStatus = Kernels.he.emo(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -3795,27 +3795,27 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.ck.cbq(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView source, qj maskSize, Flags2 flags) {
+	public void mtc(MatrixView source, MaskSize maskSize, Flags2 flags) {
 		LastStatus = Kernels.ck.caf(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView source, qj maskSize, Flags2 flags) {
+	public void mtd(MatrixView source, MaskSize maskSize, Flags2 flags) {
 		LastStatus = Kernels.ck.cag(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(MatrixView source, qj maskSize, Flags2 flags) {
+	public void mte(MatrixView source, MaskSize maskSize, Flags2 flags) {
 		LastStatus = Kernels.ck.cat(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(MatrixView source, qj maskSize, Flags2 flags) {
+	public void mtf(MatrixView source, MaskSize maskSize, Flags2 flags) {
 		LastStatus = Kernels.ck.cau(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtg(MatrixView source, qj maskSize, Flags2 flags) {
+	public void mtg(MatrixView source, MaskSize maskSize, Flags2 flags) {
 		LastStatus = Kernels.ck.cbj(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mth(MatrixView source, qj maskSize, Flags2 flags) {
+	public void mth(MatrixView source, MaskSize maskSize, Flags2 flags) {
 		LastStatus = Kernels.ck.cbk(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}

@@ -304,7 +304,7 @@ internal sealed class NativeBuffer : System.IDisposable
 		return handle;
 	}
 
-	public void Register(adv flags)
+	public void Register(AllocationFlags flags)
 	{
 		if (disposed)
 		{

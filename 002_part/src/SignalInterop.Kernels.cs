@@ -4283,7 +4283,7 @@ internal static partial class SignalInterop
         {
             /// <summary>Called from Descriptor.cs:981.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibk_bqn_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bqn(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, qj mode, Flags2 borderMode);
+            public static extern ErrorInfo bqn(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, MaskSize mode, Flags2 borderMode);
         }
 
         public static partial class bl
@@ -4568,7 +4568,7 @@ internal static partial class SignalInterop
         {
             /// <summary>Called from Descriptor.cs:653.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cae_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cae(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj mode);
+            public static extern ErrorInfo cae(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
 
             /// <summary>Called from MatrixView.cs:2392.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_caf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
@@ -4580,7 +4580,7 @@ internal static partial class SignalInterop
 
             /// <summary>Called from MatrixView.cs:3799.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_caf_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo caf(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj maskSize, Flags2 flags);
+            public static extern ErrorInfo caf(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
 
             /// <summary>Called from MatrixView.cs:3836.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_caf_8u_C4R_4", CallingConvention = CallingConvention.Cdecl)]
@@ -4604,7 +4604,7 @@ internal static partial class SignalInterop
 
             /// <summary>Called from MatrixView.cs:3803.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cag_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cag(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj maskSize, Flags2 flags);
+            public static extern ErrorInfo cag(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
 
             /// <summary>Called from MatrixView.cs:3842.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cag_8u_C4R_4", CallingConvention = CallingConvention.Cdecl)]
@@ -4620,19 +4620,19 @@ internal static partial class SignalInterop
 
             /// <summary>Called from Descriptor.cs:658.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cah_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cah(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj mode);
+            public static extern ErrorInfo cah(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
 
             /// <summary>Called from Descriptor.cs:663.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cak_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cak(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj mode);
+            public static extern ErrorInfo cak(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
 
             /// <summary>Called from Descriptor.cs:668.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_can_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo can(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj mode);
+            public static extern ErrorInfo can(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
 
             /// <summary>Called from Descriptor.cs:673.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_caq_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo caq(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj mode);
+            public static extern ErrorInfo caq(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
 
             /// <summary>Called from MatrixView.cs:2396.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_car_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
@@ -4652,19 +4652,19 @@ internal static partial class SignalInterop
 
             /// <summary>Called from MatrixView.cs:3807.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cat_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cat(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj maskSize, Flags2 flags);
+            public static extern ErrorInfo cat(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
 
             /// <summary>Called from MatrixView.cs:2419.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cau_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cau(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj maskSize);
+            public static extern ErrorInfo cau(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
 
             /// <summary>Called from MatrixView.cs:3811.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cau_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cau(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj maskSize, Flags2 flags);
+            public static extern ErrorInfo cau(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
 
             /// <summary>Called from MatrixView.cs:2908.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cav_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cav(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj maskSize);
+            public static extern ErrorInfo cav(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
 
             /// <summary>Called from Descriptor.cs:678.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbc_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
@@ -4684,11 +4684,11 @@ internal static partial class SignalInterop
 
             /// <summary>Called from Descriptor.cs:691.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbf_8s_C1R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj mode);
+            public static extern ErrorInfo cbf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
 
             /// <summary>Called from MatrixView.cs:2423.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbi_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbi(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj maskSize);
+            public static extern ErrorInfo cbi(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
 
             /// <summary>Called from MatrixView.cs:2400.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbj_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
@@ -4696,11 +4696,11 @@ internal static partial class SignalInterop
 
             /// <summary>Called from MatrixView.cs:2912.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbj_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbj(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj maskSize);
+            public static extern ErrorInfo cbj(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
 
             /// <summary>Called from MatrixView.cs:3815.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbj_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbj(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj maskSize, Flags2 flags);
+            public static extern ErrorInfo cbj(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
 
             /// <summary>Called from MatrixView.cs:2892.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbk_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
@@ -4708,7 +4708,7 @@ internal static partial class SignalInterop
 
             /// <summary>Called from MatrixView.cs:3819.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbk_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbk(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj maskSize, Flags2 flags);
+            public static extern ErrorInfo cbk(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
 
             /// <summary>Called from MatrixView.cs:3791.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbp_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
@@ -4728,11 +4728,11 @@ internal static partial class SignalInterop
 
             /// <summary>Called from MatrixView.cs:2427.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cby_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cby(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj maskSize);
+            public static extern ErrorInfo cby(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
 
             /// <summary>Called from MatrixView.cs:2916.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbz(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj maskSize);
+            public static extern ErrorInfo cbz(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
 
             /// <summary>Called from MatrixView.cs:3823.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_ccb_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
@@ -4752,11 +4752,11 @@ internal static partial class SignalInterop
 
             /// <summary>Called from MatrixView.cs:2431.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cco_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cco(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj maskSize);
+            public static extern ErrorInfo cco(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
 
             /// <summary>Called from MatrixView.cs:2920.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_ccp_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ccp(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, qj maskSize);
+            public static extern ErrorInfo ccp(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
 
             /// <summary>Called from MatrixView.cs:2412.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cct_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
@@ -4946,7 +4946,7 @@ internal static partial class SignalInterop
         {
             /// <summary>Called from Descriptor.cs:986.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicy_ckl_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ckl(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, qj mode, Flags2 borderMode);
+            public static extern ErrorInfo ckl(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, MaskSize mode, Flags2 borderMode);
         }
 
         public static partial class cz
@@ -5713,7 +5713,7 @@ internal static partial class SignalInterop
         {
             /// <summary>Called from Descriptor.cs:971.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifi_dob_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dob(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, qj mode, Flags2 borderMode);
+            public static extern ErrorInfo dob(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, MaskSize mode, Flags2 borderMode);
 
             /// <summary>Called from MatrixView.cs:3566.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifi_doc_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
@@ -6204,7 +6204,7 @@ internal static partial class SignalInterop
         {
             /// <summary>Called from Descriptor.cs:976.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigu_eeq_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eeq(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, qj mode, Flags2 borderMode);
+            public static extern ErrorInfo eeq(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, MaskSize mode, Flags2 borderMode);
         }
 
         public static partial class gv
@@ -6600,7 +6600,7 @@ internal static partial class SignalInterop
         {
             /// <summary>Called from MatrixView.cs:3703.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihe_emn_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo emn(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, qj maskSize, Flags2 flags);
+            public static extern ErrorInfo emn(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, MaskSize maskSize, Flags2 flags);
 
             /// <summary>Called from MatrixView.cs:3869.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihe_emn_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
@@ -6608,7 +6608,7 @@ internal static partial class SignalInterop
 
             /// <summary>Called from MatrixView.cs:3707.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihe_emo_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo emo(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, qj maskSize, Flags2 flags);
+            public static extern ErrorInfo emo(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, MaskSize maskSize, Flags2 flags);
 
             /// <summary>Called from MatrixView.cs:3877.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihe_emo_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
@@ -6872,7 +6872,7 @@ internal static partial class SignalInterop
         {
             /// <summary>Called from Descriptor.cs:966.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihs_eux_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eux(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, qj mode, Flags2 borderMode);
+            public static extern ErrorInfo eux(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, MaskSize mode, Flags2 borderMode);
 
             /// <summary>Called from MatrixView.cs:3562.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihs_euz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
