@@ -203,7 +203,7 @@ internal struct SByteVector3 : IArithmetic
     }
 
     // 获取当前实例的非托管大小。
-    public uint gxp()
+    public uint InstanceSize()
     {
         // Marshal.SizeOf on the boxed instance gives the same size as GetSize for this struct.
         return (uint)System.Runtime.InteropServices.Marshal.SizeOf(this);
@@ -409,7 +409,7 @@ internal struct DoubleScalar : IArithmetic
     }
 
     // 获取当前实例的非托管大小。
-    public uint gxp()
+    public uint InstanceSize()
     {
         return (uint)System.Runtime.InteropServices.Marshal.SizeOf(this);
     }
@@ -745,7 +745,7 @@ internal struct BufferHandle
         InfoValue info = default(InfoValue);
         // Each query passes a numeric attribute selector; a non-zero driver result becomes a
         // CudaException, and the value is returned only on success.
-        var result = DeviceApi.bbq.poj(ref info, (ApiFunction)1, this);
+        var result = DeviceApi.HostMemoryAndPointerAttributes.PointerGetAttribute(ref info, (ApiFunction)1, this);
         if ((int)result != 0)
         {
             throw new CudaException(result);
@@ -757,7 +757,7 @@ internal struct BufferHandle
     public NativeUInt GetUInt32Info()
     {
         NativeUInt info = (NativeUInt)0u;
-        var result = DeviceApi.bbq.poj(ref info, (ApiFunction)2, this);
+        var result = DeviceApi.HostMemoryAndPointerAttributes.PointerGetAttribute(ref info, (ApiFunction)2, this);
         if ((int)result != 0)
         {
             throw new CudaException(result);
@@ -769,7 +769,7 @@ internal struct BufferHandle
     public BufferHandle GetHandleInfo()
     {
         var info = default(BufferHandle);
-        var result = DeviceApi.bbq.poj(ref info, (ApiFunction)3, this);
+        var result = DeviceApi.HostMemoryAndPointerAttributes.PointerGetAttribute(ref info, (ApiFunction)3, this);
         if ((int)result != 0)
         {
             throw new CudaException(result);
@@ -781,7 +781,7 @@ internal struct BufferHandle
     public nint GetIntPtrInfo()
     {
         var info = default(nint);
-        var result = DeviceApi.bbq.poj(ref info, (ApiFunction)4, this);
+        var result = DeviceApi.HostMemoryAndPointerAttributes.PointerGetAttribute(ref info, (ApiFunction)4, this);
         if ((int)result != 0)
         {
             throw new CudaException(result);
@@ -793,7 +793,7 @@ internal struct BufferHandle
     public NativeEnum GetEnumInfo()
     {
         var info = default(NativeEnum);
-        var result = DeviceApi.bbq.poj(ref info, (ApiFunction)5, this);
+        var result = DeviceApi.HostMemoryAndPointerAttributes.PointerGetAttribute(ref info, (ApiFunction)5, this);
         if ((int)result != 0)
         {
             throw new CudaException(result);
@@ -806,7 +806,7 @@ internal struct BufferHandle
     {
         // The driver writes an int here; any non-zero value reads as true.
         var info = 0;
-        var result = DeviceApi.bbq.poj(ref info, (ApiFunction)6, this);
+        var result = DeviceApi.HostMemoryAndPointerAttributes.PointerGetAttribute(ref info, (ApiFunction)6, this);
         if ((int)result != 0)
         {
             throw new CudaException(result);
@@ -819,7 +819,7 @@ internal struct BufferHandle
     {
         // True is written as 1 and false as 0 for the driver.
         int info = value ? 1 : 0;
-        var result = DeviceApi.bbq.pok(ref info, (ApiFunction)6, this);
+        var result = DeviceApi.HostMemoryAndPointerAttributes.PointerSetAttribute(ref info, (ApiFunction)6, this);
         if ((int)result != 0)
         {
             throw new CudaException(result);
@@ -830,7 +830,7 @@ internal struct BufferHandle
     public ulong GetUInt64Info()
     {
         var info = 0uL;
-        var result = DeviceApi.bbq.poj(ref info, (ApiFunction)7, this);
+        var result = DeviceApi.HostMemoryAndPointerAttributes.PointerGetAttribute(ref info, (ApiFunction)7, this);
         if ((int)result != 0)
         {
             throw new CudaException(result);
@@ -842,7 +842,7 @@ internal struct BufferHandle
     public bool GetFlagInfo()
     {
         var info = 0;
-        var result = DeviceApi.bbq.poj(ref info, (ApiFunction)8, this);
+        var result = DeviceApi.HostMemoryAndPointerAttributes.PointerGetAttribute(ref info, (ApiFunction)8, this);
         if ((int)result != 0)
         {
             throw new CudaException(result);
@@ -882,7 +882,7 @@ internal sealed class MemoryBuffer : IDisposable
         // and in copies between arrays.
         descriptor.Flags = (uint)(int)flags;
         handle = default(ValueHolder);
-        result = DeviceApi.DriverApi.pnt(ref handle, ref descriptor);
+        result = DeviceApi.DriverApi.Array3DCreate(ref handle, ref descriptor);
         if ((int)result != 0)
         {
             throw new CudaException(result);
@@ -904,7 +904,7 @@ internal sealed class MemoryBuffer : IDisposable
         descriptor = default(ResultRecord);
         // Fills the descriptor by querying the existing handle, so the copy sizes below match the
         // real array.
-        result = DeviceApi.DriverApi.pnt(ref descriptor, this.handle);
+        result = DeviceApi.DriverApi.Array3DGetDescriptor(ref descriptor, this.handle);
         if ((int)result != 0)
         {
             throw new CudaException(result);
@@ -936,7 +936,7 @@ internal sealed class MemoryBuffer : IDisposable
             {
                 // Only a buffer that created its handle, or was given owned true, destroys it;
                 // wrapped handles are left to their owner.
-                result = DeviceApi.DriverApi.pnt(handle);
+                result = DeviceApi.DriverApi.ArrayDestroy(handle);
             }
             disposed = true;
         }
@@ -945,7 +945,7 @@ internal sealed class MemoryBuffer : IDisposable
     // 按给定参数执行复制。
     public void Copy(BasicRecord record)
     {
-        result = DeviceApi.bat.pmu(ref record);
+        result = DeviceApi.SynchronousCopies.Memcpy3D(ref record);
         if ((int)result != 0)
         {
             throw new CudaException(result);
@@ -967,7 +967,7 @@ internal sealed class MemoryBuffer : IDisposable
         // The byte count is the element count times the caller's element size, for example 256
         // elements of 4 bytes each gives 1024.
         record.ThirteenthPart = descriptor.FirstPart * elementSize;
-        result = DeviceApi.bat.pmu(ref record);
+        result = DeviceApi.SynchronousCopies.Memcpy3D(ref record);
         if ((int)result != 0)
         {
             throw new CudaException(result);
@@ -985,7 +985,7 @@ internal sealed class MemoryBuffer : IDisposable
         record.FifteenthPart = descriptor.ThirdPart;
         record.FourteenthPart = descriptor.SecondPart;
         record.ThirteenthPart = descriptor.FirstPart * elementSize;
-        result = DeviceApi.bat.pmu(ref record);
+        result = DeviceApi.SynchronousCopies.Memcpy3D(ref record);
         if ((int)result != 0)
         {
             throw new CudaException(result);
@@ -1010,7 +1010,7 @@ internal sealed class MemoryBuffer : IDisposable
             // The element size comes from Marshal.SizeOf(typeof(T)), so T must have a fixed
             // unmanaged layout, and the array must hold at least FirstPart elements.
             record.ThirteenthPart = descriptor.FirstPart * System.Runtime.InteropServices.Marshal.SizeOf(typeof(T));
-            result = DeviceApi.bat.pmu(ref record);
+            result = DeviceApi.SynchronousCopies.Memcpy3D(ref record);
         }
         finally
         {
@@ -1038,7 +1038,7 @@ internal sealed class MemoryBuffer : IDisposable
             record.FifteenthPart = descriptor.ThirdPart;
             record.FourteenthPart = descriptor.SecondPart;
             record.ThirteenthPart = descriptor.FirstPart * System.Runtime.InteropServices.Marshal.SizeOf(typeof(T));
-            result = DeviceApi.bat.pmu(ref record);
+            result = DeviceApi.SynchronousCopies.Memcpy3D(ref record);
         }
         finally
         {
@@ -1071,7 +1071,7 @@ internal sealed class MemoryBuffer : IDisposable
         record.FifteenthPart = descriptor.ThirdPart;
         record.FourteenthPart = descriptor.SecondPart;
         record.ThirteenthPart = descriptor.FirstPart * elementSize;
-        result = DeviceApi.bat.pmu(ref record);
+        result = DeviceApi.SynchronousCopies.Memcpy3D(ref record);
         if ((int)result != 0)
         {
             throw new CudaException(result);
@@ -1098,7 +1098,7 @@ internal sealed class MemoryBuffer : IDisposable
         record.FifteenthPart = descriptor.ThirdPart;
         record.FourteenthPart = descriptor.SecondPart;
         record.ThirteenthPart = descriptor.FirstPart * elementSize;
-        result = DeviceApi.bat.pmu(ref record);
+        result = DeviceApi.SynchronousCopies.Memcpy3D(ref record);
         if ((int)result != 0)
         {
             throw new CudaException(result);
@@ -1120,7 +1120,7 @@ internal sealed class MemoryBuffer : IDisposable
         // The byte count is the source's element count times lfy(Owner) times Flags, all taken
         // from the source descriptor; the destination's own layout is not consulted.
         record.ThirteenthPart = source.GetDescriptor().FirstPart * SizeCalculator.lfy(source.GetDescriptor().Owner) * source.GetDescriptor().Flags;
-        result = DeviceApi.bat.pmu(ref record);
+        result = DeviceApi.SynchronousCopies.Memcpy3D(ref record);
         if ((int)result != 0)
         {
             throw new CudaException(result);
@@ -1140,7 +1140,7 @@ internal sealed class MemoryBuffer : IDisposable
         // The destination descriptor sets the byte count here, the mirror of
         // CopyFrom(MemoryBuffer), which uses the source descriptor.
         record.ThirteenthPart = destination.GetDescriptor().FirstPart * SizeCalculator.lfy(destination.GetDescriptor().Owner) * destination.GetDescriptor().Flags;
-        result = DeviceApi.bat.pmu(ref record);
+        result = DeviceApi.SynchronousCopies.Memcpy3D(ref record);
         if ((int)result != 0)
         {
             throw new CudaException(result);

@@ -27,7 +27,7 @@ internal abstract class CudaArrayBase : IDisposable
         descriptor.SecondaryPart = height;
         descriptor.Flags = channels;
         handle = default(ValueHolder);
-        result = DeviceApi.DriverApi.pnt(ref handle, ref descriptor);
+        result = DeviceApi.DriverApi.ArrayCreate(ref handle, ref descriptor);
         if (result != CudaResult.Success)
         {
             throw new CudaException(result);
@@ -42,7 +42,7 @@ internal abstract class CudaArrayBase : IDisposable
     {
         this.handle = handle;
         descriptor = default(ObjectPair);
-        result = DeviceApi.DriverApi.pnt(ref descriptor, this.handle);
+        result = DeviceApi.DriverApi.ArrayGetDescriptor(ref descriptor, this.handle);
         if (result != CudaResult.Success)
         {
             throw new CudaException(result);
@@ -67,13 +67,13 @@ internal abstract class CudaArrayBase : IDisposable
         {
             if (owned)
             {
-                result = DeviceApi.DriverApi.pnt(handle);
+                result = DeviceApi.DriverApi.ArrayDestroy(handle);
             }
             disposed = true;
         }
     }
 
-    public ValueHolder tmo()
+    public ValueHolder GetArrayHandle()
     {
         return handle;
     }

@@ -201,7 +201,7 @@ internal sealed class CudaException : System.Exception, System.Runtime.Serializa
     private static string QueryErrorString(CudaResult error)
     {
         nint pstr = default(nint);
-        DeviceApi.ErrorInfoApi.poe(error, ref pstr);
+        DeviceApi.ErrorInfoApi.GetErrorString(error, ref pstr);
         return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(pstr);
     }
 
@@ -211,7 +211,7 @@ internal sealed class CudaException : System.Exception, System.Runtime.Serializa
     private static string QueryErrorName(CudaResult error)
     {
         nint pstr = default(nint);
-        DeviceApi.ErrorInfoApi.pod(error, ref pstr);
+        DeviceApi.ErrorInfoApi.GetErrorName(error, ref pstr);
         return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(pstr);
     }
 

@@ -39,31 +39,31 @@ internal static class DeviceApi
     /// <summary>
     /// Synchronous copies, each in the driver's own argument order (destination first).
     /// </summary>
-    internal static class bat
+    internal static class SynchronousCopies
     {
         [DllImport(DriverLibrary, EntryPoint = "cuMemcpyHtoD_v2")]
-        public static extern CudaResult pmu(BufferHandle dstDevice, IntPtr srcHost, NativeSize byteCount);
+        public static extern CudaResult MemcpyHtoD(BufferHandle dstDevice, IntPtr srcHost, NativeSize byteCount);
 
         [DllImport(DriverLibrary, EntryPoint = "cuMemcpyDtoH_v2")]
-        public static extern CudaResult pmu(IntPtr dstHost, BufferHandle srcDevice, NativeSize byteCount);
+        public static extern CudaResult MemcpyDtoH(IntPtr dstHost, BufferHandle srcDevice, NativeSize byteCount);
 
         [DllImport(DriverLibrary, EntryPoint = "cuMemcpyDtoD_v2")]
-        public static extern CudaResult pmu(BufferHandle dstDevice, BufferHandle srcDevice, NativeSize byteCount);
+        public static extern CudaResult MemcpyDtoD(BufferHandle dstDevice, BufferHandle srcDevice, NativeSize byteCount);
 
         [DllImport(DriverLibrary, EntryPoint = "cuMemcpyHtoA_v2")]
-        public static extern CudaResult pmu(ValueHolder dstArray, NativeSize dstOffset, IntPtr srcHost, NativeSize byteCount);
+        public static extern CudaResult MemcpyHtoA(ValueHolder dstArray, NativeSize dstOffset, IntPtr srcHost, NativeSize byteCount);
 
         [DllImport(DriverLibrary, EntryPoint = "cuMemcpyAtoH_v2")]
-        public static extern CudaResult pmu(IntPtr dstHost, ValueHolder srcArray, NativeSize srcOffset, NativeSize byteCount);
+        public static extern CudaResult MemcpyAtoH(IntPtr dstHost, ValueHolder srcArray, NativeSize srcOffset, NativeSize byteCount);
 
         [DllImport(DriverLibrary, EntryPoint = "cuMemcpyDtoA_v2")]
-        public static extern CudaResult pmu(ValueHolder dstArray, NativeSize dstOffset, BufferHandle srcDevice, NativeSize byteCount);
+        public static extern CudaResult MemcpyDtoA(ValueHolder dstArray, NativeSize dstOffset, BufferHandle srcDevice, NativeSize byteCount);
 
         [DllImport(DriverLibrary, EntryPoint = "cuMemcpyAtoD_v2")]
-        public static extern CudaResult pmu(BufferHandle dstDevice, ValueHolder srcArray, NativeSize srcOffset, NativeSize byteCount);
+        public static extern CudaResult MemcpyAtoD(BufferHandle dstDevice, ValueHolder srcArray, NativeSize srcOffset, NativeSize byteCount);
 
         [DllImport(DriverLibrary, EntryPoint = "cuMemcpy3D_v2")]
-        public static extern CudaResult pmu(ref BasicRecord pCopy);
+        public static extern CudaResult Memcpy3D(ref BasicRecord pCopy);
     }
 
     /// <summary>
@@ -94,46 +94,46 @@ internal static class DeviceApi
     internal static class DriverApi
     {
         [DllImport(DriverLibrary, EntryPoint = "cuArrayCreate_v2")]
-        public static extern CudaResult pnt(ref ValueHolder pHandle, ref ObjectPair pAllocateArray);
+        public static extern CudaResult ArrayCreate(ref ValueHolder pHandle, ref ObjectPair pAllocateArray);
 
         [DllImport(DriverLibrary, EntryPoint = "cuArrayGetDescriptor_v2")]
-        public static extern CudaResult pnt(ref ObjectPair pArrayDescriptor, ValueHolder hArray);
+        public static extern CudaResult ArrayGetDescriptor(ref ObjectPair pArrayDescriptor, ValueHolder hArray);
 
         [DllImport(DriverLibrary, EntryPoint = "cuArray3DCreate_v2")]
-        public static extern CudaResult pnt(ref ValueHolder pHandle, ref ResultRecord pAllocateArray);
+        public static extern CudaResult Array3DCreate(ref ValueHolder pHandle, ref ResultRecord pAllocateArray);
 
         [DllImport(DriverLibrary, EntryPoint = "cuArray3DGetDescriptor_v2")]
-        public static extern CudaResult pnt(ref ResultRecord pArrayDescriptor, ValueHolder hArray);
+        public static extern CudaResult Array3DGetDescriptor(ref ResultRecord pArrayDescriptor, ValueHolder hArray);
 
         [DllImport(DriverLibrary, EntryPoint = "cuMipmappedArrayCreate")]
-        public static extern CudaResult pnt(ref ConstantBinding pHandle, ref ResultRecord pMipmappedArrayDesc, uint numMipmapLevels);
+        public static extern CudaResult MipmappedArrayCreate(ref ConstantBinding pHandle, ref ResultRecord pMipmappedArrayDesc, uint numMipmapLevels);
 
         [DllImport(DriverLibrary, EntryPoint = "cuMipmappedArrayGetLevel")]
-        public static extern CudaResult pnt(ref ValueHolder pLevelArray, ConstantBinding hMipmappedArray, uint level);
+        public static extern CudaResult MipmappedArrayGetLevel(ref ValueHolder pLevelArray, ConstantBinding hMipmappedArray, uint level);
 
         [DllImport(DriverLibrary, EntryPoint = "cuMipmappedArrayDestroy")]
-        public static extern CudaResult pnt(ConstantBinding hMipmappedArray);
+        public static extern CudaResult MipmappedArrayDestroy(ConstantBinding hMipmappedArray);
 
         [DllImport(DriverLibrary, EntryPoint = "cuArrayDestroy")]
-        public static extern CudaResult pnt(ValueHolder hArray);
+        public static extern CudaResult ArrayDestroy(ValueHolder hArray);
     }
 
     /// <summary>
     /// Asynchronous copies queued on a stream, in the driver's argument order.
     /// </summary>
-    internal static class bas
+    internal static class AsynchronousCopies
     {
         [DllImport(DriverLibrary, EntryPoint = "cuMemcpyHtoDAsync_v2")]
-        public static extern CudaResult pms(BufferHandle dstDevice, IntPtr srcHost, NativeSize byteCount, Handle hStream);
+        public static extern CudaResult MemcpyHtoDAsync(BufferHandle dstDevice, IntPtr srcHost, NativeSize byteCount, Handle hStream);
 
         [DllImport(DriverLibrary, EntryPoint = "cuMemcpyDtoHAsync_v2")]
-        public static extern CudaResult pms(IntPtr dstHost, BufferHandle srcDevice, NativeSize byteCount, Handle hStream);
+        public static extern CudaResult MemcpyDtoHAsync(IntPtr dstHost, BufferHandle srcDevice, NativeSize byteCount, Handle hStream);
 
         [DllImport(DriverLibrary, EntryPoint = "cuMemcpyHtoAAsync_v2")]
-        public static extern CudaResult pms(ValueHolder dstArray, NativeSize dstOffset, IntPtr srcHost, NativeSize byteCount, Handle hStream);
+        public static extern CudaResult MemcpyHtoAAsync(ValueHolder dstArray, NativeSize dstOffset, IntPtr srcHost, NativeSize byteCount, Handle hStream);
 
         [DllImport(DriverLibrary, EntryPoint = "cuMemcpyAtoHAsync_v2")]
-        public static extern CudaResult pms(IntPtr dstHost, ValueHolder srcArray, NativeSize srcOffset, NativeSize byteCount, Handle hStream);
+        public static extern CudaResult MemcpyAtoHAsync(IntPtr dstHost, ValueHolder srcArray, NativeSize srcOffset, NativeSize byteCount, Handle hStream);
     }
 
     /// <summary>
@@ -193,40 +193,40 @@ internal static class DeviceApi
     /// <summary>
     /// Host memory registration and pointer attributes.
     /// </summary>
-    internal static class bbq
+    internal static class HostMemoryAndPointerAttributes
     {
         [DllImport(DriverLibrary, EntryPoint = "cuMemHostRegister_v2")]
-        public static extern CudaResult poj(IntPtr p, NativeSize byteSize, AllocationFlags flags);
+        public static extern CudaResult MemHostRegister(IntPtr p, NativeSize byteSize, AllocationFlags flags);
 
         [DllImport(DriverLibrary, EntryPoint = "cuMemHostGetDevicePointer_v2")]
-        public static extern CudaResult poj(ref BufferHandle pdptr, IntPtr p, int flags);
+        public static extern CudaResult MemHostGetDevicePointer(ref BufferHandle pdptr, IntPtr p, int flags);
 
         [DllImport(DriverLibrary, EntryPoint = "cuMemHostUnregister")]
-        public static extern CudaResult pok(IntPtr p);
+        public static extern CudaResult MemHostUnregister(IntPtr p);
 
         [DllImport(DriverLibrary, EntryPoint = "cuPointerGetAttribute")]
-        public static extern CudaResult poj(ref InfoValue data, ApiFunction attribute, BufferHandle ptr);
+        public static extern CudaResult PointerGetAttribute(ref InfoValue data, ApiFunction attribute, BufferHandle ptr);
 
         [DllImport(DriverLibrary, EntryPoint = "cuPointerGetAttribute")]
-        public static extern CudaResult poj(ref NativeUInt data, ApiFunction attribute, BufferHandle ptr);
+        public static extern CudaResult PointerGetAttribute(ref NativeUInt data, ApiFunction attribute, BufferHandle ptr);
 
         [DllImport(DriverLibrary, EntryPoint = "cuPointerGetAttribute")]
-        public static extern CudaResult poj(ref BufferHandle data, ApiFunction attribute, BufferHandle ptr);
+        public static extern CudaResult PointerGetAttribute(ref BufferHandle data, ApiFunction attribute, BufferHandle ptr);
 
         [DllImport(DriverLibrary, EntryPoint = "cuPointerGetAttribute")]
-        public static extern CudaResult poj(ref IntPtr data, ApiFunction attribute, BufferHandle ptr);
+        public static extern CudaResult PointerGetAttribute(ref IntPtr data, ApiFunction attribute, BufferHandle ptr);
 
         [DllImport(DriverLibrary, EntryPoint = "cuPointerGetAttribute")]
-        public static extern CudaResult poj(ref NativeEnum data, ApiFunction attribute, BufferHandle ptr);
+        public static extern CudaResult PointerGetAttribute(ref NativeEnum data, ApiFunction attribute, BufferHandle ptr);
 
         [DllImport(DriverLibrary, EntryPoint = "cuPointerGetAttribute")]
-        public static extern CudaResult poj(ref int data, ApiFunction attribute, BufferHandle ptr);
+        public static extern CudaResult PointerGetAttribute(ref int data, ApiFunction attribute, BufferHandle ptr);
 
         [DllImport(DriverLibrary, EntryPoint = "cuPointerGetAttribute")]
-        public static extern CudaResult poj(ref ulong data, ApiFunction attribute, BufferHandle ptr);
+        public static extern CudaResult PointerGetAttribute(ref ulong data, ApiFunction attribute, BufferHandle ptr);
 
         [DllImport(DriverLibrary, EntryPoint = "cuPointerSetAttribute")]
-        public static extern CudaResult pok(ref int value, ApiFunction attribute, BufferHandle ptr);
+        public static extern CudaResult PointerSetAttribute(ref int value, ApiFunction attribute, BufferHandle ptr);
     }
 
     /// <summary>
@@ -340,9 +340,9 @@ internal static class DeviceApi
     internal static class ErrorInfoApi
     {
         [DllImport(DriverLibrary, EntryPoint = "cuGetErrorString")]
-        public static extern CudaResult poe(CudaResult error, ref IntPtr pStr);
+        public static extern CudaResult GetErrorString(CudaResult error, ref IntPtr pStr);
 
         [DllImport(DriverLibrary, EntryPoint = "cuGetErrorName")]
-        public static extern CudaResult pod(CudaResult error, ref IntPtr pStr);
+        public static extern CudaResult GetErrorName(CudaResult error, ref IntPtr pStr);
     }
 }

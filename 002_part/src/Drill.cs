@@ -52,7 +52,7 @@ internal sealed class NativeItemBuffer : IDisposable
         {
             // Unpins only what Lock pinned, and ignores the result code so Dispose never throws.
             if (jest_rezydent) {
-                return_c = DeviceApi.bbq.pok(field);
+                return_c = DeviceApi.HostMemoryAndPointerAttributes.MemHostUnregister(field);
                 jest_rezydent = false;
             }
 
@@ -116,7 +116,7 @@ internal sealed class NativeItemBuffer : IDisposable
 
         // Any nonzero result code is turned into a CudaException, and return_c keeps the last
         // code.
-        return_c = DeviceApi.bat.pmu(destination, offset, field, this.GetByteLength());
+        return_c = DeviceApi.SynchronousCopies.MemcpyHtoA(destination, offset, field, this.GetByteLength());
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -126,11 +126,11 @@ internal sealed class NativeItemBuffer : IDisposable
     }
     public void Read(ArrayView destination)
     {
-        Read(destination.tmo(), (NativeSize)0);
+        Read(destination.GetArrayHandle(), (NativeSize)0);
     }
     public void Read(ArrayView destination, NativeSize offset)
     {
-        Read(destination.tmo(), offset);
+        Read(destination.GetArrayHandle(), offset);
     }
     /// <summary>
     /// Copies GetByteLength bytes from source, starting at offset, over the whole block.
@@ -140,7 +140,7 @@ internal sealed class NativeItemBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bat.pmu(field, source, offset, this.GetByteLength());
+        return_c = DeviceApi.SynchronousCopies.MemcpyAtoH(field, source, offset, this.GetByteLength());
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -150,11 +150,11 @@ internal sealed class NativeItemBuffer : IDisposable
     }
     public void Write(ArrayView source)
     {
-        Write(source.tmo(), (NativeSize)0);
+        Write(source.GetArrayHandle(), (NativeSize)0);
     }
     public void Write(ArrayView source, NativeSize offset)
     {
-        Write(source.tmo(), offset);
+        Write(source.GetArrayHandle(), offset);
     }
     /// <summary>
     /// Copies the whole block to the device buffer; the destination must be at least GetByteLength
@@ -165,7 +165,7 @@ internal sealed class NativeItemBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bat.pmu(destination, field, this.GetByteLength());
+        return_c = DeviceApi.SynchronousCopies.MemcpyHtoD(destination, field, this.GetByteLength());
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -178,7 +178,7 @@ internal sealed class NativeItemBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bat.pmu(field, source, this.GetByteLength());
+        return_c = DeviceApi.SynchronousCopies.MemcpyDtoH(field, source, this.GetByteLength());
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -195,7 +195,7 @@ internal sealed class NativeItemBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bas.pms(destination, offset, field, this.GetByteLength(), stream);
+        return_c = DeviceApi.AsynchronousCopies.MemcpyHtoAAsync(destination, offset, field, this.GetByteLength(), stream);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -205,11 +205,11 @@ internal sealed class NativeItemBuffer : IDisposable
     }
     public void ReadStrided(ArrayView destination, Handle stream)
     {
-        ReadStrided(destination.tmo(), stream, (NativeSize)0);
+        ReadStrided(destination.GetArrayHandle(), stream, (NativeSize)0);
     }
     public void ReadStrided(ArrayView destination, Handle stream, NativeSize offset)
     {
-        ReadStrided(destination.tmo(), stream, offset);
+        ReadStrided(destination.GetArrayHandle(), stream, offset);
     }
     /// <summary>
     /// Queued on the stream; the source must stay unchanged until the stream has run the copy.
@@ -219,7 +219,7 @@ internal sealed class NativeItemBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bas.pms(field, source, offset, this.GetByteLength(), stream);
+        return_c = DeviceApi.AsynchronousCopies.MemcpyAtoHAsync(field, source, offset, this.GetByteLength(), stream);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -229,18 +229,18 @@ internal sealed class NativeItemBuffer : IDisposable
     }
     public void WriteStrided(ArrayView source, Handle stream)
     {
-        WriteStrided(source.tmo(), stream, (NativeSize)0);
+        WriteStrided(source.GetArrayHandle(), stream, (NativeSize)0);
     }
     public void WriteStrided(ArrayView source, Handle stream, NativeSize offset)
     {
-        WriteStrided(source.tmo(), stream, offset);
+        WriteStrided(source.GetArrayHandle(), stream, offset);
     }
     public void ReadStrided(BufferHandle destination, Handle stream)
     {
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bas.pms(destination, field, this.GetByteLength(), stream);
+        return_c = DeviceApi.AsynchronousCopies.MemcpyHtoDAsync(destination, field, this.GetByteLength(), stream);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -253,7 +253,7 @@ internal sealed class NativeItemBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bas.pms(field, source, this.GetByteLength(), stream);
+        return_c = DeviceApi.AsynchronousCopies.MemcpyDtoHAsync(field, source, this.GetByteLength(), stream);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -274,7 +274,7 @@ internal sealed class NativeItemBuffer : IDisposable
             throw new ObjectDisposedException(this.ToString());
         BufferHandle theValue = default(BufferHandle);
 
-        return_c = DeviceApi.bbq.poj(ref theValue, field, 0);
+        return_c = DeviceApi.HostMemoryAndPointerAttributes.MemHostGetDevicePointer(ref theValue, field, 0);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
         return theValue;
@@ -288,7 +288,7 @@ internal sealed class NativeItemBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bbq.poj(field, this.GetByteLength(), flags);
+        return_c = DeviceApi.HostMemoryAndPointerAttributes.MemHostRegister(field, this.GetByteLength(), flags);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
         jest_rezydent = true;
@@ -301,7 +301,7 @@ internal sealed class NativeItemBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bbq.pok(field);
+        return_c = DeviceApi.HostMemoryAndPointerAttributes.MemHostUnregister(field);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
         jest_rezydent = false;
@@ -352,7 +352,7 @@ internal sealed class NativeSecondBuffer : IDisposable
         if (disposing && !dispozyt)
         {
             if (jest_rezydent) {
-                return_c = DeviceApi.bbq.pok(field);
+                return_c = DeviceApi.HostMemoryAndPointerAttributes.MemHostUnregister(field);
                 jest_rezydent = false;
             }
 
@@ -400,7 +400,7 @@ internal sealed class NativeSecondBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bat.pmu(destination, offset, field, this.GetByteLength());
+        return_c = DeviceApi.SynchronousCopies.MemcpyHtoA(destination, offset, field, this.GetByteLength());
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -410,18 +410,18 @@ internal sealed class NativeSecondBuffer : IDisposable
     }
     public void Read(ArrayView destination)
     {
-        Read(destination.tmo(), (NativeSize)0);
+        Read(destination.GetArrayHandle(), (NativeSize)0);
     }
     public void Read(ArrayView destination, NativeSize offset)
     {
-        Read(destination.tmo(), offset);
+        Read(destination.GetArrayHandle(), offset);
     }
     public void Write(ValueHolder source, NativeSize offset)
     {
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bat.pmu(field, source, offset, this.GetByteLength());
+        return_c = DeviceApi.SynchronousCopies.MemcpyAtoH(field, source, offset, this.GetByteLength());
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -431,18 +431,18 @@ internal sealed class NativeSecondBuffer : IDisposable
     }
     public void Write(ArrayView source)
     {
-        Write(source.tmo(), (NativeSize)0);
+        Write(source.GetArrayHandle(), (NativeSize)0);
     }
     public void Write(ArrayView source, NativeSize offset)
     {
-        Write(source.tmo(), offset);
+        Write(source.GetArrayHandle(), offset);
     }
     public void Read(BufferHandle destination)
     {
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bat.pmu(destination, field, this.GetByteLength());
+        return_c = DeviceApi.SynchronousCopies.MemcpyHtoD(destination, field, this.GetByteLength());
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -455,7 +455,7 @@ internal sealed class NativeSecondBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bat.pmu(field, source, this.GetByteLength());
+        return_c = DeviceApi.SynchronousCopies.MemcpyDtoH(field, source, this.GetByteLength());
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -468,7 +468,7 @@ internal sealed class NativeSecondBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bas.pms(destination, offset, field, this.GetByteLength(), stream);
+        return_c = DeviceApi.AsynchronousCopies.MemcpyHtoAAsync(destination, offset, field, this.GetByteLength(), stream);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -478,18 +478,18 @@ internal sealed class NativeSecondBuffer : IDisposable
     }
     public void ReadStrided(ArrayView destination, Handle stream)
     {
-        ReadStrided(destination.tmo(), stream, (NativeSize)0);
+        ReadStrided(destination.GetArrayHandle(), stream, (NativeSize)0);
     }
     public void ReadStrided(ArrayView destination, Handle stream, NativeSize offset)
     {
-        ReadStrided(destination.tmo(), stream, offset);
+        ReadStrided(destination.GetArrayHandle(), stream, offset);
     }
     public void WriteStrided(ValueHolder source, Handle stream, NativeSize offset)
     {
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bas.pms(field, source, offset, this.GetByteLength(), stream);
+        return_c = DeviceApi.AsynchronousCopies.MemcpyAtoHAsync(field, source, offset, this.GetByteLength(), stream);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -499,18 +499,18 @@ internal sealed class NativeSecondBuffer : IDisposable
     }
     public void WriteStrided(ArrayView source, Handle stream)
     {
-        WriteStrided(source.tmo(), stream, (NativeSize)0);
+        WriteStrided(source.GetArrayHandle(), stream, (NativeSize)0);
     }
     public void WriteStrided(ArrayView source, Handle stream, NativeSize offset)
     {
-        WriteStrided(source.tmo(), stream, offset);
+        WriteStrided(source.GetArrayHandle(), stream, offset);
     }
     public void ReadStrided(BufferHandle destination, Handle stream)
     {
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bas.pms(destination, field, this.GetByteLength(), stream);
+        return_c = DeviceApi.AsynchronousCopies.MemcpyHtoDAsync(destination, field, this.GetByteLength(), stream);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -523,7 +523,7 @@ internal sealed class NativeSecondBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bas.pms(field, source, this.GetByteLength(), stream);
+        return_c = DeviceApi.AsynchronousCopies.MemcpyDtoHAsync(field, source, this.GetByteLength(), stream);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -540,7 +540,7 @@ internal sealed class NativeSecondBuffer : IDisposable
             throw new ObjectDisposedException(this.ToString());
         BufferHandle theValue = default(BufferHandle);
 
-        return_c = DeviceApi.bbq.poj(ref theValue, field, 0);
+        return_c = DeviceApi.HostMemoryAndPointerAttributes.MemHostGetDevicePointer(ref theValue, field, 0);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
         return theValue;
@@ -553,7 +553,7 @@ internal sealed class NativeSecondBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bbq.poj(field, this.GetByteLength(), flags);
+        return_c = DeviceApi.HostMemoryAndPointerAttributes.MemHostRegister(field, this.GetByteLength(), flags);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
         jest_rezydent = true;
@@ -563,7 +563,7 @@ internal sealed class NativeSecondBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bbq.pok(field);
+        return_c = DeviceApi.HostMemoryAndPointerAttributes.MemHostUnregister(field);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
         jest_rezydent = false;
@@ -613,7 +613,7 @@ internal sealed class NativeThirdBuffer : IDisposable
         if (disposing && !dispozyt)
         {
             if (jest_rezydent) {
-                return_c = DeviceApi.bbq.pok(field);
+                return_c = DeviceApi.HostMemoryAndPointerAttributes.MemHostUnregister(field);
                 jest_rezydent = false;
             }
 
@@ -661,7 +661,7 @@ internal sealed class NativeThirdBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bat.pmu(destination, offset, field, this.GetByteLength());
+        return_c = DeviceApi.SynchronousCopies.MemcpyHtoA(destination, offset, field, this.GetByteLength());
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -671,18 +671,18 @@ internal sealed class NativeThirdBuffer : IDisposable
     }
     public void Read(ArrayView destination)
     {
-        Read(destination.tmo(), (NativeSize)0);
+        Read(destination.GetArrayHandle(), (NativeSize)0);
     }
     public void Read(ArrayView destination, NativeSize offset)
     {
-        Read(destination.tmo(), offset);
+        Read(destination.GetArrayHandle(), offset);
     }
     public void Write(ValueHolder source, NativeSize offset)
     {
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bat.pmu(field, source, offset, this.GetByteLength());
+        return_c = DeviceApi.SynchronousCopies.MemcpyAtoH(field, source, offset, this.GetByteLength());
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -692,18 +692,18 @@ internal sealed class NativeThirdBuffer : IDisposable
     }
     public void Write(ArrayView source)
     {
-        Write(source.tmo(), (NativeSize)0);
+        Write(source.GetArrayHandle(), (NativeSize)0);
     }
     public void Write(ArrayView source, NativeSize offset)
     {
-        Write(source.tmo(), offset);
+        Write(source.GetArrayHandle(), offset);
     }
     public void Read(BufferHandle destination)
     {
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bat.pmu(destination, field, this.GetByteLength());
+        return_c = DeviceApi.SynchronousCopies.MemcpyHtoD(destination, field, this.GetByteLength());
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -716,7 +716,7 @@ internal sealed class NativeThirdBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bat.pmu(field, source, this.GetByteLength());
+        return_c = DeviceApi.SynchronousCopies.MemcpyDtoH(field, source, this.GetByteLength());
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -729,7 +729,7 @@ internal sealed class NativeThirdBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bas.pms(destination, offset, field, this.GetByteLength(), stream);
+        return_c = DeviceApi.AsynchronousCopies.MemcpyHtoAAsync(destination, offset, field, this.GetByteLength(), stream);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -739,18 +739,18 @@ internal sealed class NativeThirdBuffer : IDisposable
     }
     public void ReadStrided(ArrayView destination, Handle stream)
     {
-        ReadStrided(destination.tmo(), stream, (NativeSize)0);
+        ReadStrided(destination.GetArrayHandle(), stream, (NativeSize)0);
     }
     public void ReadStrided(ArrayView destination, Handle stream, NativeSize offset)
     {
-        ReadStrided(destination.tmo(), stream, offset);
+        ReadStrided(destination.GetArrayHandle(), stream, offset);
     }
     public void WriteStrided(ValueHolder source, Handle stream, NativeSize offset)
     {
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bas.pms(field, source, offset, this.GetByteLength(), stream);
+        return_c = DeviceApi.AsynchronousCopies.MemcpyAtoHAsync(field, source, offset, this.GetByteLength(), stream);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -760,18 +760,18 @@ internal sealed class NativeThirdBuffer : IDisposable
     }
     public void WriteStrided(ArrayView source, Handle stream)
     {
-        WriteStrided(source.tmo(), stream, (NativeSize)0);
+        WriteStrided(source.GetArrayHandle(), stream, (NativeSize)0);
     }
     public void WriteStrided(ArrayView source, Handle stream, NativeSize offset)
     {
-        WriteStrided(source.tmo(), stream, offset);
+        WriteStrided(source.GetArrayHandle(), stream, offset);
     }
     public void ReadStrided(BufferHandle destination, Handle stream)
     {
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bas.pms(destination, field, this.GetByteLength(), stream);
+        return_c = DeviceApi.AsynchronousCopies.MemcpyHtoDAsync(destination, field, this.GetByteLength(), stream);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -784,7 +784,7 @@ internal sealed class NativeThirdBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bas.pms(field, source, this.GetByteLength(), stream);
+        return_c = DeviceApi.AsynchronousCopies.MemcpyDtoHAsync(field, source, this.GetByteLength(), stream);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -801,7 +801,7 @@ internal sealed class NativeThirdBuffer : IDisposable
             throw new ObjectDisposedException(this.ToString());
         BufferHandle theValue = default(BufferHandle);
 
-        return_c = DeviceApi.bbq.poj(ref theValue, field, 0);
+        return_c = DeviceApi.HostMemoryAndPointerAttributes.MemHostGetDevicePointer(ref theValue, field, 0);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
         return theValue;
@@ -814,7 +814,7 @@ internal sealed class NativeThirdBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bbq.poj(field, this.GetByteLength(), flags);
+        return_c = DeviceApi.HostMemoryAndPointerAttributes.MemHostRegister(field, this.GetByteLength(), flags);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
         jest_rezydent = true;
@@ -824,7 +824,7 @@ internal sealed class NativeThirdBuffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bbq.pok(field);
+        return_c = DeviceApi.HostMemoryAndPointerAttributes.MemHostUnregister(field);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
         jest_rezydent = false;
@@ -874,7 +874,7 @@ internal sealed class NativeInt64Buffer : IDisposable
         if (disposing && !dispozyt)
         {
             if (jest_rezydent) {
-                return_c = DeviceApi.bbq.pok(field);
+                return_c = DeviceApi.HostMemoryAndPointerAttributes.MemHostUnregister(field);
                 jest_rezydent = false;
             }
 
@@ -922,7 +922,7 @@ internal sealed class NativeInt64Buffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bat.pmu(destination, offset, field, this.GetByteLength());
+        return_c = DeviceApi.SynchronousCopies.MemcpyHtoA(destination, offset, field, this.GetByteLength());
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -932,18 +932,18 @@ internal sealed class NativeInt64Buffer : IDisposable
     }
     public void Read(ArrayView destination)
     {
-        Read(destination.tmo(), (NativeSize)0);
+        Read(destination.GetArrayHandle(), (NativeSize)0);
     }
     public void Read(ArrayView destination, NativeSize offset)
     {
-        Read(destination.tmo(), offset);
+        Read(destination.GetArrayHandle(), offset);
     }
     public void Write(ValueHolder source, NativeSize offset)
     {
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bat.pmu(field, source, offset, this.GetByteLength());
+        return_c = DeviceApi.SynchronousCopies.MemcpyAtoH(field, source, offset, this.GetByteLength());
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -953,18 +953,18 @@ internal sealed class NativeInt64Buffer : IDisposable
     }
     public void Write(ArrayView source)
     {
-        Write(source.tmo(), (NativeSize)0);
+        Write(source.GetArrayHandle(), (NativeSize)0);
     }
     public void Write(ArrayView source, NativeSize offset)
     {
-        Write(source.tmo(), offset);
+        Write(source.GetArrayHandle(), offset);
     }
     public void Read(BufferHandle destination)
     {
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bat.pmu(destination, field, this.GetByteLength());
+        return_c = DeviceApi.SynchronousCopies.MemcpyHtoD(destination, field, this.GetByteLength());
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -977,7 +977,7 @@ internal sealed class NativeInt64Buffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bat.pmu(field, source, this.GetByteLength());
+        return_c = DeviceApi.SynchronousCopies.MemcpyDtoH(field, source, this.GetByteLength());
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -990,7 +990,7 @@ internal sealed class NativeInt64Buffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bas.pms(destination, offset, field, this.GetByteLength(), stream);
+        return_c = DeviceApi.AsynchronousCopies.MemcpyHtoAAsync(destination, offset, field, this.GetByteLength(), stream);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -1000,18 +1000,18 @@ internal sealed class NativeInt64Buffer : IDisposable
     }
     public void ReadStrided(ArrayView destination, Handle stream)
     {
-        ReadStrided(destination.tmo(), stream, (NativeSize)0);
+        ReadStrided(destination.GetArrayHandle(), stream, (NativeSize)0);
     }
     public void ReadStrided(ArrayView destination, Handle stream, NativeSize offset)
     {
-        ReadStrided(destination.tmo(), stream, offset);
+        ReadStrided(destination.GetArrayHandle(), stream, offset);
     }
     public void WriteStrided(ValueHolder source, Handle stream, NativeSize offset)
     {
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bas.pms(field, source, offset, this.GetByteLength(), stream);
+        return_c = DeviceApi.AsynchronousCopies.MemcpyAtoHAsync(field, source, offset, this.GetByteLength(), stream);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -1021,18 +1021,18 @@ internal sealed class NativeInt64Buffer : IDisposable
     }
     public void WriteStrided(ArrayView source, Handle stream)
     {
-        WriteStrided(source.tmo(), stream, (NativeSize)0);
+        WriteStrided(source.GetArrayHandle(), stream, (NativeSize)0);
     }
     public void WriteStrided(ArrayView source, Handle stream, NativeSize offset)
     {
-        WriteStrided(source.tmo(), stream, offset);
+        WriteStrided(source.GetArrayHandle(), stream, offset);
     }
     public void ReadStrided(BufferHandle destination, Handle stream)
     {
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bas.pms(destination, field, this.GetByteLength(), stream);
+        return_c = DeviceApi.AsynchronousCopies.MemcpyHtoDAsync(destination, field, this.GetByteLength(), stream);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -1045,7 +1045,7 @@ internal sealed class NativeInt64Buffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bas.pms(field, source, this.GetByteLength(), stream);
+        return_c = DeviceApi.AsynchronousCopies.MemcpyDtoHAsync(field, source, this.GetByteLength(), stream);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
     }
@@ -1062,7 +1062,7 @@ internal sealed class NativeInt64Buffer : IDisposable
             throw new ObjectDisposedException(this.ToString());
         BufferHandle theValue = default(BufferHandle);
 
-        return_c = DeviceApi.bbq.poj(ref theValue, field, 0);
+        return_c = DeviceApi.HostMemoryAndPointerAttributes.MemHostGetDevicePointer(ref theValue, field, 0);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
         return theValue;
@@ -1075,7 +1075,7 @@ internal sealed class NativeInt64Buffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bbq.poj(field, this.GetByteLength(), flags);
+        return_c = DeviceApi.HostMemoryAndPointerAttributes.MemHostRegister(field, this.GetByteLength(), flags);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
         jest_rezydent = true;
@@ -1085,7 +1085,7 @@ internal sealed class NativeInt64Buffer : IDisposable
         if (dispozyt == true)
             throw new ObjectDisposedException(this.ToString());
 
-        return_c = DeviceApi.bbq.pok(field);
+        return_c = DeviceApi.HostMemoryAndPointerAttributes.MemHostUnregister(field);
         if ((int)return_c != 0)
             throw new CudaException(return_c);
         jest_rezydent = false;

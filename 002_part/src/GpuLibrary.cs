@@ -121,9 +121,9 @@ internal struct NativeStruct {
 }
 internal sealed class PointerParameter : NativeBufferBase {
     public PointerParameter() {
-        jig = BufferAccess.Pointer;
+        accessMode = BufferAccess.Pointer;
         // Pointer-type parameter starts with a zero pointer.
-        jif = default(nint);
+        pointer = default(nint);
     }
 }
 
@@ -164,9 +164,9 @@ internal sealed partial class ItemEnumerator : System.Collections.Generic.IEnume
 }
 internal sealed class BoolParameter : NativeBufferBase {
     public BoolParameter(bool value) {
-        jig = BufferAccess.Boolean;
+        accessMode = BufferAccess.Boolean;
         // The boolean is carried in the pointer-sized slot as 1 or 0.
-        jif = new System.IntPtr(value ? 1 : 0);
+        pointer = new System.IntPtr(value ? 1 : 0);
     }
 }
 

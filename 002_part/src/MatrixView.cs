@@ -52,13 +52,13 @@ internal sealed class MatrixView : MatrixBase {
 	/// int, so extents or offsets above int.MaxValue wrap to wrong values.
 	/// </summary>
 	public MatrixView(NativeHandle3<ByteVector4> native, bool readOnly) {
-		NativeHandle4 = native.gkw();
+		NativeHandle4 = native.GetPointer();
 		BaseHandle = NativeHandle4;
-		Extent.pvk = (int)native.gkx();
-		Extent.pvl = (int)native.gkz();
-		Stride.pvk = (int)native.gkx();
-		Stride.pvl = (int)native.gkz();
-		Offset = (int)native.gla();
+		Extent.pvk = (int)native.GetWidthInElements();
+		Extent.pvl = (int)native.GetHeightInElements();
+		Stride.pvk = (int)native.GetWidthInElements();
+		Stride.pvl = (int)native.GetHeightInElements();
+		Offset = (int)native.GetPitchInBytes();
 		ElementCount = 4;
 		IsReadOnly = readOnly;
 		ElementStride = 1;

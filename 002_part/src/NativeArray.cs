@@ -135,7 +135,7 @@ internal sealed class NativeArray<T> : IDisposable where T : struct
         GCHandle pinned = GCHandle.Alloc(source, GCHandleType.Pinned);
         try
         {
-            result = DeviceApi.bat.pmu(devicePointer, pinned.AddrOfPinnedObject(), byteCount);
+            result = DeviceApi.SynchronousCopies.MemcpyHtoD(devicePointer, pinned.AddrOfPinnedObject(), byteCount);
         }
         finally
         {
@@ -160,7 +160,7 @@ internal sealed class NativeArray<T> : IDisposable where T : struct
         GCHandle pinned = GCHandle.Alloc(destination, GCHandleType.Pinned);
         try
         {
-            result = DeviceApi.bat.pmu(pinned.AddrOfPinnedObject(), devicePointer, byteCount);
+            result = DeviceApi.SynchronousCopies.MemcpyDtoH(pinned.AddrOfPinnedObject(), devicePointer, byteCount);
         }
         finally
         {

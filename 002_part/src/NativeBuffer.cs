@@ -52,7 +52,7 @@ internal sealed class NativeBuffer : System.IDisposable
 			{
 				// The status of this unregister call is stored but not checked, so Dispose does
 				// not throw on a device error.
-				result = DeviceApi.bbq.pok(pointer);
+				result = DeviceApi.HostMemoryAndPointerAttributes.MemHostUnregister(pointer);
 				registered = false;
 			}
 			disposed = true;
@@ -107,7 +107,7 @@ internal sealed class NativeBuffer : System.IDisposable
 		}
 		// Every copy moves the whole buffer's byte length; the offset applies to the other side of
 		// the copy, not to this buffer.
-		result = DeviceApi.bat.pmu(source, offset, pointer, GetByteLength());
+		result = DeviceApi.SynchronousCopies.MemcpyHtoA(source, offset, pointer, GetByteLength());
 		if (result != 0)
 		{
 			throw new CudaException(result);
@@ -121,12 +121,12 @@ internal sealed class NativeBuffer : System.IDisposable
 
 	public void CopyFrom(ArrayView source)
 	{
-		CopyFrom(source.tmo(), (NativeSize)0);
+		CopyFrom(source.GetArrayHandle(), (NativeSize)0);
 	}
 
 	public void CopyFrom(ArrayView source, NativeSize offset)
 	{
-		CopyFrom(source.tmo(), offset);
+		CopyFrom(source.GetArrayHandle(), offset);
 	}
 
 	public void CopyTo(ValueHolder destination, NativeSize offset)
@@ -135,7 +135,7 @@ internal sealed class NativeBuffer : System.IDisposable
 		{
 			throw new System.ObjectDisposedException(ToString());
 		}
-		result = DeviceApi.bat.pmu(pointer, destination, offset, GetByteLength());
+		result = DeviceApi.SynchronousCopies.MemcpyAtoH(pointer, destination, offset, GetByteLength());
 		if (result != 0)
 		{
 			throw new CudaException(result);
@@ -149,12 +149,12 @@ internal sealed class NativeBuffer : System.IDisposable
 
 	public void CopyTo(ArrayView destination)
 	{
-		CopyTo(destination.tmo(), (NativeSize)0);
+		CopyTo(destination.GetArrayHandle(), (NativeSize)0);
 	}
 
 	public void CopyTo(ArrayView destination, NativeSize offset)
 	{
-		CopyTo(destination.tmo(), offset);
+		CopyTo(destination.GetArrayHandle(), offset);
 	}
 
 	public void CopyFrom(BufferHandle source)
@@ -163,7 +163,7 @@ internal sealed class NativeBuffer : System.IDisposable
 		{
 			throw new System.ObjectDisposedException(ToString());
 		}
-		result = DeviceApi.bat.pmu(source, pointer, GetByteLength());
+		result = DeviceApi.SynchronousCopies.MemcpyHtoD(source, pointer, GetByteLength());
 		if (result != 0)
 		{
 			throw new CudaException(result);
@@ -181,7 +181,7 @@ internal sealed class NativeBuffer : System.IDisposable
 		{
 			throw new System.ObjectDisposedException(ToString());
 		}
-		result = DeviceApi.bat.pmu(pointer, destination, GetByteLength());
+		result = DeviceApi.SynchronousCopies.MemcpyDtoH(pointer, destination, GetByteLength());
 		if (result != 0)
 		{
 			throw new CudaException(result);
@@ -201,7 +201,7 @@ internal sealed class NativeBuffer : System.IDisposable
 		}
 		// The stream overloads pass the stream to the device call, so the transfer may still be in
 		// progress when this returns.
-		result = DeviceApi.bas.pms(source, offset, pointer, GetByteLength(), stream);
+		result = DeviceApi.AsynchronousCopies.MemcpyHtoAAsync(source, offset, pointer, GetByteLength(), stream);
 		if (result != 0)
 		{
 			throw new CudaException(result);
@@ -215,12 +215,12 @@ internal sealed class NativeBuffer : System.IDisposable
 
 	public void CopyFrom(ArrayView source, Handle stream)
 	{
-		CopyFrom(source.tmo(), stream, (NativeSize)0);
+		CopyFrom(source.GetArrayHandle(), stream, (NativeSize)0);
 	}
 
 	public void CopyFrom(ArrayView source, Handle stream, NativeSize offset)
 	{
-		CopyFrom(source.tmo(), stream, offset);
+		CopyFrom(source.GetArrayHandle(), stream, offset);
 	}
 
 	public void CopyTo(ValueHolder destination, Handle stream, NativeSize offset)
@@ -229,7 +229,7 @@ internal sealed class NativeBuffer : System.IDisposable
 		{
 			throw new System.ObjectDisposedException(ToString());
 		}
-		result = DeviceApi.bas.pms(pointer, destination, offset, GetByteLength(), stream);
+		result = DeviceApi.AsynchronousCopies.MemcpyAtoHAsync(pointer, destination, offset, GetByteLength(), stream);
 		if (result != 0)
 		{
 			throw new CudaException(result);
@@ -243,12 +243,12 @@ internal sealed class NativeBuffer : System.IDisposable
 
 	public void CopyTo(ArrayView destination, Handle stream)
 	{
-		CopyTo(destination.tmo(), stream, (NativeSize)0);
+		CopyTo(destination.GetArrayHandle(), stream, (NativeSize)0);
 	}
 
 	public void CopyTo(ArrayView destination, Handle stream, NativeSize offset)
 	{
-		CopyTo(destination.tmo(), stream, offset);
+		CopyTo(destination.GetArrayHandle(), stream, offset);
 	}
 
 	public void CopyFrom(BufferHandle source, Handle stream)
@@ -257,7 +257,7 @@ internal sealed class NativeBuffer : System.IDisposable
 		{
 			throw new System.ObjectDisposedException(ToString());
 		}
-		result = DeviceApi.bas.pms(source, pointer, GetByteLength(), stream);
+		result = DeviceApi.AsynchronousCopies.MemcpyHtoDAsync(source, pointer, GetByteLength(), stream);
 		if (result != 0)
 		{
 			throw new CudaException(result);
@@ -275,7 +275,7 @@ internal sealed class NativeBuffer : System.IDisposable
 		{
 			throw new System.ObjectDisposedException(ToString());
 		}
-		result = DeviceApi.bas.pms(pointer, destination, GetByteLength(), stream);
+		result = DeviceApi.AsynchronousCopies.MemcpyDtoHAsync(pointer, destination, GetByteLength(), stream);
 		if (result != 0)
 		{
 			throw new CudaException(result);
@@ -296,7 +296,7 @@ internal sealed class NativeBuffer : System.IDisposable
 		BufferHandle handle = default(BufferHandle);
 		// Each device call stores its status in the result field; any nonzero status is raised as
 		// a CudaException.
-		result = DeviceApi.bbq.poj(ref handle, pointer, 0);
+		result = DeviceApi.HostMemoryAndPointerAttributes.MemHostGetDevicePointer(ref handle, pointer, 0);
 		if (result != 0)
 		{
 			throw new CudaException(result);
@@ -311,7 +311,7 @@ internal sealed class NativeBuffer : System.IDisposable
 			throw new System.ObjectDisposedException(ToString());
 		}
 		// Registers GetByteLength() bytes; registered is set only after the call succeeds.
-		result = DeviceApi.bbq.poj(pointer, GetByteLength(), flags);
+		result = DeviceApi.HostMemoryAndPointerAttributes.MemHostRegister(pointer, GetByteLength(), flags);
 		if (result != 0)
 		{
 			throw new CudaException(result);
@@ -325,7 +325,7 @@ internal sealed class NativeBuffer : System.IDisposable
 		{
 			throw new System.ObjectDisposedException(ToString());
 		}
-		result = DeviceApi.bbq.pok(pointer);
+		result = DeviceApi.HostMemoryAndPointerAttributes.MemHostUnregister(pointer);
 		if (result != 0)
 		{
 			throw new CudaException(result);

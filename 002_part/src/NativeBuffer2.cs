@@ -24,7 +24,7 @@ internal sealed class NativeBuffer2 : System.IDisposable
         {
             if (owned)
             {
-                lastResult = DeviceApi.DriverApi.pnt(handle);
+                lastResult = DeviceApi.DriverApi.MipmappedArrayDestroy(handle);
             }
             disposed = true;
         }
@@ -37,7 +37,7 @@ internal sealed class NativeBuffer2 : System.IDisposable
     public ArrayView GetArrayView(uint index)
     {
         ValueHolder pvt = default(ValueHolder);
-        lastResult = DeviceApi.DriverApi.pnt(ref pvt, handle, index);
+        lastResult = DeviceApi.DriverApi.MipmappedArrayGetLevel(ref pvt, handle, index);
         if (lastResult != 0)
         {
             throw new CudaException(lastResult);
@@ -48,7 +48,7 @@ internal sealed class NativeBuffer2 : System.IDisposable
     public BufferSource GetSurfaceView(uint index)
     {
         ValueHolder pvt = default(ValueHolder);
-        lastResult = DeviceApi.DriverApi.pnt(ref pvt, handle, index);
+        lastResult = DeviceApi.DriverApi.MipmappedArrayGetLevel(ref pvt, handle, index);
         if (lastResult != 0)
         {
             throw new CudaException(lastResult);
@@ -59,7 +59,7 @@ internal sealed class NativeBuffer2 : System.IDisposable
     public MemoryBuffer GetTextureView(uint index)
     {
         ValueHolder pvt = default(ValueHolder);
-        lastResult = DeviceApi.DriverApi.pnt(ref pvt, handle, index);
+        lastResult = DeviceApi.DriverApi.MipmappedArrayGetLevel(ref pvt, handle, index);
         if (lastResult != 0)
         {
             throw new CudaException(lastResult);
@@ -70,7 +70,7 @@ internal sealed class NativeBuffer2 : System.IDisposable
     public ValueHolder GetRawBuffer(uint index)
     {
         ValueHolder pvt = default(ValueHolder);
-        lastResult = DeviceApi.DriverApi.pnt(ref pvt, handle, index);
+        lastResult = DeviceApi.DriverApi.MipmappedArrayGetLevel(ref pvt, handle, index);
         if (lastResult != 0)
         {
             throw new CudaException(lastResult);
@@ -86,7 +86,7 @@ internal sealed class NativeBuffer2 : System.IDisposable
     {
         handle = default(ConstantBinding);
         this.descriptor = descriptor;
-        lastResult = DeviceApi.DriverApi.pnt(ref handle, ref this.descriptor, flags);
+        lastResult = DeviceApi.DriverApi.MipmappedArrayCreate(ref handle, ref this.descriptor, flags);
         if (lastResult != 0)
         {
             throw new CudaException(lastResult);
@@ -104,7 +104,7 @@ internal sealed class NativeBuffer2 : System.IDisposable
         descriptor.Flags = (uint)addressMode;
         descriptor.Reference = channelOrder;
         descriptor.Owner = format;
-        lastResult = DeviceApi.DriverApi.pnt(ref handle, ref descriptor, flags);
+        lastResult = DeviceApi.DriverApi.MipmappedArrayCreate(ref handle, ref descriptor, flags);
         if (lastResult != 0)
         {
             throw new CudaException(lastResult);

@@ -1,29 +1,29 @@
 using System;
 
 /// <summary>
-/// A pointer-sized native argument (jif) with the kind of value it carries (jig). A subclass that
+/// A pointer-sized native argument (pointer) with the kind of value it carries (accessMode). A subclass that
 /// sets one slot hands out that single pair; PinnedByteBuffer hands out a length and an address.
 /// </summary>
 internal abstract class NativeBufferBase : IDisposable
 {
-    protected nint jif;
+    protected nint pointer;
 
-    protected BufferAccess jig;
+    protected BufferAccess accessMode;
 
-    protected bool jii;
+    protected bool disposed;
 
     internal virtual BufferAccess[] GetAccessModes()
     {
-        return new BufferAccess[1] { jig };
+        return new BufferAccess[1] { accessMode };
     }
 
     internal virtual nint[] GetPointers()
     {
-        if (jii)
+        if (disposed)
         {
             throw new ObjectDisposedException(ToString());
         }
-        return new nint[1] { jif };
+        return new nint[1] { pointer };
     }
 
     public void Dispose()
@@ -34,6 +34,6 @@ internal abstract class NativeBufferBase : IDisposable
 
     protected virtual void Dispose(bool disposing)
     {
-        jii = true;
+        disposed = true;
     }
 }

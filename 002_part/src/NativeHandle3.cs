@@ -82,7 +82,7 @@ internal sealed class NativeHandle3<T> : IDisposable where T : struct
         }
     }
 
-    public BufferHandle gkw()
+    public BufferHandle GetPointer()
     {
         return devicePointer;
     }
@@ -97,7 +97,7 @@ internal sealed class NativeHandle3<T> : IDisposable where T : struct
         return devicePointer;
     }
 
-    public NativeSize gkx()
+    public NativeSize GetWidthInElements()
     {
         return width;
     }
@@ -112,7 +112,7 @@ internal sealed class NativeHandle3<T> : IDisposable where T : struct
         return width;
     }
 
-    public NativeSize gkz()
+    public NativeSize GetHeightInElements()
     {
         return height;
     }
@@ -127,7 +127,7 @@ internal sealed class NativeHandle3<T> : IDisposable where T : struct
         return height;
     }
 
-    public NativeSize gla()
+    public NativeSize GetPitchInBytes()
     {
         return pitch;
     }

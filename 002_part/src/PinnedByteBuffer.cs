@@ -17,8 +17,8 @@ internal sealed class PinnedByteBuffer : NativeBufferBase
 		// Pinning keeps the array from moving, so the address handed to native code stays valid
 		// until the handle is freed.
 		handle = GCHandle.Alloc(buffer, GCHandleType.Pinned);
-		jif = handle.AddrOfPinnedObject();
-		jig = BufferAccess.ReadWrite;
+		pointer = handle.AddrOfPinnedObject();
+		accessMode = BufferAccess.ReadWrite;
 		length = (IntPtr)capacity;
 	}
 
@@ -27,18 +27,18 @@ internal sealed class PinnedByteBuffer : NativeBufferBase
 		return new BufferAccess[2]
 		{
 			BufferAccess.HostPointer,
-			jig
+			accessMode
 		};
 	}
 
 	internal override nint[] GetPointers()
 	{
-		if (jii)
+		if (disposed)
 		{
 			throw new ObjectDisposedException(ToString());
 		}
 		// Length comes first, then the address.
-		return new nint[2] { length, jif };
+		return new nint[2] { length, pointer };
 	}
 
 	public void ReleaseHandle()
@@ -51,7 +51,7 @@ internal sealed class PinnedByteBuffer : NativeBufferBase
 
 	public string ReadString()
 	{
-		if (jii)
+		if (disposed)
 		{
 			throw new ObjectDisposedException(ToString());
 		}
@@ -60,12 +60,12 @@ internal sealed class PinnedByteBuffer : NativeBufferBase
 			return string.Empty;
 		}
 		// Reads exactly length bytes as ANSI text.
-		return Marshal.PtrToStringAnsi(jif, (int)length).Replace("", string.Empty);
+		return Marshal.PtrToStringAnsi(pointer, (int)length).Replace("", string.Empty);
 	}
 
 	internal void SetLength(IntPtr newLength)
 	{
-		if (jii)
+		if (disposed)
 		{
 			throw new ObjectDisposedException(ToString());
 		}
