@@ -1,4 +1,4 @@
-// A CudaStream over an OpenCL user event (issue 20), run against the runtime stand-in in stubs/opencl.
+// A CudaStream over an OpenCL user event, run against the runtime stand-in in stubs/opencl.
 using System;
 using System.Runtime.InteropServices;
 using Xunit;
