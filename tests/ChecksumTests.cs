@@ -147,7 +147,7 @@ public class ChecksumTests
         job.kuv = true;
         job.kut = glGpuMode.OpenCL;
         job.slots[0].kxy = new ulong[4];
-        job.slots[0].kyd(4096);
+        job.slots[0].SetUsableLength(4096);
         job.RunGpuHashes();
         Assert.Equal(glGpuMode.None, job.kut);
         Assert.Equal(new ulong[4], job.slots[0].kxy);

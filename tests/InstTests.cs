@@ -60,7 +60,7 @@ public class InstRandomSourceTests
         IByteSource source = RandomSourceFactory.CreateRandomSource();
 
         Assert.IsType<SecureCharBuffer>(source);
-        Assert.Equal(0, source.bjh());
+        Assert.Equal(0, source.GetCount());
         ((SecureCharBuffer)source).Dispose();
     }
 }

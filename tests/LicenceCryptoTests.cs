@@ -122,12 +122,12 @@ public class LicenceCryptoTests
             Assert.True(disk.TryOpen());
             Assert.Equal(4096L, disk.__nec427c2c4bbc82c9853bd191());
             var buffer = new byte[1100];
-            Assert.True(disk.edj(3000, buffer, 1000, 100, 0));
+            Assert.True(disk.Read(3000, buffer, 1000, 100, 0));
             Assert.Equal(new ArraySegment<byte>(bytes, 3000, 1000), new ArraySegment<byte>(buffer, 100, 1000));
             // Past the end of the file the read comes back short.
-            Assert.False(disk.edj(3584, buffer, 1024, 0, 0));
+            Assert.False(disk.Read(3584, buffer, 1024, 0, 0));
             Assert.Equal(1000L + 512L, disk.BytesRead);
-            Assert.True(NativeMethods.ped(disk.sdm));
+            Assert.True(NativeMethods.CloseHandle(disk.sdm));
         }
         finally
         {

@@ -14,7 +14,7 @@ public class TypedValueTests
     {
         object box = new Pair { A = 1, B = 2 };
         var target = new ObjectValue(box);
-        target.kkr((object)"state");
+        target.SetState((object)"state");
         var source = new ObjectValue(new Pair { A = 7, B = 9 });
 
         target.CopyFrom(source);
@@ -22,7 +22,7 @@ public class TypedValueTests
         Assert.Same(box, target.GetValue());
         Assert.Equal(7, ((Pair)box).A);
         Assert.Equal(9, ((Pair)box).B);
-        Assert.Null(target.ssj());
+        Assert.Null(target.GetState());
         Assert.Throws<ArgumentException>(() => target.SetValue("not a value type"));
     }
 
@@ -56,9 +56,9 @@ public class TypedValueTests
         var copy = (IntElement)element.__n6facab01f64abfff1edb16f7();
         copy.Value(6);
 
-        Assert.Equal(23, copy.kkr());
+        Assert.Equal(23, copy.GetKindCode());
         Assert.Equal("tag", copy.GetTag());
         Assert.Equal(5, element.Value());
-        Assert.Throws<InvalidOperationException>(() => element.flq());
+        Assert.Throws<InvalidOperationException>(() => element.GetValueObject());
     }
 }

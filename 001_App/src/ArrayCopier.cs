@@ -1,5 +1,5 @@
 /// <summary>
-/// LZJB, ZFS's original compression: lvk decodes it.
+/// LZJB, ZFS's original compression: DecodeLzjb decodes it.
 /// </summary>
 internal static class ArrayCopier
 {
@@ -7,7 +7,7 @@ internal static class ArrayCopier
 	/// Decodes at most sourceLength bytes of source from start into the first targetLength bytes of
 	/// target; returns the bytes written, or -1 on a back-reference before the output's start.
 	/// </summary>
-	internal static int lvk(byte[] source, int start, byte[] target, int sourceLength, int targetLength)
+	internal static int DecodeLzjb(byte[] source, int start, byte[] target, int sourceLength, int targetLength)
 	{
 		int src = start;
 		int sourceEnd = start + sourceLength;

@@ -2,7 +2,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 
 /// <summary>
-/// The entries BlockScanner.lah read from a ZAP leaf: vzq of them, each a name (kft), its value
+/// The entries BlockScanner.ReadEntries read from a ZAP leaf: vzq of them, each a name (kft), its value
 /// bytes (kfv) and the value's length (kfu). Results are reused through the pool kfx.
 /// </summary>
 internal sealed class BlockLookupResult
@@ -34,7 +34,7 @@ internal sealed class BlockLookupResult
 		}
 
 		/// <summary>Hands a result back for reuse.</summary>
-		internal void rcj(BlockLookupResult result)
+		internal void Return(BlockLookupResult result)
 		{
 			result.kft.Clear();
 			result.kfv.Clear();

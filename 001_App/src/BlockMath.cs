@@ -6,7 +6,7 @@ internal static class BlockMath
     /// <summary>
     /// value rounded up to the next multiple of unit.
     /// </summary>
-    internal static long sng(long value, long unit)
+    internal static long RoundUp(long value, long unit)
     {
         return checked((value + unit - 1L) / unit * unit);
     }
@@ -14,7 +14,7 @@ internal static class BlockMath
     /// <summary>
     /// value rounded down to a multiple of unit.
     /// </summary>
-    internal static long snh(long value, long unit)
+    internal static long RoundDown(long value, long unit)
     {
         return value / unit * unit;
     }

@@ -2,8 +2,8 @@ using System;
 using System.Text;
 
 /// <summary>
-/// Reads ZAP leaf blocks (the caller has already matched the leaf magic at byte 24): lag checks the
-/// leaf header, lah lists its entries. A leaf of B bytes has a 48-byte header, a hash table of B/32
+/// Reads ZAP leaf blocks (the caller has already matched the leaf magic at byte 24): IsValidLeaf checks the
+/// leaf header, ReadEntries lists its entries. A leaf of B bytes has a 48-byte header, a hash table of B/32
 /// two-byte entries, then 24-byte chunks: entry chunks (type 252) pointing at chains of array
 /// chunks (type 251, 21 bytes each) that hold the name and the value.
 /// </summary>
@@ -11,14 +11,14 @@ internal static class BlockScanner
 {
 	private const ulong LeafBlockType = 0x8000000000000000uL;
 
-	internal static bool lag(byte[] data, int offset, long length)
+	internal static bool IsValidLeaf(byte[] data, int offset, long length)
 	{
 		if (length < 512L || (length & (length - 1L)) != 0L || offset + length > data.Length)
 			return false;
 		return BitConverter.ToUInt64(data, offset) == LeafBlockType && BitConverter.ToUInt16(data, offset + 30) <= ChunkCount(length);
 	}
 
-	internal static BlockLookupResult lah(byte[] data, int offset, long length, bool valuesAsText, Encoding encoding)
+	internal static BlockLookupResult ReadEntries(byte[] data, int offset, long length, bool valuesAsText, Encoding encoding)
 	{
 		BlockLookupResult result = BlockLookupResult.kfx.Take();
 		int chunkCount = ChunkCount(length);

@@ -28,29 +28,29 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 				{
 					int inputIndex = checked(start + 4);
 					int produced = 0;
-					ZfsBlockDecoder.dzq(data, state.kza, ref inputIndex, ref produced, checked((int)compressedLength), 16777216);
-					// The output count goes through BlockMath.snh with 512 before use. Nothing is
+					ZfsBlockDecoder.DecodeLz4(data, state.kza, ref inputIndex, ref produced, checked((int)compressedLength), 16777216);
+					// The output count goes through BlockMath.RoundDown with 512 before use. Nothing is
 					// passed on unless the result is positive.
-					produced = checked((int)BlockMath.snh(produced, 512L));
+					produced = checked((int)BlockMath.RoundDown(produced, 512L));
 					if (produced > 0)
 					{
-						kvy(state.kza, produced);
+						ScanBlock(state.kza, produced);
 					}
 				}
 			}
 
 			// A first byte of 120 only nominates the position. The two-byte header read at start
-			// must also be flagged in ags.kua before ags.kuc runs.
+			// must also be flagged in ags.kua before ags.Inflate runs.
 			if (data[start] == 120)
 			{
 				ushort header = BitConverter.ToUInt16(data, start);
 				if (ags.kua[header])
 				{
-					long produced = ags.kuc(data, start, state.kza, 16777216, false);
-					produced = BlockMath.snh(produced, 512L);
+					long produced = ags.Inflate(data, start, state.kza, 16777216, false);
+					produced = BlockMath.RoundDown(produced, 512L);
 					if (produced > 0L)
 					{
-						kvy(state.kza, produced);
+						ScanBlock(state.kza, produced);
 					}
 				}
 			}
@@ -65,8 +65,8 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 					// leaves zeros after the copied part rather than data from an earlier
 					// candidate.
 					Array.Clear(state.kza, 0, 1024);
-					ArrayCopier.lvk(data, start, state.kza, checked((int)(data.Length - offset)), 1024);
-					kvy(state.kza, 1024L);
+					ArrayCopier.DecodeLzjb(data, start, state.kza, checked((int)(data.Length - offset)), 1024);
+					ScanBlock(state.kza, 1024L);
 				}
 			}
 
@@ -79,8 +79,8 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 					// smaller. Near the end of the buffer this keeps the source range inside the
 					// array.
 					int count = checked((int)Math.Min(data.Length - offset, 1024L));
-					SectorCopier.slq(data, start, state.kza, count, 1024);
-					kvy(state.kza, 1024L);
+					SectorCopier.DecodeZle(data, start, state.kza, count, 1024);
+					ScanBlock(state.kza, 1024L);
 				}
 			}
 
@@ -90,13 +90,13 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 			uint recordVersion = ReadBigEndian(data, checked(start + 4)) & 16777215u;
 			if (recordVersion <= 10406u && recordVersion / 10000u == 1u && recordLength > 0u && recordLength <= 16777216u)
 			{
-				long produced = ZfsRecordReader.gzt(data, start, state.kza, 16777216, false);
+				long produced = ZfsRecordReader.DecodeZstd(data, start, state.kza, 16777216, false);
 				if (produced > 0L)
 				{
-					produced = BlockMath.snh(produced, 512L);
+					produced = BlockMath.RoundDown(produced, 512L);
 					if (produced > 0L)
 					{
-						kvy(state.kza, produced);
+						ScanBlock(state.kza, produced);
 					}
 				}
 			}
@@ -321,7 +321,7 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 					// be read, and any value other than the expected one leaves kuw unchanged.
 					if (!process.WaitForExit(180000))
 					{
-						DebugLog.rhw(StringDecoder.LookupString(-1424983398), null, null, null, null, null, null, null, null, null, null);
+						DebugLog.Error(StringDecoder.LookupString(-1424983398), null, null, null, null, null, null, null, null, null, null);
 						process.Kill();
 					}
 					if (memoryMappedViewAccessor.ReadUInt32(0L) == 28045158u)
@@ -331,7 +331,7 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 				}
 				catch (Exception ex)
 				{
-					DebugLog.rhw(StringDecoder.LookupString(-1424983360), ex.Message, null, null, null, null, null, null, null, null, null);
+					DebugLog.Error(StringDecoder.LookupString(-1424983360), ex.Message, null, null, null, null, null, null, null, null, null);
 				}
 				finally
 				{
@@ -359,7 +359,7 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 				int activeSlots = 0;
 				for (int i = 0; i <= job.slots.Length - 1; i++)
 				{
-					if (job.slots[i].kyc() > 0L)
+					if (job.slots[i].GetUsableLength() > 0L)
 					{
 						activeSlots++;
 					}
@@ -371,7 +371,7 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 					BenchmarkRun benchmark = new BenchmarkRun(null);
 					benchmark.owner = job;
 					glGpuMode mode;
-					if (!job.kvq())
+					if (!job.CanUseGpu())
 					{
 						mode = default(glGpuMode);
 					}
@@ -404,9 +404,9 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 						{
 							int changed = 0;
 							changed |= (job.kuy != job.flags) ? 1 : 0;
-							changed |= (job.kuz != job.kzv.kdm.eiv()) ? 1 : 0;
+							changed |= (job.kuz != job.kzv.kdm.Count()) ? 1 : 0;
 							// The cached mode is reused unless the flags or the key count changed,
-							// or the last benchmark is more than ten minutes old.
+							// or the last benchmark is more than GetWidth minutes old.
 							changed |= (DateTime.UtcNow.Subtract(job.kux).TotalMinutes > 10.0) ? 1 : 0;
 							if (changed == 0)
 							{
@@ -421,14 +421,14 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 								{
 									HashSlot slot = job.slots[i];
 									benchmark.blockCounts[i] = checked((int)slot.kxu.kze);
-									benchmark.blockSizes[i] = checked((int)slot.kxu.kzh());
+									benchmark.blockSizes[i] = checked((int)slot.kxu.GetStripeCount());
 								}
 								benchmark.checksumFlags = ToChecksumTypes(job.flags);
-								Logger.lzd(new Logger.WorkerDelegate(benchmark.ExecuteBenchmark), null, false, StringDecoder.LookupString(-1424982667));
+								Logger.RunOnThread(new Logger.WorkerDelegate(benchmark.ExecuteBenchmark), null, false, StringDecoder.LookupString(-1424982667));
 								// These values are recorded after the benchmark so the next call
 								// can reuse its result.
 								job.kuy = job.flags;
-								job.kuz = job.kzv.kdm.eiv();
+								job.kuz = job.kzv.kdm.Count();
 								job.kux = DateTime.UtcNow;
 								mode = benchmark.gpuResult;
 							}
@@ -441,7 +441,7 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 					activeSlots = 0;
 					for (int i = 0; i <= job.slots.Length - 1; i++)
 					{
-						if (job.slots[i].kyc() > 0L)
+						if (job.slots[i].GetUsableLength() > 0L)
 						{
 							activeSlots++;
 						}
@@ -458,12 +458,12 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 						{
 							HashSlot slot = job.slots[i];
 							blockCounts[i] = checked((int)slot.kxu.kze);
-							blockSizes[i] = checked((int)slot.kxu.kzh());
-							slotBuffers[i] = slot.kya();
+							blockSizes[i] = checked((int)slot.kxu.GetStripeCount());
+							slotBuffers[i] = slot.GetWindow();
 							slotHashes[i] = slot.kxv;
 							slotOffsets[i] = slot.kxy;
 						}
-						int keyCount = job.kzv.kdm.eiv();
+						int keyCount = job.kzv.kdm.Count();
 						byte[][] keyData = new byte[keyCount][];
 						for (int i = 0; i <= keyCount - 1; i++)
 						{
@@ -475,7 +475,7 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 						}
 						catch (Exception ex)
 						{
-							DebugLog.rhw(StringDecoder.LookupString(-1424982781), ex.Message, null, null, null, null, null, null, null, null, null);
+							DebugLog.Error(StringDecoder.LookupString(-1424982781), ex.Message, null, null, null, null, null, null, null, null, null);
 							// After a GPU failure, kuw and kut are reset and kuv is set. Later
 							// runs therefore get the default mode instead of the GPU.
 							job.kuw = false;
@@ -527,13 +527,13 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 		[SpecialName]
 		internal void ClearPrimaryBuckets()
 		{
-			kwd(ref primaryBuckets);
+			ResetBuckets(ref primaryBuckets);
 		}
 
 		[SpecialName]
 		internal void ClearSecondaryBuckets()
 		{
-			kwd(ref secondaryBuckets);
+			ResetBuckets(ref secondaryBuckets);
 		}
 
 		[SpecialName]
@@ -572,8 +572,8 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 			internal void ExecuteBenchmark(object state)
 			{
 				string errorMessage = string.Empty;
-				gpuResult = glRunBenchmark(owner.kzv.kdq.Count, blockCounts, blockSizes, checksumFlags, owner.kzv.kdm.eiv(), ref errorMessage);
-				DebugLog.rhw(StringDecoder.LookupString(-1424982834), gpuResult, errorMessage, null, null, null, null, null, null, null, null);
+				gpuResult = glRunBenchmark(owner.kzv.kdq.Count, blockCounts, blockSizes, checksumFlags, owner.kzv.kdm.Count(), ref errorMessage);
+				DebugLog.Error(StringDecoder.LookupString(-1424982834), gpuResult, errorMessage, null, null, null, null, null, null, null, null);
 			}
 		}
 
@@ -636,7 +636,7 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 				{
 					// Only sectors in this job's stripe are scanned: the absolute sector number
 					// masked with kzf must equal kze.
-					if (((sector + (slot.kyg() >> 9)) & slot.kxu.kzf) == slot.kxu.kze)
+					if (((sector + (slot.GetBaseOffset() >> 9)) & slot.kxu.kzf) == slot.kxu.kze)
 					{
 						owner.DetectCompressedData(state, buffer, sector * 512);
 					}
@@ -679,16 +679,16 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 						ChunkState chunk2 = default(ChunkState);
 						ChunkState chunk3 = default(ChunkState);
 						ChunkState chunk4 = default(ChunkState);
-						if (GpuHashJob.kvw(blockData, num, ref chunk1, ref chunk2, ref chunk3, ref chunk4))
+						if (GpuHashJob.TryReadObjsetBlockPointers(blockData, num, ref chunk1, ref chunk2, ref chunk3, ref chunk4))
 						{
-							job.kvx(chunk1);
-							job.kvx(chunk2);
-							job.kvx(chunk3);
-							job.kvx(chunk4);
+							job.QueueChecksumKey(chunk1);
+							job.QueueChecksumKey(chunk2);
+							job.QueueChecksumKey(chunk3);
+							job.QueueChecksumKey(chunk4);
 						}
-						if (BitConverter.ToUInt32(blockData, (int)(num + 24)) == 44768943u && BlockScanner.lag(blockData, (int)num, Math.Min(totalLength - num, 8192L)))
+						if (BitConverter.ToUInt32(blockData, (int)(num + 24)) == 44768943u && BlockScanner.IsValidLeaf(blockData, (int)num, Math.Min(totalLength - num, 8192L)))
 						{
-							BlockLookupResult lookup = BlockScanner.lah(blockData, (int)num, Math.Min(totalLength - num, 8192L), false, GpuHashJob.kvn);
+							BlockLookupResult lookup = BlockScanner.ReadEntries(blockData, (int)num, Math.Min(totalLength - num, 8192L), false, GpuHashJob.kvn);
 							if (lookup.vzq > 0)
 							{
 								GpuHashJob lookupOwner = owner;
@@ -704,15 +704,15 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 										object kdo = cache.kdo;
 										lock (kdo)
 										{
-											cache.kdo.eiw(KeyCodec.kue(keyBytes, keyLength));
+											cache.kdo.Add(KeyCodec.Decode(keyBytes, keyLength));
 										}
 									}
 									num4++;
 								}
 							}
-							// The lookup result is handed back through kfx.rcj once the names have
+							// The lookup result is handed back through kfx.Return once the names have
 							// been read, so it is not used after this point.
-							BlockLookupResult.kfx.rcj(lookup);
+							BlockLookupResult.kfx.Return(lookup);
 						}
 					}
 				}
@@ -752,12 +752,12 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 						action = (copyAction = delegate(int index)
 						{
 							HashSlot slot = owner.kve[index];
-							slot.kyh(baseOffset);
+							slot.SetBaseOffset(baseOffset);
 							long num3 = owner.kzv.kdq[index].__nec427c2c4bbc82c9853bd191() - baseOffset;
 							if (num3 > 0L)
 							{
 								// Each read is capped at 150994944 bytes, but at most 134217728
-								// bytes are reported as usable through kyd. The extra bytes give
+								// bytes are reported as usable through SetUsableLength. The extra bytes give
 								// overlap for records that cross the boundary.
 								if (num3 >= 150994944L)
 								{
@@ -765,16 +765,16 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 								}
 								else
 								{
-									Array.Clear(slot.kya(), 0, slot.kya().Length);
+									Array.Clear(slot.GetWindow(), 0, slot.GetWindow().Length);
 								}
 								if (owner.kzv.kdq[index].__n827acedbdd044256b03fea34(baseOffset, num3))
 								{
 									// A range that the call at line 693 reports as true is marked
 									// empty, and nothing is read for it.
-									slot.kyd(0L);
+									slot.SetUsableLength(0L);
 									return;
 								}
-								if (!owner.kzv.kdq[index].edj(baseOffset, slot.kya(), num3, 0, 0))
+								if (!owner.kzv.kdq[index].Read(baseOffset, slot.GetWindow(), num3, 0, 0))
 								{
 									// If the whole-range read fails, the range is read again 512
 									// bytes at a time, so one bad sector does not lose the whole
@@ -783,15 +783,15 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 									long num5 = 0L;
 									while (num5 <= num4)
 									{
-										owner.kzv.kdq[index].edj(baseOffset + num5, slot.kya(), 512L, (int)num5, 0);
+										owner.kzv.kdq[index].Read(baseOffset + num5, slot.GetWindow(), 512L, (int)num5, 0);
 										num5 += 512L;
 									}
 								}
-								if ((long)slot.kya().Length < num3)
+								if ((long)slot.GetWindow().Length < num3)
 								{
-									Array.Clear(slot.kya(), (int)num3, (int)(slot.kya().Length - num3));
+									Array.Clear(slot.GetWindow(), (int)num3, (int)(slot.GetWindow().Length - num3));
 								}
-								slot.kyd(Math.Min(num3, 134217728L));
+								slot.SetUsableLength(Math.Min(num3, 134217728L));
 							}
 						});
 					}

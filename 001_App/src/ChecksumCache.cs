@@ -92,8 +92,8 @@ public sealed partial class ChecksumCache
 				slots[i] = new HashSlot();
 			for (int i = 0; i < kvi.Length; i++)
 				kvi[i] = new HashSet<ulong>();
-			kwd(ref primaryBuckets);
-			kwd(ref secondaryBuckets);
+			ResetBuckets(ref primaryBuckets);
+			ResetBuckets(ref secondaryBuckets);
 		}
 
 		/// <summary>
@@ -123,12 +123,12 @@ public sealed partial class ChecksumCache
 					// A disk that ends before this window reads nothing, so its slot must not keep
 					// the last window's count.
 					foreach (HashSlot slot in slots)
-						slot.kyd(0L);
+						slot.SetUsableLength(0L);
 					new ParallelReader(null) { owner = this, baseOffset = window * 134217728L }.ReadSlotsInParallel();
 					foreach (HashSlot slot in slots)
 					{
-						SectorWorker worker = new SectorWorker { slot = slot, buffer = slot.kya(), owner = this };
-						Parallel.For(0L, slot.kyc() >> 9,
+						SectorWorker worker = new SectorWorker { slot = slot, buffer = slot.GetWindow(), owner = this };
+						Parallel.For(0L, slot.GetUsableLength() >> 9,
 							SharedState.bucketFactory ?? (SharedState.bucketFactory = SharedState.Instance.CreateScanState),
 							worker.ProcessSector,
 							SharedState.recordAction ?? (SharedState.recordAction = SharedState.Instance.ReleaseScanState));
@@ -169,7 +169,7 @@ public sealed partial class ChecksumCache
 		}
 
 		/// <summary>True while the GPU may be used: its self-test passed and it has not failed since.</summary>
-		internal bool kvq()
+		internal bool CanUseGpu()
 		{
 			return kuw && !kuv;
 		}
@@ -177,7 +177,7 @@ public sealed partial class ChecksumCache
 		/// <summary>
 		/// Scans a decoded block for records, one 512-byte sector at a time.
 		/// </summary>
-		internal void kvy(byte[] data, long length)
+		internal void ScanBlock(byte[] data, long length)
 		{
 			BlockRecordProcessor processor = new BlockRecordProcessor(null);
 			processor.owner = this;
@@ -192,7 +192,7 @@ public sealed partial class ChecksumCache
 		/// 0, user/group/project-used dnodes at 1024, 1536, 2048; each dnode's first block pointer at
 		/// +64). False when the record is no objset or is cut short.
 		/// </summary>
-		internal static bool kvw(byte[] data, long offset, ref ChunkState chunk1, ref ChunkState chunk2, ref ChunkState chunk3, ref ChunkState chunk4)
+		internal static bool TryReadObjsetBlockPointers(byte[] data, long offset, ref ChunkState chunk1, ref ChunkState chunk2, ref ChunkState chunk3, ref ChunkState chunk4)
 		{
 			if (offset + 2560L > data.Length)
 				return false;
@@ -220,7 +220,7 @@ public sealed partial class ChecksumCache
 		}
 
 		/// <summary>Queues a block pointer's checksum key; empty pointers are skipped.</summary>
-		internal void kvx(ChunkState chunk)
+		internal void QueueChecksumKey(ChunkState chunk)
 		{
 			if (chunk.Checksum == 0uL)
 				return;
@@ -231,7 +231,7 @@ public sealed partial class ChecksumCache
 		}
 
 		/// <summary>Replaces every shard of buckets with an empty one.</summary>
-		private void kwd(ref ShardedDictionary<ulong, List<CacheRecord>>[] buckets)
+		private void ResetBuckets(ref ShardedDictionary<ulong, List<CacheRecord>>[] buckets)
 		{
 			ShardedDictionary<ulong, List<CacheRecord>>[] fresh = new ShardedDictionary<ulong, List<CacheRecord>>[1024];
 			for (int i = 0; i < fresh.Length; i++)

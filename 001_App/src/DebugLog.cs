@@ -2,19 +2,19 @@ using System;
 using System.Diagnostics;
 
 /// <summary>
-/// The program's log: a composite format with up to ten arguments, written to the trace listeners.
-/// rhw logs an error, rib a note, Write a plain line.
+/// The program's log: a composite format with up to GetWidth arguments, written to the trace listeners.
+/// Error logs an error, Information a note, Write a plain line.
 /// </summary>
 internal static class DebugLog
 {
     internal static bool IsVerbose;
 
-    internal static void rhw(string format, object a0, object a1, object a2, object a3, object a4, object a5, object a6, object a7, object a8, object a9)
+    internal static void Error(string format, object a0, object a1, object a2, object a3, object a4, object a5, object a6, object a7, object a8, object a9)
     {
         Trace.TraceError(Format(format, a0, a1, a2, a3, a4, a5, a6, a7, a8, a9));
     }
 
-    internal static void rib(string format, object a0, object a1, object a2, object a3, object a4, object a5, object a6, object a7, object a8, object a9)
+    internal static void Information(string format, object a0, object a1, object a2, object a3, object a4, object a5, object a6, object a7, object a8, object a9)
     {
         Trace.TraceInformation(Format(format, a0, a1, a2, a3, a4, a5, a6, a7, a8, a9));
     }

@@ -37,5 +37,5 @@ internal abstract class DiskBase : ElementNode
 	}
 
 	/// <summary>Reads count bytes at offset into buffer[bufferOffset]; false on a failed read.</summary>
-	internal abstract bool edj(long offset, byte[] buffer, long count, int bufferOffset, int flags);
+	internal abstract bool Read(long offset, byte[] buffer, long count, int bufferOffset, int flags);
 }

@@ -62,13 +62,13 @@ internal sealed class EnumWrapper : en
 	}
 
 	/// <summary>
-	/// Copies the dmz state first, then converts the source into this wrapper's enum type. Source
+	/// Copies the GetExtraState state first, then converts the source into this wrapper's enum type. Source
 	/// kinds not listed throw ArgumentOutOfRangeException.
 	/// </summary>
 	public override en CopyFrom(en source)
 	{
-		dna(source.dmz());
-		switch (source.dmy())
+		SetExtraState(source.GetExtraState());
+		switch (source.KindCode())
 		{
 		case 19:
 			System.Type type2 = enumValue.GetType();
@@ -86,16 +86,16 @@ internal sealed class EnumWrapper : en
 
 			break;
 		case 16:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((ea)source).icj()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((ea)source).GetUInt16()));
 			break;
 		case 26:
 			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((bz)source).GetValue()));
 			break;
 		case 1:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((cd)source).izg()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((cd)source).GetInt64()));
 			break;
 		case 13:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((dw)source).qgx()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((dw)source).GetInt32()));
 			break;
 		case 3:
 			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((dh)source).GetValue()));
@@ -107,7 +107,7 @@ internal sealed class EnumWrapper : en
 			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((et)source).Value()));
 			break;
 		case 12:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((bl)source).gdu()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((bl)source).GetChar()));
 			break;
 		case 7:
 			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((db)source).hmy()));
@@ -120,12 +120,12 @@ internal sealed class EnumWrapper : en
 	}
 
 	/// <summary>
-	/// The copy keeps the same enum value and the same dmz state.
+	/// The copy keeps the same enum value and the same GetExtraState state.
 	/// </summary>
 	public override en Clone()
 	{
 		EnumWrapper copy = new EnumWrapper(enumValue);
-		copy.dna(dmz());
+		copy.SetExtraState(GetExtraState());
 		return copy;
 	}
 

@@ -15,7 +15,7 @@ internal static class GcInfo
     /// <summary>
     /// The folder path with a directory separator at its end, so a sub-folder name can be appended.
     /// </summary>
-    internal static string geu(string folder)
+    internal static string WithTrailingSeparator(string folder)
     {
         if (folder.Length == 0 || folder[folder.Length - 1] == System.IO.Path.DirectorySeparatorChar || folder[folder.Length - 1] == System.IO.Path.AltDirectorySeparatorChar)
         {

@@ -1,6 +1,6 @@
 /// <summary>
-/// One disk's slot of a GPU hash pass: the 144 MiB read window (kya), the disk offset it was read
-/// from (kyg/kyh), how many of its bytes are usable (kyc/kyd), its stripe (kxu) and the hash arrays
+/// One disk's slot of a GPU hash pass: the 144 MiB read window (GetWindow), the disk offset it was read
+/// from (GetBaseOffset/SetBaseOffset), how many of its bytes are usable (GetUsableLength/SetUsableLength), its stripe (kxu) and the hash arrays
 /// handed to the GPU library (kxv, kxy).
 /// </summary>
 internal sealed class HashSlot
@@ -17,27 +17,27 @@ internal sealed class HashSlot
 
 	private long baseOffset;
 
-	internal byte[] kya()
+	internal byte[] GetWindow()
 	{
 		return window;
 	}
 
-	internal long kyc()
+	internal long GetUsableLength()
 	{
 		return usable;
 	}
 
-	internal void kyd(long count)
+	internal void SetUsableLength(long count)
 	{
 		usable = count;
 	}
 
-	internal long kyg()
+	internal long GetBaseOffset()
 	{
 		return baseOffset;
 	}
 
-	internal void kyh(long offset)
+	internal void SetBaseOffset(long offset)
 	{
 		baseOffset = offset;
 	}

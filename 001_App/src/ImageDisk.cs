@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using System.Threading;
 
 /// <summary>
-/// A disk image file read raw: TryOpen opens it (for overlapped I/O), edj reads through that handle
+/// A disk image file read raw: TryOpen opens it (for overlapped I/O), Read reads through that handle
 /// at the asked offset and counts the bytes read and the time spent reading for the status monitor.
 /// </summary>
 internal sealed class ImageDisk : VirtualDiskBase
@@ -20,7 +20,7 @@ internal sealed class ImageDisk : VirtualDiskBase
         return new FileInfo(ebt).Length;
     }
 
-    internal override unsafe bool edj(long offset, byte[] buffer, long count, int bufferOffset, int flags)
+    internal override unsafe bool Read(long offset, byte[] buffer, long count, int bufferOffset, int flags)
     {
         Stopwatch watch = Stopwatch.StartNew();
         NativeOverlapped overlapped = new NativeOverlapped { OffsetLow = (int)offset, OffsetHigh = (int)(offset >> 32) };

@@ -164,12 +164,12 @@ internal sealed class ItemArchive
 		}
 		catch (GcInfo.ReadException ex)
 		{
-			DebugLog.rhw(StringDecoder.LookupString(-1424981768), ex.Message, null, null, null, null, null, null, null, null, null);
+			DebugLog.Error(StringDecoder.LookupString(-1424981768), ex.Message, null, null, null, null, null, null, null, null, null);
 			throw;
 		}
 		catch (Exception ex2)
 		{
-			DebugLog.rhw(StringDecoder.LookupString(-1424981730), ex2.Message, ex2.StackTrace, null, null, null, null, null, null, null, null);
+			DebugLog.Error(StringDecoder.LookupString(-1424981730), ex2.Message, ex2.StackTrace, null, null, null, null, null, null, null, null);
 			throw;
 		}
 		finally
@@ -188,9 +188,9 @@ internal sealed class ItemArchive
 	/// </summary>
 	private static void WriteItems()
 	{
-		DebugLog.rib(StringDecoder.LookupString(-1424981643), null, null, null, null, null, null, null, null, null, null);
+		DebugLog.Information(StringDecoder.LookupString(-1424981643), null, null, null, null, null, null, null, null, null, null);
 		WriteHeader();
-		DebugLog.rib(StringDecoder.LookupString(-1424981612), null, null, null, null, null, null, null, null, null, null);
+		DebugLog.Information(StringDecoder.LookupString(-1424981612), null, null, null, null, null, null, null, null, null, null);
 		int value = xm.idd.__nc6e8901d3b90c7d5b472721b().Items.Count;
 		checked
 		{
@@ -206,7 +206,7 @@ internal sealed class ItemArchive
 		{
 			ItemEntry treeViewItem = (ItemEntry)RuntimeHelpers.GetObjectValue(current);
 			ItemContent content = treeViewItem.Content;
-			Logger.lze(StringDecoder.LookupString(-1424981578) + treeViewItem.Header);
+			Logger.Log(StringDecoder.LookupString(-1424981578) + treeViewItem.Header);
 			// Same constant is checked on reading; both must stay equal or every load fails.
 			int markerValue = -1412567296;
 			uint marker = (uint)markerValue;
@@ -230,9 +230,9 @@ internal sealed class ItemArchive
 			// Masked to 16 bits, so after 65535 the next value is 0, not 65536; the reader masks
 			// the same way.
 			SequenceNumber = checked(SequenceNumber + 1) & 65535;
-			DebugLog.rib(StringDecoder.LookupString(-1424981564), treeViewItem.Header, null, null, null, null, null, null, null, null, null);
-			content.myf(treeViewItem.Header);
-			DebugLog.rib(StringDecoder.LookupString(-1424981551), treeViewItem.Header, null, null, null, null, null, null, null, null, null);
+			DebugLog.Information(StringDecoder.LookupString(-1424981564), treeViewItem.Header, null, null, null, null, null, null, null, null, null);
+			content.WriteItem(treeViewItem.Header);
+			DebugLog.Information(StringDecoder.LookupString(-1424981551), treeViewItem.Header, null, null, null, null, null, null, null, null, null);
 			markerValue = -1412567296;
 			marker = (uint)markerValue;
 			checked
@@ -254,9 +254,9 @@ internal sealed class ItemArchive
 			ArchiveStream.Write(IoBuffer, 0, 4);
 			SequenceNumber = checked(SequenceNumber + 1) & 65535;
 		}
-		DebugLog.rib(StringDecoder.LookupString(-1424981513), null, null, null, null, null, null, null, null, null, null);
+		DebugLog.Information(StringDecoder.LookupString(-1424981513), null, null, null, null, null, null, null, null, null, null);
 		WriteFooter();
-		DebugLog.rib(StringDecoder.LookupString(-1424949737), null, null, null, null, null, null, null, null, null, null);
+		DebugLog.Information(StringDecoder.LookupString(-1424949737), null, null, null, null, null, null, null, null, null, null);
 	}
 
 	/// <summary>
@@ -295,7 +295,7 @@ internal sealed class ItemArchive
 		}
 		else
 		{
-			string folder = GcInfo.geu(basePath) + StringDecoder.LookupString(-1424981143);
+			string folder = GcInfo.WithTrailingSeparator(basePath) + StringDecoder.LookupString(-1424981143);
 			if (!Directory.Exists(folder))
 			{
 				Directory.CreateDirectory(folder);
@@ -325,7 +325,7 @@ internal sealed class ItemArchive
 		try
 		{
 			IndexMap.Clear();
-			DebugLog.rib(StringDecoder.LookupString(-1424949718), path, null, null, null, null, null, null, null, null, null);
+			DebugLog.Information(StringDecoder.LookupString(-1424949718), path, null, null, null, null, null, null, null, null, null);
 			ArchiveStream = new DeflateStream(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read, 131072), CompressionMode.Decompress, false);
 			ReadHeader();
 			ReadFully(IoBuffer, 0, 4);
@@ -348,7 +348,7 @@ internal sealed class ItemArchive
 				SequenceNumber = checked(SequenceNumber + 1) & 65535;
 				// Item data sits between the two marker pairs; reading it must consume exactly
 				// what the writer wrote, or the next marker check throws.
-				ItemContent.myg();
+				ItemContent.ReadItem();
 				markerValue = -1412567296;
 				marker = (uint)markerValue;
 				ReadFully(IoBuffer, 0, 4);
@@ -379,7 +379,7 @@ internal sealed class ItemArchive
 	internal static List<int> CollectIndices()
 	{
 		List<int> list = new List<int>();
-		foreach (ElementNode current in KeySetProvider.veu())
+		foreach (ElementNode current in KeySetProvider.GetSources())
 		{
 			int index = KeyIndex.guu.IndexOf(current);
 			if (index >= 0)

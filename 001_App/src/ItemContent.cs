@@ -33,7 +33,7 @@ public abstract class ItemContent : SerializableBase
     /// <summary>
     /// Writes the item for ItemArchive.Save: the content's type, the tree header, then its own data.
     /// </summary>
-    internal void myf(object header)
+    internal void WriteItem(object header)
     {
         new TextRecord(GetType().FullName).WriteText();
         new TextRecord(Convert.ToString(header)).WriteText();
@@ -41,9 +41,9 @@ public abstract class ItemContent : SerializableBase
     }
 
     /// <summary>
-    /// Reads one item written by myf and adds it to the main window's tree.
+    /// Reads one item written by WriteItem and adds it to the main window's tree.
     /// </summary>
-    internal static void myg()
+    internal static void ReadItem()
     {
         TextRecord typeRecord = new TextRecord();
         typeRecord.ReadText();

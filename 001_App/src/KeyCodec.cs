@@ -5,7 +5,7 @@ using System;
 /// </summary>
 internal static class KeyCodec
 {
-	internal static KeyEntry kue(byte[] value, int length)
+	internal static KeyEntry Decode(byte[] value, int length)
 	{
 		byte[] data = new byte[length];
 		Buffer.BlockCopy(value, 0, data, 0, length);

@@ -1,18 +1,18 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// The keys found so far: count (eiv), add (eiw) and index.
+/// The keys found so far: count (Count), add (Add) and index.
 /// </summary>
 internal sealed class KeyList
 {
 	private readonly List<KeyEntry> items = new List<KeyEntry>();
 
-	internal int eiv()
+	internal int Count()
 	{
 		return items.Count;
 	}
 
-	internal void eiw(KeyEntry entry)
+	internal void Add(KeyEntry entry)
 	{
 		items.Add(entry);
 	}

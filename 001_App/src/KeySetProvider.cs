@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// </summary>
 internal static class KeySetProvider
 {
-    internal static HashSet<ElementNode> veu()
+    internal static HashSet<ElementNode> GetSources()
     {
         HashSet<ElementNode> nodes = new HashSet<ElementNode>();
         foreach (object item in xm.idd.__nc6e8901d3b90c7d5b472721b().Items)

@@ -8,7 +8,7 @@ internal static class Logger
 {
     internal delegate void WorkerDelegate(object state);
 
-    internal static void lze(string message)
+    internal static void Log(string message)
     {
         DebugLog.Write(message, null, null, null, null, null, null, null, null, null, null);
     }
@@ -17,7 +17,7 @@ internal static class Logger
     /// Runs worker(state) on a new thread with the given name; unless runAsync is set, returns only
     /// when the worker has finished.
     /// </summary>
-    internal static Thread lzd(WorkerDelegate worker, object state, bool runAsync, string name)
+    internal static Thread RunOnThread(WorkerDelegate worker, object state, bool runAsync, string name)
     {
         Thread thread = new Thread(delegate () { worker(state); });
         thread.Name = name;

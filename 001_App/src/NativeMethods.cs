@@ -19,11 +19,11 @@ internal static class NativeMethods
 
     /// <summary>CreateFile: path, access, share mode, security, creation, flags, template.</summary>
     [DllImport("kernel32.dll", EntryPoint = "CreateFileW", CharSet = CharSet.Unicode, SetLastError = true)]
-    internal static extern IntPtr pea(string fileName, uint desiredAccess, uint shareMode, IntPtr securityAttributes, uint creationDisposition, uint flagsAndAttributes, IntPtr templateFile);
+    internal static extern IntPtr CreateFile(string fileName, uint desiredAccess, uint shareMode, IntPtr securityAttributes, uint creationDisposition, uint flagsAndAttributes, IntPtr templateFile);
 
     /// <summary>CloseHandle.</summary>
     [DllImport("kernel32.dll", EntryPoint = "CloseHandle", SetLastError = true)]
-    internal static extern bool ped(IntPtr handle);
+    internal static extern bool CloseHandle(IntPtr handle);
 
     /// <summary>ERROR_IO_PENDING: an overlapped ReadFile that is still running.</summary>
     internal const int ErrorIoPending = 997;

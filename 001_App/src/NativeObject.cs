@@ -2,7 +2,7 @@ using System;
 
 /// <summary>
 /// A typed value under kind 21 holding a native handle. PointerValue's copy (Class1.cs) reads it
-/// through sll() and stores it unchanged; Delegates.cs's NativeFactory makes one from a handle.
+/// through GetHandle() and stores it unchanged; Delegates.cs's NativeFactory makes one from a handle.
 /// </summary>
 internal sealed class NativeObject : TypedValue
 {
@@ -13,7 +13,7 @@ internal sealed class NativeObject : TypedValue
 	{
 	}
 
-	public IntPtr sll()
+	public IntPtr GetHandle()
 	{
 		return handle;
 	}
@@ -23,12 +23,12 @@ internal sealed class NativeObject : TypedValue
 		handle = newValue;
 	}
 
-	public override object flq()
+	public override object GetValueObject()
 	{
 		return handle;
 	}
 
-	public override void flq(object newValue)
+	public override void SetValueObject(object newValue)
 	{
 		SetValue((IntPtr)newValue);
 	}
@@ -39,11 +39,11 @@ internal sealed class NativeObject : TypedValue
 	/// </summary>
 	public override TypedValue CopyFrom(TypedValue source)
 	{
-		kkr(source.ssj());
-		switch (source.kkr())
+		SetState(source.GetState());
+		switch (source.GetKindCode())
 		{
 		case 21:
-			SetValue(((NativeObject)source).sll());
+			SetValue(((NativeObject)source).GetHandle());
 			break;
 		default:
 			throw new ArgumentOutOfRangeException();
@@ -55,7 +55,7 @@ internal sealed class NativeObject : TypedValue
 	{
 		NativeObject copy = new NativeObject();
 		copy.SetValue(handle);
-		copy.kkr(ssj());
+		copy.SetState(GetState());
 		return copy;
 	}
 }

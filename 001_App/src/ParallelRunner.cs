@@ -130,7 +130,7 @@ sealed partial class ParallelRunner
             {
                 ProjectData.SetProjectError(ex);
                 var ex0 = ex;
-                DebugLog.rhw(StringDecoder.LookupString(-1424932897), kindPara, spec, ex0.Message, ex0.StackTrace, null, null, null, null, null, null);
+                DebugLog.Error(StringDecoder.LookupString(-1424932897), kindPara, spec, ex0.Message, ex0.StackTrace, null, null, null, null, null, null);
                 // Rethrowing ends this worker without signalling ceLock, so a Release waiting on
                 // this runner does not return.
                 throw;
@@ -194,7 +194,7 @@ sealed partial class ParallelRunner
 
 
     /// <summary>
-    /// Ranges shorter than ten items per worker run inline on the calling thread with worker index
+    /// Ranges shorter than GetWidth items per worker run inline on the calling thread with worker index
     /// 0, skipping the pool entirely.
     /// </summary>
     internal static void For(string spec, int tBgn, int tEnd, IndexAction bLst, ParallelMode f1pr)
@@ -354,7 +354,7 @@ sealed partial class ParallelRunner
                     i1para = tBgn;
                     i2para = tEnd;
                     // Slice length per worker; DoWorkPapr clamps the last slice to i2para.
-                    isParaByte = checked((int)(BlockMath.sng(i2para - i1para, GcInfo.gds) / GcInfo.gds));
+                    isParaByte = checked((int)(BlockMath.RoundUp(i2para - i1para, GcInfo.gds) / GcInfo.gds));
 
                     // Armed before any Set so no worker can signal a count that has not been reset
                     // yet.
@@ -488,7 +488,7 @@ sealed partial class ParallelRunner
     /// </summary>
     void RequestRestart()
     {
-        DebugLog.rib(StringDecoder.LookupString(-1424933827), Instance, null, null, null, null, null, null, null, null, null);
+        DebugLog.Information(StringDecoder.LookupString(-1424933827), Instance, null, null, null, null, null, null, null, null, null);
 
         restart = true;
 
@@ -547,7 +547,7 @@ sealed partial class ParallelRunner
                 {
                     ProjectData.SetProjectError(ex);
                     var ex0 = ex;
-                    DebugLog.rhw(StringDecoder.LookupString(-1424933786), thsPl.tag, ex0.Message, ex0.StackTrace, null, null, null, null, null, null, null);
+                    DebugLog.Error(StringDecoder.LookupString(-1424933786), thsPl.tag, ex0.Message, ex0.StackTrace, null, null, null, null, null, null, null);
                     throw;
                 }
             }

@@ -14,7 +14,7 @@ internal sealed class ScanState
 	public long kzf;
 
 	/// <summary>Number of stripes: the mask plus one.</summary>
-	internal long kzh()
+	internal long GetStripeCount()
 	{
 		return kzf + 1L;
 	}

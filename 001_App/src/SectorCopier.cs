@@ -1,10 +1,10 @@
 /// <summary>
-/// ZLE, ZFS's zero-length encoding: slq decodes it (a control byte below 64 starts a literal run of
+/// ZLE, ZFS's zero-length encoding: DecodeZle decodes it (a control byte below 64 starts a literal run of
 /// control + 1 bytes, any other gives control - 63 zero bytes).
 /// </summary>
 internal static class SectorCopier
 {
-	internal static int slq(byte[] source, int start, byte[] target, int sourceLength, int targetLength)
+	internal static int DecodeZle(byte[] source, int start, byte[] target, int sourceLength, int targetLength)
 	{
 		int src = start;
 		int sourceEnd = start + sourceLength;

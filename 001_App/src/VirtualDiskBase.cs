@@ -68,15 +68,15 @@ abstract class VirtualDiskBase : DiskBase
     {
         if (sdm != NativeMethods.pdy)
         {
-            NativeMethods.ped(sdm);
+            NativeMethods.CloseHandle(sdm);
             sdm = NativeMethods.pdy;
 
-            DebugLog.rib(StringDecoder.LookupString(-1424889461), ebt, null, null, null, null, null, null, null, null, null);
+            DebugLog.Information(StringDecoder.LookupString(-1424889461), ebt, null, null, null, null, null, null, null, null, null);
         }
 
         try
         {
-            var ehdl = NativeMethods.pea(ebt, 0x80000000u, 3u, IntPtr.Zero, 3u, 0x40000000u, IntPtr.Zero);
+            var ehdl = NativeMethods.CreateFile(ebt, 0x80000000u, 3u, IntPtr.Zero, 3u, 0x40000000u, IntPtr.Zero);
             // Read immediately after the native call, before anything else can overwrite the last
             // error.
             var dle = Marshal.GetLastWin32Error();
@@ -100,7 +100,7 @@ abstract class VirtualDiskBase : DiskBase
         {
             ProjectData.SetProjectError(ex);
             var ex0 = ex;
-            DebugLog.rib(StringDecoder.LookupString(-1424890346), ebt, ex0.Message, null, null, null, null, null, null, null, null);
+            DebugLog.Information(StringDecoder.LookupString(-1424890346), ebt, ex0.Message, null, null, null, null, null, null, null, null);
 
             ProjectData.ClearProjectError();
             return false;

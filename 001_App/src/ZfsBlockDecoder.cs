@@ -10,7 +10,7 @@ internal static class ZfsBlockDecoder
 	/// bytes). On return inputIndex is past the input and produced holds the bytes written, or 0
 	/// when the input is not a valid LZ4 block.
 	/// </summary>
-	internal static void dzq(byte[] source, byte[] target, ref int inputIndex, ref int produced, int compressedLength, int maxOutput)
+	internal static void DecodeLz4(byte[] source, byte[] target, ref int inputIndex, ref int produced, int compressedLength, int maxOutput)
 	{
 		produced = 0;
 		if (compressedLength <= 0 || inputIndex < 0 || (long)inputIndex + compressedLength > source.Length)

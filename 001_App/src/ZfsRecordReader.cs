@@ -11,7 +11,7 @@ internal static class ZfsRecordReader
 	/// Returns the number of bytes written into target (at most maxOutput), or -1 when the frame
 	/// does not decode.
 	/// </summary>
-	internal static long gzt(byte[] source, int start, byte[] target, int maxOutput, bool checkVersion)
+	internal static long DecodeZstd(byte[] source, int start, byte[] target, int maxOutput, bool checkVersion)
 	{
 		long length = ((long)source[start] << 24) | ((long)source[start + 1] << 16) | ((long)source[start + 2] << 8) | source[start + 3];
 		if (length <= 0L || start + 8L + length > source.Length)

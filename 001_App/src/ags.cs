@@ -5,7 +5,7 @@ using System.IO.Compression;
 /// <summary>
 /// zlib (gzip-N compression in ZFS): kua flags every two-byte value, read little-endian as the code
 /// reads it, that is a valid zlib header (deflate, window up to 32K, no preset dictionary, header
-/// divisible by 31); kuc inflates a zlib stream.
+/// divisible by 31); Inflate inflates a zlib stream.
 /// </summary>
 internal static class ags
 {
@@ -32,7 +32,7 @@ internal static class ags
 	/// Inflates the zlib stream at source[start] into target, at most maxOutput bytes; returns the
 	/// number of bytes produced, or -1 when the stream is damaged before any output.
 	/// </summary>
-	internal static long kuc(byte[] source, int start, byte[] target, int maxOutput, bool checkTrailer)
+	internal static long Inflate(byte[] source, int start, byte[] target, int maxOutput, bool checkTrailer)
 	{
 		int limit = Math.Min(maxOutput, target.Length);
 		long produced = 0L;

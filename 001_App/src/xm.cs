@@ -47,7 +47,7 @@ internal sealed class xm : Window
         }
         catch (Exception ex)
         {
-            DebugLog.rhw("Notice banner not shown: {0}", ex.Message, null, null, null, null, null, null, null, null, null);
+            DebugLog.Error("Notice banner not shown: {0}", ex.Message, null, null, null, null, null, null, null, null, null);
             notice = null;
         }
 

@@ -33,7 +33,7 @@ internal sealed partial class AkrEnumerator : System.Collections.Generic.IEnumer
 	{
 		// An empty source makes the first MoveNext return false.
 		position += 1;
-		if ((long)position >= (long)ocx.nin())
+		if ((long)position >= (long)ocx.GetCount())
 		{
 			return false;
 		}

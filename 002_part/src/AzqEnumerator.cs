@@ -33,7 +33,7 @@ internal sealed partial class AzqEnumerator : System.Collections.Generic.IEnumer
 	{
 		// An empty source makes the first MoveNext return false.
 		position += 1;
-		if ((long)position >= (long)oev.nid())
+		if ((long)position >= (long)oev.GetCount())
 		{
 			return false;
 		}

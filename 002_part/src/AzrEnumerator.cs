@@ -33,7 +33,7 @@ internal sealed partial class AzrEnumerator : System.Collections.Generic.IEnumer
 	{
 		// An empty source makes the first MoveNext return false.
 		position += 1;
-		if ((long)position >= (long)odu.nfb())
+		if ((long)position >= (long)odu.GetCount())
 		{
 			return false;
 		}

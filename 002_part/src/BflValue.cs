@@ -12,7 +12,7 @@ internal sealed class BflValue : TypedValue
 	{
 	}
 
-	public int qgx()
+	public int GetInt32()
 	{
 		return value;
 	}
@@ -27,7 +27,7 @@ internal sealed class BflValue : TypedValue
 		value = newValue;
 	}
 
-	public override object flq()
+	public override object GetValueObject()
 	{
 		return value;
 	}
@@ -35,7 +35,7 @@ internal sealed class BflValue : TypedValue
 	/// <summary>
 	/// Goes through Convert, which throws on values outside the int range.
 	/// </summary>
-	public override void flq(object newValue)
+	public override void SetValueObject(object newValue)
 	{
 		SetValue(Convert.ToInt32(newValue));
 	}
@@ -46,8 +46,8 @@ internal sealed class BflValue : TypedValue
 	/// </summary>
 	public override TypedValue CopyFrom(TypedValue source)
 	{
-		kkr(source.ssj());
-		flq(source.flq());
+		SetState(source.GetState());
+		SetValueObject(source.GetValueObject());
 		return this;
 	}
 
@@ -55,7 +55,7 @@ internal sealed class BflValue : TypedValue
 	{
 		BflValue copy = new BflValue();
 		copy.SetValue(value);
-		copy.kkr(ssj());
+		copy.SetState(GetState());
 		return copy;
 	}
 }

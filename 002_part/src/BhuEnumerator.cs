@@ -34,7 +34,7 @@ internal sealed partial class BhuEnumerator : System.Collections.Generic.IEnumer
 		// Once past the end, further MoveNext calls keep advancing and return false; Reset
 		// restores the start.
 		position += 1;
-		if ((long)position >= (long)ocr.neq())
+		if ((long)position >= (long)ocr.GetCount())
 		{
 			return false;
 		}

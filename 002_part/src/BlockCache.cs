@@ -49,16 +49,16 @@ internal sealed partial class BlockCache {
 			if (initialized)
 				return;
 
-			slots = new CacheBlock[config.llo()];
-			for (int i = 0; i < config.llo(); i++)
+			slots = new CacheBlock[config.GetSlotCount()];
+			for (int i = 0; i < config.GetSlotCount(); i++)
 			{
 				slots[i] = new CacheBlock();
 			}
 			index = new Dictionary<int, CacheBlock>();
 			weakEntries = new Dictionary<int, WeakReference>();
 			weakLock = new object();
-			weakPruneThreshold = config.llp();
-			keepAlive = new object[config.llq()];
+			weakPruneThreshold = config.GetPruneThreshold();
+			keepAlive = new object[config.GetKeepAliveCount()];
 			initialized = true;
 		}
 	}
@@ -80,7 +80,7 @@ internal sealed partial class BlockCache {
 			// they are picked before any used slot.
 			int oldest = 0;
 			DateTime oldestTime = slots[0].nvg;
-			for (int i = 1; i < config.llo(); i++)
+			for (int i = 1; i < config.GetSlotCount(); i++)
 			{
 				if (slots[i].nvg < oldestTime)
 				{
@@ -94,7 +94,7 @@ internal sealed partial class BlockCache {
 			// held before unmapped.
 			if (slot.nvd == null)
 			{
-				slot.nvd = new byte[config.llm()];
+				slot.nvd = new byte[config.GetBlockSize()];
 			}
 			else
 			{
@@ -105,7 +105,7 @@ internal sealed partial class BlockCache {
 			index[slot.nve] = slot;
 			// Null entries pile up with every eviction, so they are cleared once the map holds
 			// twice as many entries as there are slots.
-			if (index.Count > config.llo() * 2)
+			if (index.Count > config.GetSlotCount() * 2)
 			{
 				RemoveEmptyEntries();
 			}
@@ -155,7 +155,7 @@ internal sealed partial class BlockCache {
 		target.nve = source.nve;
 		target.nvf = source.nvf;
 		target.nvg = source.nvg;
-		Buffer.BlockCopy(source.nvd, 0, target.nvd, 0, config.llm());
+		Buffer.BlockCopy(source.nvd, 0, target.nvd, 0, config.GetBlockSize());
 	}
 
 	/// <summary>

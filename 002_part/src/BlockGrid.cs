@@ -11,12 +11,12 @@ internal sealed class BlockGrid : NativeGridView<ULongVector2>
     {
     }
 
-    public NativeSize shb()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize ija()
+    public NativeSize GetHeight()
     {
         return height;
     }

@@ -22,7 +22,7 @@ internal sealed class BoolData : TypedValue
 		value = newValue;
 	}
 
-	public override object flq()
+	public override object GetValueObject()
 	{
 		return value;
 	}
@@ -30,7 +30,7 @@ internal sealed class BoolData : TypedValue
 	/// <summary>
 	/// Goes through Convert, which throws on values outside the bool range.
 	/// </summary>
-	public override void flq(object newValue)
+	public override void SetValueObject(object newValue)
 	{
 		SetValue(Convert.ToBoolean(newValue));
 	}
@@ -41,8 +41,8 @@ internal sealed class BoolData : TypedValue
 	/// </summary>
 	public override TypedValue CopyFrom(TypedValue source)
 	{
-		kkr(source.ssj());
-		flq(source.flq());
+		SetState(source.GetState());
+		SetValueObject(source.GetValueObject());
 		return this;
 	}
 
@@ -50,7 +50,7 @@ internal sealed class BoolData : TypedValue
 	{
 		BoolData copy = new BoolData();
 		copy.SetValue(value);
-		copy.kkr(ssj());
+		copy.SetState(GetState());
 		return copy;
 	}
 }

@@ -13,7 +13,7 @@ internal sealed class BoolValue : TypedValue
 	{
 	}
 
-	public long izg()
+	public long GetInt64()
 	{
 		return value;
 	}
@@ -28,7 +28,7 @@ internal sealed class BoolValue : TypedValue
 		value = newValue;
 	}
 
-	public override object flq()
+	public override object GetValueObject()
 	{
 		return value;
 	}
@@ -36,7 +36,7 @@ internal sealed class BoolValue : TypedValue
 	/// <summary>
 	/// Goes through Convert, which throws on values outside the long range.
 	/// </summary>
-	public override void flq(object newValue)
+	public override void SetValueObject(object newValue)
 	{
 		SetValue(Convert.ToInt64(newValue));
 	}
@@ -47,8 +47,8 @@ internal sealed class BoolValue : TypedValue
 	/// </summary>
 	public override TypedValue CopyFrom(TypedValue source)
 	{
-		kkr(source.ssj());
-		flq(source.flq());
+		SetState(source.GetState());
+		SetValueObject(source.GetValueObject());
 		return this;
 	}
 
@@ -56,7 +56,7 @@ internal sealed class BoolValue : TypedValue
 	{
 		BoolValue copy = new BoolValue();
 		copy.SetValue(value);
-		copy.kkr(ssj());
+		copy.SetState(GetState());
 		return copy;
 	}
 }

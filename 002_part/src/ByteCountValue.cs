@@ -12,7 +12,7 @@ internal sealed class ByteCountValue : TypedValue
 	{
 	}
 
-	public float lyd()
+	public float GetSingle()
 	{
 		return value;
 	}
@@ -27,7 +27,7 @@ internal sealed class ByteCountValue : TypedValue
 		value = newValue;
 	}
 
-	public override object flq()
+	public override object GetValueObject()
 	{
 		return value;
 	}
@@ -35,7 +35,7 @@ internal sealed class ByteCountValue : TypedValue
 	/// <summary>
 	/// Goes through Convert, which throws on values outside the float range.
 	/// </summary>
-	public override void flq(object newValue)
+	public override void SetValueObject(object newValue)
 	{
 		SetValue(Convert.ToSingle(newValue));
 	}
@@ -46,8 +46,8 @@ internal sealed class ByteCountValue : TypedValue
 	/// </summary>
 	public override TypedValue CopyFrom(TypedValue source)
 	{
-		kkr(source.ssj());
-		flq(source.flq());
+		SetState(source.GetState());
+		SetValueObject(source.GetValueObject());
 		return this;
 	}
 
@@ -55,7 +55,7 @@ internal sealed class ByteCountValue : TypedValue
 	{
 		ByteCountValue copy = new ByteCountValue();
 		copy.SetValue(value);
-		copy.kkr(ssj());
+		copy.SetState(GetState());
 		return copy;
 	}
 }

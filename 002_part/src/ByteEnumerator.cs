@@ -33,7 +33,7 @@ internal sealed partial class ByteEnumerator : System.Collections.Generic.IEnume
 	{
 		// An empty source makes the first MoveNext return false.
 		position += 1;
-		if ((long)position >= (long)oes.njh())
+		if ((long)position >= (long)oes.GetCount())
 		{
 			return false;
 		}

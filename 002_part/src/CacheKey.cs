@@ -23,25 +23,25 @@ internal sealed class CacheKey : IEquatable<CacheKey>
 	}
 
 	/// <summary>Bytes per block.</summary>
-	public int llm()
+	public int GetBlockSize()
 	{
 		return blockSize;
 	}
 
 	/// <summary>Number of strongly held slots.</summary>
-	public int llo()
+	public int GetSlotCount()
 	{
 		return slotCount;
 	}
 
 	/// <summary>Weak-entry count at which the first prune runs.</summary>
-	public int llp()
+	public int GetPruneThreshold()
 	{
 		return pruneThreshold;
 	}
 
 	/// <summary>Length of the keep-alive ring.</summary>
-	public int llq()
+	public int GetKeepAliveCount()
 	{
 		return keepAliveCount;
 	}

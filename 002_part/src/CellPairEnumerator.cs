@@ -33,18 +33,18 @@ internal sealed partial class CellPairEnumerator : System.Collections.Generic.IE
 	object System.Collections.IEnumerator.Current => nrf[column, row];
 
 	/// <summary>
-	/// Row-major walk: column wraps at nrf.rwo() and then row advances.
+	/// Row-major walk: column wraps at nrf.GetWidth() and then row advances.
 	/// </summary>
 	public bool MoveNext()
 	{
 		column += (NativeSize)1;
-		if (column >= nrf.rwo())
+		if (column >= nrf.GetWidth())
 		{
 			column = (NativeSize)0;
 			row += (NativeSize)1;
 		}
-		// Stops once row reaches nrf.gvb(). The enumerator remains ended until Reset.
-		if (row >= nrf.gvb())
+		// Stops once row reaches nrf.GetHeight(). The enumerator remains ended until Reset.
+		if (row >= nrf.GetHeight())
 		{
 			return false;
 		}

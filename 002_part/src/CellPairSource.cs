@@ -11,12 +11,12 @@ internal sealed class CellPairSource : NativeGridView<ComplexNumber>
     {
     }
 
-    public NativeSize rwo()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize gvb()
+    public NativeSize GetHeight()
     {
         return height;
     }

@@ -12,7 +12,7 @@ internal sealed class CharValue : TypedValue
 	{
 	}
 
-	public char gdu()
+	public char GetChar()
 	{
 		return value;
 	}
@@ -27,7 +27,7 @@ internal sealed class CharValue : TypedValue
 		value = newValue;
 	}
 
-	public override object flq()
+	public override object GetValueObject()
 	{
 		return value;
 	}
@@ -35,7 +35,7 @@ internal sealed class CharValue : TypedValue
 	/// <summary>
 	/// Goes through Convert, which throws on values outside the char range.
 	/// </summary>
-	public override void flq(object newValue)
+	public override void SetValueObject(object newValue)
 	{
 		SetValue(Convert.ToChar(newValue));
 	}
@@ -46,8 +46,8 @@ internal sealed class CharValue : TypedValue
 	/// </summary>
 	public override TypedValue CopyFrom(TypedValue source)
 	{
-		kkr(source.ssj());
-		flq(source.flq());
+		SetState(source.GetState());
+		SetValueObject(source.GetValueObject());
 		return this;
 	}
 
@@ -55,7 +55,7 @@ internal sealed class CharValue : TypedValue
 	{
 		CharValue copy = new CharValue();
 		copy.SetValue(value);
-		copy.kkr(ssj());
+		copy.SetState(GetState());
 		return copy;
 	}
 }

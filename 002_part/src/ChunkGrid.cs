@@ -11,12 +11,12 @@ internal sealed class ChunkGrid : NativeGridView<Chunk>
     {
     }
 
-    public NativeSize shk()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize ilu()
+    public NativeSize GetHeight()
     {
         return height;
     }

@@ -1236,27 +1236,27 @@ internal sealed class PointerValue : TypedValue
     // 克隆对象的方法。
     public override TypedValue __n6facab01f64abfff1edb16f7()
     {
-        // The clone copies both the value and the ssj() state, so the copy compares and converts
+        // The clone copies both the value and the GetState() state, so the copy compares and converts
         // the same way as the original.
         var copy = new PointerValue();
         copy.SetValue(value);
-        copy.kkr(ssj());
+        copy.SetState(GetState());
         return copy;
     }
 
     // 以对象形式获取值。
-    public override object flq() => GetValue();
+    public override object GetValueObject() => GetValue();
 
     // 以对象形式设置值。
-    public override void flq(object newValue) => SetValue((nint)newValue);
+    public override void SetValueObject(object newValue) => SetValue((nint)newValue);
 
     // 从另一个类型化值复制并转换数据。
-    public override TypedValue flq(TypedValue source)
+    public override TypedValue CopyValueFrom(TypedValue source)
     {
-        // Copies the source's ssj() state before the value is read, so that state is carried over
+        // Copies the source's GetState() state before the value is read, so that state is carried over
         // even when the value conversion throws.
-        kkr(source.ssj());
-        int typeCode = source.kkr();
+        SetState(source.GetState());
+        int typeCode = source.GetKindCode();
         switch (typeCode)
         {
             case 0:
@@ -1268,7 +1268,7 @@ internal sealed class PointerValue : TypedValue
                 {
                     // The char is widened through int, so the stored value is its UTF-16 code unit
                     // number, for example 'A' becomes 65.
-                    SetValue((nint)(int)((CharValue)source).gdu());
+                    SetValue((nint)(int)((CharValue)source).GetChar());
                     break;
                 }
             case 26:
@@ -1278,7 +1278,7 @@ internal sealed class PointerValue : TypedValue
                 }
             case 1:
                 {
-                    SetValue((nint)((BoolValue)source).izg());
+                    SetValue((nint)((BoolValue)source).GetInt64());
                     break;
                 }
             case 17:
@@ -1290,7 +1290,7 @@ internal sealed class PointerValue : TypedValue
                 }
             case 16:
                 {
-                    SetValue((nint)(int)((TeValue)source).icj());
+                    SetValue((nint)(int)((TeValue)source).GetUInt16());
                     break;
                 }
             case 3:
@@ -1300,7 +1300,7 @@ internal sealed class PointerValue : TypedValue
                 }
             case 13:
                 {
-                    SetValue((nint)((BflValue)source).qgx());
+                    SetValue((nint)((BflValue)source).GetInt32());
                     break;
                 }
             case 14:
@@ -1317,7 +1317,7 @@ internal sealed class PointerValue : TypedValue
                 {
                     // A double is truncated toward zero through long, so 3.9 becomes 3 and -3.9
                     // becomes -3.
-                    SetValue((nint)(long)((DoubleValue)source).jhx());
+                    SetValue((nint)(long)((DoubleValue)source).GetDouble());
                     break;
                 }
             case 19:
@@ -1329,14 +1329,14 @@ internal sealed class PointerValue : TypedValue
                 }
             case 8:
                 {
-                    SetValue((nint)(long)((ByteCountValue)source).lyd());
+                    SetValue((nint)(long)((ByteCountValue)source).GetSingle());
                     break;
                 }
             case 21:
-                // A source with type code 21 is taken as a NativeObject and its sll() result is
+                // A source with type code 21 is taken as a NativeObject and its GetHandle() result is
                 // stored as it is, with no widening cast.
                 var native = (NativeObject)source;
-                SetValue(native.sll());
+                SetValue(native.GetHandle());
                 break;
             default:
                 // Any type code without a case here throws ArgumentOutOfRangeException, so adding

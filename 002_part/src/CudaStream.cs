@@ -22,7 +22,7 @@ internal sealed class CudaStream : CallbackStreamBase
     }
 
     /// <summary>
-    /// Calls StreamHandleApi.myg on the handle and returns a new CudaStream over that same handle.
+    /// Calls StreamHandleApi.ReadItem on the handle and returns a new CudaStream over that same handle.
     /// Dispose on either one calls StreamHandleApi.myh and clears only its own copy.
     /// </summary>
     public override CallbackStreamBase Clone()

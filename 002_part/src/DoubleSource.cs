@@ -11,17 +11,17 @@ internal sealed class DoubleSource : NativeVolumeView<double>
     {
     }
 
-    public NativeSize rwb()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize grr()
+    public NativeSize GetHeight()
     {
         return height;
     }
 
-    public NativeSize grs()
+    public NativeSize GetDepth()
     {
         return depth;
     }

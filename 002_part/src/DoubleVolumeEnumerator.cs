@@ -42,18 +42,18 @@ internal sealed partial class DoubleVolumeEnumerator : System.Collections.Generi
 	public bool MoveNext()
 	{
 		column += (NativeSize)1;
-		if (column >= nol.rwb())
+		if (column >= nol.GetWidth())
 		{
 			column = (NativeSize)0;
 			row += (NativeSize)1;
-			if (row >= nol.grr())
+			if (row >= nol.GetHeight())
 			{
 				row = (NativeSize)0;
 				layer += (NativeSize)1;
 			}
 		}
 		// Only the layer bound ends the walk. Calls after the end keep returning false.
-		if (layer >= nol.grs())
+		if (layer >= nol.GetDepth())
 		{
 			return false;
 		}

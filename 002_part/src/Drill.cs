@@ -1149,11 +1149,11 @@ internal sealed partial class NativeItemEnumerator : System.Collections.Generic.
         index_i += 1;
         // The (long) casts compare the native-size values as signed 64-bit numbers, so the -1
         // start value stays below any bound.
-        if ((long)index_i >= (long)source.tls())
+        if ((long)index_i >= (long)source.GetWidth())
         {
             index_i = (NativeSize)0;
             index_j += 1;
-            if ((long)index_j >= (long)source.nnr())
+            if ((long)index_j >= (long)source.GetHeight())
             {
                 index_j = (NativeSize)0;
                 index_k += 1;
@@ -1161,7 +1161,7 @@ internal sealed partial class NativeItemEnumerator : System.Collections.Generic.
         }
         // Only the third index ends the walk; once it reaches its bound every later call keeps
         // returning false, and a zero bound yields no elements.
-        if ((long)index_k >= (long)source.nns())
+        if ((long)index_k >= (long)source.GetDepth())
             return false;
         return true;
     }
@@ -1215,17 +1215,17 @@ internal sealed partial class NativeThirdEnumerator : System.Collections.Generic
     public Boolean MoveNext()
     {
         index_i += 1;
-        if ((long)index_i >= (long)source.tlm())
+        if ((long)index_i >= (long)source.GetWidth())
         {
             index_i = (NativeSize)0;
             index_j += 1;
-            if ((long)index_j >= (long)source.nmb())
+            if ((long)index_j >= (long)source.GetHeight())
             {
                 index_j = (NativeSize)0;
                 index_k += 1;
             }
         }
-        if ((long)index_k >= (long)source.nmc())
+        if ((long)index_k >= (long)source.GetDepth())
             return false;
         return true;
     }
@@ -1279,17 +1279,17 @@ internal sealed partial class NativeRecordEnumerator : System.Collections.Generi
     public Boolean MoveNext()
     {
         index_i += 1;
-        if ((long)index_i >= (long)source.tek())
+        if ((long)index_i >= (long)source.GetWidth())
         {
             index_i = (NativeSize)0;
             index_j += 1;
-            if ((long)index_j >= (long)source.mla())
+            if ((long)index_j >= (long)source.GetHeight())
             {
                 index_j = (NativeSize)0;
                 index_k += 1;
             }
         }
-        if ((long)index_k >= (long)source.mlb())
+        if ((long)index_k >= (long)source.GetDepth())
             return false;
         return true;
     }
@@ -1343,17 +1343,17 @@ internal sealed partial class NativeUInt16Enumerator : System.Collections.Generi
     public Boolean MoveNext()
     {
         index_i += 1;
-        if ((long)index_i >= (long)source.tew())
+        if ((long)index_i >= (long)source.GetWidth())
         {
             index_i = (NativeSize)0;
             index_j += 1;
-            if ((long)index_j >= (long)source.moi())
+            if ((long)index_j >= (long)source.GetHeight())
             {
                 index_j = (NativeSize)0;
                 index_k += 1;
             }
         }
-        if ((long)index_k >= (long)source.moj())
+        if ((long)index_k >= (long)source.GetDepth())
             return false;
         return true;
     }
@@ -1407,17 +1407,17 @@ internal sealed partial class NativeSequenceEnumerator : System.Collections.Gene
     public Boolean MoveNext()
     {
         index_i += 1;
-        if ((long)index_i >= (long)source.ten())
+        if ((long)index_i >= (long)source.GetWidth())
         {
             index_i = (NativeSize)0;
             index_j += 1;
-            if ((long)index_j >= (long)source.mlr())
+            if ((long)index_j >= (long)source.GetHeight())
             {
                 index_j = (NativeSize)0;
                 index_k += 1;
             }
         }
-        if ((long)index_k >= (long)source.mls())
+        if ((long)index_k >= (long)source.GetDepth())
             return false;
         return true;
     }
@@ -1471,17 +1471,17 @@ internal sealed partial class NativeSecondEnumerator : System.Collections.Generi
     public Boolean MoveNext()
     {
         index_i += 1;
-        if ((long)index_i >= (long)source.tet())
+        if ((long)index_i >= (long)source.GetWidth())
         {
             index_i = (NativeSize)0;
             index_j += 1;
-            if ((long)index_j >= (long)source.mnr())
+            if ((long)index_j >= (long)source.GetHeight())
             {
                 index_j = (NativeSize)0;
                 index_k += 1;
             }
         }
-        if ((long)index_k >= (long)source.mns())
+        if ((long)index_k >= (long)source.GetDepth())
             return false;
         return true;
     }
@@ -1535,17 +1535,17 @@ internal sealed partial class NativeInt64Enumerator : System.Collections.Generic
     public Boolean MoveNext()
     {
         index_i += 1;
-        if ((long)index_i >= (long)source.teq())
+        if ((long)index_i >= (long)source.GetWidth())
         {
             index_i = (NativeSize)0;
             index_j += 1;
-            if ((long)index_j >= (long)source.mmu())
+            if ((long)index_j >= (long)source.GetHeight())
             {
                 index_j = (NativeSize)0;
                 index_k += 1;
             }
         }
-        if ((long)index_k >= (long)source.mmv())
+        if ((long)index_k >= (long)source.GetDepth())
             return false;
         return true;
     }
@@ -1595,14 +1595,14 @@ internal sealed class CharVariant : TypedValue
     }
 
     /// <summary>
-    /// Copies the source's kkr setting before converting, so that setting changes even when the
+    /// Copies the source's GetKindCode setting before converting, so that setting changes even when the
     /// conversion then throws.
     /// </summary>
     public override TypedValue AssignFrom(TypedValue arg)
     {
-        this.kkr(arg.ssj());
+        this.SetState(arg.GetState());
 
-        switch (arg.kkr())
+        switch (arg.GetKindCode())
         {
             // Convert.ToChar on this value may throw where the casts below would not.
             case 15:
@@ -1611,10 +1611,10 @@ internal sealed class CharVariant : TypedValue
             // The plain casts below are unchecked by default, so values wider than 16 bits keep
             // only their low 16 bits; 65601 becomes 65.
             case 1:
-                Value = (Char)((BoolValue)arg).izg();
+                Value = (Char)((BoolValue)arg).GetInt64();
                 break;
             case 13:
-                Value = (Char)((BflValue)arg).qgx();
+                Value = (Char)((BflValue)arg).GetInt32();
                 break;
             case 26:
                 Value = (Char)((ShortValue)arg).GetValue();
@@ -1626,7 +1626,7 @@ internal sealed class CharVariant : TypedValue
                 Value = (Char)((ULongValue2)arg).Value2();
                 break;
             case 16:
-                Value = (Char)((TeValue)arg).icj();
+                Value = (Char)((TeValue)arg).GetUInt16();
                 break;
             // Narrowed to int first and then to Char, so only the low 16 bits survive.
             case 0:
@@ -1643,7 +1643,7 @@ internal sealed class CharVariant : TypedValue
                 Value = (Char)((SByteValue)arg).Value();
                 break;
             case 12:
-                Value = (Char)((CharValue)arg).gdu();
+                Value = (Char)((CharValue)arg).GetChar();
                 break;
             case 6:
                 Value = ((CharVariant)arg).Value;
@@ -1653,7 +1653,7 @@ internal sealed class CharVariant : TypedValue
             case 19:
                 Value = Convert.ToChar((object)((EnumWrapper)arg).GetEnum());
                 break;
-            // Any type code not listed throws, leaving Value unchanged but the kkr setting already
+            // Any type code not listed throws, leaving Value unchanged but the GetKindCode setting already
             // copied.
             default:
                 throw new System.ArgumentOutOfRangeException();
@@ -1663,13 +1663,13 @@ internal sealed class CharVariant : TypedValue
     }
 
     /// <summary>
-    /// Returns a new CharVariant with the same character and kkr setting, independent of this one.
+    /// Returns a new CharVariant with the same character and GetKindCode setting, independent of this one.
     /// </summary>
     public override TypedValue __n6facab01f64abfff1edb16f7()
     {
         CharVariant kopia = new CharVariant();
         kopia.Value = wartosc;
-        kopia.kkr(ssj());
+        kopia.SetState(GetState());
         return kopia;
     }
 }

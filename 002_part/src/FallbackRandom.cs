@@ -20,7 +20,7 @@ internal sealed class FallbackRandom : IByteSource
         }
     }
 
-    public int bjh()
+    public int GetCount()
     {
         return bytes.Count;
     }

@@ -11,17 +11,17 @@ internal sealed class FloatGrid3D : NativeVolumeView<float>
     {
     }
 
-    public NativeSize she()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize ijv()
+    public NativeSize GetHeight()
     {
         return height;
     }
 
-    public NativeSize ijw()
+    public NativeSize GetDepth()
     {
         return depth;
     }

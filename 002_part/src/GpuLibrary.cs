@@ -156,7 +156,7 @@ internal sealed partial class ItemEnumerator : System.Collections.Generic.IEnume
         // returns false at once.
         index += 1;
         // Compared as long so the native size compares numerically with the element count.
-        if ((long)index >= (long)mxf.nef()) {
+        if ((long)index >= (long)mxf.GetCount()) {
             return false;
         }
         return true;
@@ -179,7 +179,7 @@ internal sealed class NativeSessionHandle : System.IDisposable {
     public NativeSessionHandle(SessionSource source) {
         // The command handle is taken from the source before the native handle is created and is
         // passed to every Execute call.
-        command = source.sbt();
+        command = source.GetHandle();
         handle = default(DeviceHandle4);
         status = NativeApi.omk(ref handle);
         if (status != ChannelOrder.Success) {
@@ -348,7 +348,7 @@ internal sealed partial class ValueEnumerator : System.Collections.Generic.IEnum
         index += 1;
         // Advances first and then compares with the count as long; an empty collection ends on the
         // first MoveNext.
-        if ((long)index >= (long)mxq.ndd()) {
+        if ((long)index >= (long)mxq.GetCount()) {
             return false;
         }
         return true;
@@ -418,7 +418,7 @@ internal static class HashVerifier {
     /// <summary>
     /// 算法公开指数E
     /// </summary>
-    private static readonly SeedValue PublicExponent = SeedValue.ljo(65537ul);
+    private static readonly SeedValue PublicExponent = SeedValue.FromUInt64(65537ul);
     /// <summary>
     /// 算法公开模数N
     /// </summary>

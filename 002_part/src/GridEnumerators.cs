@@ -42,17 +42,17 @@ internal sealed class FloatGridEnumerator : IEnumerator<float>, IEnumerator, IDi
 
 	public bool MoveNext() {
 		column += 1;
-		if ((long)column >= (long)grid.she()) {
+		if ((long)column >= (long)grid.GetWidth()) {
 			column = (NativeSize)0;
 			row += 1;
-			if ((long)row >= (long)grid.ijv()) {
+			if ((long)row >= (long)grid.GetHeight()) {
 				row = (NativeSize)0;
 				layer += 1;
 			}
 		}
 		// Once the layer reaches its bound, enumeration is finished and MoveNext keeps returning
 		// false.
-		return (long)layer < (long)grid.ijw();
+		return (long)layer < (long)grid.GetDepth();
 	}
 }
 
@@ -94,15 +94,15 @@ internal sealed class VectorGridEnumerator : IEnumerator<IntVector2>, IEnumerato
 
 	public bool MoveNext() {
 		column += 1;
-		if ((long)column >= (long)grid.rza()) {
+		if ((long)column >= (long)grid.GetWidth()) {
 			column = (NativeSize)0;
 			row += 1;
-			if ((long)row >= (long)grid.hly()) {
+			if ((long)row >= (long)grid.GetHeight()) {
 				row = (NativeSize)0;
 				layer += 1;
 			}
 		}
-		return (long)layer < (long)grid.hlz();
+		return (long)layer < (long)grid.GetDepth();
 	}
 }
 
@@ -142,13 +142,13 @@ internal sealed class TileEnumerator : IEnumerator<Int4Vector>, IEnumerator, IDi
 
 	public bool MoveNext() {
 		column += 1;
-		if ((long)column >= (long)grid.shq()) {
+		if ((long)column >= (long)grid.GetWidth()) {
 			column = (NativeSize)0;
 			row += 1;
 		}
 		// The walk ends when the row passes its bound. If the grid has zero rows, the first
 		// MoveNext already returns false.
-		return (long)row < (long)grid.imy();
+		return (long)row < (long)grid.GetHeight();
 	}
 }
 
@@ -183,11 +183,11 @@ internal sealed class TileStatEnumerator : IEnumerator<MatrixElement>, IEnumerat
 
 	public bool MoveNext() {
 		column += 1;
-		if ((long)column >= (long)grid.shn()) {
+		if ((long)column >= (long)grid.GetWidth()) {
 			column = (NativeSize)0;
 			row += 1;
 		}
-		return (long)row < (long)grid.imj();
+		return (long)row < (long)grid.GetHeight();
 	}
 }
 
@@ -222,11 +222,11 @@ internal sealed class RegionEnumerator : IEnumerator<ScalarValue>, IEnumerator, 
 
 	public bool MoveNext() {
 		column += 1;
-		if ((long)column >= (long)grid.sht()) {
+		if ((long)column >= (long)grid.GetWidth()) {
 			column = (NativeSize)0;
 			row += 1;
 		}
-		return (long)row < (long)grid.inn();
+		return (long)row < (long)grid.GetHeight();
 	}
 }
 
@@ -261,11 +261,11 @@ internal sealed class BlockEnumerator : IEnumerator<ULongVector2>, IEnumerator, 
 
 	public bool MoveNext() {
 		column += 1;
-		if ((long)column >= (long)grid.shb()) {
+		if ((long)column >= (long)grid.GetWidth()) {
 			column = (NativeSize)0;
 			row += 1;
 		}
-		return (long)row < (long)grid.ija();
+		return (long)row < (long)grid.GetHeight();
 	}
 }
 
@@ -300,11 +300,11 @@ internal sealed class ChunkEnumerator : IEnumerator<Chunk>, IEnumerator, IDispos
 
 	public bool MoveNext() {
 		column += 1;
-		if ((long)column >= (long)grid.shk()) {
+		if ((long)column >= (long)grid.GetWidth()) {
 			column = (NativeSize)0;
 			row += 1;
 		}
-		return (long)row < (long)grid.ilu();
+		return (long)row < (long)grid.GetHeight();
 	}
 }
 
@@ -339,11 +339,11 @@ internal sealed class SampleEnumerator : IEnumerator<ShortPair>, IEnumerator, ID
 
 	public bool MoveNext() {
 		column += 1;
-		if ((long)column >= (long)grid.shw()) {
+		if ((long)column >= (long)grid.GetWidth()) {
 			column = (NativeSize)0;
 			row += 1;
 		}
-		return (long)row < (long)grid.iol();
+		return (long)row < (long)grid.GetHeight();
 	}
 }
 
@@ -378,10 +378,10 @@ internal sealed class IndexEnumerator : IEnumerator<uint>, IEnumerator, IDisposa
 
 	public bool MoveNext() {
 		column += 1;
-		if ((long)column >= (long)grid.shh()) {
+		if ((long)column >= (long)grid.GetWidth()) {
 			column = (NativeSize)0;
 			row += 1;
 		}
-		return (long)row < (long)grid.ikl();
+		return (long)row < (long)grid.GetHeight();
 	}
 }

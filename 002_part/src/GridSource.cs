@@ -11,17 +11,17 @@ internal sealed class GridSource : NativeVolumeView<UShortValue>
     {
     }
 
-    public NativeSize rpa()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize bne()
+    public NativeSize GetHeight()
     {
         return height;
     }
 
-    public NativeSize bnf()
+    public NativeSize GetDepth()
     {
         return depth;
     }

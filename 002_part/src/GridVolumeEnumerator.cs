@@ -43,18 +43,18 @@ internal sealed partial class GridVolumeEnumerator : System.Collections.Generic.
 	public bool MoveNext()
 	{
 		column += (NativeSize)1;
-		if (column >= nlk.rpa())
+		if (column >= nlk.GetWidth())
 		{
 			column = (NativeSize)0;
 			row += (NativeSize)1;
-			if (row >= nlk.bne())
+			if (row >= nlk.GetHeight())
 			{
 				row = (NativeSize)0;
 				layer += (NativeSize)1;
 			}
 		}
-		// Once layer reaches nlk.bnf(), every call returns false until Reset.
-		if (layer >= nlk.bnf())
+		// Once layer reaches nlk.GetDepth(), every call returns false until Reset.
+		if (layer >= nlk.GetDepth())
 		{
 			return false;
 		}

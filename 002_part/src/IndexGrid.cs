@@ -11,12 +11,12 @@ internal sealed class IndexGrid : NativeGridView<uint>
     {
     }
 
-    public NativeSize shh()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize ikl()
+    public NativeSize GetHeight()
     {
         return height;
     }

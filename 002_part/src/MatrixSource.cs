@@ -11,17 +11,17 @@ internal sealed class MatrixSource : NativeVolumeView<UInt2Vector>
     {
     }
 
-    public NativeSize roo()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize bjw()
+    public NativeSize GetHeight()
     {
         return height;
     }
 
-    public NativeSize bjx()
+    public NativeSize GetDepth()
     {
         return depth;
     }

@@ -43,18 +43,18 @@ internal sealed partial class MatrixVolumeEnumerator : System.Collections.Generi
 	public bool MoveNext()
 	{
 		column += (NativeSize)1;
-		if (column >= nmg.roo())
+		if (column >= nmg.GetWidth())
 		{
 			column = (NativeSize)0;
 			row += (NativeSize)1;
-			if (row >= nmg.bjw())
+			if (row >= nmg.GetHeight())
 			{
 				row = (NativeSize)0;
 				layer += (NativeSize)1;
 			}
 		}
-		// The layer bound from nmg.bjx() is the only stop condition.
-		if (layer >= nmg.bjx())
+		// The layer bound from nmg.GetDepth() is the only stop condition.
+		if (layer >= nmg.GetDepth())
 		{
 			return false;
 		}

@@ -56,8 +56,8 @@ internal sealed class ObjectValue : TypedValue
     /// </summary>
     public override TypedValue CopyFrom(TypedValue source)
     {
-        this.kkr(source.ssj());
-        switch (source.kkr())
+        this.SetState(source.GetState());
+        switch (source.GetKindCode())
         {
             case 7:
                 SetValue(((ObjectValueNode)source).hmy());
@@ -105,7 +105,7 @@ internal sealed class ObjectValue : TypedValue
     public override TypedValue __n6facab01f64abfff1edb16f7()
     {
         ObjectValue objectValue = new ObjectValue(value);
-        objectValue.kkr(ssj());
+        objectValue.SetState(GetState());
         return objectValue;
     }
 

@@ -33,19 +33,19 @@ internal sealed partial class PairEnumerator : System.Collections.Generic.IEnume
 	object System.Collections.IEnumerator.Current => npa[column, row];
 
 	/// <summary>
-	/// Row-major walk: column wraps at npa.rwl() and then advances row. Bounds 3 and 2 give six
+	/// Row-major walk: column wraps at npa.GetWidth() and then advances row. Bounds 3 and 2 give six
 	/// elements.
 	/// </summary>
 	public bool MoveNext()
 	{
 		column += (NativeSize)1;
-		if (column >= npa.rwl())
+		if (column >= npa.GetWidth())
 		{
 			column = (NativeSize)0;
 			row += (NativeSize)1;
 		}
-		// Stops once row reaches npa.gum(). Later calls keep returning false until Reset.
-		if (row >= npa.gum())
+		// Stops once row reaches npa.GetHeight(). Later calls keep returning false until Reset.
+		if (row >= npa.GetHeight())
 		{
 			return false;
 		}

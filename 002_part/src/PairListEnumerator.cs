@@ -33,18 +33,18 @@ internal sealed partial class PairListEnumerator : System.Collections.Generic.IE
 	object System.Collections.IEnumerator.Current => npe[column, row];
 
 	/// <summary>
-	/// Column varies fastest and wraps at npe.rwi(). Each wrap advances row by one.
+	/// Column varies fastest and wraps at npe.GetWidth(). Each wrap advances row by one.
 	/// </summary>
 	public bool MoveNext()
 	{
 		column += (NativeSize)1;
-		if (column >= npe.rwi())
+		if (column >= npe.GetWidth())
 		{
 			column = (NativeSize)0;
 			row += (NativeSize)1;
 		}
-		// The row bound from npe.gtx() is the only stop condition.
-		if (row >= npe.gtx())
+		// The row bound from npe.GetHeight() is the only stop condition.
+		if (row >= npe.GetHeight())
 		{
 			return false;
 		}

@@ -11,12 +11,12 @@ internal sealed class PairListSource : NativeGridView<Column>
     {
     }
 
-    public NativeSize rwi()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize gtx()
+    public NativeSize GetHeight()
     {
         return height;
     }

@@ -11,12 +11,12 @@ internal sealed class PairSource : NativeGridView<Segment>
     {
     }
 
-    public NativeSize rwl()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize gum()
+    public NativeSize GetHeight()
     {
         return height;
     }

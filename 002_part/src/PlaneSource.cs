@@ -11,17 +11,17 @@ internal sealed class PlaneSource : NativeVolumeView<FloatVector4>
     {
     }
 
-    public NativeSize rox()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize bmn()
+    public NativeSize GetHeight()
     {
         return height;
     }
 
-    public NativeSize bmo()
+    public NativeSize GetDepth()
     {
         return depth;
     }

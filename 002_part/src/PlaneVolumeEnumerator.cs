@@ -43,18 +43,18 @@ internal sealed partial class PlaneVolumeEnumerator : System.Collections.Generic
 	public bool MoveNext()
 	{
 		column += (NativeSize)1;
-		if (column >= noq.rox())
+		if (column >= noq.GetWidth())
 		{
 			column = (NativeSize)0;
 			row += (NativeSize)1;
-			if (row >= noq.bmn())
+			if (row >= noq.GetHeight())
 			{
 				row = (NativeSize)0;
 				layer += (NativeSize)1;
 			}
 		}
-		// Ends once layer reaches noq.bmo().
-		if (layer >= noq.bmo())
+		// Ends once layer reaches noq.GetDepth().
+		if (layer >= noq.GetDepth())
 		{
 			return false;
 		}

@@ -33,19 +33,19 @@ internal sealed partial class PointEnumerator : System.Collections.Generic.IEnum
 	object System.Collections.IEnumerator.Current => npi[column, row];
 
 	/// <summary>
-	/// Column wraps at npi.rvs() into the next row. For example, bounds 2 and 2 give four steps
+	/// Column wraps at npi.GetWidth() into the next row. For example, bounds 2 and 2 give four steps
 	/// before false.
 	/// </summary>
 	public bool MoveNext()
 	{
 		column += (NativeSize)1;
-		if (column >= npi.rvs())
+		if (column >= npi.GetWidth())
 		{
 			column = (NativeSize)0;
 			row += (NativeSize)1;
 		}
-		// Ends when row reaches npi.gpb().
-		if (row >= npi.gpb())
+		// Ends when row reaches npi.GetHeight().
+		if (row >= npi.GetHeight())
 		{
 			return false;
 		}

@@ -11,12 +11,12 @@ internal sealed class PointSource : NativeGridView<UInt16Vector3>
     {
     }
 
-    public NativeSize rvs()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize gpb()
+    public NativeSize GetHeight()
     {
         return height;
     }

@@ -13,13 +13,13 @@ internal sealed class PrefixedBuffer : bdp
 		// The 4-byte header is decoded alone first to learn the payload length before the rest of
 		// the frame is read.
 		ReadFully(channel, header, 0, new int?(header.Length));
-		int payloadLength = bdp.put(this.put(header, false), 0);
+		int payloadLength = bdp.ReadLengthPrefix(this.Transform(header, false), 0);
 		if (payloadLength < 0)
 		{
 			throw new System.IO.InvalidDataException();
 		}
-		int frameLength = bdp.puu(payloadLength);
-		// The frame must hold the 4 header bytes plus the payload, which rejects lengths that puu
+		int frameLength = bdp.GetFrameLength(payloadLength);
+		// The frame must hold the 4 header bytes plus the payload, which rejects lengths that GetFrameLength
 		// maps too small.
 		if (frameLength < 4 || frameLength - 4 < payloadLength)
 		{
@@ -28,9 +28,9 @@ internal sealed class PrefixedBuffer : bdp
 		int remaining = frameLength - 4;
 		byte[] frame = new byte[frameLength];
 		ReadFully(channel, frame, 4, new int?(remaining));
-		// The raw header is put back in front so the whole frame is decoded in one pass.
+		// The raw header is Transform back in front so the whole frame is decoded in one pass.
 		Buffer.BlockCopy(header, 0, frame, 0, 4);
-		byte[] decoded = this.put(frame, false);
+		byte[] decoded = this.Transform(frame, false);
 		// The decoded frame still has to contain the payload after its 4-byte prefix.
 		if (decoded == null || decoded.Length - 4 < payloadLength)
 		{
@@ -43,8 +43,8 @@ internal sealed class PrefixedBuffer : bdp
 
 	public byte[] Unframe(byte[] data)
 	{
-		byte[] decoded = this.put(data, false);
-		int payloadLength = bdp.put(decoded, 0);
+		byte[] decoded = this.Transform(data, false);
+		int payloadLength = bdp.ReadLengthPrefix(decoded, 0);
 		// The length prefix is checked against the decoded buffer before copying, so a negative or
 		// oversized length throws.
 		if (payloadLength < 0 || decoded.Length - 4 < payloadLength)

@@ -29,7 +29,7 @@ internal static class RandomSourceFactory
             byte num = array[i];
             source.UpdateByte(i, ref num);
         }
-        if (source.bjh() != array.Length)
+        if (source.GetCount() != array.Length)
         {
             return false;
         }
@@ -42,7 +42,7 @@ internal static class RandomSourceFactory
             }
         }
         source.Clear();
-        if (source.bjh() != 0)
+        if (source.GetCount() != 0)
         {
             return false;
         }

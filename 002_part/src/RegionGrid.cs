@@ -11,12 +11,12 @@ internal sealed class RegionGrid : NativeGridView<ScalarValue>
     {
     }
 
-    public NativeSize sht()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize inn()
+    public NativeSize GetHeight()
     {
         return height;
     }

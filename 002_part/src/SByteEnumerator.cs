@@ -33,18 +33,18 @@ internal sealed partial class SByteEnumerator : System.Collections.Generic.IEnum
 	object System.Collections.IEnumerator.Current => nse[column, row];
 
 	/// <summary>
-	/// Column wraps at nse.rwr() and carries into row. Bounds 4 and 1 give four elements.
+	/// Column wraps at nse.GetWidth() and carries into row. Bounds 4 and 1 give four elements.
 	/// </summary>
 	public bool MoveNext()
 	{
 		column += (NativeSize)1;
-		if (column >= nse.rwr())
+		if (column >= nse.GetWidth())
 		{
 			column = (NativeSize)0;
 			row += (NativeSize)1;
 		}
-		// Ends once row reaches nse.gvy().
-		if (row >= nse.gvy())
+		// Ends once row reaches nse.GetHeight().
+		if (row >= nse.GetHeight())
 		{
 			return false;
 		}

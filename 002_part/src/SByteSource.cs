@@ -11,12 +11,12 @@ internal sealed class SByteSource : NativeGridView<sbyte>
     {
     }
 
-    public NativeSize rwr()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize gvy()
+    public NativeSize GetHeight()
     {
         return height;
     }

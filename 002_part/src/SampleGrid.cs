@@ -11,12 +11,12 @@ internal sealed class SampleGrid : NativeGridView<ShortPair>
     {
     }
 
-    public NativeSize shw()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize iol()
+    public NativeSize GetHeight()
     {
         return height;
     }

@@ -21,7 +21,7 @@ internal sealed class SecureCharBuffer : IByteSource, IDisposable
         }
     }
 
-    public int bjh()
+    public int GetCount()
     {
         return store.Length;
     }

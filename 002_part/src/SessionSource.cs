@@ -35,7 +35,7 @@ internal sealed class SessionSource : IDisposable
 		}
 	}
 
-	public CommandHandle sbt()
+	public CommandHandle GetHandle()
 	{
 		return handle;
 	}

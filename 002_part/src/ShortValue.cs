@@ -73,8 +73,8 @@ internal sealed class ShortValue : TypedValue
 	{
 		ShortValue copy = new ShortValue();
 		copy.SetValue(value);
-		// The clone copies the extra state read by ssj() along with the value.
-		copy.kkr(ssj());
+		// The clone copies the extra state read by GetState() along with the value.
+		copy.SetState(GetState());
 		return copy;
 	}
 
@@ -82,14 +82,14 @@ internal sealed class ShortValue : TypedValue
 	{
 		// The extra state is copied before the switch, so it has already changed when an unknown
 		// type code throws.
-		this.kkr(other.ssj());
-		switch (other.kkr())
+		this.SetState(other.GetState());
+		switch (other.GetKindCode())
 		{
 		case 15:
 			SetValue(System.Convert.ToInt16(((BoolData)other).Value()));
 			break;
 		case 12:
-			SetValue((short)((CharValue)other).gdu());
+			SetValue((short)((CharValue)other).GetChar());
 			break;
 		case 17:
 			SetValue((short)((SByteValue)other).Value());
@@ -98,16 +98,16 @@ internal sealed class ShortValue : TypedValue
 			SetValue(((ShortValue)other).GetValue());
 			break;
 		case 1:
-			SetValue((short)((BoolValue)other).izg());
+			SetValue((short)((BoolValue)other).GetInt64());
 			break;
 		case 13:
-			SetValue((short)((BflValue)other).qgx());
+			SetValue((short)((BflValue)other).GetInt32());
 			break;
 		case 19:
 			SetValue(System.Convert.ToInt16(((EnumWrapper)other).GetEnum()));
 			break;
 		case 16:
-			SetValue((short)((TeValue)other).icj());
+			SetValue((short)((TeValue)other).GetUInt16());
 			break;
 		case 3:
 			SetValue((short)((AcpValue)other).GetValue());
@@ -116,10 +116,10 @@ internal sealed class ShortValue : TypedValue
 			SetValue((short)((ULongValue2)other).Value2());
 			break;
 		case 8:
-			SetValue((short)((ByteCountValue)other).lyd());
+			SetValue((short)((ByteCountValue)other).GetSingle());
 			break;
 		case 22:
-			SetValue((short)((DoubleValue)other).jhx());
+			SetValue((short)((DoubleValue)other).GetDouble());
 			break;
 		case 0:
 			// The pointer is narrowed to int first, then to short.

@@ -33,18 +33,18 @@ internal sealed partial class SlotEnumerator : System.Collections.Generic.IEnume
 	object System.Collections.IEnumerator.Current => nrj[column, row];
 
 	/// <summary>
-	/// Column varies fastest and wraps at nrj.rvy() into the next row.
+	/// Column varies fastest and wraps at nrj.GetWidth() into the next row.
 	/// </summary>
 	public bool MoveNext()
 	{
 		column += (NativeSize)1;
-		if (column >= nrj.rvy())
+		if (column >= nrj.GetWidth())
 		{
 			column = (NativeSize)0;
 			row += (NativeSize)1;
 		}
-		// Only the row bound from nrj.gqw() ends the walk.
-		if (row >= nrj.gqw())
+		// Only the row bound from nrj.GetHeight() ends the walk.
+		if (row >= nrj.GetHeight())
 		{
 			return false;
 		}

@@ -11,12 +11,12 @@ internal sealed class SlotSource : NativeGridView<UInt32Vector4>
     {
     }
 
-    public NativeSize rvy()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize gqw()
+    public NativeSize GetHeight()
     {
         return height;
     }

@@ -37,7 +37,7 @@ internal sealed class StructEnumerator<T> : System.Collections.Generic.IEnumerat
 	{
 		// An empty source makes the first MoveNext return false.
 		position += 1;
-		if ((long)position >= (long)source.nfl())
+		if ((long)position >= (long)source.GetCount())
 		{
 			return false;
 		}

@@ -43,18 +43,18 @@ internal sealed partial class TensorEnumerator : System.Collections.Generic.IEnu
 	public bool MoveNext()
 	{
 		column += (NativeSize)1;
-		if (column >= nna.rou())
+		if (column >= nna.GetWidth())
 		{
 			column = (NativeSize)0;
 			row += (NativeSize)1;
-			if (row >= nna.blq())
+			if (row >= nna.GetHeight())
 			{
 				row = (NativeSize)0;
 				layer += (NativeSize)1;
 			}
 		}
-		// Stops once layer reaches nna.blr(). The enumerator stays ended until Reset.
-		if (layer >= nna.blr())
+		// Stops once layer reaches nna.GetDepth(). The enumerator stays ended until Reset.
+		if (layer >= nna.GetDepth())
 		{
 			return false;
 		}

@@ -11,17 +11,17 @@ internal sealed class TensorSource : NativeVolumeView<LongScalar>
     {
     }
 
-    public NativeSize rou()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize blq()
+    public NativeSize GetHeight()
     {
         return height;
     }
 
-    public NativeSize blr()
+    public NativeSize GetDepth()
     {
         return depth;
     }

@@ -11,12 +11,12 @@ internal sealed class TileGrid : NativeGridView<Int4Vector>
     {
     }
 
-    public NativeSize shq()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize imy()
+    public NativeSize GetHeight()
     {
         return height;
     }

@@ -11,12 +11,12 @@ internal sealed class TileStatGrid : NativeGridView<MatrixElement>
     {
     }
 
-    public NativeSize shn()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize imj()
+    public NativeSize GetHeight()
     {
         return height;
     }

@@ -20,7 +20,7 @@ internal abstract class TypedValue
 	}
 
 	// Kind code.
-	public int kkr()
+	public int GetKindCode()
 	{
 		return kind;
 	}
@@ -30,44 +30,44 @@ internal abstract class TypedValue
 		return kind;
 	}
 
-	public int dmy()
+	public int KindCode()
 	{
 		return kind;
 	}
 
 	// Extra state, copied by CopyFrom and the clones.
-	public object ssj()
+	public object GetState()
 	{
 		return state;
 	}
 
-	public void kkr(object value)
+	public void SetState(object value)
 	{
 		state = value;
 	}
 
-	public object GetTag() => ssj();
+	public object GetTag() => GetState();
 
-	public void SetTag(object value) => kkr(value);
+	public void SetTag(object value) => SetState(value);
 
-	public object GetName() => ssj();
+	public object GetName() => GetState();
 
-	public void SetName(object value) => kkr(value);
+	public void SetName(object value) => SetState(value);
 
-	public object GetKey() => ssj();
+	public object GetKey() => GetState();
 
-	public void SetKey(object value) => kkr(value);
+	public void SetKey(object value) => SetState(value);
 
-	public object GetFlags() => ssj();
+	public object GetFlags() => GetState();
 
-	public void SetFlags(object value) => kkr(value);
+	public void SetFlags(object value) => SetState(value);
 
-	public object dmz() => ssj();
+	public object GetExtraState() => GetState();
 
-	public void dna(object value) => kkr(value);
+	public void SetExtraState(object value) => SetState(value);
 
-	// Value as an object: flq() -> Value() -> GetValue() -> GetBoxed() -> GetPayload() -> Payload -> ValueObject -> flq().
-	public virtual object flq() => Value();
+	// Value as an object: GetValueObject() -> Value() -> GetValue() -> GetBoxed() -> GetPayload() -> Payload -> ValueObject -> GetValueObject().
+	public virtual object GetValueObject() => Value();
 
 	public virtual object Value() => GetValue();
 
@@ -85,11 +85,11 @@ internal abstract class TypedValue
 
 	public virtual object ValueObject
 	{
-		get => flq();
-		set => flq(value);
+		get => GetValueObject();
+		set => SetValueObject(value);
 	}
 
-	public virtual void flq(object value) => Value(value);
+	public virtual void SetValueObject(object value) => Value(value);
 
 	public virtual void Value(object value) => SetValue(value);
 
@@ -99,10 +99,10 @@ internal abstract class TypedValue
 
 	public virtual void SetPayload(object value) => Payload = value;
 
-	// Copy from another typed value: CopyFrom -> flq(TypedValue) -> AssignFrom -> Assign -> CopyFrom.
-	public virtual TypedValue CopyFrom(TypedValue source) => flq(source);
+	// Copy from another typed value: CopyFrom -> GetValueObject(TypedValue) -> AssignFrom -> Assign -> CopyFrom.
+	public virtual TypedValue CopyFrom(TypedValue source) => CopyValueFrom(source);
 
-	public virtual TypedValue flq(TypedValue source) => AssignFrom(source);
+	public virtual TypedValue CopyValueFrom(TypedValue source) => AssignFrom(source);
 
 	public virtual TypedValue AssignFrom(TypedValue source) => Assign(source);
 

@@ -64,7 +64,7 @@ internal sealed class ULongValue2 : TypedValue
     {
         ULongValue2 copy = new ULongValue2();
         copy.Value(value);
-        copy.kkr(ssj());
+        copy.SetState(GetState());
         return copy;
     }
 
@@ -74,32 +74,32 @@ internal sealed class ULongValue2 : TypedValue
     /// </summary>
     public override TypedValue CopyFrom(TypedValue source)
     {
-        this.kkr(source.ssj());
-        switch (source.kkr())
+        this.SetState(source.GetState());
+        switch (source.GetKindCode())
         {
             case 15:
                 Value((ulong)System.Convert.ToByte(((BoolData)source).Value()));
                 break;
             case 12:
-                Value((ulong)((CharValue)source).gdu());
+                Value((ulong)((CharValue)source).GetChar());
                 break;
             case 26:
                 Value((ulong)((ShortValue)source).GetValue());
                 break;
             case 1:
-                Value((ulong)((BoolValue)source).izg());
+                Value((ulong)((BoolValue)source).GetInt64());
                 break;
             case 17:
                 Value((ulong)((SByteValue)source).Value());
                 break;
             case 16:
-                Value((ulong)((TeValue)source).icj());
+                Value((ulong)((TeValue)source).GetUInt16());
                 break;
             case 3:
                 Value((ulong)((AcpValue)source).GetValue());
                 break;
             case 13:
-                Value((ulong)((BflValue)source).qgx());
+                Value((ulong)((BflValue)source).GetInt32());
                 break;
             case 14:
                 Value(((ULongValue2)source).Value2());
@@ -117,10 +117,10 @@ internal sealed class ULongValue2 : TypedValue
                 Value((ulong)(System.UIntPtr)((NativeUIntValue)source).GetValue());
                 break;
             case 22:
-                Value((ulong)((DoubleValue)source).jhx());
+                Value((ulong)((DoubleValue)source).GetDouble());
                 break;
             case 8:
-                Value((ulong)((ByteCountValue)source).lyd());
+                Value((ulong)((ByteCountValue)source).GetSingle());
                 break;
             default:
                 throw new System.ArgumentOutOfRangeException();

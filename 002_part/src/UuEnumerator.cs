@@ -32,7 +32,7 @@ internal sealed partial class UuEnumerator : System.Collections.Generic.IEnumera
 	{
 		// An empty source makes the first MoveNext return false.
 		position += 1;
-		if ((long)position >= (long)oda.njr())
+		if ((long)position >= (long)oda.GetCount())
 		{
 			return false;
 		}

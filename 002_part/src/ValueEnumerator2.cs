@@ -33,19 +33,19 @@ internal sealed partial class ValueEnumerator2 : System.Collections.Generic.IEnu
 	object System.Collections.IEnumerator.Current => nsi[column, row];
 
 	/// <summary>
-	/// Row-major walk: column wraps at nsi.rwe() and then row advances.
+	/// Row-major walk: column wraps at nsi.GetWidth() and then row advances.
 	/// </summary>
 	public bool MoveNext()
 	{
 		column += (NativeSize)1;
-		if (column >= nsi.rwe())
+		if (column >= nsi.GetWidth())
 		{
 			column = (NativeSize)0;
 			row += (NativeSize)1;
 		}
-		// The row bound from nsi.gsh() is the only stop condition. Later calls keep returning
+		// The row bound from nsi.GetHeight() is the only stop condition. Later calls keep returning
 		// false.
-		if (row >= nsi.gsh())
+		if (row >= nsi.GetHeight())
 		{
 			return false;
 		}

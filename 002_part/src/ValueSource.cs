@@ -11,12 +11,12 @@ internal sealed class ValueSource : NativeGridView<ByteVector2>
     {
     }
 
-    public NativeSize rwe()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize gsh()
+    public NativeSize GetHeight()
     {
         return height;
     }

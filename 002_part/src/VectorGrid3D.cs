@@ -11,17 +11,17 @@ internal sealed class VectorGrid3D : NativeVolumeView<IntVector2>
     {
     }
 
-    public NativeSize rza()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize hly()
+    public NativeSize GetHeight()
     {
         return height;
     }
 
-    public NativeSize hlz()
+    public NativeSize GetDepth()
     {
         return depth;
     }

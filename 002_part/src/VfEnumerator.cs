@@ -34,7 +34,7 @@ internal sealed partial class VfEnumerator : System.Collections.Generic.IEnumera
 		// The count is read again on every step, so a change in the source's length during
 		// iteration is seen.
 		position += 1;
-		if ((long)position >= (long)ocu.nkb())
+		if ((long)position >= (long)ocu.GetCount())
 		{
 			return false;
 		}

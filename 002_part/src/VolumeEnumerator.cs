@@ -47,20 +47,20 @@ internal sealed partial class VolumeEnumerator : System.Collections.Generic.IEnu
 	public bool MoveNext()
 	{
 		column += (NativeSize)1;
-		// Column wraps to zero once it reaches nlf.ror(), which carries into row.
-		if (column >= nlf.ror())
+		// Column wraps to zero once it reaches nlf.GetWidth(), which carries into row.
+		if (column >= nlf.GetWidth())
 		{
 			column = (NativeSize)0;
 			row += (NativeSize)1;
-			if (row >= nlf.bkn())
+			if (row >= nlf.GetHeight())
 			{
 				row = (NativeSize)0;
 				layer += (NativeSize)1;
 			}
 		}
-		// Enumeration ends only when layer passes nlf.bko(). Every later call keeps returning
+		// Enumeration ends only when layer passes nlf.GetDepth(). Every later call keeps returning
 		// false until Reset.
-		if (layer >= nlf.bko())
+		if (layer >= nlf.GetDepth())
 		{
 			return false;
 		}

@@ -11,17 +11,17 @@ internal sealed class VolumeSource : NativeVolumeView<Cell2>
     {
     }
 
-    public NativeSize ror()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize bkn()
+    public NativeSize GetHeight()
     {
         return height;
     }
 
-    public NativeSize bko()
+    public NativeSize GetDepth()
     {
         return depth;
     }

@@ -11,17 +11,17 @@ internal sealed class anm : NativeVolumeView<UInt32Scalar>
     {
     }
 
-    public NativeSize tek()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize mla()
+    public NativeSize GetHeight()
     {
         return height;
     }
 
-    public NativeSize mlb()
+    public NativeSize GetDepth()
     {
         return depth;
     }

@@ -11,17 +11,17 @@ internal sealed class ann : NativeVolumeView<Short3Vector>
     {
     }
 
-    public NativeSize ten()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize mlr()
+    public NativeSize GetHeight()
     {
         return height;
     }
 
-    public NativeSize mls()
+    public NativeSize GetDepth()
     {
         return depth;
     }

@@ -11,17 +11,17 @@ internal sealed class ans : NativeVolumeView<long>
     {
     }
 
-    public NativeSize teq()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize mmu()
+    public NativeSize GetHeight()
     {
         return height;
     }
 
-    public NativeSize mmv()
+    public NativeSize GetDepth()
     {
         return depth;
     }

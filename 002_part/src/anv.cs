@@ -11,17 +11,17 @@ internal sealed class anv : NativeVolumeView<FloatVector3>
     {
     }
 
-    public NativeSize tet()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize mnr()
+    public NativeSize GetHeight()
     {
         return height;
     }
 
-    public NativeSize mns()
+    public NativeSize GetDepth()
     {
         return depth;
     }

@@ -11,17 +11,17 @@ internal sealed class anw : NativeVolumeView<UInt16>
     {
     }
 
-    public NativeSize tew()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize moi()
+    public NativeSize GetHeight()
     {
         return height;
     }
 
-    public NativeSize moj()
+    public NativeSize GetDepth()
     {
         return depth;
     }

@@ -11,7 +11,7 @@ internal sealed class apy : NativeRunView<ScalarValue>
     {
     }
 
-    public NativeSize ndd()
+    public NativeSize GetCount()
     {
         return length;
     }

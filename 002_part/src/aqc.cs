@@ -11,7 +11,7 @@ internal sealed class aqc : NativeRunView<Chunk>
     {
     }
 
-    public NativeSize nef()
+    public NativeSize GetCount()
     {
         return length;
     }

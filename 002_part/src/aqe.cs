@@ -11,7 +11,7 @@ internal sealed class aqe : NativeRunView<Int32Vector3>
     {
     }
 
-    public NativeSize neq()
+    public NativeSize GetCount()
     {
         return length;
     }

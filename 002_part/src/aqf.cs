@@ -11,7 +11,7 @@ internal sealed class aqf : NativeRunView<ScalarValue>
     {
     }
 
-    public NativeSize nfb()
+    public NativeSize GetCount()
     {
         return length;
     }

@@ -19,7 +19,7 @@ internal sealed class aqg<T> where T : struct
         elementSize = Marshal.SizeOf(typeof(T));
     }
 
-    public NativeSize nfl()
+    public NativeSize GetCount()
     {
         return length;
     }

@@ -11,7 +11,7 @@ internal sealed class aqk : NativeRunView<Vector2D>
     {
     }
 
-    public NativeSize nid()
+    public NativeSize GetCount()
     {
         return length;
     }

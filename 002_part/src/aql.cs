@@ -11,7 +11,7 @@ internal sealed class aql : NativeRunView<ULongValue>
     {
     }
 
-    public NativeSize nin()
+    public NativeSize GetCount()
     {
         return length;
     }

@@ -11,7 +11,7 @@ internal sealed class aqn : NativeRunView<byte>
     {
     }
 
-    public NativeSize njh()
+    public NativeSize GetCount()
     {
         return length;
     }

@@ -11,7 +11,7 @@ internal sealed class aqo : NativeRunView<ShortValue2>
     {
     }
 
-    public NativeSize njr()
+    public NativeSize GetCount()
     {
         return length;
     }

@@ -11,7 +11,7 @@ internal sealed class aqp : NativeRunView<ByteVector4>
     {
     }
 
-    public NativeSize nkb()
+    public NativeSize GetCount()
     {
         return length;
     }

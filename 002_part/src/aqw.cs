@@ -11,17 +11,17 @@ internal sealed class aqw : NativeVolumeView<Item>
     {
     }
 
-    public NativeSize tlm()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize nmb()
+    public NativeSize GetHeight()
     {
         return height;
     }
 
-    public NativeSize nmc()
+    public NativeSize GetDepth()
     {
         return depth;
     }

@@ -11,17 +11,17 @@ internal sealed class ara : NativeVolumeView<Node>
     {
     }
 
-    public NativeSize tls()
+    public NativeSize GetWidth()
     {
         return width;
     }
 
-    public NativeSize nnr()
+    public NativeSize GetHeight()
     {
         return height;
     }
 
-    public NativeSize nns()
+    public NativeSize GetDepth()
     {
         return depth;
     }

@@ -22,7 +22,7 @@ internal class bdp
 	/// and then the whole frame, so the first 4 bytes come out the same either way. Its key schedule
 	/// and constants appear nowhere in the program, so it throws.
 	/// </summary>
-	public byte[] put(byte[] buffer, bool flag)
+	public byte[] Transform(byte[] buffer, bool flag)
 	{
 		throw new NotSupportedException("bdp.put: the keyed frame transform (key schedule from the bytes and seed) is not in the program.");
 	}
@@ -30,7 +30,7 @@ internal class bdp
 	/// <summary>
 	/// Reads the little-endian 32-bit length prefix at offset.
 	/// </summary>
-	public static int put(byte[] buffer, int offset)
+	public static int ReadLengthPrefix(byte[] buffer, int offset)
 	{
 		return BitConverter.ToInt32(buffer, offset);
 	}
@@ -39,7 +39,7 @@ internal class bdp
 	/// Frame length for a payload: the 4-byte prefix plus the payload. Lengths near int.MaxValue wrap
 	/// round to negative, which PrefixedBuffer rejects.
 	/// </summary>
-	public static int puu(int payloadLength)
+	public static int GetFrameLength(int payloadLength)
 	{
 		return unchecked(payloadLength + 4);
 	}

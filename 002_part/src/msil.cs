@@ -917,7 +917,7 @@ internal sealed class AcpValue : TypedValue
 	private uint rawValue;
 
 	/// <summary>
-	/// Kind code 3 is the one flq(TypedValue) matches when it copies from another AcpValue.
+	/// Kind code 3 is the one GetValueObject(TypedValue) matches when it copies from another AcpValue.
 	/// </summary>
 	public AcpValue()
 		: base(3)
@@ -934,7 +934,7 @@ internal sealed class AcpValue : TypedValue
 		rawValue = value;
 	}
 
-	public override object flq()
+	public override object GetValueObject()
 	{
 		return GetValue();
 	}
@@ -945,7 +945,7 @@ internal sealed class AcpValue : TypedValue
 	/// stores 5. Any other type goes to Convert.ToUInt32, which throws on values outside the uint
 	/// range.
 	/// </summary>
-	public override void flq(object value)
+	public override void SetValueObject(object value)
 	{
 		if (value is short)
 		{
@@ -978,50 +978,50 @@ internal sealed class AcpValue : TypedValue
 	}
 
 	/// <summary>
-	/// The copy takes both the raw value and the current ssj() state, so it compares as an
+	/// The copy takes both the raw value and the current GetState() state, so it compares as an
 	/// independent equal instance.
 	/// </summary>
 	public override TypedValue __n6facab01f64abfff1edb16f7()
 	{
 		AcpValue copy = new AcpValue();
 		copy.SetValue(rawValue);
-		copy.kkr(ssj());
+		copy.SetState(GetState());
 		return copy;
 	}
 
-	public override TypedValue flq(TypedValue value)
+	public override TypedValue CopyValueFrom(TypedValue value)
 	{
 		// Each case casts to the concrete class matching the kind code; a kind code that disagrees
 		// with the runtime class throws InvalidCastException.
-		kkr(value.ssj());
+		SetState(value.GetState());
 		// The source's type code is applied before its payload is read, so the copy carries the
 		// source code even if the switch then throws on an unknown kind.
-		switch (value.kkr())
+		switch (value.GetKindCode())
 		{
 		case 15:
 			// A true flag becomes 1 and false becomes 0.
 			SetValue((uint)Convert.ToByte(((BoolData)value).Value()));
 			break;
 		case 12:
-			SetValue((uint)((CharValue)value).gdu());
+			SetValue((uint)((CharValue)value).GetChar());
 			break;
 		case 26:
 			SetValue((uint)((ShortValue)value).GetValue());
 			break;
 		case 1:
-			SetValue((uint)((BoolValue)value).izg());
+			SetValue((uint)((BoolValue)value).GetInt64());
 			break;
 		case 17:
 			SetValue((uint)((SByteValue)value).Value());
 			break;
 		case 16:
-			SetValue((uint)((TeValue)value).icj());
+			SetValue((uint)((TeValue)value).GetUInt16());
 			break;
 		case 3:
 			SetValue(((AcpValue)value).GetValue());
 			break;
 		case 13:
-			SetValue((uint)((BflValue)value).qgx());
+			SetValue((uint)((BflValue)value).GetInt32());
 			break;
 		case 14:
 			SetValue((uint)((ULongValue2)value).Value2());
@@ -1040,10 +1040,10 @@ internal sealed class AcpValue : TypedValue
 			SetValue((uint)((NativeUIntValue)value).GetValue());
 			break;
 		case 22:
-			SetValue((uint)((DoubleValue)value).jhx());
+			SetValue((uint)((DoubleValue)value).GetDouble());
 			break;
 		case 8:
-			SetValue((uint)((ByteCountValue)value).lyd());
+			SetValue((uint)((ByteCountValue)value).GetSingle());
 			break;
 		default:
 			throw new ArgumentOutOfRangeException();

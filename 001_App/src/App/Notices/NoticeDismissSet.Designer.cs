@@ -27,7 +27,7 @@ namespace App.Notices
 
         private void OnDismissClick(object a, RoutedEventArgs e)
         {
-            host.urp();
+            host.Hide();
         }
 
         internal Fluent.Button GetDismissButton()

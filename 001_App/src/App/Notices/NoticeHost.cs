@@ -3,7 +3,7 @@ namespace App.Notices
     using System.Windows;
 
     /// <summary>
-    /// Holds a notice banner; its dismiss control (NoticeDismissSet) calls urp() to hide it.
+    /// Holds a notice banner; its dismiss control (NoticeDismissSet) calls Hide() to hide it.
     /// </summary>
     public sealed class NoticeHost
     {
@@ -14,7 +14,7 @@ namespace App.Notices
             panel = a;
         }
 
-        internal void urp()
+        internal void Hide()
         {
             panel.Visibility = Visibility.Collapsed;
         }
