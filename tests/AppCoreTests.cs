@@ -14,7 +14,7 @@ public class AppCoreTests
     [Fact]
     public void ParallelRunner_For_over_a_short_range_runs_every_index_inline_as_worker_0()
     {
-        // Fewer than GetWidth items per worker: run on the calling thread with worker index 0.
+        // Fewer than ten items per worker: run on the calling thread with worker index 0.
         int count = 10 * GcInfo.gds - 1;
         long sum = 0;
         int otherWorker = 0;

@@ -115,13 +115,13 @@ public class SparseDnnTests
     {
         using (var context = new NativeContext())
         {
-            context.Execute(pr.AverageCountExcludePadding, aef.PropagateNan, 3, 2, 1, 0, 2, 1);
-            pr mode = pr.Max;
-            aef nan = aef.NotPropagateNan;
+            context.Execute(PoolingMode.AverageCountExcludePadding, NanPropagation.PropagateNan, 3, 2, 1, 0, 2, 1);
+            PoolingMode mode = PoolingMode.Max;
+            NanPropagation nan = NanPropagation.NotPropagateNan;
             int wh = 0, ww = 0, vp = 0, hp = 0, vs = 0, hs = 0;
             context.Execute(ref mode, ref nan, ref wh, ref ww, ref vp, ref hp, ref vs, ref hs);
-            Assert.Equal(pr.AverageCountExcludePadding, mode);
-            Assert.Equal(aef.PropagateNan, nan);
+            Assert.Equal(PoolingMode.AverageCountExcludePadding, mode);
+            Assert.Equal(NanPropagation.PropagateNan, nan);
             Assert.Equal(new[] { 3, 2, 1, 0, 2, 1 }, new[] { wh, ww, vp, hp, vs, hs });
         }
     }

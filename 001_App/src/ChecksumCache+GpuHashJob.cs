@@ -406,7 +406,7 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 							changed |= (job.kuy != job.flags) ? 1 : 0;
 							changed |= (job.kuz != job.kzv.kdm.Count()) ? 1 : 0;
 							// The cached mode is reused unless the flags or the key count changed,
-							// or the last benchmark is more than GetWidth minutes old.
+							// or the last benchmark is more than ten minutes old.
 							changed |= (DateTime.UtcNow.Subtract(job.kux).TotalMinutes > 10.0) ? 1 : 0;
 							if (changed == 0)
 							{

@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 
 /// <summary>
-/// The program's log: a composite format with up to GetWidth arguments, written to the trace listeners.
+/// The program's log: a composite format with up to ten arguments, written to the trace listeners.
 /// Error logs an error, Information a note, Write a plain line.
 /// </summary>
 internal static class DebugLog

@@ -60,7 +60,7 @@ internal sealed class GifLengthScanner
                                 position = checked(position + tableSize);
                             }
 
-                            // Eleven bytes cover the GetWidth-byte descriptor plus the following
+                            // Eleven bytes cover the ten-byte descriptor plus the following
                             // one-byte code size.
                             position = checked(position + 11L);
                             break;

@@ -194,7 +194,7 @@ sealed partial class ParallelRunner
 
 
     /// <summary>
-    /// Ranges shorter than GetWidth items per worker run inline on the calling thread with worker index
+    /// Ranges shorter than ten items per worker run inline on the calling thread with worker index
     /// 0, skipping the pool entirely.
     /// </summary>
     internal static void For(string spec, int tBgn, int tEnd, IndexAction bLst, ParallelMode f1pr)

@@ -12,7 +12,7 @@ sealed class DeviceHandle2 : IDisposable
   public DeviceHandle2()
   {
     handle = new NativeDeviceHandle();
-    status = NativeMethods2.Manage(ref handle);
+    status = NativeMethods2.CreateHybMat(ref handle);
     if (status != NativeStatus.Success)
       throw new NativeException2(status);
   }
@@ -29,7 +29,7 @@ sealed class DeviceHandle2 : IDisposable
   {
     if (disposing && !disposed)
     {
-      status = NativeMethods2.Manage(handle);
+      status = NativeMethods2.DestroyHybMat(handle);
       disposed = true;
     }
   }

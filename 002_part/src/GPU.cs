@@ -28,7 +28,7 @@ internal sealed class NativeResource : System.IDisposable
     public NativeResource()
     {
         _context = default(ModuleHandle);
-        _status = NativeApi2.jfx(ref _context);
+        _status = NativeApi2.Create(ref _context);
         if (_status != 0)
         {
             throw new NativeError(_status);
@@ -55,7 +55,7 @@ internal sealed class NativeResource : System.IDisposable
     {
         if (disposing && !_disposed)
         {
-            _status = NativeApi2.jfx(_context);
+            _status = NativeApi2.Destroy(_context);
             _disposed = true;
         }
     }

@@ -6,7 +6,7 @@ internal sealed class NativeContext : System.IDisposable {
     public NativeContext() {
         handle = default(NativeHandle5);
         // A failed creation throws before any field other than status holds a usable handle.
-        status = NativeApi.omk(ref handle);
+        status = NativeApi.CreatePoolingDescriptor(ref handle);
         if (status != ChannelOrder.Success) {
             throw new NativeException(status);
         }
@@ -29,14 +29,14 @@ internal sealed class NativeContext : System.IDisposable {
         if (disposing && !disposed) {
             // The release status is stored but never thrown, so Dispose does not report a failed
             // release.
-            status = NativeApi.omk(handle);
+            status = NativeApi.DestroyPoolingDescriptor(handle);
             // Set once so repeated Dispose calls do not release the same handle twice.
             disposed = true;
         }
     }
     public NativeHandle5 GetHandle() => handle;
-    public void Execute(pr mode, aef dataType, int first, int second, int third, int fourth, int fifth, int sixth) {
-        status = NativeApi.omk(handle, mode, dataType, first, second, third, fourth, fifth, sixth);
+    public void Execute(PoolingMode mode, NanPropagation dataType, int first, int second, int third, int fourth, int fifth, int sixth) {
+        status = NativeApi.SetPooling2dDescriptor(handle, mode, dataType, first, second, third, fourth, fifth, sixth);
         if (status != ChannelOrder.Success) {
             throw new NativeException(status);
         }
@@ -44,32 +44,32 @@ internal sealed class NativeContext : System.IDisposable {
     /// <summary>
     /// The ref overload reads settings back from the native handle into the caller's variables.
     /// </summary>
-    public void Execute(ref pr mode, ref aef dataType, ref int first, ref int second, ref int third, ref int fourth, ref int fifth, ref int sixth) {
-        status = NativeApi.omk(handle, ref mode, ref dataType, ref first, ref second, ref third, ref fourth, ref fifth, ref sixth);
+    public void Execute(ref PoolingMode mode, ref NanPropagation dataType, ref int first, ref int second, ref int third, ref int fourth, ref int fifth, ref int sixth) {
+        status = NativeApi.GetPooling2dDescriptor(handle, ref mode, ref dataType, ref first, ref second, ref third, ref fourth, ref fifth, ref sixth);
         if (status != ChannelOrder.Success) {
             throw new NativeException(status);
         }
     }
-    public void Execute(pr mode, aef dataType, int length, int[] first, int[] second, int[] third) {
-        status = NativeApi.omk(handle, mode, dataType, length, first, second, third);
+    public void Execute(PoolingMode mode, NanPropagation dataType, int length, int[] first, int[] second, int[] third) {
+        status = NativeApi.SetPoolingNdDescriptor(handle, mode, dataType, length, first, second, third);
         if (status != ChannelOrder.Success) {
             throw new NativeException(status);
         }
     }
-    public void Execute(int requestedLength, ref pr mode, ref aef dataType, ref int length, int[] first, int[] second, int[] third) {
-        status = NativeApi.omk(handle, requestedLength, ref mode, ref dataType, ref length, first, second, third);
+    public void Execute(int requestedLength, ref PoolingMode mode, ref NanPropagation dataType, ref int length, int[] first, int[] second, int[] third) {
+        status = NativeApi.GetPoolingNdDescriptor(handle, requestedLength, ref mode, ref dataType, ref length, first, second, third);
         if (status != ChannelOrder.Success) {
             throw new NativeException(status);
         }
     }
     public void Execute(NativeSource source, int length, int[] dimensions) {
-        status = NativeApi.omk(handle, source.GetHandle(), length, dimensions);
+        status = NativeApi.GetPoolingNdForwardOutputDim(handle, source.GetHandle(), length, dimensions);
         if (status != ChannelOrder.Success) {
             throw new NativeException(status);
         }
     }
     public void Execute(NativeSource source, ref int first, ref int second, ref int third, ref int fourth) {
-        status = NativeApi.omk(handle, source.GetHandle(), ref first, ref second, ref third, ref fourth);
+        status = NativeApi.GetPooling2dForwardOutputDim(handle, source.GetHandle(), ref first, ref second, ref third, ref fourth);
         if (status != ChannelOrder.Success) {
             throw new NativeException(status);
         }
@@ -81,7 +81,7 @@ internal struct NativeStruct {
     public uint Value;
     public static NativeStruct Create() {
         NativeStruct result = default(NativeStruct);
-        ApiStatus status = NativeConfigApi.fok(ref result);
+        ApiStatus status = NativeConfigApi.Create(ref result);
         if (status != ApiStatus.Success) {
             throw new StatusException(status);
         }
@@ -90,7 +90,7 @@ internal struct NativeStruct {
     public void Configure(BufferHandle buffer) {
         // The struct is passed by value, so only the Value field as it was at call time reaches
         // native code.
-        ApiStatus status = NativeConfigApi.fok(this, buffer);
+        ApiStatus status = NativeConfigApi.SetWorkArea(this, buffer);
         if (status != ApiStatus.Success) {
             throw new StatusException(status);
         }
@@ -101,19 +101,19 @@ internal struct NativeStruct {
         if (enabled) {
             flag = 1;
         }
-        ApiStatus status = NativeConfigApi.fok(this, flag);
+        ApiStatus status = NativeConfigApi.SetAutoAllocation(this, flag);
         if (status != ApiStatus.Success) {
             throw new StatusException(status);
         }
     }
     public void Configure(Handle target) {
-        ApiStatus status = NativeConfigApi.fok(this, target);
+        ApiStatus status = NativeConfigApi.SetStream(this, target);
         if (status != ApiStatus.Success) {
             throw new StatusException(status);
         }
     }
-    public void Configure(k stream) {
-        ApiStatus status = NativeConfigApi.fok(this, stream);
+    public void Configure(RuntimeStreamHandle stream) {
+        ApiStatus status = NativeConfigApi.SetStream(this, stream);
         if (status != ApiStatus.Success) {
             throw new StatusException(status);
         }
@@ -181,7 +181,7 @@ internal sealed class NativeSessionHandle : System.IDisposable {
         // passed to every Execute call.
         command = source.GetHandle();
         handle = default(DeviceHandle4);
-        status = NativeApi.omk(ref handle);
+        status = NativeApi.CreateDropoutDescriptor(ref handle);
         if (status != ChannelOrder.Success) {
             throw new NativeException(status);
         }
@@ -201,13 +201,13 @@ internal sealed class NativeSessionHandle : System.IDisposable {
     protected void Release(bool disposing) {
         // Only explicit Dispose frees the handle; finalization alone leaks it.
         if (disposing && !disposed) {
-            status = NativeApi.omk(handle);
+            status = NativeApi.DestroyDropoutDescriptor(handle);
             disposed = true;
         }
     }
     public DeviceHandle4 GetHandle() => handle;
     public void Execute(float value, NativeArray<byte> data, NativeSize size, ulong count) {
-        status = NativeApi.omk(handle, command, value, data.GetDevicePointer(), size, count);
+        status = NativeApi.SetDropoutDescriptor(handle, command, value, data.GetDevicePointer(), size, count);
         if (status != ChannelOrder.Success) {
             throw new NativeException(status);
         }
@@ -362,7 +362,7 @@ internal sealed class NativeValueHandle : System.IDisposable {
     private bool disposed;
     public NativeValueHandle() {
         handle = default(BufferHandle2);
-        status = NativeApi.omk(ref handle);
+        status = NativeApi.CreateActivationDescriptor(ref handle);
         if (status != ChannelOrder.Success) {
             throw new NativeException(status);
         }
@@ -383,19 +383,19 @@ internal sealed class NativeValueHandle : System.IDisposable {
         // Same release rule as the other handle wrappers: the finalizer does nothing, and a failed
         // release is not reported.
         if (disposing && !disposed) {
-            status = NativeApi.omk(handle);
+            status = NativeApi.DestroyActivationDescriptor(handle);
             disposed = true;
         }
     }
     public BufferHandle2 GetHandle() => handle;
-    public void Execute(wt mode, aef option, double coefficient) {
-        status = NativeApi.omk(handle, mode, option, coefficient);
+    public void Execute(ActivationMode mode, NanPropagation option, double coefficient) {
+        status = NativeApi.SetActivationDescriptor(handle, mode, option, coefficient);
         if (status != ChannelOrder.Success) {
             throw new NativeException(status);
         }
     }
-    public void Execute(ref wt mode, ref aef option, ref double coefficient) {
-        status = NativeApi.omk(handle, ref mode, ref option, ref coefficient);
+    public void Execute(ref ActivationMode mode, ref NanPropagation option, ref double coefficient) {
+        status = NativeApi.GetActivationDescriptor(handle, ref mode, ref option, ref coefficient);
         if (status != ChannelOrder.Success) {
             throw new NativeException(status);
         }

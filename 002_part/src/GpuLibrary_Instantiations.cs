@@ -14,7 +14,7 @@ internal sealed class NativeSession2 : IDisposable
         _handle = default(SessionHandle);
         // If creation fails, the constructor throws before the object is returned. The finalizer
         // still runs for it, but it releases nothing.
-        _status = NativeLibrary2.Methods.Invoke(ref _handle);
+        _status = NativeLibrary2.Methods.Create(ref _handle);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -44,14 +44,14 @@ internal sealed class NativeSession2 : IDisposable
         if (disposing && !_disposed)
         {
             // The release status is saved but not checked, so Dispose never throws.
-            _status = NativeLibrary2.Methods.Invoke(_handle);
+            _status = NativeLibrary2.Methods.Destroy(_handle);
             _disposed = true;
         }
     }
 
     public void Execute(ref ModeKind kind, ref ModeOption option)
     {
-        _status = NativeLibrary2.Methods.Invoke(_handle, ref kind, ref option);
+        _status = NativeLibrary2.Methods.GetMatrixFormat(_handle, ref kind, ref option);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -60,7 +60,7 @@ internal sealed class NativeSession2 : IDisposable
 
     public void Execute(ModeKind kind, ModeOption option)
     {
-        _status = NativeLibrary2.Methods.Invoke(_handle, kind, option);
+        _status = NativeLibrary2.Methods.SetMatrixFormat(_handle, kind, option);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -69,7 +69,7 @@ internal sealed class NativeSession2 : IDisposable
 
     public void Execute(double first, double second)
     {
-        _status = NativeLibrary2.Methods.Invoke(_handle, first, second);
+        _status = NativeLibrary2.Methods.SetNumericProperties(_handle, first, second);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -78,7 +78,7 @@ internal sealed class NativeSession2 : IDisposable
 
     public void Execute(ref double first, ref double second)
     {
-        _status = NativeLibrary2.Methods.Invoke(_handle, ref first, ref second);
+        _status = NativeLibrary2.Methods.GetNumericProperties(_handle, ref first, ref second);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -87,7 +87,7 @@ internal sealed class NativeSession2 : IDisposable
 
     public void Execute(ref Settings settings)
     {
-        _status = NativeLibrary2.Methods.Invoke(_handle, ref settings);
+        _status = NativeLibrary2.Methods.GetNumericBoostReport(_handle, ref settings);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -96,7 +96,7 @@ internal sealed class NativeSession2 : IDisposable
 
     public void Execute(PolicyKind kind, PolicyValue value)
     {
-        _status = NativeLibrary2.Methods.Invoke(_handle, kind, value);
+        _status = NativeLibrary2.Methods.SetAlgs(_handle, kind, value);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -105,7 +105,7 @@ internal sealed class NativeSession2 : IDisposable
 
     public void Execute(ref PolicyKind kind, ref PolicyValue value)
     {
-        _status = NativeLibrary2.Methods.Invoke(_handle, ref kind, ref value);
+        _status = NativeLibrary2.Methods.GetAlgs(_handle, ref kind, ref value);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -114,7 +114,7 @@ internal sealed class NativeSession2 : IDisposable
 
     public void Execute(ref FastResetMode descriptor)
     {
-        _status = NativeLibrary2.Methods.Invoke(_handle, ref descriptor);
+        _status = NativeLibrary2.Methods.GetResetValuesFastMode(_handle, ref descriptor);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -123,7 +123,7 @@ internal sealed class NativeSession2 : IDisposable
 
     public void Execute(FastResetMode descriptor)
     {
-        _status = NativeLibrary2.Methods.Invoke(_handle, descriptor);
+        _status = NativeLibrary2.Methods.SetResetValuesFastMode(_handle, descriptor);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -149,7 +149,7 @@ internal sealed class NativeSession2 : IDisposable
     {
         // This overload passes the session handle as the last argument, unlike the handle-first
         // overloads above.
-        _status = NativeLibrary2.Methods.Invoke(
+        _status = NativeLibrary2.Methods.SetupHost(
             rowCount, columnCount,
             rowOffsetsA, columnIndicesA, valuesA,
             sizeB, rowOffsetsB, columnIndicesB, valuesB,
@@ -179,7 +179,7 @@ internal sealed class NativeSession2 : IDisposable
         NativeArray<int> firstMap,
         NativeArray<int> secondMap)
     {
-        _status = NativeLibrary2.Methods.Invoke(
+        _status = NativeLibrary2.Methods.SetupDevice(
             rowCount, columnCount,
             rowOffsetsA.GetHandle(), columnIndicesA.GetHandle(), valuesA.GetHandle(),
             sizeB, rowOffsetsB.GetHandle(), columnIndicesB.GetHandle(), valuesB.GetHandle(),
@@ -201,7 +201,7 @@ internal sealed class NativeSession2 : IDisposable
         NativeArray<double> input,
         NativeArray<double> output)
     {
-        _status = NativeLibrary2.Methods.Invoke(
+        _status = NativeLibrary2.Methods.ResetValues(
             rowCount, columnCount,
             rowOffsets.GetHandle(), columnIndices.GetHandle(), values.GetHandle(),
             input.GetHandle(), output.GetHandle(),
@@ -214,7 +214,7 @@ internal sealed class NativeSession2 : IDisposable
 
     public void Execute()
     {
-        _status = NativeLibrary2.Methods.Run(_handle);
+        _status = NativeLibrary2.Methods.Analyze(_handle);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -226,7 +226,7 @@ internal sealed class NativeSession2 : IDisposable
     /// </summary>
     public void Execute(SessionHandle handle)
     {
-        _status = NativeLibrary2.Methods.RunWith(_handle);
+        _status = NativeLibrary2.Methods.Refactor(_handle);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -245,7 +245,7 @@ internal sealed class NativeSession2 : IDisposable
         // count is cleared before the call so it reads 0 when the native side does not write it.
         count = 0;
 
-        _status = NativeLibrary2.Methods.Invoke(_handle, ref count, ref rowBuffer, ref columnBuffer, ref valueBuffer);
+        _status = NativeLibrary2.Methods.AccessBundledFactorsDevice(_handle, ref count, ref rowBuffer, ref columnBuffer, ref valueBuffer);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -263,7 +263,7 @@ internal sealed class NativeSession2 : IDisposable
         IntPtr columnPointer = IntPtr.Zero;
         IntPtr valuePointer = IntPtr.Zero;
 
-        _status = NativeLibrary2.Methods.Invoke(_handle, ref count, ref rowPointer, ref columnPointer, ref valuePointer);
+        _status = NativeLibrary2.Methods.ExtractBundledFactorsHost(_handle, ref count, ref rowPointer, ref columnPointer, ref valuePointer);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -311,7 +311,7 @@ internal sealed class NativeSession2 : IDisposable
         IntPtr secondColumns = IntPtr.Zero;
         IntPtr secondData = IntPtr.Zero;
 
-        _status = NativeLibrary2.Methods.Invoke(
+        _status = NativeLibrary2.Methods.ExtractSplitFactorsHost(
             _handle,
             ref firstCount, ref firstRows, ref firstColumns, ref firstData,
             ref secondCount, ref secondRows, ref secondColumns, ref secondData);
@@ -358,7 +358,7 @@ internal sealed class NativeSession2 : IDisposable
 
     public void Execute(NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int inputStride, double[] input, int outputStride, double[] output, int count)
     {
-        _status = NativeLibrary2.Methods.Invoke(_handle, rowOffsets.GetHandle(), columnIndices.GetHandle(), inputStride, input, outputStride, output, count);
+        _status = NativeLibrary2.Methods.Solve(_handle, rowOffsets.GetHandle(), columnIndices.GetHandle(), inputStride, input, outputStride, output, count);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -403,7 +403,7 @@ internal sealed class NativeSession2 : IDisposable
                 batchPointers[index] = pins[index].AddrOfPinnedObject();
             }
 
-            _status = NativeLibrary2.Methods.Invoke(
+            _status = NativeLibrary2.Methods.BatchSetupHost(
                 batchCount, rowCount,
                 sizeA, rowOffsetsA, columnIndicesA, batchPointers,
                 sizeB, rowOffsetsB, columnIndicesB, valuesB,
@@ -452,7 +452,7 @@ internal sealed class NativeSession2 : IDisposable
             batchHandles[index] = valueBatches[index].GetHandle();
         }
 
-        _status = NativeLibrary2.Methods.Invoke(
+        _status = NativeLibrary2.Methods.BatchResetValues(
             batchCount, rowCount, size,
             rowOffsets.GetHandle(), columnIndices.GetHandle(), batchHandles,
             firstMap.GetHandle(), secondMap.GetHandle(),
@@ -465,7 +465,7 @@ internal sealed class NativeSession2 : IDisposable
 
     public void Prepare()
     {
-        _status = NativeLibrary2.Methods.Prepare(_handle);
+        _status = NativeLibrary2.Methods.BatchAnalyze(_handle);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -474,7 +474,7 @@ internal sealed class NativeSession2 : IDisposable
 
     public void Finish()
     {
-        _status = NativeLibrary2.Methods.Finish(_handle);
+        _status = NativeLibrary2.Methods.BatchRefactor(_handle);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -498,7 +498,7 @@ internal sealed class NativeSession2 : IDisposable
                 outputPointers[index] = pins[index].AddrOfPinnedObject();
             }
 
-            _status = NativeLibrary2.Methods.Invoke(_handle, rowOffsets.GetHandle(), columnIndices.GetHandle(), inputStride, input, outputStride, outputPointers, count);
+            _status = NativeLibrary2.Methods.BatchSolve(_handle, rowOffsets.GetHandle(), columnIndices.GetHandle(), inputStride, input, outputStride, outputPointers, count);
         }
         finally
         {
@@ -518,7 +518,7 @@ internal sealed class NativeSession2 : IDisposable
 
     public void Execute(int[] values)
     {
-        _status = NativeLibrary2.Methods.Invoke(_handle, values);
+        _status = NativeLibrary2.Methods.BatchZeroPivot(_handle, values);
         if (_status != ResultCode2.Success)
         {
             throw new StatusException2(_status);
@@ -535,7 +535,7 @@ internal sealed class NativeState : IDisposable
     public NativeState()
     {
         _state = default(StateHandle);
-        _status = NativeMethods2.Invoke(ref _state);
+        _status = NativeMethods2.CreateCsrsv2Info(ref _state);
         if (_status != NativeStatus.Success)
         {
             throw new NativeException2(_status);
@@ -561,7 +561,7 @@ internal sealed class NativeState : IDisposable
         // false does nothing.
         if (disposing && !_disposed)
         {
-            _status = NativeMethods2.Invoke(_state);
+            _status = NativeMethods2.DestroyCsrsv2Info(_state);
             _disposed = true;
         }
     }

@@ -6,5 +6,5 @@ using System.Runtime.InteropServices;
 internal static partial class NativeApi
 {
 	[DllImport(DnnDll, EntryPoint = "cudnnSetDropoutDescriptor")]
-	public static extern ChannelOrder omk(DeviceHandle4 descriptor, CommandHandle handle, float dropout, BufferHandle states, NativeSize stateSize, ulong seed);
+	public static extern ChannelOrder SetDropoutDescriptor(DeviceHandle4 descriptor, CommandHandle handle, float dropout, BufferHandle states, NativeSize stateSize, ulong seed);
 }

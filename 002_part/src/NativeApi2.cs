@@ -6,8 +6,8 @@ using System.Runtime.InteropServices;
 internal static class NativeApi2
 {
 	[DllImport(NativeApi.DnnDll, EntryPoint = "cudnnCreate")]
-	public static extern ResultCode3 jfx(ref ModuleHandle handle);
+	public static extern ResultCode3 Create(ref ModuleHandle handle);
 
 	[DllImport(NativeApi.DnnDll, EntryPoint = "cudnnDestroy")]
-	public static extern ResultCode3 jfx(ModuleHandle handle);
+	public static extern ResultCode3 Destroy(ModuleHandle handle);
 }

@@ -15,7 +15,7 @@ internal sealed class NativeHandleHolder : IDisposable
     public NativeHandleHolder()
     {
         this.handle = default(ContextHandle3);
-        this.resultCode = NativeLibrary2.pc.hhc(ref this.handle);
+        this.resultCode = NativeLibrary2.SparseSolver.Create(ref this.handle);
         if (this.resultCode != ResultCode2.Success)
         {
             throw new StatusException2(this.resultCode);
@@ -42,7 +42,7 @@ internal sealed class NativeHandleHolder : IDisposable
         // twice.
         if (disposing && !this.released)
         {
-            this.resultCode = NativeLibrary2.pc.hhc(this.handle);
+            this.resultCode = NativeLibrary2.SparseSolver.Destroy(this.handle);
             this.released = true;
         }
     }

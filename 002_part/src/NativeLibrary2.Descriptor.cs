@@ -9,9 +9,9 @@ internal static partial class NativeLibrary2
 	internal static partial class Methods
 	{
 		[DllImport(SolverDll, EntryPoint = "cusolverRfGetResetValuesFastMode")]
-		public static extern ResultCode2 Invoke(SessionHandle handle, ref FastResetMode fastMode);
+		public static extern ResultCode2 GetResetValuesFastMode(SessionHandle handle, ref FastResetMode fastMode);
 
 		[DllImport(SolverDll, EntryPoint = "cusolverRfSetResetValuesFastMode")]
-		public static extern ResultCode2 Invoke(SessionHandle handle, FastResetMode fastMode);
+		public static extern ResultCode2 SetResetValuesFastMode(SessionHandle handle, FastResetMode fastMode);
 	}
 }

@@ -11,22 +11,22 @@ internal static partial class NativeMethods2
 	internal const string SparseDll = "cusparse64_100.dll";
 
 	[DllImport(SparseDll, EntryPoint = "cusparseCreateHybMat")]
-	public static extern NativeStatus Manage(ref NativeDeviceHandle handle);
+	public static extern NativeStatus CreateHybMat(ref NativeDeviceHandle handle);
 
 	[DllImport(SparseDll, EntryPoint = "cusparseDestroyHybMat")]
-	public static extern NativeStatus Manage(NativeDeviceHandle handle);
+	public static extern NativeStatus DestroyHybMat(NativeDeviceHandle handle);
 
 	[DllImport(SparseDll, EntryPoint = "cusparseCreatePruneInfo")]
-	public static extern NativeStatus Manage(ref NativeQueueHandle handle);
+	public static extern NativeStatus CreatePruneInfo(ref NativeQueueHandle handle);
 
 	[DllImport(SparseDll, EntryPoint = "cusparseDestroyPruneInfo")]
-	public static extern NativeStatus Manage(NativeQueueHandle handle);
+	public static extern NativeStatus DestroyPruneInfo(NativeQueueHandle handle);
 
 	[DllImport(SparseDll, EntryPoint = "cusparseCreateCsrsv2Info")]
-	public static extern NativeStatus Invoke(ref StateHandle state);
+	public static extern NativeStatus CreateCsrsv2Info(ref StateHandle state);
 
 	[DllImport(SparseDll, EntryPoint = "cusparseDestroyCsrsv2Info")]
-	public static extern NativeStatus Invoke(StateHandle state);
+	public static extern NativeStatus DestroyCsrsv2Info(StateHandle state);
 
 	[DllImport(SparseDll, EntryPoint = "cusparseCreateMatDescr")]
 	public static extern NativeStatus CreateMatDescr(ref IntPtr descriptor);

@@ -7,7 +7,7 @@ internal sealed partial class NativeSession3 : IDisposable
         // lastStatus is stored before the check, so the native status stays readable on the
         // session even after the exception is thrown. Every wrapper in this file follows the same
         // pattern: any nonzero status throws, and zero is the only value treated as success.
-        this.lastStatus = NativeMethods2.hdl(this.pow, count4, src.GetDevicePointer(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), width, height, data.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Zgtsv2StridedBatch(this.NativeHandle, count4, src.GetDevicePointer(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), width, height, data.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -16,14 +16,14 @@ internal sealed partial class NativeSession3 : IDisposable
 
     /// <summary>
     /// The float, double, Vector2D and complex variants of this group all call the same native
-    /// name, hdi. The C# overload is chosen by the type of the scalar height and the element type
+    /// name, NnzCompress. The C# overload is chosen by the type of the scalar height and the element type
     /// of dot. Changing a parameter type here silently rebinds to a different native overload.
     /// </summary>
     public void SetArguments(int count4, BufferArg src, NativeArray<float> dot, NativeArray<int> rawdata, NativeArray<int> over, NativeArray<int> width, float height)
     {
         // src is passed through GetHandle(), while the arrays pass their storage through GetDevicePointer(). The
         // scalar height goes by value, not by reference.
-        this.lastStatus = NativeMethods2.hdi(this.pow, count4, src.GetHandle(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), width.GetDevicePointer(), height);
+        this.lastStatus = NativeMethods2.NnzCompress(this.NativeHandle, count4, src.GetHandle(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), width.GetDevicePointer(), height);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -32,7 +32,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, BufferArg src, NativeArray<double> dot, NativeArray<int> rawdata, NativeArray<int> over, NativeArray<int> width, double height)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, count4, src.GetHandle(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), width.GetDevicePointer(), height);
+        this.lastStatus = NativeMethods2.NnzCompress(this.NativeHandle, count4, src.GetHandle(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), width.GetDevicePointer(), height);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -41,7 +41,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, BufferArg src, NativeArray<Vector2D> dot, NativeArray<int> rawdata, NativeArray<int> over, NativeArray<int> width, Vector2D height)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, count4, src.GetHandle(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), width.GetDevicePointer(), height);
+        this.lastStatus = NativeMethods2.NnzCompress(this.NativeHandle, count4, src.GetHandle(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), width.GetDevicePointer(), height);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -50,7 +50,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, BufferArg src, NativeArray<ComplexNumber> dot, NativeArray<int> rawdata, NativeArray<int> over, NativeArray<int> width, ComplexNumber height)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, count4, src.GetHandle(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), width.GetDevicePointer(), height);
+        this.lastStatus = NativeMethods2.NnzCompress(this.NativeHandle, count4, src.GetHandle(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), width.GetDevicePointer(), height);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -58,13 +58,13 @@ internal sealed partial class NativeSession3 : IDisposable
     }
 
     /// <summary>
-    /// The four element-type variants of this group also share the hdi name. They are told apart
+    /// The four element-type variants of this group also share the Csr2csrCompress name. They are told apart
     /// only by parameter types, including the type of normalizationFactor. start_idx is a plain
     /// int, while indexData, numTaps and channel are native arrays.
     /// </summary>
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<float> rawdata, NativeArray<int> over, NativeArray<int> height, int start_idx, NativeArray<int> indexData, NativeArray<float> coefficients, NativeArray<int> numTaps, NativeArray<int> channel, float normalizationFactor)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx, indexData.GetDevicePointer(), coefficients.GetDevicePointer(), numTaps.GetDevicePointer(), channel.GetDevicePointer(), normalizationFactor);
+        this.lastStatus = NativeMethods2.Csr2csrCompress(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx, indexData.GetDevicePointer(), coefficients.GetDevicePointer(), numTaps.GetDevicePointer(), channel.GetDevicePointer(), normalizationFactor);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -73,7 +73,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<double> rawdata, NativeArray<int> over, NativeArray<int> height, int start_idx, NativeArray<int> indexData, NativeArray<double> coefficients, NativeArray<int> numTaps, NativeArray<int> channel, double normalizationFactor)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx, indexData.GetDevicePointer(), coefficients.GetDevicePointer(), numTaps.GetDevicePointer(), channel.GetDevicePointer(), normalizationFactor);
+        this.lastStatus = NativeMethods2.Csr2csrCompress(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx, indexData.GetDevicePointer(), coefficients.GetDevicePointer(), numTaps.GetDevicePointer(), channel.GetDevicePointer(), normalizationFactor);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -82,7 +82,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<Vector2D> rawdata, NativeArray<int> over, NativeArray<int> height, int start_idx, NativeArray<int> indexData, NativeArray<Vector2D> coefficients, NativeArray<int> numTaps, NativeArray<int> channel, Vector2D normalizationFactor)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx, indexData.GetDevicePointer(), coefficients.GetDevicePointer(), numTaps.GetDevicePointer(), channel.GetDevicePointer(), normalizationFactor);
+        this.lastStatus = NativeMethods2.Csr2csrCompress(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx, indexData.GetDevicePointer(), coefficients.GetDevicePointer(), numTaps.GetDevicePointer(), channel.GetDevicePointer(), normalizationFactor);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -91,7 +91,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<ComplexNumber> rawdata, NativeArray<int> over, NativeArray<int> height, int start_idx, NativeArray<int> indexData, NativeArray<ComplexNumber> coefficients, NativeArray<int> numTaps, NativeArray<int> channel, ComplexNumber normalizationFactor)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx, indexData.GetDevicePointer(), coefficients.GetDevicePointer(), numTaps.GetDevicePointer(), channel.GetDevicePointer(), normalizationFactor);
+        this.lastStatus = NativeMethods2.Csr2csrCompress(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx, indexData.GetDevicePointer(), coefficients.GetDevicePointer(), numTaps.GetDevicePointer(), channel.GetDevicePointer(), normalizationFactor);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -99,13 +99,13 @@ internal sealed partial class NativeSession3 : IDisposable
     }
 
     /// <summary>
-    /// The native routine dispatches by element type. float goes to hdi, double to hdj, Vector2D to
-    /// hdk and complex to hdl. coefficients is passed by reference, so the native routine may write
+    /// The native routine dispatches by element type. float goes to Snnz, double to Dnnz, Vector2D to
+    /// Cnnz and complex to Znnz. coefficients is passed by reference, so the native routine may write
     /// into the caller's int. That value is only meaningful when the call does not throw.
     /// </summary>
     public void SetArguments(Target count4, int width, int height, BufferArg dot, NativeArray<float> rawdata, int over, NativeArray<int> indexData, ref int coefficients)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, count4, width, height, dot.GetHandle(), rawdata.GetDevicePointer(), over, indexData.GetDevicePointer(), ref coefficients);
+        this.lastStatus = NativeMethods2.Snnz(this.NativeHandle, count4, width, height, dot.GetHandle(), rawdata.GetDevicePointer(), over, indexData.GetDevicePointer(), ref coefficients);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -114,7 +114,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(Target count4, int width, int height, BufferArg dot, NativeArray<double> rawdata, int over, NativeArray<int> indexData, ref int coefficients)
     {
-        this.lastStatus = NativeMethods2.hdj(this.pow, count4, width, height, dot.GetHandle(), rawdata.GetDevicePointer(), over, indexData.GetDevicePointer(), ref coefficients);
+        this.lastStatus = NativeMethods2.Dnnz(this.NativeHandle, count4, width, height, dot.GetHandle(), rawdata.GetDevicePointer(), over, indexData.GetDevicePointer(), ref coefficients);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -123,7 +123,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(Target count4, int width, int height, BufferArg dot, NativeArray<Vector2D> rawdata, int over, NativeArray<int> indexData, ref int coefficients)
     {
-        this.lastStatus = NativeMethods2.hdk(this.pow, count4, width, height, dot.GetHandle(), rawdata.GetDevicePointer(), over, indexData.GetDevicePointer(), ref coefficients);
+        this.lastStatus = NativeMethods2.Cnnz(this.NativeHandle, count4, width, height, dot.GetHandle(), rawdata.GetDevicePointer(), over, indexData.GetDevicePointer(), ref coefficients);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -132,7 +132,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(Target count4, int width, int height, BufferArg dot, NativeArray<ComplexNumber> rawdata, int over, NativeArray<int> indexData, ref int coefficients)
     {
-        this.lastStatus = NativeMethods2.hdl(this.pow, count4, width, height, dot.GetHandle(), rawdata.GetDevicePointer(), over, indexData.GetDevicePointer(), ref coefficients);
+        this.lastStatus = NativeMethods2.Znnz(this.NativeHandle, count4, width, height, dot.GetHandle(), rawdata.GetDevicePointer(), over, indexData.GetDevicePointer(), ref coefficients);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -145,7 +145,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void SetArguments(Target count4, int width, int height, BufferArg dot, NativeArray<float> rawdata, int over, NativeArray<int> indexData, NativeArray<int> coefficients)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, count4, width, height, dot.GetHandle(), rawdata.GetDevicePointer(), over, indexData.GetDevicePointer(), coefficients.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Snnz(this.NativeHandle, count4, width, height, dot.GetHandle(), rawdata.GetDevicePointer(), over, indexData.GetDevicePointer(), coefficients.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -154,7 +154,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(Target count4, int width, int height, BufferArg dot, NativeArray<double> rawdata, int over, NativeArray<int> indexData, NativeArray<int> coefficients)
     {
-        this.lastStatus = NativeMethods2.hdj(this.pow, count4, width, height, dot.GetHandle(), rawdata.GetDevicePointer(), over, indexData.GetDevicePointer(), coefficients.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Dnnz(this.NativeHandle, count4, width, height, dot.GetHandle(), rawdata.GetDevicePointer(), over, indexData.GetDevicePointer(), coefficients.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -163,7 +163,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(Target count4, int width, int height, BufferArg dot, NativeArray<Vector2D> rawdata, int over, NativeArray<int> indexData, NativeArray<int> coefficients)
     {
-        this.lastStatus = NativeMethods2.hdk(this.pow, count4, width, height, dot.GetHandle(), rawdata.GetDevicePointer(), over, indexData.GetDevicePointer(), coefficients.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Cnnz(this.NativeHandle, count4, width, height, dot.GetHandle(), rawdata.GetDevicePointer(), over, indexData.GetDevicePointer(), coefficients.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -172,7 +172,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(Target count4, int width, int height, BufferArg dot, NativeArray<ComplexNumber> rawdata, int over, NativeArray<int> indexData, NativeArray<int> coefficients)
     {
-        this.lastStatus = NativeMethods2.hdl(this.pow, count4, width, height, dot.GetHandle(), rawdata.GetDevicePointer(), over, indexData.GetDevicePointer(), coefficients.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Znnz(this.NativeHandle, count4, width, height, dot.GetHandle(), rawdata.GetDevicePointer(), over, indexData.GetDevicePointer(), coefficients.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -185,7 +185,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<float> rawdata, int over, NativeArray<int> height, NativeArray<float> start_idx, NativeArray<int> indexData, NativeArray<int> coefficients)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Sdense2csr(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -194,7 +194,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<double> rawdata, int over, NativeArray<int> height, NativeArray<double> start_idx, NativeArray<int> indexData, NativeArray<int> coefficients)
     {
-        this.lastStatus = NativeMethods2.hdj(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Ddense2csr(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -203,7 +203,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<Vector2D> rawdata, int over, NativeArray<int> height, NativeArray<Vector2D> start_idx, NativeArray<int> indexData, NativeArray<int> coefficients)
     {
-        this.lastStatus = NativeMethods2.hdk(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Cdense2csr(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -212,7 +212,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<ComplexNumber> rawdata, int over, NativeArray<int> height, NativeArray<ComplexNumber> start_idx, NativeArray<int> indexData, NativeArray<int> coefficients)
     {
-        this.lastStatus = NativeMethods2.hdl(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Zdense2csr(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -226,7 +226,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<float> rawdata, NativeArray<int> over, NativeArray<int> height, NativeArray<float> start_idx, int indexData)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData);
+        this.lastStatus = NativeMethods2.Scsr2dense(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -235,7 +235,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<double> rawdata, NativeArray<int> over, NativeArray<int> height, NativeArray<double> start_idx, int indexData)
     {
-        this.lastStatus = NativeMethods2.hdj(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData);
+        this.lastStatus = NativeMethods2.Dcsr2dense(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -244,7 +244,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<Vector2D> rawdata, NativeArray<int> over, NativeArray<int> height, NativeArray<Vector2D> start_idx, int indexData)
     {
-        this.lastStatus = NativeMethods2.hdk(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData);
+        this.lastStatus = NativeMethods2.Ccsr2dense(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -253,7 +253,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<ComplexNumber> rawdata, NativeArray<int> over, NativeArray<int> height, NativeArray<ComplexNumber> start_idx, int indexData)
     {
-        this.lastStatus = NativeMethods2.hdl(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData);
+        this.lastStatus = NativeMethods2.Zcsr2dense(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -261,13 +261,13 @@ internal sealed partial class NativeSession3 : IDisposable
     }
 
     /// <summary>
-    /// The Extended variants call a separate family of native routines: hdm, hdn, hdo and hdp for
+    /// The Extended variants call a separate family of native routines: Sdense2csc, Ddense2csc, Cdense2csc and Zdense2csc for
     /// float, double, Vector2D and complex. Their argument lists match the corresponding
     /// SetArguments groups, so they can be switched only by name, not by parameters.
     /// </summary>
     public void SetArgumentsExtended(int count4, int width, BufferArg dot, NativeArray<float> rawdata, int over, NativeArray<int> height, NativeArray<float> start_idx, NativeArray<int> indexData, NativeArray<int> coefficients)
     {
-        this.lastStatus = NativeMethods2.hdm(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Sdense2csc(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -276,7 +276,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArgumentsExtended(int count4, int width, BufferArg dot, NativeArray<double> rawdata, int over, NativeArray<int> height, NativeArray<double> start_idx, NativeArray<int> indexData, NativeArray<int> coefficients)
     {
-        this.lastStatus = NativeMethods2.hdn(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Ddense2csc(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -285,7 +285,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArgumentsExtended(int count4, int width, BufferArg dot, NativeArray<Vector2D> rawdata, int over, NativeArray<int> height, NativeArray<Vector2D> start_idx, NativeArray<int> indexData, NativeArray<int> coefficients)
     {
-        this.lastStatus = NativeMethods2.hdo(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Cdense2csc(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -294,7 +294,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArgumentsExtended(int count4, int width, BufferArg dot, NativeArray<ComplexNumber> rawdata, int over, NativeArray<int> height, NativeArray<ComplexNumber> start_idx, NativeArray<int> indexData, NativeArray<int> coefficients)
     {
-        this.lastStatus = NativeMethods2.hdp(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Zdense2csc(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -303,11 +303,11 @@ internal sealed partial class NativeSession3 : IDisposable
 
     /// <summary>
     /// Extended counterpart of the group that takes over as an array and indexData as an int,
-    /// routed to hdm through hdp by element type.
+    /// routed to Scsc2dense through Zcsc2dense by element type.
     /// </summary>
     public void SetArgumentsExtended(int count4, int width, BufferArg dot, NativeArray<float> rawdata, NativeArray<int> over, NativeArray<int> height, NativeArray<float> start_idx, int indexData)
     {
-        this.lastStatus = NativeMethods2.hdm(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData);
+        this.lastStatus = NativeMethods2.Scsc2dense(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -316,7 +316,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArgumentsExtended(int count4, int width, BufferArg dot, NativeArray<double> rawdata, NativeArray<int> over, NativeArray<int> height, NativeArray<double> start_idx, int indexData)
     {
-        this.lastStatus = NativeMethods2.hdn(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData);
+        this.lastStatus = NativeMethods2.Dcsc2dense(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -325,7 +325,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArgumentsExtended(int count4, int width, BufferArg dot, NativeArray<Vector2D> rawdata, NativeArray<int> over, NativeArray<int> height, NativeArray<Vector2D> start_idx, int indexData)
     {
-        this.lastStatus = NativeMethods2.hdo(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData);
+        this.lastStatus = NativeMethods2.Ccsc2dense(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -334,7 +334,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArgumentsExtended(int count4, int width, BufferArg dot, NativeArray<ComplexNumber> rawdata, NativeArray<int> over, NativeArray<int> height, NativeArray<ComplexNumber> start_idx, int indexData)
     {
-        this.lastStatus = NativeMethods2.hdp(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData);
+        this.lastStatus = NativeMethods2.Zcsc2dense(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), start_idx.GetDevicePointer(), indexData);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -349,7 +349,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void SetArguments(NativeArray<int> count4, int width, NativeArray<int> dot, ExecOptions height)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, count4.GetDevicePointer(), (int)count4.GetLength(), width, dot.GetDevicePointer(), height);
+        this.lastStatus = NativeMethods2.Xcoo2csr(this.NativeHandle, count4.GetDevicePointer(), (int)count4.GetLength(), width, dot.GetDevicePointer(), height);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -364,7 +364,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void SetArgumentsExtended(NativeArray<int> count4, int width, NativeArray<int> dot, ExecOptions height)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, count4.GetDevicePointer(), (int)dot.GetLength(), width, dot.GetDevicePointer(), height);
+        this.lastStatus = NativeMethods2.Xcoo2csr(this.NativeHandle, count4.GetDevicePointer(), (int)dot.GetLength(), width, dot.GetDevicePointer(), height);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -378,7 +378,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void SetArguments(int count4, int width, NativeArray<float> dot, NativeArray<int> rawdata, NativeArray<int> over, NativeArray<float> height, NativeArray<int> indexData, NativeArray<int> coefficients, Mode2 mode, ExecOptions options)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, count4, width, (int)over.GetLength(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer(), mode, options);
+        this.lastStatus = NativeMethods2.Scsr2csc(this.NativeHandle, count4, width, (int)over.GetLength(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer(), mode, options);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -387,7 +387,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, NativeArray<double> dot, NativeArray<int> rawdata, NativeArray<int> over, NativeArray<double> height, NativeArray<int> indexData, NativeArray<int> coefficients, Mode2 mode, ExecOptions options)
     {
-        this.lastStatus = NativeMethods2.hdj(this.pow, count4, width, (int)over.GetLength(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer(), mode, options);
+        this.lastStatus = NativeMethods2.Dcsr2csc(this.NativeHandle, count4, width, (int)over.GetLength(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer(), mode, options);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -396,7 +396,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, NativeArray<Vector2D> dot, NativeArray<int> rawdata, NativeArray<int> over, NativeArray<Vector2D> height, NativeArray<int> indexData, NativeArray<int> coefficients, Mode2 mode, ExecOptions options)
     {
-        this.lastStatus = NativeMethods2.hdk(this.pow, count4, width, (int)over.GetLength(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer(), mode, options);
+        this.lastStatus = NativeMethods2.Ccsr2csc(this.NativeHandle, count4, width, (int)over.GetLength(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer(), mode, options);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -405,7 +405,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, NativeArray<ComplexNumber> dot, NativeArray<int> rawdata, NativeArray<int> over, NativeArray<ComplexNumber> height, NativeArray<int> indexData, NativeArray<int> coefficients, Mode2 mode, ExecOptions options)
     {
-        this.lastStatus = NativeMethods2.hdl(this.pow, count4, width, (int)over.GetLength(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer(), mode, options);
+        this.lastStatus = NativeMethods2.Zcsr2csc(this.NativeHandle, count4, width, (int)over.GetLength(), dot.GetDevicePointer(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), indexData.GetDevicePointer(), coefficients.GetDevicePointer(), mode, options);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -418,7 +418,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<float> rawdata, int over, NativeArray<int> height, DeviceHandle2 context, int indexData, Options options)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), context.GetHandle(), indexData, options);
+        this.lastStatus = NativeMethods2.Sdense2hyb(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), context.GetHandle(), indexData, options);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -427,7 +427,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<double> rawdata, int over, NativeArray<int> height, DeviceHandle2 context, int indexData, Options options)
     {
-        this.lastStatus = NativeMethods2.hdj(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), context.GetHandle(), indexData, options);
+        this.lastStatus = NativeMethods2.Ddense2hyb(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), context.GetHandle(), indexData, options);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -436,7 +436,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<Vector2D> rawdata, int over, NativeArray<int> height, DeviceHandle2 context, int indexData, Options options)
     {
-        this.lastStatus = NativeMethods2.hdk(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), context.GetHandle(), indexData, options);
+        this.lastStatus = NativeMethods2.Cdense2hyb(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), context.GetHandle(), indexData, options);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -445,7 +445,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<ComplexNumber> rawdata, int over, NativeArray<int> height, DeviceHandle2 context, int indexData, Options options)
     {
-        this.lastStatus = NativeMethods2.hdl(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), context.GetHandle(), indexData, options);
+        this.lastStatus = NativeMethods2.Zdense2hyb(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over, height.GetDevicePointer(), context.GetHandle(), indexData, options);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -458,7 +458,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void SetArguments(BufferArg buffer, DeviceHandle2 context, NativeArray<float> data, int count)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, buffer.GetHandle(), context.GetHandle(), data.GetDevicePointer(), count);
+        this.lastStatus = NativeMethods2.Shyb2dense(this.NativeHandle, buffer.GetHandle(), context.GetHandle(), data.GetDevicePointer(), count);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -467,7 +467,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(BufferArg buffer, DeviceHandle2 context, NativeArray<double> data, int count)
     {
-        this.lastStatus = NativeMethods2.hdj(this.pow, buffer.GetHandle(), context.GetHandle(), data.GetDevicePointer(), count);
+        this.lastStatus = NativeMethods2.Dhyb2dense(this.NativeHandle, buffer.GetHandle(), context.GetHandle(), data.GetDevicePointer(), count);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -476,7 +476,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(BufferArg buffer, DeviceHandle2 context, NativeArray<Vector2D> data, int count)
     {
-        this.lastStatus = NativeMethods2.hdk(this.pow, buffer.GetHandle(), context.GetHandle(), data.GetDevicePointer(), count);
+        this.lastStatus = NativeMethods2.Chyb2dense(this.NativeHandle, buffer.GetHandle(), context.GetHandle(), data.GetDevicePointer(), count);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -485,7 +485,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(BufferArg buffer, DeviceHandle2 context, NativeArray<ComplexNumber> data, int count)
     {
-        this.lastStatus = NativeMethods2.hdl(this.pow, buffer.GetHandle(), context.GetHandle(), data.GetDevicePointer(), count);
+        this.lastStatus = NativeMethods2.Zhyb2dense(this.NativeHandle, buffer.GetHandle(), context.GetHandle(), data.GetDevicePointer(), count);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -498,7 +498,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<float> rawdata, NativeArray<int> over, NativeArray<int> height, DeviceHandle2 context, int indexData, Options options)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), context.GetHandle(), indexData, options);
+        this.lastStatus = NativeMethods2.Scsr2hyb(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), context.GetHandle(), indexData, options);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -507,7 +507,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<double> rawdata, NativeArray<int> over, NativeArray<int> height, DeviceHandle2 context, int indexData, Options options)
     {
-        this.lastStatus = NativeMethods2.hdj(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), context.GetHandle(), indexData, options);
+        this.lastStatus = NativeMethods2.Dcsr2hyb(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), context.GetHandle(), indexData, options);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -516,7 +516,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<Vector2D> rawdata, NativeArray<int> over, NativeArray<int> height, DeviceHandle2 context, int indexData, Options options)
     {
-        this.lastStatus = NativeMethods2.hdk(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), context.GetHandle(), indexData, options);
+        this.lastStatus = NativeMethods2.Ccsr2hyb(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), context.GetHandle(), indexData, options);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -525,7 +525,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int count4, int width, BufferArg dot, NativeArray<ComplexNumber> rawdata, NativeArray<int> over, NativeArray<int> height, DeviceHandle2 context, int indexData, Options options)
     {
-        this.lastStatus = NativeMethods2.hdl(this.pow, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), context.GetHandle(), indexData, options);
+        this.lastStatus = NativeMethods2.Zcsr2hyb(this.NativeHandle, count4, width, dot.GetHandle(), rawdata.GetDevicePointer(), over.GetDevicePointer(), height.GetDevicePointer(), context.GetHandle(), indexData, options);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -540,7 +540,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void SetArguments(ContextHandle4 opA, ContextHandle4 opB, int m, int n, int k, BufferArg descrA, NativeArray<int> rowPtrA, NativeArray<int> colIndA, BufferArg descrB, NativeArray<int> rowPtrB, NativeArray<int> colIndB, BufferArg descrC, NativeArray<int> rowPtrC, NativeArray<int> nnzC)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, opA, opB, m, n, k, descrA.GetHandle(), (int)colIndA.GetLength(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), (int)colIndB.GetLength(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), descrC.GetHandle(), rowPtrC.GetDevicePointer(), nnzC.GetDevicePointer());
+        this.lastStatus = NativeMethods2.XcsrgemmNnz(this.NativeHandle, opA, opB, m, n, k, descrA.GetHandle(), (int)colIndA.GetLength(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), (int)colIndB.GetLength(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), descrC.GetHandle(), rowPtrC.GetDevicePointer(), nnzC.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -556,7 +556,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void SetArguments(ContextHandle4 opA, ContextHandle4 opB, int m, int n, int k, BufferArg descrA, NativeArray<int> rowPtrA, NativeArray<int> colIndA, BufferArg descrB, NativeArray<int> rowPtrB, NativeArray<int> colIndB, BufferArg descrC, NativeArray<int> rowPtrC, ref int nnzC)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, opA, opB, m, n, k, descrA.GetHandle(), (int)colIndA.GetLength(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), (int)colIndB.GetLength(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), descrC.GetHandle(), rowPtrC.GetDevicePointer(), ref nnzC);
+        this.lastStatus = NativeMethods2.XcsrgemmNnz(this.NativeHandle, opA, opB, m, n, k, descrA.GetHandle(), (int)colIndA.GetLength(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), (int)colIndB.GetLength(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), descrC.GetHandle(), rowPtrC.GetDevicePointer(), ref nnzC);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -571,7 +571,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void SetArguments(ContextHandle4 opA, ContextHandle4 opB, int m, int n, int k, BufferArg descrA, NativeArray<float> valA, NativeArray<int> rowPtrA, NativeArray<int> colIndA, BufferArg descrB, NativeArray<float> valB, NativeArray<int> rowPtrB, NativeArray<int> colIndB, BufferArg descrC, NativeArray<float> valC, NativeArray<int> rowPtrC, NativeArray<int> colIndC)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, opA, opB, m, n, k, descrA.GetHandle(), (int)colIndA.GetLength(), valA.GetDevicePointer(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), (int)colIndB.GetLength(), valB.GetDevicePointer(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), descrC.GetHandle(), valC.GetDevicePointer(), rowPtrC.GetDevicePointer(), colIndC.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Scsrgemm(this.NativeHandle, opA, opB, m, n, k, descrA.GetHandle(), (int)colIndA.GetLength(), valA.GetDevicePointer(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), (int)colIndB.GetLength(), valB.GetDevicePointer(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), descrC.GetHandle(), valC.GetDevicePointer(), rowPtrC.GetDevicePointer(), colIndC.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -580,7 +580,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(ContextHandle4 opA, ContextHandle4 opB, int m, int n, int k, BufferArg descrA, NativeArray<double> valA, NativeArray<int> rowPtrA, NativeArray<int> colIndA, BufferArg descrB, NativeArray<double> valB, NativeArray<int> rowPtrB, NativeArray<int> colIndB, BufferArg descrC, NativeArray<double> valC, NativeArray<int> rowPtrC, NativeArray<int> colIndC)
     {
-        this.lastStatus = NativeMethods2.hdj(this.pow, opA, opB, m, n, k, descrA.GetHandle(), (int)colIndA.GetLength(), valA.GetDevicePointer(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), (int)colIndB.GetLength(), valB.GetDevicePointer(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), descrC.GetHandle(), valC.GetDevicePointer(), rowPtrC.GetDevicePointer(), colIndC.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Dcsrgemm(this.NativeHandle, opA, opB, m, n, k, descrA.GetHandle(), (int)colIndA.GetLength(), valA.GetDevicePointer(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), (int)colIndB.GetLength(), valB.GetDevicePointer(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), descrC.GetHandle(), valC.GetDevicePointer(), rowPtrC.GetDevicePointer(), colIndC.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -589,7 +589,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(ContextHandle4 opA, ContextHandle4 opB, int m, int n, int k, BufferArg descrA, NativeArray<Vector2D> valA, NativeArray<int> rowPtrA, NativeArray<int> colIndA, BufferArg descrB, NativeArray<Vector2D> valB, NativeArray<int> rowPtrB, NativeArray<int> colIndB, BufferArg descrC, NativeArray<Vector2D> valC, NativeArray<int> rowPtrC, NativeArray<int> colIndC)
     {
-        this.lastStatus = NativeMethods2.hdk(this.pow, opA, opB, m, n, k, descrA.GetHandle(), (int)colIndA.GetLength(), valA.GetDevicePointer(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), (int)colIndB.GetLength(), valB.GetDevicePointer(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), descrC.GetHandle(), valC.GetDevicePointer(), rowPtrC.GetDevicePointer(), colIndC.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Ccsrgemm(this.NativeHandle, opA, opB, m, n, k, descrA.GetHandle(), (int)colIndA.GetLength(), valA.GetDevicePointer(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), (int)colIndB.GetLength(), valB.GetDevicePointer(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), descrC.GetHandle(), valC.GetDevicePointer(), rowPtrC.GetDevicePointer(), colIndC.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -598,7 +598,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(ContextHandle4 opA, ContextHandle4 opB, int m, int n, int k, BufferArg descrA, NativeArray<ComplexNumber> valA, NativeArray<int> rowPtrA, NativeArray<int> colIndA, BufferArg descrB, NativeArray<ComplexNumber> valB, NativeArray<int> rowPtrB, NativeArray<int> colIndB, BufferArg descrC, NativeArray<ComplexNumber> valC, NativeArray<int> rowPtrC, NativeArray<int> colIndC)
     {
-        this.lastStatus = NativeMethods2.hdl(this.pow, opA, opB, m, n, k, descrA.GetHandle(), (int)colIndA.GetLength(), valA.GetDevicePointer(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), (int)colIndB.GetLength(), valB.GetDevicePointer(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), descrC.GetHandle(), valC.GetDevicePointer(), rowPtrC.GetDevicePointer(), colIndC.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Zcsrgemm(this.NativeHandle, opA, opB, m, n, k, descrA.GetHandle(), (int)colIndA.GetLength(), valA.GetDevicePointer(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), (int)colIndB.GetLength(), valB.GetDevicePointer(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), descrC.GetHandle(), valC.GetDevicePointer(), rowPtrC.GetDevicePointer(), colIndC.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -616,7 +616,7 @@ internal sealed partial class NativeSession3 : IDisposable
     {
         // Initialised so the ref argument has a defined value before the native call writes it.
         NativeSize result = 0;
-        this.lastStatus = NativeMethods2.hdi(this.pow, m, n, k, ref alpha, descrA.GetHandle(), nnzA, rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), ref beta, descrD.GetHandle(), nnzD, rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), layout.GetHandle(), ref result);
+        this.lastStatus = NativeMethods2.Csrgemm2BufferSizeExt(this.NativeHandle, m, n, k, ref alpha, descrA.GetHandle(), nnzA, rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), ref beta, descrD.GetHandle(), nnzD, rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), layout.GetHandle(), ref result);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -629,7 +629,7 @@ internal sealed partial class NativeSession3 : IDisposable
     public NativeSize SetArguments(int m, int n, int k, double alpha, BufferArg descrA, int nnzA, NativeArray<int> rowPtrA, NativeArray<int> colIndA, BufferArg descrB, int nnzB, NativeArray<int> rowPtrB, NativeArray<int> colIndB, double beta, BufferArg descrD, int nnzD, NativeArray<int> rowPtrD, NativeArray<int> colIndD, Layout layout)
     {
         NativeSize result = 0;
-        this.lastStatus = NativeMethods2.hdi(this.pow, m, n, k, ref alpha, descrA.GetHandle(), nnzA, rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), ref beta, descrD.GetHandle(), nnzD, rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), layout.GetHandle(), ref result);
+        this.lastStatus = NativeMethods2.Csrgemm2BufferSizeExt(this.NativeHandle, m, n, k, ref alpha, descrA.GetHandle(), nnzA, rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), ref beta, descrD.GetHandle(), nnzD, rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), layout.GetHandle(), ref result);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -640,7 +640,7 @@ internal sealed partial class NativeSession3 : IDisposable
     public NativeSize SetArguments(int m, int n, int k, Vector2D alpha, BufferArg descrA, int nnzA, NativeArray<int> rowPtrA, NativeArray<int> colIndA, BufferArg descrB, int nnzB, NativeArray<int> rowPtrB, NativeArray<int> colIndB, Vector2D beta, BufferArg descrD, int nnzD, NativeArray<int> rowPtrD, NativeArray<int> colIndD, Layout layout)
     {
         NativeSize result = 0;
-        this.lastStatus = NativeMethods2.hdi(this.pow, m, n, k, ref alpha, descrA.GetHandle(), nnzA, rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), ref beta, descrD.GetHandle(), nnzD, rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), layout.GetHandle(), ref result);
+        this.lastStatus = NativeMethods2.Csrgemm2BufferSizeExt(this.NativeHandle, m, n, k, ref alpha, descrA.GetHandle(), nnzA, rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), ref beta, descrD.GetHandle(), nnzD, rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), layout.GetHandle(), ref result);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -651,7 +651,7 @@ internal sealed partial class NativeSession3 : IDisposable
     public NativeSize SetArguments(int m, int n, int k, ComplexNumber alpha, BufferArg descrA, int nnzA, NativeArray<int> rowPtrA, NativeArray<int> colIndA, BufferArg descrB, int nnzB, NativeArray<int> rowPtrB, NativeArray<int> colIndB, ComplexNumber beta, BufferArg descrD, int nnzD, NativeArray<int> rowPtrD, NativeArray<int> colIndD, Layout layout)
     {
         NativeSize result = 0;
-        this.lastStatus = NativeMethods2.hdi(this.pow, m, n, k, ref alpha, descrA.GetHandle(), nnzA, rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), ref beta, descrD.GetHandle(), nnzD, rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), layout.GetHandle(), ref result);
+        this.lastStatus = NativeMethods2.Csrgemm2BufferSizeExt(this.NativeHandle, m, n, k, ref alpha, descrA.GetHandle(), nnzA, rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), ref beta, descrD.GetHandle(), nnzD, rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), layout.GetHandle(), ref result);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -669,7 +669,7 @@ internal sealed partial class NativeSession3 : IDisposable
         NativeSize result = 0;
         // alpha.GetDevicePointer() and beta.GetDevicePointer() pass array storage where the scalar forms pass ref to a
         // local. Which one the native side receives depends only on the overload chosen.
-        this.lastStatus = NativeMethods2.hdi(this.pow, m, n, k, alpha.GetDevicePointer(), descrA.GetHandle(), nnzA, rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), beta.GetDevicePointer(), descrD.GetHandle(), nnzD, rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), layout.GetHandle(), ref result);
+        this.lastStatus = NativeMethods2.Scsrgemm2BufferSizeExt(this.NativeHandle, m, n, k, alpha.GetDevicePointer(), descrA.GetHandle(), nnzA, rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), beta.GetDevicePointer(), descrD.GetHandle(), nnzD, rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), layout.GetHandle(), ref result);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -680,9 +680,9 @@ internal sealed partial class NativeSession3 : IDisposable
     public NativeSize SetArguments(int m, int n, int k, NativeArray<double> alpha, BufferArg descrA, int nnzA, NativeArray<int> rowPtrA, NativeArray<int> colIndA, BufferArg descrB, int nnzB, NativeArray<int> rowPtrB, NativeArray<int> colIndB, NativeArray<double> beta, BufferArg descrD, int nnzD, NativeArray<int> rowPtrD, NativeArray<int> colIndD, Layout layout)
     {
         NativeSize result = 0;
-        // From this overload on, double uses hdj, Vector2D uses hdk and complex uses hdl. The
-        // scalar-alpha forms above all use hdi.
-        this.lastStatus = NativeMethods2.hdj(this.pow, m, n, k, alpha.GetDevicePointer(), descrA.GetHandle(), nnzA, rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), beta.GetDevicePointer(), descrD.GetHandle(), nnzD, rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), layout.GetHandle(), ref result);
+        // From this overload on, double uses Dcsrgemm2BufferSizeExt, Vector2D Ccsrgemm2BufferSizeExt and complex
+        // Zcsrgemm2BufferSizeExt. The scalar-alpha forms above all use Csrgemm2BufferSizeExt.
+        this.lastStatus = NativeMethods2.Dcsrgemm2BufferSizeExt(this.NativeHandle, m, n, k, alpha.GetDevicePointer(), descrA.GetHandle(), nnzA, rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), beta.GetDevicePointer(), descrD.GetHandle(), nnzD, rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), layout.GetHandle(), ref result);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -693,7 +693,7 @@ internal sealed partial class NativeSession3 : IDisposable
     public NativeSize SetArguments(int m, int n, int k, NativeArray<Vector2D> alpha, BufferArg descrA, int nnzA, NativeArray<int> rowPtrA, NativeArray<int> colIndA, BufferArg descrB, int nnzB, NativeArray<int> rowPtrB, NativeArray<int> colIndB, NativeArray<Vector2D> beta, BufferArg descrD, int nnzD, NativeArray<int> rowPtrD, NativeArray<int> colIndD, Layout layout)
     {
         NativeSize result = 0;
-        this.lastStatus = NativeMethods2.hdk(this.pow, m, n, k, alpha.GetDevicePointer(), descrA.GetHandle(), nnzA, rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), beta.GetDevicePointer(), descrD.GetHandle(), nnzD, rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), layout.GetHandle(), ref result);
+        this.lastStatus = NativeMethods2.Ccsrgemm2BufferSizeExt(this.NativeHandle, m, n, k, alpha.GetDevicePointer(), descrA.GetHandle(), nnzA, rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), beta.GetDevicePointer(), descrD.GetHandle(), nnzD, rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), layout.GetHandle(), ref result);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -704,7 +704,7 @@ internal sealed partial class NativeSession3 : IDisposable
     public NativeSize SetArguments(int m, int n, int k, NativeArray<ComplexNumber> alpha, BufferArg descrA, int nnzA, NativeArray<int> rowPtrA, NativeArray<int> colIndA, BufferArg descrB, int nnzB, NativeArray<int> rowPtrB, NativeArray<int> colIndB, NativeArray<ComplexNumber> beta, BufferArg descrD, int nnzD, NativeArray<int> rowPtrD, NativeArray<int> colIndD, Layout layout)
     {
         NativeSize result = 0;
-        this.lastStatus = NativeMethods2.hdl(this.pow, m, n, k, alpha.GetDevicePointer(), descrA.GetHandle(), nnzA, rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), beta.GetDevicePointer(), descrD.GetHandle(), nnzD, rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), layout.GetHandle(), ref result);
+        this.lastStatus = NativeMethods2.Zcsrgemm2BufferSizeExt(this.NativeHandle, m, n, k, alpha.GetDevicePointer(), descrA.GetHandle(), nnzA, rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), beta.GetDevicePointer(), descrD.GetHandle(), nnzD, rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), layout.GetHandle(), ref result);
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -723,7 +723,7 @@ internal sealed partial class NativeSession3 : IDisposable
     {
         // alpha and beta go by reference, as in the sizing call. Descriptors use GetHandle(), and data
         // arrays including the work buffer use GetDevicePointer().
-        this.lastStatus = NativeMethods2.hdi(this.pow, m, n, k, ref alpha, descrA.GetHandle(), nnzA, valA.GetDevicePointer(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, valB.GetDevicePointer(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), ref beta, descrD.GetHandle(), nnzD, valD.GetDevicePointer(), rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), descrC.GetHandle(), valC.GetDevicePointer(), rowPtrC.GetDevicePointer(), colIndC.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Csrgemm2(this.NativeHandle, m, n, k, ref alpha, descrA.GetHandle(), nnzA, valA.GetDevicePointer(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, valB.GetDevicePointer(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), ref beta, descrD.GetHandle(), nnzD, valD.GetDevicePointer(), rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), descrC.GetHandle(), valC.GetDevicePointer(), rowPtrC.GetDevicePointer(), colIndC.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -732,7 +732,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int m, int n, int k, double alpha, BufferArg descrA, int nnzA, NativeArray<double> valA, NativeArray<int> rowPtrA, NativeArray<int> colIndA, BufferArg descrB, int nnzB, NativeArray<double> valB, NativeArray<int> rowPtrB, NativeArray<int> colIndB, double beta, BufferArg descrD, int nnzD, NativeArray<double> valD, NativeArray<int> rowPtrD, NativeArray<int> colIndD, BufferArg descrC, NativeArray<double> valC, NativeArray<int> rowPtrC, NativeArray<int> colIndC, Layout layout, NativeArray<byte> buffer)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, m, n, k, ref alpha, descrA.GetHandle(), nnzA, valA.GetDevicePointer(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, valB.GetDevicePointer(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), ref beta, descrD.GetHandle(), nnzD, valD.GetDevicePointer(), rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), descrC.GetHandle(), valC.GetDevicePointer(), rowPtrC.GetDevicePointer(), colIndC.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Csrgemm2(this.NativeHandle, m, n, k, ref alpha, descrA.GetHandle(), nnzA, valA.GetDevicePointer(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, valB.GetDevicePointer(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), ref beta, descrD.GetHandle(), nnzD, valD.GetDevicePointer(), rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), descrC.GetHandle(), valC.GetDevicePointer(), rowPtrC.GetDevicePointer(), colIndC.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -741,7 +741,7 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int m, int n, int k, Vector2D alpha, BufferArg descrA, int nnzA, NativeArray<Vector2D> valA, NativeArray<int> rowPtrA, NativeArray<int> colIndA, BufferArg descrB, int nnzB, NativeArray<Vector2D> valB, NativeArray<int> rowPtrB, NativeArray<int> colIndB, Vector2D beta, BufferArg descrD, int nnzD, NativeArray<Vector2D> valD, NativeArray<int> rowPtrD, NativeArray<int> colIndD, BufferArg descrC, NativeArray<Vector2D> valC, NativeArray<int> rowPtrC, NativeArray<int> colIndC, Layout layout, NativeArray<byte> buffer)
     {
-        this.lastStatus = NativeMethods2.hdi(this.pow, m, n, k, ref alpha, descrA.GetHandle(), nnzA, valA.GetDevicePointer(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, valB.GetDevicePointer(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), ref beta, descrD.GetHandle(), nnzD, valD.GetDevicePointer(), rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), descrC.GetHandle(), valC.GetDevicePointer(), rowPtrC.GetDevicePointer(), colIndC.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Csrgemm2(this.NativeHandle, m, n, k, ref alpha, descrA.GetHandle(), nnzA, valA.GetDevicePointer(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, valB.GetDevicePointer(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), ref beta, descrD.GetHandle(), nnzD, valD.GetDevicePointer(), rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), descrC.GetHandle(), valC.GetDevicePointer(), rowPtrC.GetDevicePointer(), colIndC.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);
@@ -750,9 +750,9 @@ internal sealed partial class NativeSession3 : IDisposable
 
     public void SetArguments(int m, int n, int k, ComplexNumber alpha, BufferArg descrA, int nnzA, NativeArray<ComplexNumber> valA, NativeArray<int> rowPtrA, NativeArray<int> colIndA, BufferArg descrB, int nnzB, NativeArray<ComplexNumber> valB, NativeArray<int> rowPtrB, NativeArray<int> colIndB, ComplexNumber beta, BufferArg descrD, int nnzD, NativeArray<ComplexNumber> valD, NativeArray<int> rowPtrD, NativeArray<int> colIndD, BufferArg descrC, NativeArray<ComplexNumber> valC, NativeArray<int> rowPtrC, NativeArray<int> colIndC, Layout layout, NativeArray<byte> buffer)
     {
-        // The complex scalar form still calls hdi. The matching overload is chosen by the
+        // The complex scalar form still calls Csrgemm2. The matching overload is chosen by the
         // ComplexNumber types of alpha, beta and the value arrays.
-        this.lastStatus = NativeMethods2.hdi(this.pow, m, n, k, ref alpha, descrA.GetHandle(), nnzA, valA.GetDevicePointer(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, valB.GetDevicePointer(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), ref beta, descrD.GetHandle(), nnzD, valD.GetDevicePointer(), rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), descrC.GetHandle(), valC.GetDevicePointer(), rowPtrC.GetDevicePointer(), colIndC.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
+        this.lastStatus = NativeMethods2.Csrgemm2(this.NativeHandle, m, n, k, ref alpha, descrA.GetHandle(), nnzA, valA.GetDevicePointer(), rowPtrA.GetDevicePointer(), colIndA.GetDevicePointer(), descrB.GetHandle(), nnzB, valB.GetDevicePointer(), rowPtrB.GetDevicePointer(), colIndB.GetDevicePointer(), ref beta, descrD.GetHandle(), nnzD, valD.GetDevicePointer(), rowPtrD.GetDevicePointer(), colIndD.GetDevicePointer(), descrC.GetHandle(), valC.GetDevicePointer(), rowPtrC.GetDevicePointer(), colIndC.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
         if (this.lastStatus != 0)
         {
             throw new NativeException2(this.lastStatus);

@@ -11,7 +11,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, int depth, NativeArray<float> alpha, BufferArg descriptorA, int countA, NativeArray<float> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, BufferArg descriptorB, int countB, NativeArray<float> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, NativeArray<float> beta, BufferArg descriptorD, int countD, NativeArray<float> valuesD, NativeArray<int> rowOffsetsD, NativeArray<int> columnIndicesD, BufferArg descriptorC, NativeArray<float> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC, Layout layout, NativeArray<byte> buffer)
     {
-        lastStatus = NativeMethods2.hdi(pow, rows, columns, depth, alpha.GetDevicePointer(), descriptorA.GetHandle(), countA, valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), descriptorB.GetHandle(), countB, valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), beta.GetDevicePointer(), descriptorD.GetHandle(), countD, valuesD.GetDevicePointer(), rowOffsetsD.GetDevicePointer(), columnIndicesD.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
+        lastStatus = NativeMethods2.Scsrgemm2(NativeHandle, rows, columns, depth, alpha.GetDevicePointer(), descriptorA.GetHandle(), countA, valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), descriptorB.GetHandle(), countB, valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), beta.GetDevicePointer(), descriptorD.GetHandle(), countD, valuesD.GetDevicePointer(), rowOffsetsD.GetDevicePointer(), columnIndicesD.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -23,7 +23,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, int depth, NativeArray<double> alpha, BufferArg descriptorA, int countA, NativeArray<double> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, BufferArg descriptorB, int countB, NativeArray<double> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, NativeArray<double> beta, BufferArg descriptorD, int countD, NativeArray<double> valuesD, NativeArray<int> rowOffsetsD, NativeArray<int> columnIndicesD, BufferArg descriptorC, NativeArray<double> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC, Layout layout, NativeArray<byte> buffer)
     {
-        lastStatus = NativeMethods2.hdj(pow, rows, columns, depth, alpha.GetDevicePointer(), descriptorA.GetHandle(), countA, valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), descriptorB.GetHandle(), countB, valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), beta.GetDevicePointer(), descriptorD.GetHandle(), countD, valuesD.GetDevicePointer(), rowOffsetsD.GetDevicePointer(), columnIndicesD.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
+        lastStatus = NativeMethods2.Dcsrgemm2(NativeHandle, rows, columns, depth, alpha.GetDevicePointer(), descriptorA.GetHandle(), countA, valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), descriptorB.GetHandle(), countB, valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), beta.GetDevicePointer(), descriptorD.GetHandle(), countD, valuesD.GetDevicePointer(), rowOffsetsD.GetDevicePointer(), columnIndicesD.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -35,7 +35,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, int depth, NativeArray<Vector2D> alpha, BufferArg descriptorA, int countA, NativeArray<Vector2D> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, BufferArg descriptorB, int countB, NativeArray<Vector2D> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, NativeArray<Vector2D> beta, BufferArg descriptorD, int countD, NativeArray<Vector2D> valuesD, NativeArray<int> rowOffsetsD, NativeArray<int> columnIndicesD, BufferArg descriptorC, NativeArray<Vector2D> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC, Layout layout, NativeArray<byte> buffer)
     {
-        lastStatus = NativeMethods2.hdk(pow, rows, columns, depth, alpha.GetDevicePointer(), descriptorA.GetHandle(), countA, valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), descriptorB.GetHandle(), countB, valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), beta.GetDevicePointer(), descriptorD.GetHandle(), countD, valuesD.GetDevicePointer(), rowOffsetsD.GetDevicePointer(), columnIndicesD.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
+        lastStatus = NativeMethods2.Ccsrgemm2(NativeHandle, rows, columns, depth, alpha.GetDevicePointer(), descriptorA.GetHandle(), countA, valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), descriptorB.GetHandle(), countB, valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), beta.GetDevicePointer(), descriptorD.GetHandle(), countD, valuesD.GetDevicePointer(), rowOffsetsD.GetDevicePointer(), columnIndicesD.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -47,7 +47,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, int depth, NativeArray<ComplexNumber> alpha, BufferArg descriptorA, int countA, NativeArray<ComplexNumber> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, BufferArg descriptorB, int countB, NativeArray<ComplexNumber> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, NativeArray<ComplexNumber> beta, BufferArg descriptorD, int countD, NativeArray<ComplexNumber> valuesD, NativeArray<int> rowOffsetsD, NativeArray<int> columnIndicesD, BufferArg descriptorC, NativeArray<ComplexNumber> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC, Layout layout, NativeArray<byte> buffer)
     {
-        lastStatus = NativeMethods2.hdl(pow, rows, columns, depth, alpha.GetDevicePointer(), descriptorA.GetHandle(), countA, valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), descriptorB.GetHandle(), countB, valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), beta.GetDevicePointer(), descriptorD.GetHandle(), countD, valuesD.GetDevicePointer(), rowOffsetsD.GetDevicePointer(), columnIndicesD.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
+        lastStatus = NativeMethods2.Zcsrgemm2(NativeHandle, rows, columns, depth, alpha.GetDevicePointer(), descriptorA.GetHandle(), countA, valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), descriptorB.GetHandle(), countB, valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), beta.GetDevicePointer(), descriptorD.GetHandle(), countD, valuesD.GetDevicePointer(), rowOffsetsD.GetDevicePointer(), columnIndicesD.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -61,7 +61,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, int depth, BufferArg descriptorA, int countA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, BufferArg descriptorB, int countB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorD, int countD, NativeArray<int> rowOffsetsD, NativeArray<int> columnIndicesD, BufferArg descriptorC, NativeArray<int> rowOffsetsC, NativeArray<int> totalCount, Layout layout, NativeArray<byte> buffer)
     {
-        lastStatus = NativeMethods2.hdi(pow, rows, columns, depth, descriptorA.GetHandle(), countA, rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), descriptorB.GetHandle(), countB, rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorD.GetHandle(), countD, rowOffsetsD.GetDevicePointer(), columnIndicesD.GetDevicePointer(), descriptorC.GetHandle(), rowOffsetsC.GetDevicePointer(), totalCount.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
+        lastStatus = NativeMethods2.Xcsrgemm2Nnz(NativeHandle, rows, columns, depth, descriptorA.GetHandle(), countA, rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), descriptorB.GetHandle(), countB, rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorD.GetHandle(), countD, rowOffsetsD.GetDevicePointer(), columnIndicesD.GetDevicePointer(), descriptorC.GetHandle(), rowOffsetsC.GetDevicePointer(), totalCount.GetDevicePointer(), layout.GetHandle(), buffer.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -74,7 +74,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, int depth, BufferArg descriptorA, int countA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, BufferArg descriptorB, int countB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorD, int countD, NativeArray<int> rowOffsetsD, NativeArray<int> columnIndicesD, BufferArg descriptorC, NativeArray<int> rowOffsetsC, ref int totalCount, Layout layout, NativeArray<byte> buffer)
     {
-        lastStatus = NativeMethods2.hdi(pow, rows, columns, depth, descriptorA.GetHandle(), countA, rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), descriptorB.GetHandle(), countB, rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorD.GetHandle(), countD, rowOffsetsD.GetDevicePointer(), columnIndicesD.GetDevicePointer(), descriptorC.GetHandle(), rowOffsetsC.GetDevicePointer(), ref totalCount, layout.GetHandle(), buffer.GetDevicePointer());
+        lastStatus = NativeMethods2.Xcsrgemm2Nnz(NativeHandle, rows, columns, depth, descriptorA.GetHandle(), countA, rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), descriptorB.GetHandle(), countB, rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorD.GetHandle(), countD, rowOffsetsD.GetDevicePointer(), columnIndicesD.GetDevicePointer(), descriptorC.GetHandle(), rowOffsetsC.GetDevicePointer(), ref totalCount, layout.GetHandle(), buffer.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -89,7 +89,7 @@ internal sealed partial class NativeSession3 : IDisposable
     {
         // The counts for A and B come from their own columnIndices arrays, not from rowOffsets.
         // Passing an oversized array would therefore report a larger count than the matrix holds.
-        lastStatus = NativeMethods2.hdi(pow, rows, columns, descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), rowOffsetsC.GetDevicePointer(), totalCount.GetDevicePointer());
+        lastStatus = NativeMethods2.XcsrgeamNnz(NativeHandle, rows, columns, descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), rowOffsetsC.GetDevicePointer(), totalCount.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -100,7 +100,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, BufferArg descriptorA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, BufferArg descriptorB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<int> rowOffsetsC, ref int totalCount)
     {
-        lastStatus = NativeMethods2.hdi(pow, rows, columns, descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), rowOffsetsC.GetDevicePointer(), ref totalCount);
+        lastStatus = NativeMethods2.XcsrgeamNnz(NativeHandle, rows, columns, descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), rowOffsetsC.GetDevicePointer(), ref totalCount);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -113,7 +113,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, float alpha, BufferArg descriptorA, NativeArray<float> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, float beta, BufferArg descriptorB, NativeArray<float> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<float> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
     {
-        lastStatus = NativeMethods2.hdi(pow, rows, columns, ref alpha, descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), ref beta, descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
+        lastStatus = NativeMethods2.Csrgeam(NativeHandle, rows, columns, ref alpha, descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), ref beta, descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -125,7 +125,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, double alpha, BufferArg descriptorA, NativeArray<double> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, double beta, BufferArg descriptorB, NativeArray<double> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<double> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
     {
-        lastStatus = NativeMethods2.hdi(pow, rows, columns, ref alpha, descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), ref beta, descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
+        lastStatus = NativeMethods2.Csrgeam(NativeHandle, rows, columns, ref alpha, descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), ref beta, descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -136,7 +136,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, Vector2D alpha, BufferArg descriptorA, NativeArray<Vector2D> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, Vector2D beta, BufferArg descriptorB, NativeArray<Vector2D> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<Vector2D> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
     {
-        lastStatus = NativeMethods2.hdi(pow, rows, columns, ref alpha, descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), ref beta, descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
+        lastStatus = NativeMethods2.Csrgeam(NativeHandle, rows, columns, ref alpha, descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), ref beta, descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -148,7 +148,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, ComplexNumber alpha, BufferArg descriptorA, NativeArray<ComplexNumber> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, ComplexNumber beta, BufferArg descriptorB, NativeArray<ComplexNumber> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<ComplexNumber> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
     {
-        lastStatus = NativeMethods2.hdi(pow, rows, columns, ref alpha, descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), ref beta, descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
+        lastStatus = NativeMethods2.Csrgeam(NativeHandle, rows, columns, ref alpha, descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), ref beta, descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -160,7 +160,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, NativeArray<float> alpha, BufferArg descriptorA, NativeArray<float> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, NativeArray<float> beta, BufferArg descriptorB, NativeArray<float> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<float> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
     {
-        lastStatus = NativeMethods2.hdi(pow, rows, columns, alpha.GetDevicePointer(), descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), beta.GetDevicePointer(), descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
+        lastStatus = NativeMethods2.Scsrgeam(NativeHandle, rows, columns, alpha.GetDevicePointer(), descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), beta.GetDevicePointer(), descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -171,7 +171,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, NativeArray<double> alpha, BufferArg descriptorA, NativeArray<double> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, NativeArray<double> beta, BufferArg descriptorB, NativeArray<double> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<double> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
     {
-        lastStatus = NativeMethods2.hdj(pow, rows, columns, alpha.GetDevicePointer(), descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), beta.GetDevicePointer(), descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
+        lastStatus = NativeMethods2.Dcsrgeam(NativeHandle, rows, columns, alpha.GetDevicePointer(), descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), beta.GetDevicePointer(), descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -182,7 +182,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, NativeArray<Vector2D> alpha, BufferArg descriptorA, NativeArray<Vector2D> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, NativeArray<Vector2D> beta, BufferArg descriptorB, NativeArray<Vector2D> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<Vector2D> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
     {
-        lastStatus = NativeMethods2.hdk(pow, rows, columns, alpha.GetDevicePointer(), descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), beta.GetDevicePointer(), descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
+        lastStatus = NativeMethods2.Ccsrgeam(NativeHandle, rows, columns, alpha.GetDevicePointer(), descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), beta.GetDevicePointer(), descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -193,7 +193,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, NativeArray<ComplexNumber> alpha, BufferArg descriptorA, NativeArray<ComplexNumber> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, NativeArray<ComplexNumber> beta, BufferArg descriptorB, NativeArray<ComplexNumber> valuesB, NativeArray<int> rowOffsetsB, NativeArray<int> columnIndicesB, BufferArg descriptorC, NativeArray<ComplexNumber> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
     {
-        lastStatus = NativeMethods2.hdl(pow, rows, columns, alpha.GetDevicePointer(), descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), beta.GetDevicePointer(), descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
+        lastStatus = NativeMethods2.Zcsrgeam(NativeHandle, rows, columns, alpha.GetDevicePointer(), descriptorA.GetHandle(), (int)columnIndicesA.GetLength(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), beta.GetDevicePointer(), descriptorB.GetHandle(), (int)columnIndicesB.GetLength(), valuesB.GetDevicePointer(), rowOffsetsB.GetDevicePointer(), columnIndicesB.GetDevicePointer(), descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -206,7 +206,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, float threshold, ref int count, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Output output)
     {
-        lastStatus = NativeMethods2.hdi(pow, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), ref threshold, ref count, outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), output.GetHandle());
+        lastStatus = NativeMethods2.Csrcolor(NativeHandle, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), ref threshold, ref count, outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), output.GetHandle());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -217,7 +217,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, double threshold, ref int count, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Output output)
     {
-        lastStatus = NativeMethods2.hdi(pow, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), ref threshold, ref count, outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), output.GetHandle());
+        lastStatus = NativeMethods2.Csrcolor(NativeHandle, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), ref threshold, ref count, outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), output.GetHandle());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -229,7 +229,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, float threshold, ref int count, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Output output)
     {
-        lastStatus = NativeMethods2.hdj(pow, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), ref threshold, ref count, outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), output.GetHandle());
+        lastStatus = NativeMethods2.Scsrcolor(NativeHandle, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), ref threshold, ref count, outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), output.GetHandle());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -241,7 +241,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, double threshold, ref int count, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Output output)
     {
-        lastStatus = NativeMethods2.hdj(pow, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), ref threshold, ref count, outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), output.GetHandle());
+        lastStatus = NativeMethods2.Dcsrcolor(NativeHandle, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), ref threshold, ref count, outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), output.GetHandle());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -253,7 +253,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<float> threshold, NativeArray<int> count, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Output output)
     {
-        lastStatus = NativeMethods2.hdi(pow, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), threshold.GetDevicePointer(), count.GetDevicePointer(), outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), output.GetHandle());
+        lastStatus = NativeMethods2.Scsrcolor(NativeHandle, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), threshold.GetDevicePointer(), count.GetDevicePointer(), outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), output.GetHandle());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -264,7 +264,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<double> threshold, NativeArray<int> count, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Output output)
     {
-        lastStatus = NativeMethods2.hdj(pow, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), threshold.GetDevicePointer(), count.GetDevicePointer(), outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), output.GetHandle());
+        lastStatus = NativeMethods2.Dcsrcolor(NativeHandle, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), threshold.GetDevicePointer(), count.GetDevicePointer(), outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), output.GetHandle());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -275,7 +275,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<float> threshold, NativeArray<int> count, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Output output)
     {
-        lastStatus = NativeMethods2.hdk(pow, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), threshold.GetDevicePointer(), count.GetDevicePointer(), outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), output.GetHandle());
+        lastStatus = NativeMethods2.Ccsrcolor(NativeHandle, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), threshold.GetDevicePointer(), count.GetDevicePointer(), outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), output.GetHandle());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -286,7 +286,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<double> threshold, NativeArray<int> count, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Output output)
     {
-        lastStatus = NativeMethods2.hdl(pow, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), threshold.GetDevicePointer(), count.GetDevicePointer(), outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), output.GetHandle());
+        lastStatus = NativeMethods2.Zcsrcolor(NativeHandle, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), threshold.GetDevicePointer(), count.GetDevicePointer(), outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), output.GetHandle());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -299,7 +299,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(BufferArg descriptor, DeviceHandle2 context, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
     {
-        lastStatus = NativeMethods2.hdi(pow, descriptor.GetHandle(), context.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer());
+        lastStatus = NativeMethods2.Shyb2csr(NativeHandle, descriptor.GetHandle(), context.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -310,7 +310,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(BufferArg descriptor, DeviceHandle2 context, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
     {
-        lastStatus = NativeMethods2.hdj(pow, descriptor.GetHandle(), context.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer());
+        lastStatus = NativeMethods2.Dhyb2csr(NativeHandle, descriptor.GetHandle(), context.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -321,7 +321,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(BufferArg descriptor, DeviceHandle2 context, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
     {
-        lastStatus = NativeMethods2.hdk(pow, descriptor.GetHandle(), context.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer());
+        lastStatus = NativeMethods2.Chyb2csr(NativeHandle, descriptor.GetHandle(), context.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -332,7 +332,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(BufferArg descriptor, DeviceHandle2 context, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
     {
-        lastStatus = NativeMethods2.hdl(pow, descriptor.GetHandle(), context.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer());
+        lastStatus = NativeMethods2.Zhyb2csr(NativeHandle, descriptor.GetHandle(), context.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -344,7 +344,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Enqueue(int rows, int columns, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, DeviceHandle2 context, int flags, Options options)
     {
-        lastStatus = NativeMethods2.hdm(pow, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), context.GetHandle(), flags, options);
+        lastStatus = NativeMethods2.Scsc2hyb(NativeHandle, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), context.GetHandle(), flags, options);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -355,7 +355,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Enqueue(int rows, int columns, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, DeviceHandle2 context, int flags, Options options)
     {
-        lastStatus = NativeMethods2.hdn(pow, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), context.GetHandle(), flags, options);
+        lastStatus = NativeMethods2.Dcsc2hyb(NativeHandle, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), context.GetHandle(), flags, options);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -366,7 +366,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Enqueue(int rows, int columns, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, DeviceHandle2 context, int flags, Options options)
     {
-        lastStatus = NativeMethods2.hdo(pow, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), context.GetHandle(), flags, options);
+        lastStatus = NativeMethods2.Ccsc2hyb(NativeHandle, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), context.GetHandle(), flags, options);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -377,7 +377,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Enqueue(int rows, int columns, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, DeviceHandle2 context, int flags, Options options)
     {
-        lastStatus = NativeMethods2.hdp(pow, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), context.GetHandle(), flags, options);
+        lastStatus = NativeMethods2.Zcsc2hyb(NativeHandle, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), context.GetHandle(), flags, options);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -389,7 +389,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Enqueue(BufferArg descriptor, DeviceHandle2 context, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
     {
-        lastStatus = NativeMethods2.hdm(pow, descriptor.GetHandle(), context.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer());
+        lastStatus = NativeMethods2.Shyb2csc(NativeHandle, descriptor.GetHandle(), context.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -400,7 +400,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Enqueue(BufferArg descriptor, DeviceHandle2 context, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
     {
-        lastStatus = NativeMethods2.hdn(pow, descriptor.GetHandle(), context.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer());
+        lastStatus = NativeMethods2.Dhyb2csc(NativeHandle, descriptor.GetHandle(), context.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -411,7 +411,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Enqueue(BufferArg descriptor, DeviceHandle2 context, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
     {
-        lastStatus = NativeMethods2.hdo(pow, descriptor.GetHandle(), context.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer());
+        lastStatus = NativeMethods2.Chyb2csc(NativeHandle, descriptor.GetHandle(), context.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -422,7 +422,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Enqueue(BufferArg descriptor, DeviceHandle2 context, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices)
     {
-        lastStatus = NativeMethods2.hdp(pow, descriptor.GetHandle(), context.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer());
+        lastStatus = NativeMethods2.Zhyb2csc(NativeHandle, descriptor.GetHandle(), context.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -434,7 +434,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<int> rowOffsetsC, NativeArray<int> totalCount)
     {
-        lastStatus = NativeMethods2.hdi(pow, target, rows, columns, descriptorA.GetHandle(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), rowOffsetsC.GetDevicePointer(), totalCount.GetDevicePointer());
+        lastStatus = NativeMethods2.Xcsr2bsrNnz(NativeHandle, target, rows, columns, descriptorA.GetHandle(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), rowOffsetsC.GetDevicePointer(), totalCount.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -445,7 +445,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<int> rowOffsetsC, ref int totalCount)
     {
-        lastStatus = NativeMethods2.hdi(pow, target, rows, columns, descriptorA.GetHandle(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), rowOffsetsC.GetDevicePointer(), ref totalCount);
+        lastStatus = NativeMethods2.Xcsr2bsrNnz(NativeHandle, target, rows, columns, descriptorA.GetHandle(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), rowOffsetsC.GetDevicePointer(), ref totalCount);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -457,7 +457,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<float> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<float> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
     {
-        lastStatus = NativeMethods2.hdi(pow, target, rows, columns, descriptorA.GetHandle(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
+        lastStatus = NativeMethods2.Scsr2bsr(NativeHandle, target, rows, columns, descriptorA.GetHandle(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -468,7 +468,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<double> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<double> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
     {
-        lastStatus = NativeMethods2.hdj(pow, target, rows, columns, descriptorA.GetHandle(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
+        lastStatus = NativeMethods2.Dcsr2bsr(NativeHandle, target, rows, columns, descriptorA.GetHandle(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -479,7 +479,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<Vector2D> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<Vector2D> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
     {
-        lastStatus = NativeMethods2.hdk(pow, target, rows, columns, descriptorA.GetHandle(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
+        lastStatus = NativeMethods2.Ccsr2bsr(NativeHandle, target, rows, columns, descriptorA.GetHandle(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -490,7 +490,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<ComplexNumber> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<ComplexNumber> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
     {
-        lastStatus = NativeMethods2.hdl(pow, target, rows, columns, descriptorA.GetHandle(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
+        lastStatus = NativeMethods2.Zcsr2bsr(NativeHandle, target, rows, columns, descriptorA.GetHandle(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -502,7 +502,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Enqueue(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<float> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<float> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
     {
-        lastStatus = NativeMethods2.hdm(pow, target, rows, columns, descriptorA.GetHandle(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
+        lastStatus = NativeMethods2.Sbsr2csr(NativeHandle, target, rows, columns, descriptorA.GetHandle(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -513,7 +513,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Enqueue(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<double> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<double> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
     {
-        lastStatus = NativeMethods2.hdn(pow, target, rows, columns, descriptorA.GetHandle(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
+        lastStatus = NativeMethods2.Dbsr2csr(NativeHandle, target, rows, columns, descriptorA.GetHandle(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -524,7 +524,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Enqueue(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<Vector2D> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<Vector2D> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
     {
-        lastStatus = NativeMethods2.hdo(pow, target, rows, columns, descriptorA.GetHandle(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
+        lastStatus = NativeMethods2.Cbsr2csr(NativeHandle, target, rows, columns, descriptorA.GetHandle(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -535,7 +535,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Enqueue(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<ComplexNumber> valuesA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockSize, BufferArg descriptorC, NativeArray<ComplexNumber> valuesC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
     {
-        lastStatus = NativeMethods2.hdp(pow, target, rows, columns, descriptorA.GetHandle(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
+        lastStatus = NativeMethods2.Zbsr2csr(NativeHandle, target, rows, columns, descriptorA.GetHandle(), valuesA.GetDevicePointer(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockSize, descriptorC.GetHandle(), valuesC.GetDevicePointer(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -551,7 +551,7 @@ internal sealed partial class NativeSession3 : IDisposable
         // size starts at zero and is returned only after a zero status; a failed query throws
         // instead of returning 0.
         NativeSize size = (NativeSize)0;
-        lastStatus = NativeMethods2.hdi(pow, rows, columns, (int)columnIndices.GetLength(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, ref size);
+        lastStatus = NativeMethods2.Sgebsr2gebscBufferSizeExt(NativeHandle, rows, columns, (int)columnIndices.GetLength(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, ref size);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -564,7 +564,7 @@ internal sealed partial class NativeSession3 : IDisposable
     public NativeSize GetBufferSize(int rows, int columns, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns)
     {
         NativeSize size = (NativeSize)0;
-        lastStatus = NativeMethods2.hdj(pow, rows, columns, (int)columnIndices.GetLength(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, ref size);
+        lastStatus = NativeMethods2.Dgebsr2gebscBufferSizeExt(NativeHandle, rows, columns, (int)columnIndices.GetLength(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, ref size);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -577,7 +577,7 @@ internal sealed partial class NativeSession3 : IDisposable
     public NativeSize GetBufferSize(int rows, int columns, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns)
     {
         NativeSize size = (NativeSize)0;
-        lastStatus = NativeMethods2.hdk(pow, rows, columns, (int)columnIndices.GetLength(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, ref size);
+        lastStatus = NativeMethods2.Cgebsr2gebscBufferSizeExt(NativeHandle, rows, columns, (int)columnIndices.GetLength(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, ref size);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -590,7 +590,7 @@ internal sealed partial class NativeSession3 : IDisposable
     public NativeSize GetBufferSize(int rows, int columns, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns)
     {
         NativeSize size = (NativeSize)0;
-        lastStatus = NativeMethods2.hdl(pow, rows, columns, (int)columnIndices.GetLength(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, ref size);
+        lastStatus = NativeMethods2.Zgebsr2gebscBufferSizeExt(NativeHandle, rows, columns, (int)columnIndices.GetLength(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, ref size);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -604,7 +604,7 @@ internal sealed partial class NativeSession3 : IDisposable
     public NativeSize GetBufferSize(Target target, int rows, int columns, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns)
     {
         NativeSize size = (NativeSize)0;
-        lastStatus = NativeMethods2.hdi(pow, target, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, ref size);
+        lastStatus = NativeMethods2.Scsr2gebsrBufferSizeExt(NativeHandle, target, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, ref size);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -617,7 +617,7 @@ internal sealed partial class NativeSession3 : IDisposable
     public NativeSize GetBufferSize(Target target, int rows, int columns, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns)
     {
         NativeSize size = (NativeSize)0;
-        lastStatus = NativeMethods2.hdj(pow, target, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, ref size);
+        lastStatus = NativeMethods2.Dcsr2gebsrBufferSizeExt(NativeHandle, target, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, ref size);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -630,7 +630,7 @@ internal sealed partial class NativeSession3 : IDisposable
     public NativeSize GetBufferSize(Target target, int rows, int columns, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns)
     {
         NativeSize size = (NativeSize)0;
-        lastStatus = NativeMethods2.hdk(pow, target, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, ref size);
+        lastStatus = NativeMethods2.Ccsr2gebsrBufferSizeExt(NativeHandle, target, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, ref size);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -643,7 +643,7 @@ internal sealed partial class NativeSession3 : IDisposable
     public NativeSize GetBufferSize(Target target, int rows, int columns, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns)
     {
         NativeSize size = (NativeSize)0;
-        lastStatus = NativeMethods2.hdl(pow, target, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, ref size);
+        lastStatus = NativeMethods2.Zcsr2gebsrBufferSizeExt(NativeHandle, target, rows, columns, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, ref size);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -658,7 +658,7 @@ internal sealed partial class NativeSession3 : IDisposable
     public NativeSize GetBufferSize(Target target, int rows, int columns, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int sourceBlockRows, int sourceBlockColumns, int targetBlockRows, int targetBlockColumns)
     {
         NativeSize size = (NativeSize)0;
-        lastStatus = NativeMethods2.hdi(pow, target, rows, columns, (int)columnIndices.GetLength(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), sourceBlockRows, sourceBlockColumns, targetBlockRows, targetBlockColumns, ref size);
+        lastStatus = NativeMethods2.Sgebsr2gebsrBufferSizeExt(NativeHandle, target, rows, columns, (int)columnIndices.GetLength(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), sourceBlockRows, sourceBlockColumns, targetBlockRows, targetBlockColumns, ref size);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -671,7 +671,7 @@ internal sealed partial class NativeSession3 : IDisposable
     public NativeSize GetBufferSize(Target target, int rows, int columns, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int sourceBlockRows, int sourceBlockColumns, int targetBlockRows, int targetBlockColumns)
     {
         NativeSize size = (NativeSize)0;
-        lastStatus = NativeMethods2.hdj(pow, target, rows, columns, (int)columnIndices.GetLength(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), sourceBlockRows, sourceBlockColumns, targetBlockRows, targetBlockColumns, ref size);
+        lastStatus = NativeMethods2.Dgebsr2gebsrBufferSizeExt(NativeHandle, target, rows, columns, (int)columnIndices.GetLength(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), sourceBlockRows, sourceBlockColumns, targetBlockRows, targetBlockColumns, ref size);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -684,7 +684,7 @@ internal sealed partial class NativeSession3 : IDisposable
     public NativeSize GetBufferSize(Target target, int rows, int columns, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int sourceBlockRows, int sourceBlockColumns, int targetBlockRows, int targetBlockColumns)
     {
         NativeSize size = (NativeSize)0;
-        lastStatus = NativeMethods2.hdk(pow, target, rows, columns, (int)columnIndices.GetLength(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), sourceBlockRows, sourceBlockColumns, targetBlockRows, targetBlockColumns, ref size);
+        lastStatus = NativeMethods2.Cgebsr2gebsrBufferSizeExt(NativeHandle, target, rows, columns, (int)columnIndices.GetLength(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), sourceBlockRows, sourceBlockColumns, targetBlockRows, targetBlockColumns, ref size);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -697,7 +697,7 @@ internal sealed partial class NativeSession3 : IDisposable
     public NativeSize GetBufferSize(Target target, int rows, int columns, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int sourceBlockRows, int sourceBlockColumns, int targetBlockRows, int targetBlockColumns)
     {
         NativeSize size = (NativeSize)0;
-        lastStatus = NativeMethods2.hdl(pow, target, rows, columns, (int)columnIndices.GetLength(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), sourceBlockRows, sourceBlockColumns, targetBlockRows, targetBlockColumns, ref size);
+        lastStatus = NativeMethods2.Zgebsr2gebsrBufferSizeExt(NativeHandle, target, rows, columns, (int)columnIndices.GetLength(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), sourceBlockRows, sourceBlockColumns, targetBlockRows, targetBlockColumns, ref size);
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -711,7 +711,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, int count, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns, NativeArray<float> outputValues, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Mode2 mode, ExecOptions options, NativeArray<byte> buffer)
     {
-        lastStatus = NativeMethods2.hdi(pow, rows, columns, count, values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, outputValues.GetDevicePointer(), outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), mode, options, buffer.GetDevicePointer());
+        lastStatus = NativeMethods2.Sgebsr2gebsc(NativeHandle, rows, columns, count, values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, outputValues.GetDevicePointer(), outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), mode, options, buffer.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -722,7 +722,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, int count, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns, NativeArray<double> outputValues, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Mode2 mode, ExecOptions options, NativeArray<byte> buffer)
     {
-        lastStatus = NativeMethods2.hdj(pow, rows, columns, count, values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, outputValues.GetDevicePointer(), outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), mode, options, buffer.GetDevicePointer());
+        lastStatus = NativeMethods2.Dgebsr2gebsc(NativeHandle, rows, columns, count, values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, outputValues.GetDevicePointer(), outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), mode, options, buffer.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -733,7 +733,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, int count, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns, NativeArray<Vector2D> outputValues, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Mode2 mode, ExecOptions options, NativeArray<byte> buffer)
     {
-        lastStatus = NativeMethods2.hdk(pow, rows, columns, count, values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, outputValues.GetDevicePointer(), outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), mode, options, buffer.GetDevicePointer());
+        lastStatus = NativeMethods2.Cgebsr2gebsc(NativeHandle, rows, columns, count, values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, outputValues.GetDevicePointer(), outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), mode, options, buffer.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -744,7 +744,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(int rows, int columns, int count, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, int blockRows, int blockColumns, NativeArray<ComplexNumber> outputValues, NativeArray<int> outputOffsets, NativeArray<int> outputIndices, Mode2 mode, ExecOptions options, NativeArray<byte> buffer)
     {
-        lastStatus = NativeMethods2.hdl(pow, rows, columns, count, values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, outputValues.GetDevicePointer(), outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), mode, options, buffer.GetDevicePointer());
+        lastStatus = NativeMethods2.Zgebsr2gebsc(NativeHandle, rows, columns, count, values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), blockRows, blockColumns, outputValues.GetDevicePointer(), outputOffsets.GetDevicePointer(), outputIndices.GetDevicePointer(), mode, options, buffer.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);
@@ -756,7 +756,7 @@ internal sealed partial class NativeSession3 : IDisposable
     /// </summary>
     public void Dispatch(Target target, int rows, int columns, BufferArg descriptorA, NativeArray<int> rowOffsetsA, NativeArray<int> columnIndicesA, int blockRows, int blockColumns, BufferArg descriptorC, NativeArray<int> rowOffsetsC, NativeArray<int> columnIndicesC)
     {
-        lastStatus = NativeMethods2.hdi(pow, target, rows, columns, descriptorA.GetHandle(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockRows, blockColumns, descriptorC.GetHandle(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
+        lastStatus = NativeMethods2.Xgebsr2csr(NativeHandle, target, rows, columns, descriptorA.GetHandle(), rowOffsetsA.GetDevicePointer(), columnIndicesA.GetDevicePointer(), blockRows, blockColumns, descriptorC.GetHandle(), rowOffsetsC.GetDevicePointer(), columnIndicesC.GetDevicePointer());
         if (lastStatus != 0)
         {
             throw new NativeException2(lastStatus);

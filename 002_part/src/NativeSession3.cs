@@ -9,7 +9,7 @@ sealed partial class NativeSession3 : IDisposable
 	/// every later native call.
 	/// </summary>
 	NativeHandle handle;
-	NativeHandle pow => handle;
+	NativeHandle NativeHandle => handle;
 	/// <summary>
 	/// Status of the most recent native call. Zero means success, and every other value is raised
 	/// as NativeException2 by the caller of that native call.
@@ -23,7 +23,7 @@ sealed partial class NativeSession3 : IDisposable
 	public NativeSession3()
 	{
 		handle = new NativeHandle();
-		lastStatus = NativeMethods2.hdi(ref handle);
+		lastStatus = NativeMethods2.Create(ref handle);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -36,7 +36,7 @@ sealed partial class NativeSession3 : IDisposable
 	public NativeSession3(Handle config)
 	{
 		handle = new NativeHandle();
-		lastStatus = NativeMethods2.hdi(ref handle);
+		lastStatus = NativeMethods2.Create(ref handle);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -71,7 +71,7 @@ sealed partial class NativeSession3 : IDisposable
 		{
 			// The release status is stored and never checked. Dispose does not throw on a native
 			// error.
-			lastStatus = NativeMethods2.hdi(handle);
+			lastStatus = NativeMethods2.Destroy(handle);
 			disposed = true;
 		}
 	}
@@ -81,7 +81,7 @@ sealed partial class NativeSession3 : IDisposable
 	/// </summary>
 	public void SetConfig(Handle config)
 	{
-		lastStatus = NativeMethods2.hdi(handle, config);
+		lastStatus = NativeMethods2.SetStream(handle, config);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -94,7 +94,7 @@ sealed partial class NativeSession3 : IDisposable
 	public Handle GetConfig()
 	{
 		Handle config = new Handle();
-		lastStatus = NativeMethods2.hdi(handle, ref config);
+		lastStatus = NativeMethods2.GetStream(handle, ref config);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -104,7 +104,7 @@ sealed partial class NativeSession3 : IDisposable
 	public Version GetVersion()
 	{
 		int version = 0;
-		lastStatus = NativeMethods2.hdi(handle, ref version);
+		lastStatus = NativeMethods2.GetVersion(handle, ref version);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -119,7 +119,7 @@ sealed partial class NativeSession3 : IDisposable
 	public SessionFlags GetFlags()
 	{
 		SessionFlags flags = 0;
-		lastStatus = NativeMethods2.hdi(handle, ref flags);
+		lastStatus = NativeMethods2.GetPointerMode(handle, ref flags);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -128,7 +128,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void SetFlags(SessionFlags flags)
 	{
-		lastStatus = NativeMethods2.hdi(handle, flags);
+		lastStatus = NativeMethods2.SetPointerMode(handle, flags);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -146,7 +146,7 @@ sealed partial class NativeSession3 : IDisposable
 		count = 0;
 		BufferHandle offsetsBuffer = new BufferHandle();
 		BufferHandle indicesBuffer = new BufferHandle();
-		lastStatus = NativeMethods2.hdi(handle, shape.GetHandle(), ref count, ref offsetsBuffer, ref indicesBuffer);
+		lastStatus = NativeMethods2.GetLevelInfo(handle, shape.GetHandle(), ref count, ref offsetsBuffer, ref indicesBuffer);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -164,7 +164,7 @@ sealed partial class NativeSession3 : IDisposable
 	{
 		// The element count comes from the indices array, so values must hold at least that many
 		// entries.
-		lastStatus = NativeMethods2.hdi(handle, (int)indices.GetLength(), ref alpha, values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Axpyi(handle, (int)indices.GetLength(), ref alpha, values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -172,7 +172,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(double alpha, NativeArray<double> values, NativeArray<int> indices, NativeArray<double> target, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdi(handle, (int)indices.GetLength(), ref alpha, values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Axpyi(handle, (int)indices.GetLength(), ref alpha, values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -180,7 +180,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(Vector2D alpha, NativeArray<Vector2D> values, NativeArray<int> indices, NativeArray<Vector2D> target, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdi(handle, (int)indices.GetLength(), ref alpha, values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Axpyi(handle, (int)indices.GetLength(), ref alpha, values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -188,7 +188,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ComplexNumber alpha, NativeArray<ComplexNumber> values, NativeArray<int> indices, NativeArray<ComplexNumber> target, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdi(handle, (int)indices.GetLength(), ref alpha, values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Axpyi(handle, (int)indices.GetLength(), ref alpha, values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -200,7 +200,7 @@ sealed partial class NativeSession3 : IDisposable
 	/// </summary>
 	public void Apply(NativeArray<float> alpha, NativeArray<float> values, NativeArray<int> indices, NativeArray<float> target, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdi(handle, (int)indices.GetLength(), alpha.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Saxpyi(handle, (int)indices.GetLength(), alpha.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -208,7 +208,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<double> alpha, NativeArray<double> values, NativeArray<int> indices, NativeArray<double> target, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdj(handle, (int)indices.GetLength(), alpha.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Daxpyi(handle, (int)indices.GetLength(), alpha.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -216,7 +216,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<Vector2D> alpha, NativeArray<Vector2D> values, NativeArray<int> indices, NativeArray<Vector2D> target, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdk(handle, (int)indices.GetLength(), alpha.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Caxpyi(handle, (int)indices.GetLength(), alpha.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -224,7 +224,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<ComplexNumber> alpha, NativeArray<ComplexNumber> values, NativeArray<int> indices, NativeArray<ComplexNumber> target, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdl(handle, (int)indices.GetLength(), alpha.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Zaxpyi(handle, (int)indices.GetLength(), alpha.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -235,7 +235,7 @@ sealed partial class NativeSession3 : IDisposable
 	/// </summary>
 	public void Apply(NativeArray<float> values, NativeArray<int> indices, NativeArray<float> source, ref float result, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdi(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), ref result, options);
+		lastStatus = NativeMethods2.Doti(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), ref result, options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -243,7 +243,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<double> values, NativeArray<int> indices, NativeArray<double> source, ref double result, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdi(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), ref result, options);
+		lastStatus = NativeMethods2.Doti(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), ref result, options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -251,7 +251,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<Vector2D> values, NativeArray<int> indices, NativeArray<Vector2D> source, ref Vector2D result, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdi(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), ref result, options);
+		lastStatus = NativeMethods2.Doti(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), ref result, options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -259,7 +259,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<ComplexNumber> values, NativeArray<int> indices, NativeArray<ComplexNumber> source, ref ComplexNumber result, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdi(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), ref result, options);
+		lastStatus = NativeMethods2.Doti(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), ref result, options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -271,7 +271,7 @@ sealed partial class NativeSession3 : IDisposable
 	/// </summary>
 	public void Apply(NativeArray<float> values, NativeArray<int> indices, NativeArray<float> source, NativeArray<float> result, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdm(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), result.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Sdoti(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), result.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -279,7 +279,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<double> values, NativeArray<int> indices, NativeArray<double> source, NativeArray<double> result, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdn(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), result.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Ddoti(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), result.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -287,7 +287,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<Vector2D> values, NativeArray<int> indices, NativeArray<Vector2D> source, NativeArray<Vector2D> result, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdo(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), result.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Cdoti(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), result.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -295,7 +295,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<ComplexNumber> values, NativeArray<int> indices, NativeArray<ComplexNumber> source, NativeArray<ComplexNumber> result, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdp(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), result.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Zdoti(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), result.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -307,7 +307,7 @@ sealed partial class NativeSession3 : IDisposable
 	/// </summary>
 	public void ApplyAlt(NativeArray<Vector2D> values, NativeArray<int> indices, NativeArray<Vector2D> source, ref Vector2D result, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdj(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), ref result, options);
+		lastStatus = NativeMethods2.Dotci(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), ref result, options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -315,7 +315,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void ApplyAlt(NativeArray<ComplexNumber> values, NativeArray<int> indices, NativeArray<ComplexNumber> source, ref ComplexNumber result, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdj(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), ref result, options);
+		lastStatus = NativeMethods2.Dotci(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), ref result, options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -323,7 +323,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void ApplyAlt(NativeArray<Vector2D> values, NativeArray<int> indices, NativeArray<Vector2D> source, NativeArray<Vector2D> result, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdq(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), result.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Cdotci(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), result.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -331,7 +331,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void ApplyAlt(NativeArray<ComplexNumber> values, NativeArray<int> indices, NativeArray<ComplexNumber> source, NativeArray<ComplexNumber> result, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdr(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), result.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Zdotci(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), source.GetDevicePointer(), result.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -343,7 +343,7 @@ sealed partial class NativeSession3 : IDisposable
 	/// </summary>
 	public void Apply(NativeArray<float> source, NativeArray<float> values, NativeArray<int> indices, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdi(handle, (int)indices.GetLength(), source.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Sgthr(handle, (int)indices.GetLength(), source.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -351,7 +351,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<double> source, NativeArray<double> values, NativeArray<int> indices, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdj(handle, (int)indices.GetLength(), source.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Dgthr(handle, (int)indices.GetLength(), source.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -359,7 +359,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<Vector2D> source, NativeArray<Vector2D> values, NativeArray<int> indices, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdk(handle, (int)indices.GetLength(), source.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Cgthr(handle, (int)indices.GetLength(), source.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -367,7 +367,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<ComplexNumber> source, NativeArray<ComplexNumber> values, NativeArray<int> indices, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdl(handle, (int)indices.GetLength(), source.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Zgthr(handle, (int)indices.GetLength(), source.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -375,7 +375,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void ApplyAlt(NativeArray<float> source, NativeArray<float> values, NativeArray<int> indices, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdm(handle, (int)indices.GetLength(), source.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Sgthrz(handle, (int)indices.GetLength(), source.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -383,7 +383,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void ApplyAlt(NativeArray<double> source, NativeArray<double> values, NativeArray<int> indices, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdn(handle, (int)indices.GetLength(), source.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Dgthrz(handle, (int)indices.GetLength(), source.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -391,7 +391,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void ApplyAlt(NativeArray<Vector2D> source, NativeArray<Vector2D> values, NativeArray<int> indices, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdo(handle, (int)indices.GetLength(), source.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Cgthrz(handle, (int)indices.GetLength(), source.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -399,7 +399,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void ApplyAlt(NativeArray<ComplexNumber> source, NativeArray<ComplexNumber> values, NativeArray<int> indices, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdp(handle, (int)indices.GetLength(), source.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Zgthrz(handle, (int)indices.GetLength(), source.GetDevicePointer(), values.GetDevicePointer(), indices.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -411,7 +411,7 @@ sealed partial class NativeSession3 : IDisposable
 	/// </summary>
 	public void Apply(NativeArray<float> values, NativeArray<int> indices, NativeArray<float> target, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdq(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Ssctr(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -419,7 +419,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<double> values, NativeArray<int> indices, NativeArray<double> target, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdr(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Dsctr(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -427,7 +427,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<Vector2D> values, NativeArray<int> indices, NativeArray<Vector2D> target, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hds(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Csctr(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -435,7 +435,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<ComplexNumber> values, NativeArray<int> indices, NativeArray<ComplexNumber> target, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdt(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Zsctr(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -447,7 +447,7 @@ sealed partial class NativeSession3 : IDisposable
 	/// </summary>
 	public void Apply(NativeArray<float> values, NativeArray<int> indices, NativeArray<float> target, float cosine, float sine, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdi(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), ref cosine, ref sine, options);
+		lastStatus = NativeMethods2.Roti(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), ref cosine, ref sine, options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -455,7 +455,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<double> values, NativeArray<int> indices, NativeArray<double> target, double cosine, double sine, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdi(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), ref cosine, ref sine, options);
+		lastStatus = NativeMethods2.Roti(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), ref cosine, ref sine, options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -463,7 +463,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<float> values, NativeArray<int> indices, NativeArray<float> target, NativeArray<float> cosine, NativeArray<float> sine, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdi(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), cosine.GetDevicePointer(), sine.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Sroti(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), cosine.GetDevicePointer(), sine.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -471,7 +471,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(NativeArray<double> values, NativeArray<int> indices, NativeArray<double> target, NativeArray<double> cosine, NativeArray<double> sine, ExecOptions options)
 	{
-		lastStatus = NativeMethods2.hdj(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), cosine.GetDevicePointer(), sine.GetDevicePointer(), options);
+		lastStatus = NativeMethods2.Droti(handle, (int)indices.GetLength(), values.GetDevicePointer(), indices.GetDevicePointer(), target.GetDevicePointer(), cosine.GetDevicePointer(), sine.GetDevicePointer(), options);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -484,7 +484,7 @@ sealed partial class NativeSession3 : IDisposable
 	public void Apply(ContextHandle4 context, int rows, int columns, float alpha, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<float> x, float beta, NativeArray<float> y)
 	{
 		// Alpha and beta are passed by ref, and y is both read and written according to beta.
-		lastStatus = NativeMethods2.hdi(handle, context, rows, columns, (int)columnIndices.GetLength(), ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
+		lastStatus = NativeMethods2.Csrmv(handle, context, rows, columns, (int)columnIndices.GetLength(), ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -492,7 +492,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int rows, int columns, double alpha, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<double> x, double beta, NativeArray<double> y)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, rows, columns, (int)columnIndices.GetLength(), ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
+		lastStatus = NativeMethods2.Csrmv(handle, context, rows, columns, (int)columnIndices.GetLength(), ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -500,7 +500,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int rows, int columns, Vector2D alpha, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<Vector2D> x, Vector2D beta, NativeArray<Vector2D> y)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, rows, columns, (int)columnIndices.GetLength(), ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
+		lastStatus = NativeMethods2.Csrmv(handle, context, rows, columns, (int)columnIndices.GetLength(), ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -508,7 +508,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int rows, int columns, ComplexNumber alpha, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<ComplexNumber> x, ComplexNumber beta, NativeArray<ComplexNumber> y)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, rows, columns, (int)columnIndices.GetLength(), ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
+		lastStatus = NativeMethods2.Csrmv(handle, context, rows, columns, (int)columnIndices.GetLength(), ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -519,7 +519,7 @@ sealed partial class NativeSession3 : IDisposable
 	/// </summary>
 	public void Apply(ContextHandle4 context, int rows, int columns, NativeArray<float> alpha, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<float> x, NativeArray<float> beta, NativeArray<float> y)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, rows, columns, (int)columnIndices.GetLength(), alpha.GetDevicePointer(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
+		lastStatus = NativeMethods2.Scsrmv(handle, context, rows, columns, (int)columnIndices.GetLength(), alpha.GetDevicePointer(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -527,7 +527,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int rows, int columns, NativeArray<double> alpha, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<double> x, NativeArray<double> beta, NativeArray<double> y)
 	{
-		lastStatus = NativeMethods2.hdj(handle, context, rows, columns, (int)columnIndices.GetLength(), alpha.GetDevicePointer(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
+		lastStatus = NativeMethods2.Dcsrmv(handle, context, rows, columns, (int)columnIndices.GetLength(), alpha.GetDevicePointer(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -535,7 +535,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int rows, int columns, NativeArray<Vector2D> alpha, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<Vector2D> x, NativeArray<Vector2D> beta, NativeArray<Vector2D> y)
 	{
-		lastStatus = NativeMethods2.hdk(handle, context, rows, columns, (int)columnIndices.GetLength(), alpha.GetDevicePointer(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
+		lastStatus = NativeMethods2.Ccsrmv(handle, context, rows, columns, (int)columnIndices.GetLength(), alpha.GetDevicePointer(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -543,7 +543,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int rows, int columns, NativeArray<ComplexNumber> alpha, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<ComplexNumber> x, NativeArray<ComplexNumber> beta, NativeArray<ComplexNumber> y)
 	{
-		lastStatus = NativeMethods2.hdl(handle, context, rows, columns, (int)columnIndices.GetLength(), alpha.GetDevicePointer(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
+		lastStatus = NativeMethods2.Zcsrmv(handle, context, rows, columns, (int)columnIndices.GetLength(), alpha.GetDevicePointer(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -555,7 +555,7 @@ sealed partial class NativeSession3 : IDisposable
 	/// </summary>
 	public void Apply(ContextHandle4 context, int rows, int columns, float alpha, NativeArray<float> matrix, int leadingDimension, int count, NativeArray<float> values, NativeArray<int> indices, float beta, NativeArray<float> result, ExecOptions options, NativeArray<byte> workspace)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, rows, columns, ref alpha, matrix.GetDevicePointer(), leadingDimension, count, values.GetDevicePointer(), indices.GetDevicePointer(), ref beta, result.GetDevicePointer(), options, workspace.GetDevicePointer());
+		lastStatus = NativeMethods2.Gemvi(handle, context, rows, columns, ref alpha, matrix.GetDevicePointer(), leadingDimension, count, values.GetDevicePointer(), indices.GetDevicePointer(), ref beta, result.GetDevicePointer(), options, workspace.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -563,7 +563,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int rows, int columns, double alpha, NativeArray<double> matrix, int leadingDimension, int count, NativeArray<double> values, NativeArray<int> indices, double beta, NativeArray<double> result, ExecOptions options, NativeArray<byte> workspace)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, rows, columns, ref alpha, matrix.GetDevicePointer(), leadingDimension, count, values.GetDevicePointer(), indices.GetDevicePointer(), ref beta, result.GetDevicePointer(), options, workspace.GetDevicePointer());
+		lastStatus = NativeMethods2.Gemvi(handle, context, rows, columns, ref alpha, matrix.GetDevicePointer(), leadingDimension, count, values.GetDevicePointer(), indices.GetDevicePointer(), ref beta, result.GetDevicePointer(), options, workspace.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -571,7 +571,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int rows, int columns, Vector2D alpha, NativeArray<Vector2D> matrix, int leadingDimension, int count, NativeArray<Vector2D> values, NativeArray<int> indices, Vector2D beta, NativeArray<Vector2D> result, ExecOptions options, NativeArray<byte> workspace)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, rows, columns, ref alpha, matrix.GetDevicePointer(), leadingDimension, count, values.GetDevicePointer(), indices.GetDevicePointer(), ref beta, result.GetDevicePointer(), options, workspace.GetDevicePointer());
+		lastStatus = NativeMethods2.Gemvi(handle, context, rows, columns, ref alpha, matrix.GetDevicePointer(), leadingDimension, count, values.GetDevicePointer(), indices.GetDevicePointer(), ref beta, result.GetDevicePointer(), options, workspace.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -579,7 +579,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int rows, int columns, ComplexNumber alpha, NativeArray<ComplexNumber> matrix, int leadingDimension, int count, NativeArray<ComplexNumber> values, NativeArray<int> indices, ComplexNumber beta, NativeArray<ComplexNumber> result, ExecOptions options, NativeArray<byte> workspace)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, rows, columns, ref alpha, matrix.GetDevicePointer(), leadingDimension, count, values.GetDevicePointer(), indices.GetDevicePointer(), ref beta, result.GetDevicePointer(), options, workspace.GetDevicePointer());
+		lastStatus = NativeMethods2.Gemvi(handle, context, rows, columns, ref alpha, matrix.GetDevicePointer(), leadingDimension, count, values.GetDevicePointer(), indices.GetDevicePointer(), ref beta, result.GetDevicePointer(), options, workspace.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -587,7 +587,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int rows, int columns, NativeArray<float> alpha, NativeArray<float> matrix, int leadingDimension, int count, NativeArray<float> values, NativeArray<int> indices, NativeArray<float> beta, NativeArray<float> result, ExecOptions options, NativeArray<byte> workspace)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, rows, columns, alpha.GetDevicePointer(), matrix.GetDevicePointer(), leadingDimension, count, values.GetDevicePointer(), indices.GetDevicePointer(), beta.GetDevicePointer(), result.GetDevicePointer(), options, workspace.GetDevicePointer());
+		lastStatus = NativeMethods2.Sgemvi(handle, context, rows, columns, alpha.GetDevicePointer(), matrix.GetDevicePointer(), leadingDimension, count, values.GetDevicePointer(), indices.GetDevicePointer(), beta.GetDevicePointer(), result.GetDevicePointer(), options, workspace.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -595,7 +595,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int rows, int columns, NativeArray<double> alpha, NativeArray<double> matrix, int leadingDimension, int count, NativeArray<double> values, NativeArray<int> indices, NativeArray<double> beta, NativeArray<double> result, ExecOptions options, NativeArray<byte> workspace)
 	{
-		lastStatus = NativeMethods2.hdj(handle, context, rows, columns, alpha.GetDevicePointer(), matrix.GetDevicePointer(), leadingDimension, count, values.GetDevicePointer(), indices.GetDevicePointer(), beta.GetDevicePointer(), result.GetDevicePointer(), options, workspace.GetDevicePointer());
+		lastStatus = NativeMethods2.Dgemvi(handle, context, rows, columns, alpha.GetDevicePointer(), matrix.GetDevicePointer(), leadingDimension, count, values.GetDevicePointer(), indices.GetDevicePointer(), beta.GetDevicePointer(), result.GetDevicePointer(), options, workspace.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -603,7 +603,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int rows, int columns, NativeArray<Vector2D> alpha, NativeArray<Vector2D> matrix, int leadingDimension, int count, NativeArray<Vector2D> values, NativeArray<int> indices, NativeArray<Vector2D> beta, NativeArray<Vector2D> result, ExecOptions options, NativeArray<byte> workspace)
 	{
-		lastStatus = NativeMethods2.hdk(handle, context, rows, columns, alpha.GetDevicePointer(), matrix.GetDevicePointer(), leadingDimension, count, values.GetDevicePointer(), indices.GetDevicePointer(), beta.GetDevicePointer(), result.GetDevicePointer(), options, workspace.GetDevicePointer());
+		lastStatus = NativeMethods2.Cgemvi(handle, context, rows, columns, alpha.GetDevicePointer(), matrix.GetDevicePointer(), leadingDimension, count, values.GetDevicePointer(), indices.GetDevicePointer(), beta.GetDevicePointer(), result.GetDevicePointer(), options, workspace.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -611,7 +611,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int rows, int columns, NativeArray<ComplexNumber> alpha, NativeArray<ComplexNumber> matrix, int leadingDimension, int count, NativeArray<ComplexNumber> values, NativeArray<int> indices, NativeArray<ComplexNumber> beta, NativeArray<ComplexNumber> result, ExecOptions options, NativeArray<byte> workspace)
 	{
-		lastStatus = NativeMethods2.hdl(handle, context, rows, columns, alpha.GetDevicePointer(), matrix.GetDevicePointer(), leadingDimension, count, values.GetDevicePointer(), indices.GetDevicePointer(), beta.GetDevicePointer(), result.GetDevicePointer(), options, workspace.GetDevicePointer());
+		lastStatus = NativeMethods2.Zgemvi(handle, context, rows, columns, alpha.GetDevicePointer(), matrix.GetDevicePointer(), leadingDimension, count, values.GetDevicePointer(), indices.GetDevicePointer(), beta.GetDevicePointer(), result.GetDevicePointer(), options, workspace.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -625,7 +625,7 @@ sealed partial class NativeSession3 : IDisposable
 	{
 		// Starts at zero and is overwritten only when the native call writes it.
 		int result = 0;
-		lastStatus = NativeMethods2.hdi(handle, context, rows, columns, count, ref result);
+		lastStatus = NativeMethods2.SgemviBufferSize(handle, context, rows, columns, count, ref result);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -635,7 +635,7 @@ sealed partial class NativeSession3 : IDisposable
 	public int QueryOffset(ContextHandle4 context, int rows, int columns, int count)
 	{
 		int result = 0;
-		lastStatus = NativeMethods2.hdj(handle, context, rows, columns, count, ref result);
+		lastStatus = NativeMethods2.DgemviBufferSize(handle, context, rows, columns, count, ref result);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -645,7 +645,7 @@ sealed partial class NativeSession3 : IDisposable
 	public int QueryIndex(ContextHandle4 context, int rows, int columns, int count)
 	{
 		int result = 0;
-		lastStatus = NativeMethods2.hdk(handle, context, rows, columns, count, ref result);
+		lastStatus = NativeMethods2.CgemviBufferSize(handle, context, rows, columns, count, ref result);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -655,7 +655,7 @@ sealed partial class NativeSession3 : IDisposable
 	public int QueryCount(ContextHandle4 context, int rows, int columns, int count)
 	{
 		int result = 0;
-		lastStatus = NativeMethods2.hdl(handle, context, rows, columns, count, ref result);
+		lastStatus = NativeMethods2.ZgemviBufferSize(handle, context, rows, columns, count, ref result);
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -668,7 +668,7 @@ sealed partial class NativeSession3 : IDisposable
 	/// </summary>
 	public void ApplyAlt(ContextHandle4 context, int rows, int columns, float alpha, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<float> x, float beta, NativeArray<float> y)
 	{
-		lastStatus = NativeMethods2.hdj(handle, context, rows, columns, (int)columnIndices.GetLength(), ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
+		lastStatus = NativeMethods2.CsrmvMp(handle, context, rows, columns, (int)columnIndices.GetLength(), ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -676,7 +676,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void ApplyAlt(ContextHandle4 context, int rows, int columns, double alpha, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<double> x, double beta, NativeArray<double> y)
 	{
-		lastStatus = NativeMethods2.hdj(handle, context, rows, columns, (int)columnIndices.GetLength(), ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
+		lastStatus = NativeMethods2.CsrmvMp(handle, context, rows, columns, (int)columnIndices.GetLength(), ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -684,7 +684,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void ApplyAlt(ContextHandle4 context, int rows, int columns, Vector2D alpha, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<Vector2D> x, Vector2D beta, NativeArray<Vector2D> y)
 	{
-		lastStatus = NativeMethods2.hdj(handle, context, rows, columns, (int)columnIndices.GetLength(), ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
+		lastStatus = NativeMethods2.CsrmvMp(handle, context, rows, columns, (int)columnIndices.GetLength(), ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -692,7 +692,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void ApplyAlt(ContextHandle4 context, int rows, int columns, ComplexNumber alpha, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<ComplexNumber> x, ComplexNumber beta, NativeArray<ComplexNumber> y)
 	{
-		lastStatus = NativeMethods2.hdj(handle, context, rows, columns, (int)columnIndices.GetLength(), ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
+		lastStatus = NativeMethods2.CsrmvMp(handle, context, rows, columns, (int)columnIndices.GetLength(), ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -700,7 +700,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void ApplyAlt(ContextHandle4 context, int rows, int columns, NativeArray<float> alpha, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<float> x, NativeArray<float> beta, NativeArray<float> y)
 	{
-		lastStatus = NativeMethods2.hdm(handle, context, rows, columns, (int)columnIndices.GetLength(), alpha.GetDevicePointer(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
+		lastStatus = NativeMethods2.ScsrmvMp(handle, context, rows, columns, (int)columnIndices.GetLength(), alpha.GetDevicePointer(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -708,7 +708,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void ApplyAlt(ContextHandle4 context, int rows, int columns, NativeArray<double> alpha, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<double> x, NativeArray<double> beta, NativeArray<double> y)
 	{
-		lastStatus = NativeMethods2.hdn(handle, context, rows, columns, (int)columnIndices.GetLength(), alpha.GetDevicePointer(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
+		lastStatus = NativeMethods2.DcsrmvMp(handle, context, rows, columns, (int)columnIndices.GetLength(), alpha.GetDevicePointer(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -716,7 +716,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void ApplyAlt(ContextHandle4 context, int rows, int columns, NativeArray<Vector2D> alpha, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<Vector2D> x, NativeArray<Vector2D> beta, NativeArray<Vector2D> y)
 	{
-		lastStatus = NativeMethods2.hdo(handle, context, rows, columns, (int)columnIndices.GetLength(), alpha.GetDevicePointer(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
+		lastStatus = NativeMethods2.CcsrmvMp(handle, context, rows, columns, (int)columnIndices.GetLength(), alpha.GetDevicePointer(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -724,7 +724,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void ApplyAlt(ContextHandle4 context, int rows, int columns, NativeArray<ComplexNumber> alpha, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, NativeArray<ComplexNumber> x, NativeArray<ComplexNumber> beta, NativeArray<ComplexNumber> y)
 	{
-		lastStatus = NativeMethods2.hdp(handle, context, rows, columns, (int)columnIndices.GetLength(), alpha.GetDevicePointer(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
+		lastStatus = NativeMethods2.ZcsrmvMp(handle, context, rows, columns, (int)columnIndices.GetLength(), alpha.GetDevicePointer(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -736,7 +736,7 @@ sealed partial class NativeSession3 : IDisposable
 	/// </summary>
 	public void Apply(ContextHandle4 context, float alpha, BufferArg descriptor, DeviceHandle2 device, NativeArray<float> x, float beta, NativeArray<float> y)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, ref alpha, descriptor.GetHandle(), device.GetHandle(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
+		lastStatus = NativeMethods2.Hybmv(handle, context, ref alpha, descriptor.GetHandle(), device.GetHandle(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -744,7 +744,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, double alpha, BufferArg descriptor, DeviceHandle2 device, NativeArray<double> x, double beta, NativeArray<double> y)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, ref alpha, descriptor.GetHandle(), device.GetHandle(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
+		lastStatus = NativeMethods2.Hybmv(handle, context, ref alpha, descriptor.GetHandle(), device.GetHandle(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -752,7 +752,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, Vector2D alpha, BufferArg descriptor, DeviceHandle2 device, NativeArray<Vector2D> x, Vector2D beta, NativeArray<Vector2D> y)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, ref alpha, descriptor.GetHandle(), device.GetHandle(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
+		lastStatus = NativeMethods2.Hybmv(handle, context, ref alpha, descriptor.GetHandle(), device.GetHandle(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -760,7 +760,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, ComplexNumber alpha, BufferArg descriptor, DeviceHandle2 device, NativeArray<ComplexNumber> x, ComplexNumber beta, NativeArray<ComplexNumber> y)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, ref alpha, descriptor.GetHandle(), device.GetHandle(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
+		lastStatus = NativeMethods2.Hybmv(handle, context, ref alpha, descriptor.GetHandle(), device.GetHandle(), x.GetDevicePointer(), ref beta, y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -768,7 +768,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, NativeArray<float> alpha, BufferArg descriptor, DeviceHandle2 device, NativeArray<float> x, NativeArray<float> beta, NativeArray<float> y)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, alpha.GetDevicePointer(), descriptor.GetHandle(), device.GetHandle(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
+		lastStatus = NativeMethods2.Shybmv(handle, context, alpha.GetDevicePointer(), descriptor.GetHandle(), device.GetHandle(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -776,7 +776,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, NativeArray<double> alpha, BufferArg descriptor, DeviceHandle2 device, NativeArray<double> x, NativeArray<double> beta, NativeArray<double> y)
 	{
-		lastStatus = NativeMethods2.hdj(handle, context, alpha.GetDevicePointer(), descriptor.GetHandle(), device.GetHandle(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
+		lastStatus = NativeMethods2.Dhybmv(handle, context, alpha.GetDevicePointer(), descriptor.GetHandle(), device.GetHandle(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -784,7 +784,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, NativeArray<Vector2D> alpha, BufferArg descriptor, DeviceHandle2 device, NativeArray<Vector2D> x, NativeArray<Vector2D> beta, NativeArray<Vector2D> y)
 	{
-		lastStatus = NativeMethods2.hdk(handle, context, alpha.GetDevicePointer(), descriptor.GetHandle(), device.GetHandle(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
+		lastStatus = NativeMethods2.Chybmv(handle, context, alpha.GetDevicePointer(), descriptor.GetHandle(), device.GetHandle(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -792,7 +792,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, NativeArray<ComplexNumber> alpha, BufferArg descriptor, DeviceHandle2 device, NativeArray<ComplexNumber> x, NativeArray<ComplexNumber> beta, NativeArray<ComplexNumber> y)
 	{
-		lastStatus = NativeMethods2.hdl(handle, context, alpha.GetDevicePointer(), descriptor.GetHandle(), device.GetHandle(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
+		lastStatus = NativeMethods2.Zhybmv(handle, context, alpha.GetDevicePointer(), descriptor.GetHandle(), device.GetHandle(), x.GetDevicePointer(), beta.GetDevicePointer(), y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -804,7 +804,7 @@ sealed partial class NativeSession3 : IDisposable
 	/// </summary>
 	public void Apply(ContextHandle4 context, int count, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, ShapeInfo shape)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, count, (int)columnIndices.GetLength(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), shape.GetHandle());
+		lastStatus = NativeMethods2.ScsrsvAnalysis(handle, context, count, (int)columnIndices.GetLength(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), shape.GetHandle());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -812,7 +812,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int count, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, ShapeInfo shape)
 	{
-		lastStatus = NativeMethods2.hdj(handle, context, count, (int)columnIndices.GetLength(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), shape.GetHandle());
+		lastStatus = NativeMethods2.DcsrsvAnalysis(handle, context, count, (int)columnIndices.GetLength(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), shape.GetHandle());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -820,7 +820,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int count, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, ShapeInfo shape)
 	{
-		lastStatus = NativeMethods2.hdk(handle, context, count, (int)columnIndices.GetLength(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), shape.GetHandle());
+		lastStatus = NativeMethods2.CcsrsvAnalysis(handle, context, count, (int)columnIndices.GetLength(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), shape.GetHandle());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -828,7 +828,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int count, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, ShapeInfo shape)
 	{
-		lastStatus = NativeMethods2.hdl(handle, context, count, (int)columnIndices.GetLength(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), shape.GetHandle());
+		lastStatus = NativeMethods2.ZcsrsvAnalysis(handle, context, count, (int)columnIndices.GetLength(), descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), shape.GetHandle());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -840,7 +840,7 @@ sealed partial class NativeSession3 : IDisposable
 	/// </summary>
 	public void Apply(ContextHandle4 context, int count, float alpha, BufferArg descriptor, NativeArray<float> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, ShapeInfo shape, NativeArray<float> x, NativeArray<float> y)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, count, ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), shape.GetHandle(), x.GetDevicePointer(), y.GetDevicePointer());
+		lastStatus = NativeMethods2.CsrsvSolve(handle, context, count, ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), shape.GetHandle(), x.GetDevicePointer(), y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -848,7 +848,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int count, double alpha, BufferArg descriptor, NativeArray<double> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, ShapeInfo shape, NativeArray<double> x, NativeArray<double> y)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, count, ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), shape.GetHandle(), x.GetDevicePointer(), y.GetDevicePointer());
+		lastStatus = NativeMethods2.CsrsvSolve(handle, context, count, ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), shape.GetHandle(), x.GetDevicePointer(), y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -856,7 +856,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int count, Vector2D alpha, BufferArg descriptor, NativeArray<Vector2D> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, ShapeInfo shape, NativeArray<Vector2D> x, NativeArray<Vector2D> y)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, count, ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), shape.GetHandle(), x.GetDevicePointer(), y.GetDevicePointer());
+		lastStatus = NativeMethods2.CsrsvSolve(handle, context, count, ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), shape.GetHandle(), x.GetDevicePointer(), y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);
@@ -864,7 +864,7 @@ sealed partial class NativeSession3 : IDisposable
 
 	public void Apply(ContextHandle4 context, int count, ComplexNumber alpha, BufferArg descriptor, NativeArray<ComplexNumber> values, NativeArray<int> rowOffsets, NativeArray<int> columnIndices, ShapeInfo shape, NativeArray<ComplexNumber> x, NativeArray<ComplexNumber> y)
 	{
-		lastStatus = NativeMethods2.hdi(handle, context, count, ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), shape.GetHandle(), x.GetDevicePointer(), y.GetDevicePointer());
+		lastStatus = NativeMethods2.CsrsvSolve(handle, context, count, ref alpha, descriptor.GetHandle(), values.GetDevicePointer(), rowOffsets.GetDevicePointer(), columnIndices.GetDevicePointer(), shape.GetHandle(), x.GetDevicePointer(), y.GetDevicePointer());
 		
 		if (lastStatus != 0)
 			throw new NativeException2(lastStatus);

@@ -28,7 +28,7 @@ internal sealed class PrefixedBuffer : bdp
 		int remaining = frameLength - 4;
 		byte[] frame = new byte[frameLength];
 		ReadFully(channel, frame, 4, new int?(remaining));
-		// The raw header is Transform back in front so the whole frame is decoded in one pass.
+		// The raw header is put back in front so the whole frame is decoded in one pass.
 		Buffer.BlockCopy(header, 0, frame, 0, 4);
 		byte[] decoded = this.Transform(frame, false);
 		// The decoded frame still has to contain the payload after its 4-byte prefix.

@@ -12,7 +12,7 @@ sealed class QueueHandle2 : IDisposable
   public QueueHandle2()
   {
     handle = new NativeQueueHandle();
-    status = NativeMethods2.Manage(ref handle);
+    status = NativeMethods2.CreatePruneInfo(ref handle);
     if (status != NativeStatus.Success)
       throw new NativeException2(status);
   }
@@ -29,7 +29,7 @@ sealed class QueueHandle2 : IDisposable
   {
     if (disposing && !disposed)
     {
-      status = NativeMethods2.Manage(handle);
+      status = NativeMethods2.DestroyPruneInfo(handle);
       disposed = true;
     }
   }

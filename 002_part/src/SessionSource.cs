@@ -10,7 +10,7 @@ internal sealed class SessionSource : IDisposable
 
 	public SessionSource()
 	{
-		ChannelOrder status = NativeApi.omk(ref handle);
+		ChannelOrder status = NativeApi.Create(ref handle);
 		if (status != ChannelOrder.Success)
 			throw new NativeException(status);
 	}
@@ -30,7 +30,7 @@ internal sealed class SessionSource : IDisposable
 	{
 		if (disposing && !disposed)
 		{
-			NativeApi.omk(handle);
+			NativeApi.Destroy(handle);
 			disposed = true;
 		}
 	}

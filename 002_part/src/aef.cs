@@ -1,7 +1,7 @@
 /// <summary>
 /// Whether NaN values are propagated by pooling and activation.
 /// </summary>
-internal enum aef
+internal enum NanPropagation
 {
 	NotPropagateNan = 0,
 	PropagateNan = 1

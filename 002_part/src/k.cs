@@ -3,7 +3,7 @@ using System;
 /// <summary>
 /// Opaque native runtime stream handle.
 /// </summary>
-internal struct k
+internal struct RuntimeStreamHandle
 {
 	public IntPtr Pointer;
 }

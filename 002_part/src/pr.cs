@@ -1,7 +1,7 @@
 /// <summary>
 /// Pooling mode of a pooling descriptor.
 /// </summary>
-internal enum pr
+internal enum PoolingMode
 {
 	Max = 0,
 	AverageCountIncludePadding = 1,

@@ -1,7 +1,7 @@
 /// <summary>
 /// Activation function of an activation descriptor.
 /// </summary>
-internal enum wt
+internal enum ActivationMode
 {
 	Sigmoid = 0,
 	Relu = 1,
