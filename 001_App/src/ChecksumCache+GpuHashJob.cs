@@ -40,13 +40,13 @@ public sealed partial class ChecksumCache : CacheBase, IBlockCache
 			}
 
 			// A first byte of 120 only nominates the position. The two-byte header read at start
-			// must also be flagged in ags.kua before ags.Inflate runs.
+			// must also be flagged in ZlibDecoder.kua before ZlibDecoder.Inflate runs.
 			if (data[start] == 120)
 			{
 				ushort header = BitConverter.ToUInt16(data, start);
-				if (ags.kua[header])
+				if (ZlibDecoder.kua[header])
 				{
-					long produced = ags.Inflate(data, start, state.kza, 16777216, false);
+					long produced = ZlibDecoder.Inflate(data, start, state.kza, 16777216, false);
 					produced = BlockMath.RoundDown(produced, 512L);
 					if (produced > 0L)
 					{

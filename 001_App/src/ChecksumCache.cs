@@ -24,9 +24,9 @@ public sealed partial class ChecksumCache
 	// Held as object so the class loads where WPF is missing (the tests run under Mono).
 	private object window;
 
-	internal xm tkj
+	internal MainWindow tkj
 	{
-		get { return (xm)window; }
+		get { return (MainWindow)window; }
 		set { window = value; }
 	}
 

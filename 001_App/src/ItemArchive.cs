@@ -123,11 +123,11 @@ internal sealed class ItemArchive
 	internal static bool TryValidateItems(ref string message)
 	{
 		message = StringDecoder.LookupString(-1424981843);
-		if (xm.idd.__nc6e8901d3b90c7d5b472721b().Items.Count <= 3)
+		if (MainWindow.Current.__nc6e8901d3b90c7d5b472721b().Items.Count <= 3)
 		{
 			return false;
 		}
-		foreach (object current in xm.idd.__nc6e8901d3b90c7d5b472721b().Items)
+		foreach (object current in MainWindow.Current.__nc6e8901d3b90c7d5b472721b().Items)
 		{
 			if (!((ItemEntry)RuntimeHelpers.GetObjectValue(current)).Content.__n6c3a724f2ddcb4014f7c6c25(ref message))
 			{
@@ -191,7 +191,7 @@ internal sealed class ItemArchive
 		DebugLog.Information(StringDecoder.LookupString(-1424981643), null, null, null, null, null, null, null, null, null, null);
 		WriteHeader();
 		DebugLog.Information(StringDecoder.LookupString(-1424981612), null, null, null, null, null, null, null, null, null, null);
-		int value = xm.idd.__nc6e8901d3b90c7d5b472721b().Items.Count;
+		int value = MainWindow.Current.__nc6e8901d3b90c7d5b472721b().Items.Count;
 		checked
 		{
 			// Little-endian by hand, matching BitConverter.ToInt32 on the read side on
@@ -202,7 +202,7 @@ internal sealed class ItemArchive
 			IoBuffer[3] = (byte)(value >> 24 & 255);
 		}
 		ArchiveStream.Write(IoBuffer, 0, 4);
-		foreach (object current in xm.idd.__nc6e8901d3b90c7d5b472721b().Items)
+		foreach (object current in MainWindow.Current.__nc6e8901d3b90c7d5b472721b().Items)
 		{
 			ItemEntry treeViewItem = (ItemEntry)RuntimeHelpers.GetObjectValue(current);
 			ItemContent content = treeViewItem.Content;

@@ -51,7 +51,7 @@ public abstract class ItemContent : SerializableBase
         headerRecord.ReadText();
         ItemContent content = (ItemContent)Activator.CreateInstance(Type.GetType(StripPrefix(typeRecord.GetText()), true), true);
         content.ReadText();
-        xm.idd.__nc6e8901d3b90c7d5b472721b().Items.Add(new ItemEntry(StripPrefix(headerRecord.GetText()), content));
+        MainWindow.Current.__nc6e8901d3b90c7d5b472721b().Items.Add(new ItemEntry(StripPrefix(headerRecord.GetText()), content));
     }
 
     // TextRecord stores its value as "./value".

@@ -9,7 +9,7 @@ internal sealed class ShellApplication : Application
     {
         base.OnStartup(e);
         ShutdownMode = ShutdownMode.OnMainWindowClose;
-        xm window = new xm();
+        MainWindow window = new MainWindow();
         MainWindow = window;
         window.Show();
     }

@@ -4,11 +4,11 @@ using System.Collections.Generic;
 
 internal sealed partial class AkrEnumerator : System.Collections.Generic.IEnumerator<ULongValue>, System.Collections.IEnumerator, System.IDisposable
 {
-	private aql ocx;
+	private ULongValueArray ocx;
 
 	private NativeSize position;
 
-	public AkrEnumerator(aql source)
+	public AkrEnumerator(ULongValueArray source)
 	{
 		// Starts one before the first element, so Current must not be read until MoveNext has
 		// returned true.

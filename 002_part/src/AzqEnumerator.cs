@@ -4,11 +4,11 @@ using System.Collections.Generic;
 
 internal sealed partial class AzqEnumerator : System.Collections.Generic.IEnumerator<Vector2D>, System.Collections.IEnumerator, System.IDisposable
 {
-	private aqk oev;
+	private Vector2DArray oev;
 
 	private NativeSize position;
 
-	public AzqEnumerator(aqk source)
+	public AzqEnumerator(Vector2DArray source)
 	{
 		// Starts one before the first element, so Current must not be read until MoveNext has
 		// returned true.

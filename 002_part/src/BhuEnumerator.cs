@@ -4,11 +4,11 @@ using System.Collections.Generic;
 
 internal sealed partial class BhuEnumerator : System.Collections.Generic.IEnumerator<Int32Vector3>, System.Collections.IEnumerator, System.IDisposable
 {
-	private aqe ocr;
+	private Int32Vector3Array ocr;
 
 	private NativeSize position;
 
-	public BhuEnumerator(aqe source)
+	public BhuEnumerator(Int32Vector3Array source)
 	{
 		// Starts one before the first element, so Current must not be read until MoveNext has
 		// returned true.

@@ -1095,7 +1095,7 @@ internal sealed class NativeInt64Buffer : IDisposable
 
 internal sealed partial class NativeItemEnumerator : System.Collections.Generic.IEnumerator<Node>, System.Collections.IEnumerator, IDisposable
 {
-    public NativeItemEnumerator(ara tablica)
+    public NativeItemEnumerator(NodeVolume tablica)
     {
         // Starts one step before the first element, so Current is only meaningful after MoveNext
         // has returned true.
@@ -1169,7 +1169,7 @@ internal sealed partial class NativeItemEnumerator : System.Collections.Generic.
     private NativeSize index_i;
     private NativeSize index_j;
     private NativeSize index_k;
-    private ara source;
+    private NodeVolume source;
 }
 
 internal sealed partial class NativeThirdEnumerator : System.Collections.Generic.IEnumerator<Item>, System.Collections.IEnumerator, IDisposable
@@ -1177,7 +1177,7 @@ internal sealed partial class NativeThirdEnumerator : System.Collections.Generic
     /// <summary>
     /// Same walk as NativeItemEnumerator, first index fastest, over Item elements.
     /// </summary>
-    public NativeThirdEnumerator(aqw tablica)
+    public NativeThirdEnumerator(ItemVolume tablica)
     {
         index_i = (NativeSize)(-1);
         index_j = (NativeSize)0;
@@ -1233,7 +1233,7 @@ internal sealed partial class NativeThirdEnumerator : System.Collections.Generic
     private NativeSize index_i;
     private NativeSize index_j;
     private NativeSize index_k;
-    private aqw source;
+    private ItemVolume source;
 }
 
 internal sealed partial class NativeRecordEnumerator : System.Collections.Generic.IEnumerator<UInt32Scalar>, System.Collections.IEnumerator, IDisposable
@@ -1241,7 +1241,7 @@ internal sealed partial class NativeRecordEnumerator : System.Collections.Generi
     /// <summary>
     /// Same walk as NativeItemEnumerator, over UInt32Scalar elements.
     /// </summary>
-    public NativeRecordEnumerator(anm tablica)
+    public NativeRecordEnumerator(UInt32ScalarVolume tablica)
     {
         index_i = (NativeSize)(-1);
         index_j = (NativeSize)0;
@@ -1297,7 +1297,7 @@ internal sealed partial class NativeRecordEnumerator : System.Collections.Generi
     private NativeSize index_i;
     private NativeSize index_j;
     private NativeSize index_k;
-    private anm source;
+    private UInt32ScalarVolume source;
 }
 
 internal sealed partial class NativeUInt16Enumerator : System.Collections.Generic.IEnumerator<UInt16>, System.Collections.IEnumerator, IDisposable
@@ -1305,7 +1305,7 @@ internal sealed partial class NativeUInt16Enumerator : System.Collections.Generi
     /// <summary>
     /// Same walk as NativeItemEnumerator, over UInt16 elements.
     /// </summary>
-    public NativeUInt16Enumerator(anw tablica)
+    public NativeUInt16Enumerator(UInt16Volume tablica)
     {
         index_i = (NativeSize)(-1);
         index_j = (NativeSize)0;
@@ -1361,7 +1361,7 @@ internal sealed partial class NativeUInt16Enumerator : System.Collections.Generi
     private NativeSize index_i;
     private NativeSize index_j;
     private NativeSize index_k;
-    private anw source;
+    private UInt16Volume source;
 }
 
 internal sealed partial class NativeSequenceEnumerator : System.Collections.Generic.IEnumerator<Short3Vector>, System.Collections.IEnumerator, IDisposable
@@ -1369,7 +1369,7 @@ internal sealed partial class NativeSequenceEnumerator : System.Collections.Gene
     /// <summary>
     /// Same walk as NativeItemEnumerator, over Short3Vector elements.
     /// </summary>
-    public NativeSequenceEnumerator(ann tablica)
+    public NativeSequenceEnumerator(Short3VectorVolume tablica)
     {
         index_i = (NativeSize)(-1);
         index_j = (NativeSize)0;
@@ -1425,7 +1425,7 @@ internal sealed partial class NativeSequenceEnumerator : System.Collections.Gene
     private NativeSize index_i;
     private NativeSize index_j;
     private NativeSize index_k;
-    private ann source;
+    private Short3VectorVolume source;
 }
 
 internal sealed partial class NativeSecondEnumerator : System.Collections.Generic.IEnumerator<FloatVector3>, System.Collections.IEnumerator, IDisposable
@@ -1433,7 +1433,7 @@ internal sealed partial class NativeSecondEnumerator : System.Collections.Generi
     /// <summary>
     /// Same walk as NativeItemEnumerator, over FloatVector3 elements.
     /// </summary>
-    public NativeSecondEnumerator(anv tablica)
+    public NativeSecondEnumerator(FloatVector3Volume tablica)
     {
         index_i = (NativeSize)(-1);
         index_j = (NativeSize)0;
@@ -1489,7 +1489,7 @@ internal sealed partial class NativeSecondEnumerator : System.Collections.Generi
     private NativeSize index_i;
     private NativeSize index_j;
     private NativeSize index_k;
-    private anv source;
+    private FloatVector3Volume source;
 }
 
 internal sealed partial class NativeInt64Enumerator : System.Collections.Generic.IEnumerator<long>, System.Collections.IEnumerator, IDisposable
@@ -1497,7 +1497,7 @@ internal sealed partial class NativeInt64Enumerator : System.Collections.Generic
     /// <summary>
     /// Same walk as NativeItemEnumerator, over long elements.
     /// </summary>
-    public NativeInt64Enumerator(ans tablica)
+    public NativeInt64Enumerator(Int64Volume tablica)
     {
         index_i = (NativeSize)(-1);
         index_j = (NativeSize)0;
@@ -1553,7 +1553,7 @@ internal sealed partial class NativeInt64Enumerator : System.Collections.Generic
     private NativeSize index_i;
     private NativeSize index_j;
     private NativeSize index_k;
-    private ans source;
+    private Int64Volume source;
 }
 
 /// <summary>

@@ -129,8 +129,8 @@ internal sealed class PointerParameter : NativeBufferBase {
 
 internal sealed partial class ItemEnumerator : System.Collections.Generic.IEnumerator<Chunk>, System.Collections.IEnumerator, System.IDisposable {
     private NativeSize index;
-    private aqc mxf;
-    public ItemEnumerator(aqc collection) {
+    private ChunkArray mxf;
+    public ItemEnumerator(ChunkArray collection) {
         // Starts one before the first element; MoveNext must be called before Current, as
         // IEnumerator requires.
         index = (NativeSize)(-1);

@@ -1,6 +1,6 @@
 /// <summary>
 /// Two signed bytes (the driver's char2): ResourceBinding binds it as Int8 with 2 components;
-/// Drill.cs's NativeThirdBuffer and aqw hold runs of it.
+/// Drill.cs's NativeThirdBuffer and ItemVolume hold runs of it.
 /// </summary>
 internal struct Item
 {

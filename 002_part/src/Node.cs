@@ -1,5 +1,5 @@
 /// <summary>
-/// Element type of Drill.cs's NativeItemBuffer, NativeItemEnumerator and ara. No caller reads,
+/// Element type of Drill.cs's NativeItemBuffer, NativeItemEnumerator and NodeVolume. No caller reads,
 /// writes or builds one: its fields and layout appear nowhere, so none are declared here.
 /// </summary>
 internal struct Node

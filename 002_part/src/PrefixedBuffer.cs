@@ -1,6 +1,6 @@
 using System;
 
-internal sealed class PrefixedBuffer : bdp
+internal sealed class PrefixedBuffer : KeyedFrameTransform
 {
 	public PrefixedBuffer(byte[] data, long value)
 		: base(data, value)
@@ -13,12 +13,12 @@ internal sealed class PrefixedBuffer : bdp
 		// The 4-byte header is decoded alone first to learn the payload length before the rest of
 		// the frame is read.
 		ReadFully(channel, header, 0, new int?(header.Length));
-		int payloadLength = bdp.ReadLengthPrefix(this.Transform(header, false), 0);
+		int payloadLength = KeyedFrameTransform.ReadLengthPrefix(this.Transform(header, false), 0);
 		if (payloadLength < 0)
 		{
 			throw new System.IO.InvalidDataException();
 		}
-		int frameLength = bdp.GetFrameLength(payloadLength);
+		int frameLength = KeyedFrameTransform.GetFrameLength(payloadLength);
 		// The frame must hold the 4 header bytes plus the payload, which rejects lengths that GetFrameLength
 		// maps too small.
 		if (frameLength < 4 || frameLength - 4 < payloadLength)
@@ -44,7 +44,7 @@ internal sealed class PrefixedBuffer : bdp
 	public byte[] Unframe(byte[] data)
 	{
 		byte[] decoded = this.Transform(data, false);
-		int payloadLength = bdp.ReadLengthPrefix(decoded, 0);
+		int payloadLength = KeyedFrameTransform.ReadLengthPrefix(decoded, 0);
 		// The length prefix is checked against the decoded buffer before copying, so a negative or
 		// oversized length throws.
 		if (payloadLength < 0 || decoded.Length - 4 < payloadLength)

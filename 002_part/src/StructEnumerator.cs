@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// </summary>
 internal sealed class StructEnumerator<T> : System.Collections.Generic.IEnumerator<T>, System.Collections.IEnumerator, System.IDisposable where T : struct
 {
-	private aqg<T> source;
+	private MarshalledArray<T> source;
 
 	/// <summary>
 	/// Starts one before the first element, so Current must not be read until MoveNext has returned
@@ -15,7 +15,7 @@ internal sealed class StructEnumerator<T> : System.Collections.Generic.IEnumerat
 	/// </summary>
 	private NativeSize position = (NativeSize)(-1);
 
-	public StructEnumerator(aqg<T> source)
+	public StructEnumerator(MarshalledArray<T> source)
 	{
 		this.source = source;
 	}

@@ -3,11 +3,11 @@ using System.Collections.Generic;
 
 internal sealed partial class UuEnumerator : System.Collections.Generic.IEnumerator<ShortValue2>, System.Collections.IEnumerator, System.IDisposable
 {
-	private aqo oda;
+	private ShortValue2Array oda;
 
 	private NativeSize position;
 
-	public UuEnumerator(aqo source)
+	public UuEnumerator(ShortValue2Array source)
 	{
 		// Starts one before the first element, so Current must not be read until MoveNext has
 		// returned true.

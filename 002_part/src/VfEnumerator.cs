@@ -4,11 +4,11 @@ using System.Collections.Generic;
 
 internal sealed partial class VfEnumerator : System.Collections.Generic.IEnumerator<ByteVector4>, System.Collections.IEnumerator, System.IDisposable
 {
-	private aqp ocu;
+	private ByteVector4Array ocu;
 
 	private NativeSize position;
 
-	public VfEnumerator(aqp source)
+	public VfEnumerator(ByteVector4Array source)
 	{
 		// Starts one before the first element, so Current must not be read until MoveNext has
 		// returned true.

@@ -4,9 +4,9 @@ using System;
 /// Views caller-provided memory as a run of Int32Vector3 elements (see NativeRunView). Walked by
 /// BhuEnumerator.
 /// </summary>
-internal sealed class aqe : NativeRunView<Int32Vector3>
+internal sealed class Int32Vector3Array : NativeRunView<Int32Vector3>
 {
-    public aqe(IntPtr pointer, NativeSize length)
+    public Int32Vector3Array(IntPtr pointer, NativeSize length)
         : base(pointer, length)
     {
     }

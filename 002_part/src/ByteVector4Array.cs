@@ -4,9 +4,9 @@ using System;
 /// Views caller-provided memory as a run of ByteVector4 elements (see NativeRunView). Walked by
 /// VfEnumerator.
 /// </summary>
-internal sealed class aqp : NativeRunView<ByteVector4>
+internal sealed class ByteVector4Array : NativeRunView<ByteVector4>
 {
-    public aqp(IntPtr pointer, NativeSize length)
+    public ByteVector4Array(IntPtr pointer, NativeSize length)
         : base(pointer, length)
     {
     }

@@ -7,7 +7,7 @@ using System.IO.Compression;
 /// reads it, that is a valid zlib header (deflate, window up to 32K, no preset dictionary, header
 /// divisible by 31); Inflate inflates a zlib stream.
 /// </summary>
-internal static class ags
+internal static class ZlibDecoder
 {
 	internal static readonly bool[] kua = BuildHeaderTable();
 

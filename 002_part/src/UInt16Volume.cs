@@ -4,9 +4,9 @@ using System;
 /// Views caller-provided memory as a width x height x depth volume of UInt16 elements (see
 /// NativeVolumeView). Walked by Drill.cs's NativeUInt16Enumerator.
 /// </summary>
-internal sealed class anw : NativeVolumeView<UInt16>
+internal sealed class UInt16Volume : NativeVolumeView<UInt16>
 {
-    public anw(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
+    public UInt16Volume(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
         : base(pointer, width, height, depth)
     {
     }

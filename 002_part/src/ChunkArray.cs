@@ -4,9 +4,9 @@ using System;
 /// Views caller-provided memory as a run of Chunk elements (see NativeRunView). Walked by
 /// GpuLibrary.cs's ItemEnumerator.
 /// </summary>
-internal sealed class aqc : NativeRunView<Chunk>
+internal sealed class ChunkArray : NativeRunView<Chunk>
 {
-    public aqc(IntPtr pointer, NativeSize length)
+    public ChunkArray(IntPtr pointer, NativeSize length)
         : base(pointer, length)
     {
     }

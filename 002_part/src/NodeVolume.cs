@@ -1,12 +1,12 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height x depth volume of UInt32Scalar elements (see
-/// NativeVolumeView). Walked by Drill.cs's NativeRecordEnumerator.
+/// Views caller-provided memory as a width x height x depth volume of Node elements (see
+/// NativeVolumeView). Walked by Drill.cs's NativeItemEnumerator.
 /// </summary>
-internal sealed class anm : NativeVolumeView<UInt32Scalar>
+internal sealed class NodeVolume : NativeVolumeView<Node>
 {
-    public anm(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
+    public NodeVolume(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
         : base(pointer, width, height, depth)
     {
     }

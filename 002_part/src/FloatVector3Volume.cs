@@ -4,9 +4,9 @@ using System;
 /// Views caller-provided memory as a width x height x depth volume of FloatVector3 elements (see
 /// NativeVolumeView). Walked by Drill.cs's NativeSecondEnumerator.
 /// </summary>
-internal sealed class anv : NativeVolumeView<FloatVector3>
+internal sealed class FloatVector3Volume : NativeVolumeView<FloatVector3>
 {
-    public anv(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
+    public FloatVector3Volume(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
         : base(pointer, width, height, depth)
     {
     }

@@ -1,12 +1,12 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height x depth volume of Node elements (see
-/// NativeVolumeView). Walked by Drill.cs's NativeItemEnumerator.
+/// Views caller-provided memory as a width x height x depth volume of Item elements (see
+/// NativeVolumeView). Walked by Drill.cs's NativeThirdEnumerator.
 /// </summary>
-internal sealed class ara : NativeVolumeView<Node>
+internal sealed class ItemVolume : NativeVolumeView<Item>
 {
-    public ara(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
+    public ItemVolume(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
         : base(pointer, width, height, depth)
     {
     }

@@ -1,12 +1,12 @@
 using System;
 
 /// <summary>
-/// Views caller-provided memory as a width x height x depth volume of Item elements (see
-/// NativeVolumeView). Walked by Drill.cs's NativeThirdEnumerator.
+/// Views caller-provided memory as a width x height x depth volume of long elements (see
+/// NativeVolumeView). Walked by Drill.cs's NativeInt64Enumerator.
 /// </summary>
-internal sealed class aqw : NativeVolumeView<Item>
+internal sealed class Int64Volume : NativeVolumeView<long>
 {
-    public aqw(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
+    public Int64Volume(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
         : base(pointer, width, height, depth)
     {
     }

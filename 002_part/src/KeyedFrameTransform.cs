@@ -5,13 +5,13 @@ using System;
 /// the frame rules PrefixedBuffer reads with (a 4-byte little-endian length prefix in front of the
 /// payload). The keyed transform itself is not in the program.
 /// </summary>
-internal class bdp
+internal class KeyedFrameTransform
 {
 	private readonly byte[] data;
 
 	private readonly long value;
 
-	public bdp(byte[] data, long value)
+	public KeyedFrameTransform(byte[] data, long value)
 	{
 		this.data = data;
 		this.value = value;
@@ -24,7 +24,7 @@ internal class bdp
 	/// </summary>
 	public byte[] Transform(byte[] buffer, bool flag)
 	{
-		throw new NotSupportedException("bdp.put: the keyed frame transform (key schedule from the bytes and seed) is not in the program.");
+		throw new NotSupportedException("KeyedFrameTransform.Transform: the keyed frame transform (key schedule from the bytes and seed) is not in the program.");
 	}
 
 	/// <summary>

@@ -6,13 +6,13 @@ using System.Runtime.InteropServices;
 /// index times the marshalled size of T; the memory is never allocated or freed here, and the
 /// indexer does no bounds check. Walked by StructEnumerator&lt;T&gt;.
 /// </summary>
-internal sealed class aqg<T> where T : struct
+internal sealed class MarshalledArray<T> where T : struct
 {
     private readonly IntPtr handle;
     private readonly NativeSize length;
     private readonly long elementSize;
 
-    public aqg(IntPtr pointer, NativeSize length)
+    public MarshalledArray(IntPtr pointer, NativeSize length)
     {
         handle = pointer;
         this.length = length;

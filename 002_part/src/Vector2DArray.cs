@@ -4,9 +4,9 @@ using System;
 /// Views caller-provided memory as a run of Vector2D elements (see NativeRunView). Walked by
 /// AzqEnumerator.
 /// </summary>
-internal sealed class aqk : NativeRunView<Vector2D>
+internal sealed class Vector2DArray : NativeRunView<Vector2D>
 {
-    public aqk(IntPtr pointer, NativeSize length)
+    public Vector2DArray(IntPtr pointer, NativeSize length)
         : base(pointer, length)
     {
     }

@@ -4,9 +4,9 @@ using System;
 /// Views caller-provided memory as a width x height x depth volume of Short3Vector elements (see
 /// NativeVolumeView). Walked by Drill.cs's NativeSequenceEnumerator.
 /// </summary>
-internal sealed class ann : NativeVolumeView<Short3Vector>
+internal sealed class Short3VectorVolume : NativeVolumeView<Short3Vector>
 {
-    public ann(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
+    public Short3VectorVolume(IntPtr pointer, NativeSize width, NativeSize height, NativeSize depth)
         : base(pointer, width, height, depth)
     {
     }

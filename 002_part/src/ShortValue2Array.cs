@@ -4,9 +4,9 @@ using System;
 /// Views caller-provided memory as a run of ShortValue2 elements (see NativeRunView). Walked by
 /// UuEnumerator.
 /// </summary>
-internal sealed class aqo : NativeRunView<ShortValue2>
+internal sealed class ShortValue2Array : NativeRunView<ShortValue2>
 {
-    public aqo(IntPtr pointer, NativeSize length)
+    public ShortValue2Array(IntPtr pointer, NativeSize length)
         : base(pointer, length)
     {
     }

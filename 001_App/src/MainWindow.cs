@@ -10,11 +10,11 @@ using Microsoft.Win32;
 /// <summary>
 /// The main window: a menu (scan a disk image, save and load the session) and the notice banner on
 /// top, the project tree, and two status labels that the performance monitor fills every second.
-/// `idd` is the open window; its tree holds the ItemEntry items that ItemArchive saves and loads.
+/// `Current` is the open window; its tree holds the ItemEntry items that ItemArchive saves and loads.
 /// </summary>
-internal sealed class xm : Window
+internal sealed class MainWindow : Window
 {
-    internal static xm idd;
+    internal static MainWindow Current;
 
     private readonly TreeView tree;
 
@@ -30,9 +30,9 @@ internal sealed class xm : Window
 
     private readonly DispatcherTimer timer;
 
-    internal xm()
+    internal MainWindow()
     {
-        idd = this;
+        Current = this;
         monitor = new PerformanceMonitor();
         tree = new TreeView();
         primaryStatus = new Label();

@@ -4,9 +4,9 @@ using System;
 /// Views caller-provided memory as a run of ULongValue elements (see NativeRunView). Walked by
 /// AkrEnumerator.
 /// </summary>
-internal sealed class aql : NativeRunView<ULongValue>
+internal sealed class ULongValueArray : NativeRunView<ULongValue>
 {
-    public aql(IntPtr pointer, NativeSize length)
+    public ULongValueArray(IntPtr pointer, NativeSize length)
         : base(pointer, length)
     {
     }
