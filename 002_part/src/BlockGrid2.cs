@@ -2,7 +2,7 @@ using System;
 
 /// <summary>
 /// Views caller-provided memory as a width x height grid of Block elements (see NativeGridView).
-/// Walked by AcnGridEnumerator. Named BlockGrid2 because BlockGrid is GridEnumerators.cs's grid of
+/// Walked by BlockGrid2Enumerator. Named BlockGrid2 because BlockGrid is GridEnumerators.cs's grid of
 /// ULongVector2.
 /// </summary>
 internal sealed class BlockGrid2 : NativeGridView<Block>

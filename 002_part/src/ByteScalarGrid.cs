@@ -2,7 +2,7 @@ using System;
 
 /// <summary>
 /// Views caller-provided memory as a width x height grid of ByteScalar elements (see
-/// NativeGridView). Walked by NtGridEnumerator.
+/// NativeGridView). Walked by ByteScalarGridEnumerator.
 /// </summary>
 internal sealed class ByteScalarGrid : NativeGridView<ByteScalar>
 {

@@ -2,7 +2,7 @@ using System;
 
 /// <summary>
 /// Views caller-provided memory as a width x height grid of DoubleScalar elements (see
-/// NativeGridView). Walked by AkyGridEnumerator.
+/// NativeGridView). Walked by DoubleScalarGridEnumerator.
 /// </summary>
 internal sealed class DoubleScalarGrid : NativeGridView<DoubleScalar>
 {

@@ -2,7 +2,7 @@ using System;
 
 /// <summary>
 /// Views caller-provided memory as a width x height grid of UInt3 elements (see NativeGridView).
-/// Walked by ArvGridEnumerator.
+/// Walked by UInt3GridEnumerator.
 /// </summary>
 internal sealed class UInt3Grid : NativeGridView<UInt3>
 {

@@ -2,7 +2,7 @@ using System;
 
 /// <summary>
 /// Views caller-provided memory as a width x height grid of UShort2 elements (see NativeGridView).
-/// Walked by ArwGridEnumerator.
+/// Walked by UShort2GridEnumerator.
 /// </summary>
 internal sealed class UShort2Grid : NativeGridView<UShort2>
 {

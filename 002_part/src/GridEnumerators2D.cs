@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-internal sealed partial class NqGridEnumerator : IEnumerator<Int64Vector2>, IEnumerator, IDisposable
+internal sealed partial class Int64Vector2GridEnumerator : IEnumerator<Int64Vector2>, IEnumerator, IDisposable
 {
     private Int64Vector2Grid grid;
 
@@ -11,7 +11,7 @@ internal sealed partial class NqGridEnumerator : IEnumerator<Int64Vector2>, IEnu
     /// </summary>
     private NativeSize x;
     private NativeSize y;
-    public NqGridEnumerator(Int64Vector2Grid source)
+    public Int64Vector2GridEnumerator(Int64Vector2Grid source)
     {
         // x starts one before the first column, so the first MoveNext lands on (0, 0).
         x = (NativeSize)(-1);
@@ -126,7 +126,7 @@ internal sealed partial class IntGridEnumerator : IEnumerator<int>, IEnumerator,
         return true;
     }
 }
-internal sealed partial class AkyGridEnumerator : IEnumerator<DoubleScalar>, IEnumerator, IDisposable
+internal sealed partial class DoubleScalarGridEnumerator : IEnumerator<DoubleScalar>, IEnumerator, IDisposable
 {
     private DoubleScalarGrid grid;
 
@@ -135,7 +135,7 @@ internal sealed partial class AkyGridEnumerator : IEnumerator<DoubleScalar>, IEn
     /// <summary>
     /// x starts before the first column, so the first MoveNext lands on (0, 0).
     /// </summary>
-    public AkyGridEnumerator(DoubleScalarGrid source)
+    public DoubleScalarGridEnumerator(DoubleScalarGrid source)
     {
         x = (NativeSize)(-1);
         y = (NativeSize)0;
@@ -182,7 +182,7 @@ internal sealed partial class AkyGridEnumerator : IEnumerator<DoubleScalar>, IEn
         return true;
     }
 }
-internal sealed partial class ArwGridEnumerator : IEnumerator<UShort2>, IEnumerator, IDisposable
+internal sealed partial class UShort2GridEnumerator : IEnumerator<UShort2>, IEnumerator, IDisposable
 {
     private UShort2Grid grid;
 
@@ -191,7 +191,7 @@ internal sealed partial class ArwGridEnumerator : IEnumerator<UShort2>, IEnumera
     /// <summary>
     /// Starts before the first cell. Reset restores this same position.
     /// </summary>
-    public ArwGridEnumerator(UShort2Grid source)
+    public UShort2GridEnumerator(UShort2Grid source)
     {
         x = (NativeSize)(-1);
         y = (NativeSize)0;
@@ -238,7 +238,7 @@ internal sealed partial class ArwGridEnumerator : IEnumerator<UShort2>, IEnumera
         return true;
     }
 }
-internal sealed partial class AcnGridEnumerator : IEnumerator<Block>, IEnumerator, IDisposable
+internal sealed partial class BlockGrid2Enumerator : IEnumerator<Block>, IEnumerator, IDisposable
 {
     private BlockGrid2 grid;
 
@@ -247,7 +247,7 @@ internal sealed partial class AcnGridEnumerator : IEnumerator<Block>, IEnumerato
     /// <summary>
     /// Starts before the first cell. Reset restores this same position.
     /// </summary>
-    public AcnGridEnumerator(BlockGrid2 source)
+    public BlockGrid2Enumerator(BlockGrid2 source)
     {
         x = (NativeSize)(-1);
         y = (NativeSize)0;
@@ -294,7 +294,7 @@ internal sealed partial class AcnGridEnumerator : IEnumerator<Block>, IEnumerato
         return true;
     }
 }
-internal sealed partial class NtGridEnumerator : IEnumerator<ByteScalar>, IEnumerator, IDisposable
+internal sealed partial class ByteScalarGridEnumerator : IEnumerator<ByteScalar>, IEnumerator, IDisposable
 {
     private ByteScalarGrid grid;
 
@@ -303,7 +303,7 @@ internal sealed partial class NtGridEnumerator : IEnumerator<ByteScalar>, IEnume
     /// <summary>
     /// Starts before the first cell. Reset restores this same position.
     /// </summary>
-    public NtGridEnumerator(ByteScalarGrid source)
+    public ByteScalarGridEnumerator(ByteScalarGrid source)
     {
         x = (NativeSize)(-1);
         y = (NativeSize)0;
@@ -350,7 +350,7 @@ internal sealed partial class NtGridEnumerator : IEnumerator<ByteScalar>, IEnume
         return true;
     }
 }
-internal sealed partial class ArvGridEnumerator : IEnumerator<UInt3>, IEnumerator, IDisposable
+internal sealed partial class UInt3GridEnumerator : IEnumerator<UInt3>, IEnumerator, IDisposable
 {
     private UInt3Grid grid;
 
@@ -359,7 +359,7 @@ internal sealed partial class ArvGridEnumerator : IEnumerator<UInt3>, IEnumerato
     /// <summary>
     /// Starts before the first cell. Reset restores this same position.
     /// </summary>
-    public ArvGridEnumerator(UInt3Grid source)
+    public UInt3GridEnumerator(UInt3Grid source)
     {
         x = (NativeSize)(-1);
         y = (NativeSize)0;
