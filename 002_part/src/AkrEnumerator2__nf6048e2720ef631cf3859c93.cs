@@ -28,7 +28,7 @@ internal sealed partial class AkrEnumerator2 : System.Collections.Generic.IEnume
     public bool MoveNext()
     {
         index += 1;
-        if ((long)index >= (long)oon.opy())
+        if ((long)index >= (long)oon.GetCount())
         {
             return false;
         }

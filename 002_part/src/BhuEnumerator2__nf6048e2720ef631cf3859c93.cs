@@ -21,12 +21,12 @@ internal sealed partial class BhuEnumerator2 : System.Collections.Generic.IEnume
     object System.Collections.IEnumerator.Current => ori[index];
 
     /// <summary>
-    /// Stops once the index reaches the count from opc.
+    /// Stops once the index reaches the count from GetCount.
     /// </summary>
     public bool MoveNext()
     {
         index += 1;
-        if ((long)index >= (long)ori.opc())
+        if ((long)index >= (long)ori.GetCount())
         {
             return false;
         }

@@ -177,7 +177,7 @@ internal abstract class CallbackStreamBase : Disposable
         callbackRegistered = true;
         NativeCallback callback = new NativeCallback(OnStreamCallback);
         nint userData = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(callback));
-        ResultException.hyj(StreamApi.gcx(GetHandle(), 0, callback, userData));
+        ResultException.ThrowOnError(StreamApi.gcx(GetHandle(), 0, callback, userData));
     }
 
     /// <summary>

@@ -11,7 +11,7 @@ internal sealed class ContextInfoArray : NativeRunView<ShortValue2>
     {
     }
 
-    public NativeSize oqj()
+    public NativeSize GetCount()
     {
         return length;
     }

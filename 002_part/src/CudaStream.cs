@@ -18,7 +18,7 @@ internal sealed class CudaStream : CallbackStreamBase
 
     public void SetFlags(int flags)
     {
-        ResultException.hyj(StreamApi.gcx(GetHandle(), flags));
+        ResultException.ThrowOnError(StreamApi.gcx(GetHandle(), flags));
     }
 
     /// <summary>

@@ -11,7 +11,7 @@ internal sealed class KernelInfoArray : NativeRunView<ULongValue>
     {
     }
 
-    public NativeSize opy()
+    public NativeSize GetCount()
     {
         return length;
     }

@@ -17,9 +17,9 @@ internal sealed class NativeModule
     {
         this.platform = platform;
         NativeSize size;
-        ResultException.hyj(NativeLibrary.GetPlatformInfo(platform, PlatformExtensions, (NativeSize)0, null, out size));
+        ResultException.ThrowOnError(NativeLibrary.GetPlatformInfo(platform, PlatformExtensions, (NativeSize)0, null, out size));
         byte[] text = new byte[(long)size];
-        ResultException.hyj(NativeLibrary.GetPlatformInfo(platform, PlatformExtensions, size, text, out size));
+        ResultException.ThrowOnError(NativeLibrary.GetPlatformInfo(platform, PlatformExtensions, size, text, out size));
         extensions = Encoding.ASCII.GetString(text).TrimEnd('\0');
     }
 

@@ -68,10 +68,10 @@ internal static class OpenClApi
 	internal static extern int clEnqueueNDRangeKernel(IntPtr queue, IntPtr kernel, uint dimensions, IntPtr globalOffset, UIntPtr[] globalSize, UIntPtr[] localSize, uint waitCount, IntPtr waitList, IntPtr completion);
 
 	/// <summary>
-	/// Status 0 is CL_SUCCESS; any other status is thrown with its code (ResultException.hyj).
+	/// Status 0 is CL_SUCCESS; any other status is thrown with its code (ResultException.ThrowOnError).
 	/// </summary>
 	internal static void Check(int status)
 	{
-		ResultException.hyj((ErrorCode)status);
+		ResultException.ThrowOnError((ErrorCode)status);
 	}
 }

@@ -27,7 +27,7 @@ internal class ResultException : Exception
 	/// The status check of the runtime's calls: Success returns, a status with its own exception
 	/// class throws that class, any other status throws a ResultException carrying it.
 	/// </summary>
-	internal static void hyj(ErrorCode status)
+	internal static void ThrowOnError(ErrorCode status)
 	{
 		switch (status)
 		{

@@ -11,7 +11,7 @@ internal sealed class ResultInfoArray : NativeRunView<Int32Vector3>
     {
     }
 
-    public NativeSize opc()
+    public NativeSize GetCount()
     {
         return length;
     }

@@ -11,7 +11,7 @@ internal sealed class SymbolArray : NativeRunView<ByteVector4>
     {
     }
 
-    public NativeSize opn()
+    public NativeSize GetCount()
     {
         return length;
     }

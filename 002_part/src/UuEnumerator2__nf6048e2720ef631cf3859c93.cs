@@ -21,12 +21,12 @@ internal sealed partial class UuEnumerator2 : System.Collections.Generic.IEnumer
     object System.Collections.IEnumerator.Current => oql[index];
 
     /// <summary>
-    /// Stops once the index reaches the count from oqj.
+    /// Stops once the index reaches the count from GetCount.
     /// </summary>
     public bool MoveNext()
     {
         index += 1;
-        if ((long)index >= (long)oql.oqj())
+        if ((long)index >= (long)oql.GetCount())
         {
             return false;
         }

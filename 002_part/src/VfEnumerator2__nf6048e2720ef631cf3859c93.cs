@@ -26,7 +26,7 @@ internal sealed partial class VfEnumerator2 : System.Collections.Generic.IEnumer
     public bool MoveNext()
     {
         index += 1;
-        if ((long)index >= (long)ooq.opn())
+        if ((long)index >= (long)ooq.GetCount())
         {
             return false;
         }
