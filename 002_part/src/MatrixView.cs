@@ -110,7 +110,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// ElementCount). The destination pointer is moved by channel * ElementStride elements, so
 	/// channel 2 of a four-element pixel starts 2 elements into the buffer.
 	/// </summary>
-	public void mta(OperandA source, int channel) {
+	public void CopyChannelTo(OperandA source, int channel) {
 		if (channel < 0 || channel >= ElementCount) {
 			throw new ArgumentOutOfRangeException(StringTable.hif(751343131), StringTable.hif(751342296));
 		}
@@ -124,7 +124,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// call, the source index against the source's own element count. Each pointer is moved by its
 	/// index times ElementStride.
 	/// </summary>
-	public void mta(MatrixView source, int channel, int sourceChannel) {
+	public void CopyChannelTo(MatrixView source, int channel, int sourceChannel) {
 		if (channel < 0 || channel >= ElementCount) {
 			throw new ArgumentOutOfRangeException(StringTable.hif(751343104), StringTable.hif(751342439));
 		}
@@ -137,22 +137,22 @@ internal sealed class MatrixView : MatrixBase {
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
-	/// These pairs (mta/mtb) differ only in which native routine runs. Both take this view as
+	/// These pairs (CopyTo/CopyNoAlphaTo) differ only in which native routine runs. Both take this view as
 	/// destination and the source's handle and row step.
 	/// </summary>
-	public void mta(MatrixView source, OperandA operand) {
+	public void CopyTo(MatrixView source, OperandA operand) {
 		LastStatus = Kernels.Elementwise.dds(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, operand.GetBaseHandle(), operand.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, OperandA operand) {
+	public void CopyNoAlphaTo(MatrixView source, OperandA operand) {
 		LastStatus = Kernels.Elementwise.ddt(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, operand.GetBaseHandle(), operand.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(MatrixView source) {
+	public void CopyTo(MatrixView source) {
 		LastStatus = Kernels.Elementwise.ddw(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source) {
+	public void CopyNoAlphaTo(MatrixView source) {
 		LastStatus = Kernels.Elementwise.ddx(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -160,11 +160,11 @@ internal sealed class MatrixView : MatrixBase {
 	/// Passes the destination's size (Stride) and the source's row step (GetStride) as separate
 	/// arguments, so source and destination may have different layouts.
 	/// </summary>
-	public void mta(MatrixView source, int first, int second, byte[] values) {
+	public void CopyWithConstantBorderTo(MatrixView source, int first, int second, byte[] values) {
 		LastStatus = Kernels.gc.dwl(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), first, second, values);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, int first, int second, byte[] values) {
+	public void CopyWithConstantBorderNoAlphaTo(MatrixView source, int first, int second, byte[] values) {
 		LastStatus = Kernels.gc.dwm(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), first, second, values);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -172,7 +172,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Combines four planes into this view. The four handles go in plane order, and only plane0's
 	/// row step is sent, so all four planes must share that row step.
 	/// </summary>
-	public void mta(OperandA plane0, OperandA plane1, OperandA plane2, OperandA plane3) {
+	public void SplitTo(OperandA plane0, OperandA plane1, OperandA plane2, OperandA plane3) {
 		BufferHandle[] handles = new BufferHandle[4] {
 			plane0.GetBaseHandle(),
 			plane1.GetBaseHandle(),
@@ -186,7 +186,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Static form of the four-plane call. There is no instance to record a status in, so failures
 	/// go to ThrowOnError with a null target.
 	/// </summary>
-	public static void mta(OperandA plane0, OperandA plane1, OperandA plane2, OperandA plane3, MatrixView destination) {
+	public static void Merge(OperandA plane0, OperandA plane1, OperandA plane2, OperandA plane3, MatrixView destination) {
 		NativeException3.ThrowOnError(Kernels.Elementwise.ddr(new BufferHandle[4] {
 			plane0.GetBaseHandle(),
 			plane1.GetBaseHandle(),
@@ -198,7 +198,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Operations with a per-channel constant array. The native routine decides how many entries it
 	/// reads, so the array length should match the channel count.
 	/// </summary>
-	public void mta(byte[] values) {
+	public void Set(byte[] values) {
 		LastStatus = Kernels.Decomposition.ctg(values, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -206,7 +206,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Masked form. The mask's handle and row step are passed so the operation touches only masked
 	/// pixels.
 	/// </summary>
-	public void mta(byte[] values, OperandA mask) {
+	public void Set(byte[] values, OperandA mask) {
 		LastStatus = Kernels.Decomposition.ctg(values, BaseHandle, Offset, Stride, mask.GetBaseHandle(), mask.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -214,18 +214,18 @@ internal sealed class MatrixView : MatrixBase {
 	/// Writes a single byte value into one channel. The channel index is range-checked, and the
 	/// pointer is moved the same way as in the other per-channel methods.
 	/// </summary>
-	public void mta(byte value, int channel) {
+	public void Set(byte value, int channel) {
 		if (channel < 0 || channel >= ElementCount) {
 			throw new ArgumentOutOfRangeException(StringTable.hif(751343226), StringTable.hif(751342296));
 		}
 		LastStatus = Kernels.Decomposition.cth(value, BaseHandle + (NativeSize)(channel * ElementStride), Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(byte[] values) {
+	public void SetNoAlpha(byte[] values) {
 		LastStatus = Kernels.Decomposition.cth(values, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(byte[] values, OperandA mask) {
+	public void SetNoAlpha(byte[] values, OperandA mask) {
 		LastStatus = Kernels.Decomposition.cth(values, BaseHandle, Offset, Stride, mask.GetBaseHandle(), mask.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -233,7 +233,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Two-source operation with an int parameter. Both sources' row steps are passed, while the
 	/// size comes from this view.
 	/// </summary>
-	public void mta(MatrixView first, MatrixView second, int value) {
+	public void Add(MatrixView first, MatrixView second, int value) {
 		LastStatus = Kernels.df.cnf(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -241,76 +241,76 @@ internal sealed class MatrixView : MatrixBase {
 	/// In-place form. The source comes first and this view is both second operand and destination;
 	/// the argument order follows the native routine's signature.
 	/// </summary>
-	public void mta(MatrixView source, int value) {
+	public void Add(MatrixView source, int value) {
 		LastStatus = Kernels.df.cnf(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Constant-array operation with an int parameter, writing into this view from a source.
 	/// </summary>
-	public void mta(byte[] constants, MatrixView source, int value) {
+	public void Add(byte[] constants, MatrixView source, int value) {
 		LastStatus = Kernels.cg.bzx(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(byte[] constants, int value) {
+	public void Add(byte[] constants, int value) {
 		LastStatus = Kernels.cg.bzx(constants, BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView first, MatrixView second, int value) {
+	public void AddNoAlpha(MatrixView first, MatrixView second, int value) {
 		LastStatus = Kernels.df.cne(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, int value) {
+	public void AddNoAlpha(MatrixView source, int value) {
 		LastStatus = Kernels.df.cne(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(byte[] constants, MatrixView source, int value) {
+	public void AddNoAlpha(byte[] constants, MatrixView source, int value) {
 		LastStatus = Kernels.cg.bzw(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(byte[] constants, int value) {
+	public void AddNoAlpha(byte[] constants, int value) {
 		LastStatus = Kernels.cg.bzw(constants, BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Takes a uint constant array instead of bytes. The native routine fixes the element width.
 	/// </summary>
-	public void mta(uint[] constants, MatrixView source) {
+	public void ShiftLeft(uint[] constants, MatrixView source) {
 		LastStatus = Kernels.cu.chq(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(uint[] constants) {
+	public void ShiftLeft(uint[] constants) {
 		LastStatus = Kernels.cu.chq(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(uint[] constants, MatrixView source) {
+	public void ShiftLeftNoAlpha(uint[] constants, MatrixView source) {
 		LastStatus = Kernels.cu.chp(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(uint[] constants) {
+	public void ShiftLeftNoAlpha(uint[] constants) {
 		LastStatus = Kernels.cu.chp(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(uint[] constants, MatrixView source) {
+	public void ShiftRight(uint[] constants, MatrixView source) {
 		LastStatus = Kernels.bq.bth(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(uint[] constants) {
+	public void ShiftRight(uint[] constants) {
 		LastStatus = Kernels.bq.bth(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(uint[] constants, MatrixView source) {
+	public void ShiftRightNoAlpha(uint[] constants, MatrixView source) {
 		LastStatus = Kernels.bq.btg(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(uint[] constants) {
+	public void ShiftRightNoAlpha(uint[] constants) {
 		LastStatus = Kernels.bq.btg(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Binary operation with no scale argument, in destination plus two sources form.
 	/// </summary>
-	public void mta(MatrixView first, MatrixView second) {
+	public void And(MatrixView first, MatrixView second) {
 		LastStatus = Kernels.gy.ejo(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -318,303 +318,302 @@ internal sealed class MatrixView : MatrixBase {
 	/// In-place counterpart of the call above. The source is given first and this view serves as
 	/// the second input and the output.
 	/// </summary>
-	public void mtc(MatrixView source) {
+	public void And(MatrixView source) {
 		LastStatus = Kernels.gy.ejo(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(byte[] constants, MatrixView source) {
+	public void And(byte[] constants, MatrixView source) {
 		LastStatus = Kernels.fx.duu(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(byte[] constants) {
+	public void And(byte[] constants) {
 		LastStatus = Kernels.fx.duu(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView first, MatrixView second) {
+	public void AndNoAlpha(MatrixView first, MatrixView second) {
 		LastStatus = Kernels.gy.ejn(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView source) {
+	public void AndNoAlpha(MatrixView source) {
 		LastStatus = Kernels.gy.ejn(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(byte[] constants, MatrixView source) {
+	public void AndNoAlpha(byte[] constants, MatrixView source) {
 		LastStatus = Kernels.fx.dut(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(byte[] constants) {
+	public void AndNoAlpha(byte[] constants) {
 		LastStatus = Kernels.fx.dut(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView first, MatrixView second) {
+	public void Or(MatrixView first, MatrixView second) {
 		LastStatus = Kernels.ev.dii(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(MatrixView source) {
+	public void Or(MatrixView source) {
 		LastStatus = Kernels.ev.dii(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(byte[] constants, MatrixView source) {
+	public void Or(byte[] constants, MatrixView source) {
 		LastStatus = Kernels.dw.cyg(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(byte[] constants) {
+	public void Or(byte[] constants) {
 		LastStatus = Kernels.dw.cyg(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView first, MatrixView second) {
+	public void OrNoAlpha(MatrixView first, MatrixView second) {
 		LastStatus = Kernels.ev.dih(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(MatrixView source) {
+	public void OrNoAlpha(MatrixView source) {
 		LastStatus = Kernels.ev.dih(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(byte[] constants, MatrixView source) {
+	public void OrNoAlpha(byte[] constants, MatrixView source) {
 		LastStatus = Kernels.dw.cyf(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(byte[] constants) {
+	public void OrNoAlpha(byte[] constants) {
 		LastStatus = Kernels.dw.cyf(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(MatrixView first, MatrixView second) {
+	public void Xor(MatrixView first, MatrixView second) {
 		LastStatus = Kernels.fn.dqe(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtg(MatrixView source) {
+	public void Xor(MatrixView source) {
 		LastStatus = Kernels.fn.dqe(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(byte[] constants, MatrixView source) {
+	public void Xor(byte[] constants, MatrixView source) {
 		LastStatus = Kernels.bp.bte(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtg(byte[] constants) {
+	public void Xor(byte[] constants) {
 		LastStatus = Kernels.bp.bte(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(MatrixView first, MatrixView second) {
+	public void XorNoAlpha(MatrixView first, MatrixView second) {
 		LastStatus = Kernels.fn.dqd(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mth(MatrixView source) {
+	public void XorNoAlpha(MatrixView source) {
 		LastStatus = Kernels.fn.dqd(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(byte[] constants, MatrixView source) {
+	public void XorNoAlpha(byte[] constants, MatrixView source) {
 		LastStatus = Kernels.bp.btd(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mth(byte[] constants) {
+	public void XorNoAlpha(byte[] constants) {
 		LastStatus = Kernels.bp.btd(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Unary operation from a source into this view.
 	/// </summary>
-	public void mti(MatrixView source) {
+	public void Not(MatrixView source) {
 		LastStatus = Kernels.bw.bul(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
-	/// Despite the name, this runs the same native family as mti in place on this view's own data.
-	/// It does not flush any queue.
+	/// Runs the same native family as Not(MatrixView) in place on this view's own data.
 	/// </summary>
-	public void Flush() {
+	public void Not() {
 		LastStatus = Kernels.bw.bul(BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtj(MatrixView source) {
+	public void NotNoAlpha(MatrixView source) {
 		LastStatus = Kernels.bw.buk(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// In-place unary operation with no source.
 	/// </summary>
-	public void mtb() {
+	public void NotNoAlpha() {
 		LastStatus = Kernels.bw.buk(BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView first, MatrixView second, int value) {
+	public void Subtract(MatrixView first, MatrixView second, int value) {
 		LastStatus = Kernels.gn.eaz(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView source, int value) {
+	public void Subtract(MatrixView source, int value) {
 		LastStatus = Kernels.gn.eaz(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(byte[] constants, MatrixView source, int value) {
+	public void Subtract(byte[] constants, MatrixView source, int value) {
 		LastStatus = Kernels.fm.dqa(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(byte[] constants, int value) {
+	public void Subtract(byte[] constants, int value) {
 		LastStatus = Kernels.fm.dqa(constants, BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView first, MatrixView second, int value) {
+	public void SubtractNoAlpha(MatrixView first, MatrixView second, int value) {
 		LastStatus = Kernels.gn.eay(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView source, int value) {
+	public void SubtractNoAlpha(MatrixView source, int value) {
 		LastStatus = Kernels.gn.eay(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(byte[] constants, MatrixView source, int value) {
+	public void SubtractNoAlpha(byte[] constants, MatrixView source, int value) {
 		LastStatus = Kernels.fm.dpz(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(byte[] constants, int value) {
+	public void SubtractNoAlpha(byte[] constants, int value) {
 		LastStatus = Kernels.fm.dpz(constants, BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(MatrixView first, MatrixView second, int value) {
+	public void Multiply(MatrixView first, MatrixView second, int value) {
 		LastStatus = Kernels.dk.csl(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(MatrixView source, int value) {
+	public void Multiply(MatrixView source, int value) {
 		LastStatus = Kernels.dk.csl(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(byte[] constants, MatrixView source, int value) {
+	public void Multiply(byte[] constants, MatrixView source, int value) {
 		LastStatus = Kernels.cl.cdv(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(byte[] constants, int value) {
+	public void Multiply(byte[] constants, int value) {
 		LastStatus = Kernels.cl.cdv(constants, BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtg(MatrixView first, MatrixView second) {
+	public void MultiplyScaled(MatrixView first, MatrixView second) {
 		LastStatus = Kernels.gi.dyo(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtk(MatrixView source) {
+	public void MultiplyScaled(MatrixView source) {
 		LastStatus = Kernels.gi.dyo(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtg(byte[] constants, MatrixView source) {
+	public void MultiplyScaled(byte[] constants, MatrixView source) {
 		LastStatus = Kernels.hg.enh(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mti(byte[] constants) {
+	public void MultiplyScaled(byte[] constants) {
 		LastStatus = Kernels.hg.enh(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(MatrixView first, MatrixView second, int value) {
+	public void MultiplyNoAlpha(MatrixView first, MatrixView second, int value) {
 		LastStatus = Kernels.dk.csk(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(MatrixView source, int value) {
+	public void MultiplyNoAlpha(MatrixView source, int value) {
 		LastStatus = Kernels.dk.csk(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(byte[] constants, MatrixView source, int value) {
+	public void MultiplyNoAlpha(byte[] constants, MatrixView source, int value) {
 		LastStatus = Kernels.cl.cdu(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(byte[] constants, int value) {
+	public void MultiplyNoAlpha(byte[] constants, int value) {
 		LastStatus = Kernels.cl.cdu(constants, BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mth(MatrixView first, MatrixView second) {
+	public void MultiplyScaledNoAlpha(MatrixView first, MatrixView second) {
 		LastStatus = Kernels.gi.dyn(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtl(MatrixView source) {
+	public void MultiplyScaledNoAlpha(MatrixView source) {
 		LastStatus = Kernels.gi.dyn(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mth(byte[] constants, MatrixView source) {
+	public void MultiplyScaledNoAlpha(byte[] constants, MatrixView source) {
 		LastStatus = Kernels.hg.eng(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtj(byte[] constants) {
+	public void MultiplyScaledNoAlpha(byte[] constants) {
 		LastStatus = Kernels.hg.eng(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtg(MatrixView first, MatrixView second, int value) {
+	public void Divide(MatrixView first, MatrixView second, int value) {
 		LastStatus = Kernels.fy.duy(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtg(MatrixView source, int value) {
+	public void Divide(MatrixView source, int value) {
 		LastStatus = Kernels.fy.duy(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtg(byte[] constants, MatrixView source, int value) {
+	public void Divide(byte[] constants, MatrixView source, int value) {
 		LastStatus = Kernels.cb.bwl(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtg(byte[] constants, int value) {
+	public void Divide(byte[] constants, int value) {
 		LastStatus = Kernels.cb.bwl(constants, BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// The Coefficient argument is passed through unchanged together with the int parameter.
 	/// </summary>
-	public void mta(MatrixView first, MatrixView second, Coefficient coefficient, int value) {
+	public void DivideRounded(MatrixView first, MatrixView second, Coefficient coefficient, int value) {
 		LastStatus = Kernels.ez.dkx(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, coefficient, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(MatrixView source, Coefficient coefficient, int value) {
+	public void DivideRounded(MatrixView source, Coefficient coefficient, int value) {
 		LastStatus = Kernels.ez.dkx(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, coefficient, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mth(MatrixView first, MatrixView second, int value) {
+	public void DivideNoAlpha(MatrixView first, MatrixView second, int value) {
 		LastStatus = Kernels.fy.dux(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mth(MatrixView source, int value) {
+	public void DivideNoAlpha(MatrixView source, int value) {
 		LastStatus = Kernels.fy.dux(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mth(byte[] constants, MatrixView source, int value) {
+	public void DivideNoAlpha(byte[] constants, MatrixView source, int value) {
 		LastStatus = Kernels.cb.bwk(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mth(byte[] constants, int value) {
+	public void DivideNoAlpha(byte[] constants, int value) {
 		LastStatus = Kernels.cb.bwk(constants, BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView first, MatrixView second, Coefficient coefficient, int value) {
+	public void DivideRoundedNoAlpha(MatrixView first, MatrixView second, Coefficient coefficient, int value) {
 		LastStatus = Kernels.ez.dkw(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, coefficient, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, Coefficient coefficient, int value) {
+	public void DivideRoundedNoAlpha(MatrixView source, Coefficient coefficient, int value) {
 		LastStatus = Kernels.ez.dkw(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, coefficient, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mti(MatrixView source, int value) {
+	public void Square(MatrixView source, int value) {
 		LastStatus = Kernels.cq.cfj(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// In-place operation with a single int parameter, for example a shift count.
 	/// </summary>
-	public void mta(int value) {
+	public void Square(int value) {
 		LastStatus = Kernels.cq.cfj(BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtj(MatrixView source, int value) {
+	public void SquareNoAlpha(MatrixView source, int value) {
 		LastStatus = Kernels.cq.cfi(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(int value) {
+	public void SquareNoAlpha(int value) {
 		LastStatus = Kernels.cq.cfi(BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtk(MatrixView source, int value) {
+	public void SquareRoot(MatrixView source, int value) {
 		LastStatus = Kernels.hl.eqd(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(int value) {
+	public void SquareRoot(int value) {
 		LastStatus = Kernels.hl.eqd(BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtl(MatrixView source, int value) {
+	public void SquareRootNoAlpha(MatrixView source, int value) {
 		LastStatus = Kernels.hl.eqc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(int value) {
+	public void SquareRootNoAlpha(int value) {
 		LastStatus = Kernels.hl.eqc(BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -623,11 +622,11 @@ internal sealed class MatrixView : MatrixBase {
 	/// anchor go straight to native code, so the kernel buffer must hold at least size.pvk *
 	/// size.pvl entries.
 	/// </summary>
-	public void mta(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor) {
+	public void DilateTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor) {
 		LastStatus = Kernels.ek.dcr(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor) {
+	public void ErodeTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor) {
 		LastStatus = Kernels.ek.dct(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -635,7 +634,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Asks native code for the scratch size needed by a histogram with the given per-channel level
 	/// counts. Only Stride is sent, so the size depends on the region size and the levels only.
 	/// </summary>
-	public int mta(int[] levels) {
+	public int GetHistogramEvenScratchSize(int[] levels) {
 		int size = 0;
 		LastStatus = Kernels.cc.bwn(Stride, levels, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -645,13 +644,13 @@ internal sealed class MatrixView : MatrixBase {
 	/// Fills count level boundaries spread between lower and upper. count must not be negative, or
 	/// the array allocation throws.
 	/// </summary>
-	public int[] mta(int count, int lower, int upper) {
+	public int[] GetEvenLevels(int count, int lower, int upper) {
 		int[] levels = new int[count];
 		LastStatus = Kernels.cc.bwm(levels, count, lower, upper);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return levels;
 	}
-	public int mtb(int[] levels) {
+	public int GetHistogramEvenNoAlphaScratchSize(int[] levels) {
 		int size = 0;
 		LastStatus = Kernels.cc.bwo(Stride, levels, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -661,7 +660,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Four-channel histogram with its own scratch buffer. Each level count is the histogram length
 	/// plus one, so a histogram with 256 bins uses 257 boundaries.
 	/// </summary>
-	public void mta(NativeArray<int>[] histograms, int[] lower, int[] upper) {
+	public void HistogramEven(NativeArray<int>[] histograms, int[] lower, int[] upper) {
 		int[] levels = new int[4] {
 			(int)(histograms[0].GetLength() + 1),
 			(int)(histograms[1].GetLength() + 1),
@@ -677,7 +676,7 @@ internal sealed class MatrixView : MatrixBase {
 		// The temporary scratch buffer is freed before the status is checked, so it is released
 		// even when the native call fails. If the native call throws, though, it is released only
 		// by its own finalizer.
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.mta(levels));
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetHistogramEvenScratchSize(levels));
 		LastStatus = Kernels.cc.bwn(BaseHandle, Offset, Stride, handles, levels, lower, upper, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -686,7 +685,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Same as the overload above, but the caller supplies the scratch buffer, so repeated calls
 	/// avoid allocating again.
 	/// </summary>
-	public void mta(NativeArray<int>[] histograms, int[] lower, int[] upper, NativeArray<byte> buffer) {
+	public void HistogramEven(NativeArray<int>[] histograms, int[] lower, int[] upper, NativeArray<byte> buffer) {
 		int[] levels = new int[4] {
 			(int)(histograms[0].GetLength() + 1),
 			(int)(histograms[1].GetLength() + 1),
@@ -701,7 +700,7 @@ internal sealed class MatrixView : MatrixBase {
 		};
 		// Rejects a caller buffer smaller than the reported requirement before native code can
 		// write past its end.
-		if (this.mta(levels) > buffer.GetLength()) {
+		if (this.GetHistogramEvenScratchSize(levels) > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.cc.bwn(BaseHandle, Offset, Stride, handles, levels, lower, upper, buffer.GetDevicePointer());
@@ -711,7 +710,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Three-channel version of the histogram above. Level counts are again histogram length plus
 	/// one.
 	/// </summary>
-	public void mtb(NativeArray<int>[] histograms, int[] lower, int[] upper) {
+	public void HistogramEvenNoAlpha(NativeArray<int>[] histograms, int[] lower, int[] upper) {
 		int[] levels = new int[3] {
 			(int)(histograms[0].GetLength() + 1),
 			(int)(histograms[1].GetLength() + 1),
@@ -722,12 +721,12 @@ internal sealed class MatrixView : MatrixBase {
 			histograms[1].GetDevicePointer(),
 			histograms[2].GetDevicePointer()
 		};
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.mtb(levels));
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetHistogramEvenNoAlphaScratchSize(levels));
 		LastStatus = Kernels.cc.bwo(BaseHandle, Offset, Stride, handles, levels, lower, upper, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(NativeArray<int>[] histograms, int[] lower, int[] upper, NativeArray<byte> buffer) {
+	public void HistogramEvenNoAlpha(NativeArray<int>[] histograms, int[] lower, int[] upper, NativeArray<byte> buffer) {
 		int[] levels = new int[3] {
 			(int)(histograms[0].GetLength() + 1),
 			(int)(histograms[1].GetLength() + 1),
@@ -738,7 +737,7 @@ internal sealed class MatrixView : MatrixBase {
 			histograms[1].GetDevicePointer(),
 			histograms[2].GetDevicePointer()
 		};
-		if (this.mtb(levels) > buffer.GetLength()) {
+		if (this.GetHistogramEvenNoAlphaScratchSize(levels) > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.cc.bwo(BaseHandle, Offset, Stride, handles, levels, lower, upper, buffer.GetDevicePointer());
@@ -748,13 +747,13 @@ internal sealed class MatrixView : MatrixBase {
 	/// Asks for the scratch size of the histogram form that takes explicit level arrays. Here too
 	/// the counts are the histogram lengths + 1.
 	/// </summary>
-	public int mtc(int[] levels) {
+	public int GetHistogramRangeScratchSize(int[] levels) {
 		int size = 0;
 		LastStatus = Kernels.cc.bww(Stride, levels, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public int mtd(int[] levels) {
+	public int GetHistogramRangeNoAlphaScratchSize(int[] levels) {
 		int size = 0;
 		LastStatus = Kernels.cc.bwx(Stride, levels, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -764,7 +763,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Four-channel histogram using caller-supplied level arrays. levels[i] must have one entry
 	/// more than histograms[i], because the histogram lengths + 1 are sent as counts.
 	/// </summary>
-	public void mta(NativeArray<int>[] histograms, NativeArray<int>[] levels) {
+	public void HistogramRange(NativeArray<int>[] histograms, NativeArray<int>[] levels) {
 		int[] counts = new int[4] {
 			(int)(histograms[0].GetLength() + 1),
 			(int)(histograms[1].GetLength() + 1),
@@ -783,12 +782,12 @@ internal sealed class MatrixView : MatrixBase {
 			levels[2].GetDevicePointer(),
 			levels[3].GetDevicePointer()
 		};
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.mtc(counts));
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetHistogramRangeScratchSize(counts));
 		LastStatus = Kernels.cc.bwn(BaseHandle, Offset, Stride, histogramHandles, levelHandles, counts, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(NativeArray<int>[] histograms, NativeArray<int>[] levels, NativeArray<byte> buffer) {
+	public void HistogramRange(NativeArray<int>[] histograms, NativeArray<int>[] levels, NativeArray<byte> buffer) {
 		int[] counts = new int[4] {
 			(int)(histograms[0].GetLength() + 1),
 			(int)(histograms[1].GetLength() + 1),
@@ -807,13 +806,13 @@ internal sealed class MatrixView : MatrixBase {
 			levels[2].GetDevicePointer(),
 			levels[3].GetDevicePointer()
 		};
-		if (this.mtc(counts) > buffer.GetLength()) {
+		if (this.GetHistogramRangeScratchSize(counts) > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.cc.bwn(BaseHandle, Offset, Stride, histogramHandles, levelHandles, counts, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(NativeArray<int>[] histograms, NativeArray<int>[] levels) {
+	public void HistogramRangeNoAlpha(NativeArray<int>[] histograms, NativeArray<int>[] levels) {
 		int[] counts = new int[3] {
 			(int)(histograms[0].GetLength() + 1),
 			(int)(histograms[1].GetLength() + 1),
@@ -829,12 +828,12 @@ internal sealed class MatrixView : MatrixBase {
 			levels[1].GetDevicePointer(),
 			levels[2].GetDevicePointer()
 		};
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.mtd(counts));
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetHistogramRangeNoAlphaScratchSize(counts));
 		LastStatus = Kernels.cc.bwo(BaseHandle, Offset, Stride, histogramHandles, levelHandles, counts, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(NativeArray<int>[] histograms, NativeArray<int>[] levels, NativeArray<byte> buffer) {
+	public void HistogramRangeNoAlpha(NativeArray<int>[] histograms, NativeArray<int>[] levels, NativeArray<byte> buffer) {
 		int[] counts = new int[3] {
 			(int)(histograms[0].GetLength() + 1),
 			(int)(histograms[1].GetLength() + 1),
@@ -850,7 +849,7 @@ internal sealed class MatrixView : MatrixBase {
 			levels[1].GetDevicePointer(),
 			levels[2].GetDevicePointer()
 		};
-		if (this.mtd(counts) > buffer.GetLength()) {
+		if (this.GetHistogramRangeNoAlphaScratchSize(counts) > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.cc.bwo(BaseHandle, Offset, Stride, histogramHandles, levelHandles, counts, buffer.GetDevicePointer());
@@ -859,7 +858,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// <summary>
 	/// Scratch size for the reduction below. It depends only on the region size held in Stride.
 	/// </summary>
-	public int Count() {
+	public int GetMinMaxScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.bl.brb(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -869,14 +868,14 @@ internal sealed class MatrixView : MatrixBase {
 	/// Reduction writing two device results, with a scratch buffer allocated and freed inside this
 	/// call.
 	/// </summary>
-	public void mta(NativeArray<byte> first, NativeArray<byte> second) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)Count());
+	public void MinMax(NativeArray<byte> first, NativeArray<byte> second) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMinMaxScratchSize());
 		LastStatus = Kernels.bl.brb(BaseHandle, Offset, Stride, first.GetDevicePointer(), second.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(NativeArray<byte> first, NativeArray<byte> second, NativeArray<byte> buffer) {
-		if (Count() > buffer.GetLength()) {
+	public void MinMax(NativeArray<byte> first, NativeArray<byte> second, NativeArray<byte> buffer) {
+		if (GetMinMaxScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.bl.brb(BaseHandle, Offset, Stride, first.GetDevicePointer(), second.GetDevicePointer(), buffer.GetDevicePointer());
@@ -886,7 +885,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Integer kernel filter. The result is divided by divisor, so a 3x3 kernel of ones with
 	/// divisor 9 gives a box mean. A divisor of 0 is passed on to native code without a check.
 	/// </summary>
-	public void mta(MatrixView source, NativeArray<int> kernel, Dimensions2 size, Alignment anchor, int divisor) {
+	public void FilterTo(MatrixView source, NativeArray<int> kernel, Dimensions2 size, Alignment anchor, int divisor) {
 		LastStatus = Kernels.gz.ejy(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, divisor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -910,15 +909,15 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.ho.esu(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), length, anchor, divisor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(MatrixView source, Dimensions2 size, Alignment anchor) {
+	public void BoxFilterTo(MatrixView source, Dimensions2 size, Alignment anchor) {
 		LastStatus = Kernels.gq.ecx(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, Dimensions2 size, Alignment anchor) {
+	public void MaxFilterTo(MatrixView source, Dimensions2 size, Alignment anchor) {
 		LastStatus = Kernels.hi.eob(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView source, Dimensions2 size, Alignment anchor) {
+	public void MinFilterTo(MatrixView source, Dimensions2 size, Alignment anchor) {
 		LastStatus = Kernels.hi.enz(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -927,23 +926,23 @@ internal sealed class MatrixView : MatrixBase {
 	/// of BaseHandle, so it reads and writes from the buffer start plus offset rather than from a
 	/// channel base.
 	/// </summary>
-	public void mta(MatrixView source, float[,] coefficients) {
+	public void ColorTwistTo(MatrixView source, float[,] coefficients) {
 		LastStatus = Kernels.hc.emj(NativeHandle4, Offset, source.GetNativeHandle(), source.GetOffset(), Stride, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, float[,] coefficients) {
+	public void ColorTwistNoAlphaTo(MatrixView source, float[,] coefficients) {
 		LastStatus = Kernels.gb.dwg(NativeHandle4, Offset, source.GetNativeHandle(), source.GetOffset(), Stride, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(float[,] coefficients) {
+	public void ColorTwist(float[,] coefficients) {
 		LastStatus = Kernels.gb.dwi(NativeHandle4, Offset, Stride, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(MatrixView source, float[,] coefficients, float[] constants) {
+	public void ColorTwistTo(MatrixView source, float[,] coefficients, float[] constants) {
 		LastStatus = Kernels.gb.dvy(NativeHandle4, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, coefficients, constants);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(float[,] coefficients, float[] constants) {
+	public void ColorTwist(float[,] coefficients, float[] constants) {
 		LastStatus = Kernels.gb.dvy(NativeHandle4, Offset, Stride, coefficients, constants);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -951,7 +950,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Returns the four corner points after rotating by angle and shifting. The rows of the 4x2
 	/// array are points and the columns are x and y.
 	/// </summary>
-	public double[,] mta(double angle, double shiftX, double shiftY) {
+	public double[,] GetRotatedQuad(double angle, double shiftX, double shiftY) {
 		double[,] corners = new double[4, 2];
 		LastStatus = Kernels.gh.dxr(new ArrayLayout2(Pitch, Stride), corners, angle, shiftX, shiftY);
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -960,7 +959,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// <summary>
 	/// Returns the bounding box of the same transform as a 2x2 array of two points.
 	/// </summary>
-	public double[,] mtb(double angle, double shiftX, double shiftY) {
+	public double[,] GetRotatedBounds(double angle, double shiftX, double shiftY) {
 		double[,] bounds = new double[2, 2];
 		LastStatus = Kernels.gh.dxs(new ArrayLayout2(Pitch, Stride), bounds, angle, shiftX, shiftY);
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -970,11 +969,11 @@ internal sealed class MatrixView : MatrixBase {
 	/// Geometry operation from source into this view. Each side is described by its own size and
 	/// row-step layout, so the two may differ in size.
 	/// </summary>
-	public void mta(MatrixView source, ExecutionOptions options) {
+	public void ResizeTo(MatrixView source, ExecutionOptions options) {
 		LastStatus = Kernels.gh.dxt(NativeHandle4, Offset, Extent, new ArrayLayout2(Pitch, Stride), source.GetNativeHandle(), source.GetOffset(), source.GetExtent(), new ArrayLayout2(source.GetRegionOrigin(), source.GetStride()), options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, ExecutionOptions options) {
+	public void ResizeNoAlphaTo(MatrixView source, ExecutionOptions options) {
 		LastStatus = Kernels.gh.dxu(NativeHandle4, Offset, Extent, new ArrayLayout2(Pitch, Stride), source.GetNativeHandle(), source.GetOffset(), source.GetExtent(), new ArrayLayout2(source.GetRegionOrigin(), source.GetStride()), options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -982,7 +981,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Static four-plane transform. Only plane 0's row step and layout are passed for each side, so
 	/// all planes on one side must share them.
 	/// </summary>
-	public static void mta(OperandA src0, OperandA src1, OperandA src2, OperandA src3, OperandA dst0, OperandA dst1, OperandA dst2, OperandA dst3, ExecutionOptions options) {
+	public static void ResizePlanes(OperandA src0, OperandA src1, OperandA src2, OperandA src3, OperandA dst0, OperandA dst1, OperandA dst2, OperandA dst3, ExecutionOptions options) {
 		BufferHandle[] sources = new BufferHandle[4] {
 			src0.GetNativeHandle(),
 			src1.GetNativeHandle(),
@@ -1001,22 +1000,22 @@ internal sealed class MatrixView : MatrixBase {
 	/// Rotation by angle with a shift. Note the argument order: Stride comes before Offset here,
 	/// unlike the other geometry calls.
 	/// </summary>
-	public void mta(MatrixView source, double angle, double shiftX, double shiftY, ExecutionOptions options) {
+	public void RotateTo(MatrixView source, double angle, double shiftX, double shiftY, ExecutionOptions options) {
 		LastStatus = Kernels.gh.dxt(NativeHandle4, Stride, Offset, new ArrayLayout2(Pitch, Stride), source.GetNativeHandle(), source.GetOffset(), new ArrayLayout2(source.GetRegionOrigin(), source.GetStride()), angle, shiftX, shiftY, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, double angle, double shiftX, double shiftY, ExecutionOptions options) {
+	public void RotateNoAlphaTo(MatrixView source, double angle, double shiftX, double shiftY, ExecutionOptions options) {
 		LastStatus = Kernels.gh.dxu(NativeHandle4, Stride, Offset, new ArrayLayout2(Pitch, Stride), source.GetNativeHandle(), source.GetOffset(), new ArrayLayout2(source.GetRegionOrigin(), source.GetStride()), angle, shiftX, shiftY, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Mirror-style operation that is controlled by a Mask enum value instead of a device mask.
 	/// </summary>
-	public void mta(MatrixView source, Mask mask) {
+	public void MirrorTo(MatrixView source, Mask mask) {
 		LastStatus = Kernels.gh.dxt(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), mask);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, Mask mask) {
+	public void MirrorNoAlphaTo(MatrixView source, Mask mask) {
 		LastStatus = Kernels.gh.dxu(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), mask);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1024,7 +1023,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Computes the 2x3 affine coefficients that map this view's region onto the given
 	/// quadrilateral.
 	/// </summary>
-	public double[,] mta(double[,] quad) {
+	public double[,] GetAffineTransform(double[,] quad) {
 		double[,] coefficients = new double[2, 3];
 		ArrayLayout2 layout = new ArrayLayout2(Pitch, Stride);
 		LastStatus = Kernels.cd.bxh(layout, quad, coefficients);
@@ -1034,14 +1033,14 @@ internal sealed class MatrixView : MatrixBase {
 	/// <summary>
 	/// Inverse of the above. Takes 2x3 coefficients and returns the four mapped corner points.
 	/// </summary>
-	public double[,] mtb(double[,] coefficients) {
+	public double[,] GetAffineQuad(double[,] coefficients) {
 		double[,] quad = new double[4, 2];
 		ArrayLayout2 layout = new ArrayLayout2(Pitch, Stride);
 		LastStatus = Kernels.cd.bxi(layout, quad, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return quad;
 	}
-	public double[,] mtc(double[,] coefficients) {
+	public double[,] GetAffineBounds(double[,] coefficients) {
 		double[,] bounds = new double[2, 2];
 		ArrayLayout2 layout = new ArrayLayout2(Pitch, Stride);
 		LastStatus = Kernels.cd.bxj(layout, bounds, coefficients);
@@ -1049,27 +1048,27 @@ internal sealed class MatrixView : MatrixBase {
 		return bounds;
 	}
 	/// <summary>
-	/// Affine warp. The coefficients must be 2x3, as produced by mta(double[,]).
+	/// Affine warp. The coefficients must be 2x3, as produced by GetAffineTransform(double[,]).
 	/// </summary>
-	public void mta(MatrixView source, double[,] coefficients, ExecutionOptions options) {
+	public void WarpAffineTo(MatrixView source, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
 		LastStatus = Kernels.cd.bxj(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, double[,] coefficients, ExecutionOptions options) {
+	public void WarpAffineNoAlphaTo(MatrixView source, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
 		LastStatus = Kernels.cd.bxk(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView source, double[,] coefficients, ExecutionOptions options) {
+	public void WarpAffineBackTo(MatrixView source, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
 		LastStatus = Kernels.cd.bxn(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView source, double[,] coefficients, ExecutionOptions options) {
+	public void WarpAffineBackNoAlphaTo(MatrixView source, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
 		LastStatus = Kernels.cd.bxo(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
@@ -1079,13 +1078,13 @@ internal sealed class MatrixView : MatrixBase {
 	/// Warp defined by a pair of quadrilaterals. Native code derives the coefficients from the
 	/// source and destination corner sets.
 	/// </summary>
-	public void mta(double[,] sourceQuad, MatrixView source, double[,] destinationQuad, ExecutionOptions options) {
+	public void WarpAffineQuadTo(double[,] sourceQuad, MatrixView source, double[,] destinationQuad, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
 		LastStatus = Kernels.cd.bxj(NativeHandle4, Extent, Offset, destinationLayout, sourceQuad, source.GetNativeHandle(), source.GetOffset(), sourceLayout, destinationQuad, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(double[,] sourceQuad, MatrixView source, double[,] destinationQuad, ExecutionOptions options) {
+	public void WarpAffineQuadNoAlphaTo(double[,] sourceQuad, MatrixView source, double[,] destinationQuad, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
 		LastStatus = Kernels.cd.bxk(NativeHandle4, Extent, Offset, destinationLayout, sourceQuad, source.GetNativeHandle(), source.GetOffset(), sourceLayout, destinationQuad, options);
@@ -1095,7 +1094,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Three-plane affine warp. The sources use src0's size and layout, and the destinations use
 	/// dst0's offset and layout.
 	/// </summary>
-	public static void mta(OperandA src0, OperandA src1, OperandA src2, OperandA dst0, OperandA dst1, OperandA dst2, double[,] coefficients, ExecutionOptions options) {
+	public static void WarpAffinePlanes(OperandA src0, OperandA src1, OperandA src2, OperandA dst0, OperandA dst1, OperandA dst2, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 sourceLayout = new ArrayLayout2(src0.GetRegionOrigin(), src0.GetStride());
 		ArrayLayout2 destinationLayout = new ArrayLayout2(dst0.GetRegionOrigin(), dst0.GetStride());
 		BufferHandle[] sources = new BufferHandle[3] {
@@ -1110,7 +1109,7 @@ internal sealed class MatrixView : MatrixBase {
 		};
 		NativeException3.ThrowOnError(Kernels.cd.bxi(sources, src0.GetExtent(), src0.GetOffset(), sourceLayout, destinations, dst0.GetOffset(), destinationLayout, coefficients, options), null);
 	}
-	public static void mtb(OperandA src0, OperandA src1, OperandA src2, OperandA dst0, OperandA dst1, OperandA dst2, double[,] coefficients, ExecutionOptions options) {
+	public static void WarpAffineBackPlanes(OperandA src0, OperandA src1, OperandA src2, OperandA dst0, OperandA dst1, OperandA dst2, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 sourceLayout = new ArrayLayout2(src0.GetRegionOrigin(), src0.GetStride());
 		ArrayLayout2 destinationLayout = new ArrayLayout2(dst0.GetRegionOrigin(), dst0.GetStride());
 		BufferHandle[] sources = new BufferHandle[3] {
@@ -1125,7 +1124,7 @@ internal sealed class MatrixView : MatrixBase {
 		};
 		NativeException3.ThrowOnError(Kernels.cd.bxk(sources, src0.GetExtent(), src0.GetOffset(), sourceLayout, destinations, dst0.GetOffset(), destinationLayout, coefficients, options), null);
 	}
-	public static void mta(OperandA src0, OperandA src1, OperandA src2, double[,] sourceQuad, OperandA dst0, OperandA dst1, OperandA dst2, double[,] destinationQuad, ExecutionOptions options) {
+	public static void WarpAffineQuadPlanes(OperandA src0, OperandA src1, OperandA src2, double[,] sourceQuad, OperandA dst0, OperandA dst1, OperandA dst2, double[,] destinationQuad, ExecutionOptions options) {
 		ArrayLayout2 sourceLayout = new ArrayLayout2(src0.GetRegionOrigin(), src0.GetStride());
 		ArrayLayout2 destinationLayout = new ArrayLayout2(dst0.GetRegionOrigin(), dst0.GetStride());
 		BufferHandle[] sources = new BufferHandle[3] {
@@ -1144,64 +1143,64 @@ internal sealed class MatrixView : MatrixBase {
 	/// Computes the 3x3 perspective coefficients for the quadrilateral. These pair with the cw warp
 	/// calls below, while the 2x3 ones pair with the cd calls.
 	/// </summary>
-	public double[,] mtd(double[,] quad) {
+	public double[,] GetPerspectiveTransform(double[,] quad) {
 		double[,] coefficients = new double[3, 3];
 		ArrayLayout2 layout = new ArrayLayout2(Pitch, Stride);
 		LastStatus = Kernels.cw.ciw(layout, quad, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return coefficients;
 	}
-	public double[,] mte(double[,] coefficients) {
+	public double[,] GetPerspectiveQuad(double[,] coefficients) {
 		double[,] quad = new double[4, 2];
 		ArrayLayout2 layout = new ArrayLayout2(Pitch, Stride);
 		LastStatus = Kernels.cw.cix(layout, quad, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return quad;
 	}
-	public double[,] mtf(double[,] coefficients) {
+	public double[,] GetPerspectiveBounds(double[,] coefficients) {
 		double[,] bounds = new double[2, 2];
 		ArrayLayout2 layout = new ArrayLayout2(Pitch, Stride);
 		LastStatus = Kernels.cw.ciy(layout, bounds, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return bounds;
 	}
-	public void mte(MatrixView source, double[,] coefficients, ExecutionOptions options) {
+	public void WarpPerspectiveTo(MatrixView source, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
 		LastStatus = Kernels.cw.ciy(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(MatrixView source, double[,] coefficients, ExecutionOptions options) {
+	public void WarpPerspectiveNoAlphaTo(MatrixView source, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
 		LastStatus = Kernels.cw.ciz(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtg(MatrixView source, double[,] coefficients, ExecutionOptions options) {
+	public void WarpPerspectiveBackTo(MatrixView source, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
 		LastStatus = Kernels.cw.cjc(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mth(MatrixView source, double[,] coefficients, ExecutionOptions options) {
+	public void WarpPerspectiveBackNoAlphaTo(MatrixView source, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
 		LastStatus = Kernels.cw.cjd(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(double[,] sourceQuad, MatrixView source, double[,] destinationQuad, ExecutionOptions options) {
+	public void WarpPerspectiveQuadTo(double[,] sourceQuad, MatrixView source, double[,] destinationQuad, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
 		LastStatus = Kernels.cw.ciy(NativeHandle4, Extent, Offset, destinationLayout, sourceQuad, source.GetNativeHandle(), source.GetOffset(), sourceLayout, destinationQuad, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(double[,] sourceQuad, MatrixView source, double[,] destinationQuad, ExecutionOptions options) {
+	public void WarpPerspectiveQuadNoAlphaTo(double[,] sourceQuad, MatrixView source, double[,] destinationQuad, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
 		LastStatus = Kernels.cw.ciz(NativeHandle4, Extent, Offset, destinationLayout, sourceQuad, source.GetNativeHandle(), source.GetOffset(), sourceLayout, destinationQuad, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public static void mtc(OperandA src0, OperandA src1, OperandA src2, OperandA dst0, OperandA dst1, OperandA dst2, double[,] coefficients, ExecutionOptions options) {
+	public static void WarpPerspectivePlanes(OperandA src0, OperandA src1, OperandA src2, OperandA dst0, OperandA dst1, OperandA dst2, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 sourceLayout = new ArrayLayout2(src0.GetRegionOrigin(), src0.GetStride());
 		ArrayLayout2 destinationLayout = new ArrayLayout2(dst0.GetRegionOrigin(), dst0.GetStride());
 		BufferHandle[] sources = new BufferHandle[3] {
@@ -1216,7 +1215,7 @@ internal sealed class MatrixView : MatrixBase {
 		};
 		NativeException3.ThrowOnError(Kernels.cw.cix(sources, src0.GetExtent(), src0.GetOffset(), sourceLayout, destinations, dst0.GetOffset(), destinationLayout, coefficients, options), null);
 	}
-	public static void mtd(OperandA src0, OperandA src1, OperandA src2, OperandA dst0, OperandA dst1, OperandA dst2, double[,] coefficients, ExecutionOptions options) {
+	public static void WarpPerspectiveBackPlanes(OperandA src0, OperandA src1, OperandA src2, OperandA dst0, OperandA dst1, OperandA dst2, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 sourceLayout = new ArrayLayout2(src0.GetRegionOrigin(), src0.GetStride());
 		ArrayLayout2 destinationLayout = new ArrayLayout2(dst0.GetRegionOrigin(), dst0.GetStride());
 		BufferHandle[] sources = new BufferHandle[3] {
@@ -1231,7 +1230,7 @@ internal sealed class MatrixView : MatrixBase {
 		};
 		NativeException3.ThrowOnError(Kernels.cw.ciz(sources, src0.GetExtent(), src0.GetOffset(), sourceLayout, destinations, dst0.GetOffset(), destinationLayout, coefficients, options), null);
 	}
-	public static void mtb(OperandA src0, OperandA src1, OperandA src2, double[,] sourceQuad, OperandA dst0, OperandA dst1, OperandA dst2, double[,] destinationQuad, ExecutionOptions options) {
+	public static void WarpPerspectiveQuadPlanes(OperandA src0, OperandA src1, OperandA src2, double[,] sourceQuad, OperandA dst0, OperandA dst1, OperandA dst2, double[,] destinationQuad, ExecutionOptions options) {
 		ArrayLayout2 sourceLayout = new ArrayLayout2(src0.GetRegionOrigin(), src0.GetStride());
 		ArrayLayout2 destinationLayout = new ArrayLayout2(dst0.GetRegionOrigin(), dst0.GetStride());
 		BufferHandle[] sources = new BufferHandle[3] {
@@ -1247,22 +1246,21 @@ internal sealed class MatrixView : MatrixBase {
 		NativeException3.ThrowOnError(Kernels.cw.cix(sources, src0.GetExtent(), src0.GetOffset(), sourceLayout, sourceQuad, destinations, dst0.GetOffset(), destinationLayout, destinationQuad, options), null);
 	}
 	/// <summary>
-	/// Scratch size query. The name suggests a count, but the result is a buffer length in bytes
-	/// taken from the native routine.
+	/// Scratch size query: a buffer length in bytes taken from the native routine.
 	/// </summary>
-	public int CountDouble() {
+	public int GetSumScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.bo.bsy(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public int mtc() {
+	public int GetSumNoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.bo.bst(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public int mtd() {
+	public int GetSumInt64ScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.bo.bsx(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -1272,27 +1270,27 @@ internal sealed class MatrixView : MatrixBase {
 	/// Statistics into a double result held in device memory. result must point to room for the
 	/// values native code writes, about one per channel.
 	/// </summary>
-	public void mta(NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)CountDouble());
+	public void Sum(NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetSumScratchSize());
 		LastStatus = Kernels.bo.bsn(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(NativeArray<double> result, NativeArray<byte> buffer) {
-		if (CountDouble() > buffer.GetLength()) {
+	public void Sum(NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetSumScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.bo.bsn(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.mtc());
+	public void SumNoAlpha(NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetSumNoAlphaScratchSize());
 		LastStatus = Kernels.bo.bsv(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(NativeArray<double> result, NativeArray<byte> buffer) {
-		if (this.mtc() > buffer.GetLength()) {
+	public void SumNoAlpha(NativeArray<double> result, NativeArray<byte> buffer) {
+		if (this.GetSumNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.bo.bsv(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
@@ -1301,14 +1299,14 @@ internal sealed class MatrixView : MatrixBase {
 	/// <summary>
 	/// Same kind of statistic with a long result.
 	/// </summary>
-	public void mta(NativeArray<long> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.mtd());
+	public void Sum(NativeArray<long> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetSumInt64ScratchSize());
 		LastStatus = Kernels.bo.bsm(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(NativeArray<long> result, NativeArray<byte> buffer) {
-		if (this.mtd() > buffer.GetLength()) {
+	public void Sum(NativeArray<long> result, NativeArray<byte> buffer) {
+		if (this.GetSumInt64ScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.bo.bsm(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
@@ -1318,7 +1316,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Three-channel lookup with value/level pairs. Each pair must have equal lengths, and this is
 	/// checked up front so native code never reads past the shorter array.
 	/// </summary>
-	public void mta(MatrixView source, NativeArray<int> values0, NativeArray<int> levels0, NativeArray<int> values1, NativeArray<int> levels1, NativeArray<int> values2, NativeArray<int> levels2) {
+	public void LookupNoAlphaTo(MatrixView source, NativeArray<int> values0, NativeArray<int> levels0, NativeArray<int> values1, NativeArray<int> levels1, NativeArray<int> values2, NativeArray<int> levels2) {
 		if (values0.GetLength() != levels0.GetLength()) {
 			throw new ArgumentException(StringTable.hif(751342488));
 		}
@@ -1348,7 +1346,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// <summary>
 	/// Four-channel form of the lookup above. It adds a fourth pair check with its own message.
 	/// </summary>
-	public void mta(MatrixView source, NativeArray<int> values0, NativeArray<int> levels0, NativeArray<int> values1, NativeArray<int> levels1, NativeArray<int> values2, NativeArray<int> levels2, NativeArray<int> values3, NativeArray<int> levels3) {
+	public void LookupTo(MatrixView source, NativeArray<int> values0, NativeArray<int> levels0, NativeArray<int> values1, NativeArray<int> levels1, NativeArray<int> values2, NativeArray<int> levels2, NativeArray<int> values3, NativeArray<int> levels3) {
 		if (values0.GetLength() != levels0.GetLength()) {
 			throw new ArgumentException(StringTable.hif(751342488));
 		}
@@ -1390,49 +1388,48 @@ internal sealed class MatrixView : MatrixBase {
 	/// <summary>
 	/// Blend-style operation of two sources, with a ComputeOptions mode.
 	/// </summary>
-	public void mta(MatrixView first, MatrixView second, ComputeOptions options) {
+	public void AlphaComposite(MatrixView first, MatrixView second, ComputeOptions options) {
 		LastStatus = Kernels.fb.dlp(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Alpha blend. Each source has its own constant alpha byte.
 	/// </summary>
-	public void mta(byte firstAlpha, MatrixView first, byte secondAlpha, MatrixView second, ComputeOptions options) {
+	public void AlphaComposite(byte firstAlpha, MatrixView first, byte secondAlpha, MatrixView second, ComputeOptions options) {
 		LastStatus = Kernels.ec.dad(BaseHandle, Offset, firstAlpha, first.GetBaseHandle(), first.GetOffset(), secondAlpha, second.GetBaseHandle(), second.GetOffset(), Stride, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(byte firstAlpha, MatrixView first, byte secondAlpha, MatrixView second, ComputeOptions options) {
+	public void AlphaCompositeNoAlpha(byte firstAlpha, MatrixView first, byte secondAlpha, MatrixView second, ComputeOptions options) {
 		LastStatus = Kernels.ec.dae(BaseHandle, Offset, firstAlpha, first.GetBaseHandle(), first.GetOffset(), secondAlpha, second.GetBaseHandle(), second.GetOffset(), Stride, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Operation with a scalar byte, from a source or in place.
 	/// </summary>
-	public void mta(byte value, MatrixView source) {
+	public void PremultiplyAlpha(byte value, MatrixView source) {
 		LastStatus = Kernels.hw.ewo(BaseHandle, Offset, value, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(byte value) {
+	public void PremultiplyAlpha(byte value) {
 		LastStatus = Kernels.hw.ewo(value, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(byte value, MatrixView source) {
+	public void PremultiplyAlphaNoAlpha(byte value, MatrixView source) {
 		LastStatus = Kernels.hw.ewp(BaseHandle, Offset, value, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(byte value) {
+	public void PremultiplyAlphaNoAlpha(byte value) {
 		LastStatus = Kernels.hw.ewp(value, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mto(MatrixView source) {
+	public void PremultiplyAlpha(MatrixView source) {
 		LastStatus = Kernels.dc.clg(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
-	/// Runs the in-place form of the dc operation on this view. Despite the name, it does not free
-	/// any memory.
+	/// Runs the in-place form of the dc operation on this view.
 	/// </summary>
-	public void Release() {
+	public void PremultiplyAlpha() {
 		LastStatus = Kernels.dc.clg(BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1440,19 +1437,19 @@ internal sealed class MatrixView : MatrixBase {
 	/// Compares two inputs pixel by pixel with the given operation, writing the result into this
 	/// view.
 	/// </summary>
-	public void mta(MatrixView source, OperandA operand, ComparisonOperation operation) {
+	public void Compare(MatrixView source, OperandA operand, ComparisonOperation operation) {
 		LastStatus = Kernels.ed.daf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), operand.GetBaseHandle(), operand.GetOffset(), Stride, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(byte[] constants, OperandA operand, ComparisonOperation operation) {
+	public void Compare(byte[] constants, OperandA operand, ComparisonOperation operation) {
 		LastStatus = Kernels.ed.dag(BaseHandle, Offset, constants, operand.GetBaseHandle(), operand.GetOffset(), Stride, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, OperandA operand, ComparisonOperation operation) {
+	public void CompareNoAlpha(MatrixView source, OperandA operand, ComparisonOperation operation) {
 		LastStatus = Kernels.ed.dag(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), operand.GetBaseHandle(), operand.GetOffset(), Stride, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(byte[] constants, OperandA operand, ComparisonOperation operation) {
+	public void CompareNoAlpha(byte[] constants, OperandA operand, ComparisonOperation operation) {
 		LastStatus = Kernels.ed.dah(BaseHandle, Offset, constants, operand.GetBaseHandle(), operand.GetOffset(), Stride, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1460,14 +1457,14 @@ internal sealed class MatrixView : MatrixBase {
 	/// Threshold compare from a source with per-channel thresholds. It calls the same native
 	/// routine as the overload below that takes thresholds first.
 	/// </summary>
-	public void mta(MatrixView source, ComparisonOperation operation, byte[] thresholds) {
+	public void ThresholdTo(MatrixView source, ComparisonOperation operation, byte[] thresholds) {
 		LastStatus = Kernels.dn.ctl(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, thresholds, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Reorders channels in place. order lists the source channel for each destination channel.
 	/// </summary>
-	public void Prepare(int[] order) {
+	public void SwapChannels(int[] order) {
 		LastStatus = Kernels.en.dgk(BaseHandle, Offset, Stride, order);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1475,15 +1472,15 @@ internal sealed class MatrixView : MatrixBase {
 	/// Channel reorder from a source of another type into this view. The three overloads pick
 	/// different native routines for different source formats.
 	/// </summary>
-	public void mta(avv source, int[] order) {
+	public void SwapChannelsTo(avv source, int[] order) {
 		LastStatus = Kernels.en.dgl(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, order);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(MatrixView source, int[] order) {
+	public void SwapChannelsTo(MatrixView source, int[] order) {
 		LastStatus = Kernels.en.dgm(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, order);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, int[] order) {
+	public void SwapChannelsNoAlphaTo(MatrixView source, int[] order) {
 		LastStatus = Kernels.en.dgn(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, order);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1491,53 +1488,53 @@ internal sealed class MatrixView : MatrixBase {
 	/// Conversions into this four-element layout from other element types. Each source type has its
 	/// own routine.
 	/// </summary>
-	public void mta(Tensor source) {
+	public void ConvertTo(Tensor source) {
 		LastStatus = Kernels.dh.coq(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(DeviceArray2 source) {
+	public void ConvertTo(DeviceArray2 source) {
 		LastStatus = Kernels.dh.cok(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(Tensor source) {
+	public void ConvertNoAlphaTo(Tensor source) {
 		LastStatus = Kernels.dh.cos(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(DeviceArray2 source) {
+	public void ConvertNoAlphaTo(DeviceArray2 source) {
 		LastStatus = Kernels.dh.com(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(anz source) {
+	public void ConvertTo(anz source) {
 		LastStatus = Kernels.dh.cpf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(DoubleBufferView source) {
+	public void ConvertTo(DoubleBufferView source) {
 		LastStatus = Kernels.dh.cpc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(anz source) {
+	public void ConvertNoAlphaTo(anz source) {
 		LastStatus = Kernels.dh.cpg(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(DoubleBufferView source) {
+	public void ConvertNoAlphaTo(DoubleBufferView source) {
 		LastStatus = Kernels.dh.cpd(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mti(MatrixView first, MatrixView second) {
+	public void AbsoluteDifference(MatrixView first, MatrixView second) {
 		LastStatus = Kernels.bg.bpr(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Two-source operation with a per-channel byte array argument.
 	/// </summary>
-	public void mta(MatrixView first, MatrixView second, byte[] values) {
+	public void CompositeColorKey(MatrixView first, MatrixView second, byte[] values) {
 		LastStatus = Kernels.fc.dmb(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, values);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Scratch size for the reduction below.
 	/// </summary>
-	public int mte() {
+	public int GetMinimumScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.cm.cee(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -1546,39 +1543,39 @@ internal sealed class MatrixView : MatrixBase {
 	/// <summary>
 	/// Reduction into a device byte result, using an internal scratch buffer.
 	/// </summary>
-	public void mta(NativeArray<byte> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mte());
+	public void Minimum(NativeArray<byte> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMinimumScratchSize());
 		LastStatus = Kernels.cm.cee(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(NativeArray<byte> result, NativeArray<byte> buffer) {
-		if (mte() > buffer.GetLength()) {
+	public void Minimum(NativeArray<byte> result, NativeArray<byte> buffer) {
+		if (GetMinimumScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.cm.cee(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mtf() {
+	public int GetMinimumNoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.cm.cei(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtb(NativeArray<byte> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mtf());
+	public void MinimumNoAlpha(NativeArray<byte> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMinimumNoAlphaScratchSize());
 		LastStatus = Kernels.cm.cei(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(NativeArray<byte> result, NativeArray<byte> buffer) {
-		if (mtf() > buffer.GetLength()) {
+	public void MinimumNoAlpha(NativeArray<byte> result, NativeArray<byte> buffer) {
+		if (GetMinimumNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.cm.cei(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mtg() {
+	public int GetMinimumIndexScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.hh.enq(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -1587,230 +1584,230 @@ internal sealed class MatrixView : MatrixBase {
 	/// <summary>
 	/// Reduction that also writes the x and y index where the value was found.
 	/// </summary>
-	public void mta(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mtg());
+	public void MinimumIndex(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMinimumIndexScratchSize());
 		LastStatus = Kernels.hh.enq(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY, NativeArray<byte> buffer) {
-		if (mtg() > buffer.GetLength()) {
+	public void MinimumIndex(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY, NativeArray<byte> buffer) {
+		if (GetMinimumIndexScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.hh.enq(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mth() {
+	public int GetMinimumIndexNoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.hh.enu(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtb(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mth());
+	public void MinimumIndexNoAlpha(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMinimumIndexNoAlphaScratchSize());
 		LastStatus = Kernels.hh.enu(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY, NativeArray<byte> buffer) {
-		if (mth() > buffer.GetLength()) {
+	public void MinimumIndexNoAlpha(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY, NativeArray<byte> buffer) {
+		if (GetMinimumIndexNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.hh.enu(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mti() {
+	public int GetMaximumScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.eq.dhr(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtc(NativeArray<byte> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mti());
+	public void Maximum(NativeArray<byte> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMaximumScratchSize());
 		LastStatus = Kernels.eq.dhr(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(NativeArray<byte> result, NativeArray<byte> buffer) {
-		if (mti() > buffer.GetLength()) {
+	public void Maximum(NativeArray<byte> result, NativeArray<byte> buffer) {
+		if (GetMaximumScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.eq.dhr(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mtj() {
+	public int GetMaximumNoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.eq.dhv(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtd(NativeArray<byte> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mtj());
+	public void MaximumNoAlpha(NativeArray<byte> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMaximumNoAlphaScratchSize());
 		LastStatus = Kernels.eq.dhv(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(NativeArray<byte> result, NativeArray<byte> buffer) {
-		if (mtj() > buffer.GetLength()) {
+	public void MaximumNoAlpha(NativeArray<byte> result, NativeArray<byte> buffer) {
+		if (GetMaximumNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.eq.dhv(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mtk() {
+	public int GetMaximumIndexScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.dr.cuu(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtc(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mtk());
+	public void MaximumIndex(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMaximumIndexScratchSize());
 		LastStatus = Kernels.dr.cuu(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY, NativeArray<byte> buffer) {
-		if (mtk() > buffer.GetLength()) {
+	public void MaximumIndex(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY, NativeArray<byte> buffer) {
+		if (GetMaximumIndexScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.dr.cuu(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mtl() {
+	public int GetMaximumIndexNoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.dr.cuy(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtd(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mtl());
+	public void MaximumIndexNoAlpha(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMaximumIndexNoAlphaScratchSize());
 		LastStatus = Kernels.dr.cuy(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY, NativeArray<byte> buffer) {
-		if (mtl() > buffer.GetLength()) {
+	public void MaximumIndexNoAlpha(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY, NativeArray<byte> buffer) {
+		if (GetMaximumIndexNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.dr.cuy(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mtm() {
+	public int GetMeanScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.go.ecg(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtc(NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mtm());
+	public void Mean(NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMeanScratchSize());
 		LastStatus = Kernels.go.ecg(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(NativeArray<double> result, NativeArray<byte> buffer) {
-		if (mtm() > buffer.GetLength()) {
+	public void Mean(NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetMeanScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.go.ecg(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mtn() {
+	public int GetMeanNoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.go.ecc(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtd(NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mtn());
+	public void MeanNoAlpha(NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMeanNoAlphaScratchSize());
 		LastStatus = Kernels.go.ecc(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(NativeArray<double> result, NativeArray<byte> buffer) {
-		if (mtn() > buffer.GetLength()) {
+	public void MeanNoAlpha(NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetMeanNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.go.ecc(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtp(MatrixView source) {
+	public void GammaForward(MatrixView source) {
 		LastStatus = Kernels.hf.enc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
-	/// In-place form of the hf operation. The name says nothing about synchronisation.
+	/// In-place form of the hf operation.
 	/// </summary>
-	public void Finish() {
+	public void GammaForward() {
 		LastStatus = Kernels.hf.enc(BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtq(MatrixView source) {
+	public void GammaInverse(MatrixView source) {
 		LastStatus = Kernels.hf.ene(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void Finish2() {
+	public void GammaInverse() {
 		LastStatus = Kernels.hf.ene(BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Alpha blend that also takes a per-channel byte array.
 	/// </summary>
-	public void mta(byte firstAlpha, MatrixView first, byte secondAlpha, MatrixView second, byte[] values, ComputeOptions options) {
+	public void AlphaCompositeColorKey(byte firstAlpha, MatrixView first, byte secondAlpha, MatrixView second, byte[] values, ComputeOptions options) {
 		LastStatus = Kernels.fc.dma(BaseHandle, Offset, firstAlpha, first.GetBaseHandle(), first.GetOffset(), secondAlpha, second.GetBaseHandle(), second.GetOffset(), Stride, values, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mto() {
+	public int GetInfinityNormScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.cv.cik(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mte(NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mto());
+	public void InfinityNorm(NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetInfinityNormScratchSize());
 		LastStatus = Kernels.cv.cig(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(NativeArray<double> result, NativeArray<byte> buffer) {
-		if (mto() > buffer.GetLength()) {
+	public void InfinityNorm(NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetInfinityNormScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.cv.cig(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mtp() {
+	public int GetL1NormScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.hp.eua(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtf(NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mtp());
+	public void L1Norm(NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetL1NormScratchSize());
 		LastStatus = Kernels.hp.etw(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(NativeArray<double> result, NativeArray<byte> buffer) {
-		if (mtp() > buffer.GetLength()) {
+	public void L1Norm(NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetL1NormScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.hp.etw(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mtq() {
+	public int GetL2NormScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.gr.edz(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtg(NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mtq());
+	public void L2Norm(NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetL2NormScratchSize());
 		LastStatus = Kernels.gr.edv(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtg(NativeArray<double> result, NativeArray<byte> buffer) {
-		if (mtq() > buffer.GetLength()) {
+	public void L2Norm(NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetL2NormScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.gr.edv(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
@@ -1820,11 +1817,11 @@ internal sealed class MatrixView : MatrixBase {
 	/// Threshold with an explicit comparison operation. It matches the earlier overload with
 	/// reordered parameters, and both end in the same native call.
 	/// </summary>
-	public void mta(MatrixView source, byte[] thresholds, ComparisonOperation operation) {
+	public void ThresholdTo(MatrixView source, byte[] thresholds, ComparisonOperation operation) {
 		LastStatus = Kernels.dn.ctl(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, thresholds, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(byte[] thresholds, ComparisonOperation operation) {
+	public void Threshold(byte[] thresholds, ComparisonOperation operation) {
 		LastStatus = Kernels.dn.ctm(BaseHandle, Offset, Stride, thresholds, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1847,11 +1844,11 @@ internal sealed class MatrixView : MatrixBase {
 	/// <summary>
 	/// Threshold that writes values[i] where the comparison holds.
 	/// </summary>
-	public void mta(MatrixView source, byte[] thresholds, byte[] values, ComparisonOperation operation) {
+	public void ThresholdTo(MatrixView source, byte[] thresholds, byte[] values, ComparisonOperation operation) {
 		LastStatus = Kernels.dn.ctm(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, thresholds, values, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(byte[] thresholds, byte[] values, ComparisonOperation operation) {
+	public void Threshold(byte[] thresholds, byte[] values, ComparisonOperation operation) {
 		LastStatus = Kernels.dn.ctm(BaseHandle, Offset, Stride, thresholds, values, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1875,11 +1872,11 @@ internal sealed class MatrixView : MatrixBase {
 	/// Two-sided threshold. Pixels below the lower thresholds take the lower values, and pixels
 	/// above the upper thresholds take the upper values.
 	/// </summary>
-	public void mta(MatrixView source, byte[] lowerThresholds, byte[] lowerValues, byte[] upperThresholds, byte[] upperValues) {
+	public void ThresholdLessGreaterTo(MatrixView source, byte[] lowerThresholds, byte[] lowerValues, byte[] upperThresholds, byte[] upperValues) {
 		LastStatus = Kernels.dn.ctm(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, lowerThresholds, lowerValues, upperThresholds, upperValues);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(byte[] lowerThresholds, byte[] lowerValues, byte[] upperThresholds, byte[] upperValues) {
+	public void ThresholdLessGreater(byte[] lowerThresholds, byte[] lowerValues, byte[] upperThresholds, byte[] upperValues) {
 		LastStatus = Kernels.dn.ctm(BaseHandle, Offset, Stride, lowerThresholds, lowerValues, upperThresholds, upperValues);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -2157,7 +2154,7 @@ internal sealed class MatrixView : MatrixBase {
 		};
 		NativeException3.ThrowOnError(Kernels.gv.efa(BaseHandle, Offset, handles, steps, Stride), null);
 	}
-	public int mtr() {
+	public int GetDotProductScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.ea.czj(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -2167,34 +2164,34 @@ internal sealed class MatrixView : MatrixBase {
 	/// Statistic that compares this view with a source. The caller's scratch buffer is checked
 	/// against the required size first.
 	/// </summary>
-	public void mta(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (mtr() > buffer.GetLength()) {
+	public void DotProduct(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetDotProductScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.ea.czj(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mtr());
+	public void DotProduct(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetDotProductScratchSize());
 		LastStatus = Kernels.ea.czj(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mts() {
+	public int GetDotProductNoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.ea.czq(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtb(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (mts() > buffer.GetLength()) {
+	public void DotProductNoAlpha(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetDotProductNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.ea.czq(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mts());
+	public void DotProductNoAlpha(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetDotProductNoAlphaScratchSize());
 		LastStatus = Kernels.ea.czq(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -2204,7 +2201,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// least as long as levels[i]; unlike the overload with explicit arguments, this is not checked
 	/// here.
 	/// </summary>
-	public void mta(MatrixView source, NativeArray<int>[] values, NativeArray<int>[] levels) {
+	public void LookupLinearTo(MatrixView source, NativeArray<int>[] values, NativeArray<int>[] levels) {
 		BufferHandle[] valueHandles = new BufferHandle[4] {
 			values[0].GetDevicePointer(),
 			values[1].GetDevicePointer(),
@@ -2226,7 +2223,7 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.ff.dnf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, NativeArray<int>[] values, NativeArray<int>[] levels) {
+	public void LookupCubicTo(MatrixView source, NativeArray<int>[] values, NativeArray<int>[] levels) {
 		BufferHandle[] valueHandles = new BufferHandle[4] {
 			values[0].GetDevicePointer(),
 			values[1].GetDevicePointer(),
@@ -2252,7 +2249,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Table lookup with four tables of bitSize-bit entries. Each table must hold as many entries
 	/// as its channel's range needs.
 	/// </summary>
-	public void mta(MatrixView source, NativeArray<byte>[] tables, int bitSize) {
+	public void ApplyPaletteTo(MatrixView source, NativeArray<byte>[] tables, int bitSize) {
 		BufferHandle[] tableHandles = new BufferHandle[4] {
 			tables[0].GetDevicePointer(),
 			tables[1].GetDevicePointer(),
@@ -2262,7 +2259,7 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.dg.cob(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, tableHandles, bitSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(NativeArray<int>[] values, NativeArray<int>[] levels) {
+	public void LookupLinear(NativeArray<int>[] values, NativeArray<int>[] levels) {
 		BufferHandle[] valueHandles = new BufferHandle[4] {
 			values[0].GetDevicePointer(),
 			values[1].GetDevicePointer(),
@@ -2284,7 +2281,7 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.ff.dnf(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(NativeArray<int>[] values, NativeArray<int>[] levels) {
+	public void LookupCubic(NativeArray<int>[] values, NativeArray<int>[] levels) {
 		BufferHandle[] valueHandles = new BufferHandle[4] {
 			values[0].GetDevicePointer(),
 			values[1].GetDevicePointer(),
@@ -2306,7 +2303,7 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.bh.bpt(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(NativeArray<int>[] values, NativeArray<int>[] levels) {
+	public void Lookup(NativeArray<int>[] values, NativeArray<int>[] levels) {
 		BufferHandle[] valueHandles = new BufferHandle[4] {
 			values[0].GetDevicePointer(),
 			values[1].GetDevicePointer(),
@@ -2328,7 +2325,7 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.eg.dbr(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mud(MatrixView source) {
+	public void TransposeTo(MatrixView source) {
 		LastStatus = Kernels.co.cep(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -2336,35 +2333,35 @@ internal sealed class MatrixView : MatrixBase {
 	/// Copies the source into this view with a left and top border offset. This view must be large
 	/// enough to hold the source plus the border.
 	/// </summary>
-	public void mtb(MatrixView source, int left, int top) {
+	public void CopyWithReplicatedBorderTo(MatrixView source, int left, int top) {
 		LastStatus = Kernels.cf.bzd(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), left, top);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView source, int left, int top) {
+	public void CopyWithWrappedBorderTo(MatrixView source, int left, int top) {
 		LastStatus = Kernels.ee.dax(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), left, top);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(MatrixView source, float first, float second) {
+	public void CopySubpixelTo(MatrixView source, float first, float second) {
 		LastStatus = Kernels.fd.dme(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, first, second);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mue(MatrixView source) {
+	public void MaxEvery(MatrixView source) {
 		LastStatus = Kernels.gj.dzr(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void muf(MatrixView source) {
+	public void MinEvery(MatrixView source) {
 		LastStatus = Kernels.gj.dzb(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(Mask mask) {
+	public void Mirror(Mask mask) {
 		LastStatus = Kernels.gh.dxt(BaseHandle, Offset, Stride, mask);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mug(MatrixView source) {
+	public void Dilate3x3To(MatrixView source) {
 		LastStatus = Kernels.ek.dcs(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void muh(MatrixView source) {
+	public void Erode3x3To(MatrixView source) {
 		LastStatus = Kernels.ek.ddf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -2380,179 +2377,179 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.ho.ete(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(MatrixView source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor) {
+	public void FilterTo(MatrixView source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor) {
 		LastStatus = Kernels.gz.ekg(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(Tensor source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor) {
+	public void FilterTo(Tensor source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor) {
 		LastStatus = Kernels.gz.elb(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mui(MatrixView source) {
+	public void PrewittHorizontalFilterTo(MatrixView source) {
 		LastStatus = Kernels.ck.caf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void muj(MatrixView source) {
+	public void PrewittVerticalFilterTo(MatrixView source) {
 		LastStatus = Kernels.ck.car(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void muk(MatrixView source) {
+	public void RobertsDownFilterTo(MatrixView source) {
 		LastStatus = Kernels.ck.cbj(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mul(MatrixView source) {
+	public void RobertsUpFilterTo(MatrixView source) {
 		LastStatus = Kernels.ck.cbv(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mum(MatrixView source) {
+	public void SobelHorizontalFilterTo(MatrixView source) {
 		LastStatus = Kernels.ck.cch(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mun(MatrixView source) {
+	public void SobelVerticalFilterTo(MatrixView source) {
 		LastStatus = Kernels.ck.cct(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// The MaskSize argument picks the mask size for the fixed filter.
 	/// </summary>
-	public void mta(MatrixView source, MaskSize maskSize) {
+	public void LaplaceFilterTo(MatrixView source, MaskSize maskSize) {
 		LastStatus = Kernels.ck.cau(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, MaskSize maskSize) {
+	public void GaussianFilterTo(MatrixView source, MaskSize maskSize) {
 		LastStatus = Kernels.ck.cbi(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView source, MaskSize maskSize) {
+	public void HighPassFilterTo(MatrixView source, MaskSize maskSize) {
 		LastStatus = Kernels.ck.cby(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView source, MaskSize maskSize) {
+	public void LowPassFilterTo(MatrixView source, MaskSize maskSize) {
 		LastStatus = Kernels.ck.cco(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void muo(MatrixView source) {
+	public void SharpenTo(MatrixView source) {
 		LastStatus = Kernels.ck.cdf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Scratch size for the source-versus-this statistic below.
 	/// </summary>
-	public int mtt() {
+	public int GetNormDifferenceInfinityScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.dv.cvw(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtc(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (mtt() > buffer.GetLength()) {
+	public void NormDifferenceInfinity(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetNormDifferenceInfinityScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.dv.cvw(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mtt());
+	public void NormDifferenceInfinity(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormDifferenceInfinityScratchSize());
 		LastStatus = Kernels.dv.cvw(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mtu() {
+	public int GetNormDifferenceL1ScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.dv.cwu(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtd(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (mtu() > buffer.GetLength()) {
+	public void NormDifferenceL1(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetNormDifferenceL1ScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.dv.cwm(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mtu());
+	public void NormDifferenceL1(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormDifferenceL1ScratchSize());
 		LastStatus = Kernels.dv.cwm(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mtv() {
+	public int GetNormDifferenceL2ScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.dv.cxs(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mte(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (mtv() > buffer.GetLength()) {
+	public void NormDifferenceL2(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetNormDifferenceL2ScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.dv.cxc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mtv());
+	public void NormDifferenceL2(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormDifferenceL2ScratchSize());
 		LastStatus = Kernels.dv.cxc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mtw() {
+	public int GetNormRelativeInfinityScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.fu.dsi(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtf(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (mtw() > buffer.GetLength()) {
+	public void NormRelativeInfinity(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetNormRelativeInfinityScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.fu.dsi(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mtw());
+	public void NormRelativeInfinity(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormRelativeInfinityScratchSize());
 		LastStatus = Kernels.fu.dsi(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mtx() {
+	public int GetNormRelativeL1ScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.fu.dtg(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtg(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (mtx() > buffer.GetLength()) {
+	public void NormRelativeL1(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetNormRelativeL1ScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.fu.dsy(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtg(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mtx());
+	public void NormRelativeL1(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormRelativeL1ScratchSize());
 		LastStatus = Kernels.fu.dsy(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mty() {
+	public int GetNormRelativeL2ScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.fu.due(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mth(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (mty() > buffer.GetLength()) {
+	public void NormRelativeL2(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetNormRelativeL2ScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.fu.dto(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mth(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mty());
+	public void NormRelativeL2(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormRelativeL2ScratchSize());
 		LastStatus = Kernels.fu.dto(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mtz() {
+	public int GetCrossCorrelationFullNormLevelScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.gx.efz(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -2562,58 +2559,58 @@ internal sealed class MatrixView : MatrixBase {
 	/// Image-matching operation whose results go into a separate anz result. It uses this view's
 	/// size, the source's row step, and the scratch buffer.
 	/// </summary>
-	public void mta(MatrixView source, anz result, NativeArray<byte> buffer) {
-		if (mtz() > buffer.GetLength()) {
+	public void CrossCorrelationFullNormLevel(MatrixView source, anz result, NativeArray<byte> buffer) {
+		if (GetCrossCorrelationFullNormLevelScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.gx.efv(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(MatrixView source, anz result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mtz());
+	public void CrossCorrelationFullNormLevel(MatrixView source, anz result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationFullNormLevelScratchSize());
 		LastStatus = Kernels.gx.efv(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mua() {
+	public int GetCrossCorrelationSameNormLevelScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.gx.egt(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtb(MatrixView source, anz result, NativeArray<byte> buffer) {
-		if (mua() > buffer.GetLength()) {
+	public void CrossCorrelationSameNormLevel(MatrixView source, anz result, NativeArray<byte> buffer) {
+		if (GetCrossCorrelationSameNormLevelScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.gx.egl(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, anz result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mua());
+	public void CrossCorrelationSameNormLevel(MatrixView source, anz result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationSameNormLevelScratchSize());
 		LastStatus = Kernels.gx.egl(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mub() {
+	public int GetCrossCorrelationValidNormLevelScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.gx.ehn(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtc(MatrixView source, anz result, NativeArray<byte> buffer) {
-		if (mub() > buffer.GetLength()) {
+	public void CrossCorrelationValidNormLevel(MatrixView source, anz result, NativeArray<byte> buffer) {
+		if (GetCrossCorrelationValidNormLevelScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.gx.ehb(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView source, anz result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mub());
+	public void CrossCorrelationValidNormLevel(MatrixView source, anz result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationValidNormLevelScratchSize());
 		LastStatus = Kernels.gx.ehb(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int muc() {
+	public int GetCrossCorrelationFullNormLevelScaledScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.gx.efr(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -2622,53 +2619,53 @@ internal sealed class MatrixView : MatrixBase {
 	/// <summary>
 	/// Scaled-integer form writing into a MatrixView result. scale is passed as is to native code.
 	/// </summary>
-	public void mta(MatrixView source, MatrixView result, int scale, NativeArray<byte> buffer) {
-		if (muc() > buffer.GetLength()) {
+	public void CrossCorrelationFullNormLevel(MatrixView source, MatrixView result, int scale, NativeArray<byte> buffer) {
+		if (GetCrossCorrelationFullNormLevelScaledScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.gx.efr(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mti(MatrixView source, MatrixView result, int scale) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)muc());
+	public void CrossCorrelationFullNormLevel(MatrixView source, MatrixView result, int scale) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationFullNormLevelScaledScratchSize());
 		LastStatus = Kernels.gx.efr(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mud() {
+	public int GetCrossCorrelationSameNormLevelScaledScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.gx.egl(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtb(MatrixView source, MatrixView result, int scale, NativeArray<byte> buffer) {
-		if (mud() > buffer.GetLength()) {
+	public void CrossCorrelationSameNormLevel(MatrixView source, MatrixView result, int scale, NativeArray<byte> buffer) {
+		if (GetCrossCorrelationSameNormLevelScaledScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.gx.efv(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtj(MatrixView source, MatrixView result, int scale) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mud());
+	public void CrossCorrelationSameNormLevel(MatrixView source, MatrixView result, int scale) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationSameNormLevelScaledScratchSize());
 		LastStatus = Kernels.gx.efv(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mue() {
+	public int GetCrossCorrelationValidNormLevelScaledScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.gx.ehf(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtc(MatrixView source, MatrixView result, int scale, NativeArray<byte> buffer) {
-		if (mue() > buffer.GetLength()) {
+	public void CrossCorrelationValidNormLevel(MatrixView source, MatrixView result, int scale, NativeArray<byte> buffer) {
+		if (GetCrossCorrelationValidNormLevelScaledScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.gx.efz(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtk(MatrixView source, MatrixView result, int scale) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mue());
+	public void CrossCorrelationValidNormLevel(MatrixView source, MatrixView result, int scale) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationValidNormLevelScaledScratchSize());
 		LastStatus = Kernels.gx.efz(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -2728,7 +2725,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Resize with separate x and y scale factors and shifts. Stride is passed as the destination
 	/// size.
 	/// </summary>
-	public void mta(MatrixView source, double scaleX, double scaleY, double shiftX, double shiftY, ExecutionOptions options) {
+	public void ResizeTo(MatrixView source, double scaleX, double scaleY, double shiftX, double shiftY, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
 		LastStatus = Kernels.fo.dqp(NativeHandle4, Stride, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, scaleX, scaleY, shiftX, shiftY, options);
@@ -2737,62 +2734,62 @@ internal sealed class MatrixView : MatrixBase {
 	/// <summary>
 	/// Remap. mapX and mapY give the source coordinates for each destination pixel.
 	/// </summary>
-	public void mta(MatrixView source, OperandHandle mapX, OperandHandle mapY, ExecutionOptions options) {
+	public void RemapTo(MatrixView source, OperandHandle mapX, OperandHandle mapY, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		LastStatus = Kernels.gk.eab(NativeHandle4, Stride, Offset, destinationLayout, mapX.GetBaseHandle(), mapX.GetOffset(), mapY.GetBaseHandle(), mapY.GetOffset(), source.GetBaseHandle(), source.GetOffset(), source.GetStride(), options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(Tensor source) {
+	public void ScaleTo(Tensor source) {
 		LastStatus = Kernels.dq.cug(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(DeviceArray2 source) {
+	public void ScaleTo(DeviceArray2 source) {
 		LastStatus = Kernels.dq.cuc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Conversion from anz that clamps to the range minimum to maximum.
 	/// </summary>
-	public void mta(anz source, float minimum, float maximum) {
+	public void ScaleTo(anz source, float minimum, float maximum) {
 		LastStatus = Kernels.dq.cuc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, minimum, maximum);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(DoubleBufferView source) {
+	public void ScaleTo(DoubleBufferView source) {
 		LastStatus = Kernels.dq.cuk(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(OperandA source) {
+	public void ToGray(OperandA source) {
 		LastStatus = Kernels.fq.drk(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Weighted conversion from a four-element operand using the weights array.
 	/// </summary>
-	public void mta(OperandA source, float[] weights) {
+	public void ToGray(OperandA source, float[] weights) {
 		LastStatus = Kernels.ge.dws(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, weights);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(OperandA source, float[] weights) {
+	public void ToGrayNoAlpha(OperandA source, float[] weights) {
 		LastStatus = Kernels.ge.dwt(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, weights);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(float[,] coefficients) {
+	public void ColorTwistNoAlpha(float[,] coefficients) {
 		LastStatus = Kernels.gb.dvz(NativeHandle4, Offset, Stride, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor) {
+	public void DilateNoAlphaTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor) {
 		LastStatus = Kernels.ek.dcv(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor) {
+	public void ErodeNoAlphaTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor) {
 		LastStatus = Kernels.ek.ddf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mup(MatrixView source) {
+	public void Dilate3x3NoAlphaTo(MatrixView source) {
 		LastStatus = Kernels.ek.dct(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void muq(MatrixView source) {
+	public void Erode3x3NoAlphaTo(MatrixView source) {
 		LastStatus = Kernels.ek.ddg(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -2800,43 +2797,43 @@ internal sealed class MatrixView : MatrixBase {
 	/// Morphology with border handling, using the full buffer through NativeHandle4, Extent and
 	/// Pitch.
 	/// </summary>
-	public void mta(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
+	public void DilateTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
 		LastStatus = Kernels.ha.elj(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
+	public void ErodeTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
 		LastStatus = Kernels.gw.efd(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(MatrixView source, Flags2 flags) {
+	public void Dilate3x3To(MatrixView source, Flags2 flags) {
 		LastStatus = Kernels.hy.eww(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, Flags2 flags) {
+	public void Erode3x3To(MatrixView source, Flags2 flags) {
 		LastStatus = Kernels.hu.evm(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
+	public void DilateNoAlphaTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
 		LastStatus = Kernels.ha.elk(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
+	public void ErodeNoAlphaTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
 		LastStatus = Kernels.gw.efe(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView source, Flags2 flags) {
+	public void Dilate3x3NoAlphaTo(MatrixView source, Flags2 flags) {
 		LastStatus = Kernels.hy.ewx(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView source, Flags2 flags) {
+	public void Erode3x3NoAlphaTo(MatrixView source, Flags2 flags) {
 		LastStatus = Kernels.hu.evn(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
-	/// Integer 2-D filter without border flags. divisor scales the result in the same way as mta
+	/// Integer 2-D filter without border flags. divisor scales the result in the same way as FilterTo
 	/// above.
 	/// </summary>
-	public void mtb(MatrixView source, NativeArray<int> kernel, Dimensions2 size, Alignment anchor, int divisor) {
+	public void FilterNoAlphaTo(MatrixView source, NativeArray<int> kernel, Dimensions2 size, Alignment anchor, int divisor) {
 		LastStatus = Kernels.gz.eka(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, divisor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -2852,15 +2849,15 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.ho.esv(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), length, anchor, divisor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView source, Dimensions2 size, Alignment anchor) {
+	public void BoxFilterNoAlphaTo(MatrixView source, Dimensions2 size, Alignment anchor) {
 		LastStatus = Kernels.gq.ecz(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(MatrixView source, Dimensions2 size, Alignment anchor) {
+	public void MaxFilterNoAlphaTo(MatrixView source, Dimensions2 size, Alignment anchor) {
 		LastStatus = Kernels.hi.eor(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(MatrixView source, Dimensions2 size, Alignment anchor) {
+	public void MinFilterNoAlphaTo(MatrixView source, Dimensions2 size, Alignment anchor) {
 		LastStatus = Kernels.hi.eod(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -2872,124 +2869,124 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.ho.etf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor) {
+	public void FilterNoAlphaTo(MatrixView source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor) {
 		LastStatus = Kernels.gz.ekh(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(Tensor source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor) {
+	public void FilterNoAlphaTo(Tensor source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor) {
 		LastStatus = Kernels.gz.elc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mur(MatrixView source) {
+	public void PrewittHorizontalFilterNoAlphaTo(MatrixView source) {
 		LastStatus = Kernels.ck.cag(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mus(MatrixView source) {
+	public void PrewittVerticalFilterNoAlphaTo(MatrixView source) {
 		LastStatus = Kernels.ck.cas(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mut(MatrixView source) {
+	public void RobertsDownFilterNoAlphaTo(MatrixView source) {
 		LastStatus = Kernels.ck.cbk(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void muu(MatrixView source) {
+	public void RobertsUpFilterNoAlphaTo(MatrixView source) {
 		LastStatus = Kernels.ck.cbw(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void muv(MatrixView source) {
+	public void SobelHorizontalFilterNoAlphaTo(MatrixView source) {
 		LastStatus = Kernels.ck.cci(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void muw(MatrixView source) {
+	public void SobelVerticalFilterNoAlphaTo(MatrixView source) {
 		LastStatus = Kernels.ck.ccu(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(MatrixView source, MaskSize maskSize) {
+	public void LaplaceFilterNoAlphaTo(MatrixView source, MaskSize maskSize) {
 		LastStatus = Kernels.ck.cav(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(MatrixView source, MaskSize maskSize) {
+	public void GaussianFilterNoAlphaTo(MatrixView source, MaskSize maskSize) {
 		LastStatus = Kernels.ck.cbj(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtg(MatrixView source, MaskSize maskSize) {
+	public void HighPassFilterNoAlphaTo(MatrixView source, MaskSize maskSize) {
 		LastStatus = Kernels.ck.cbz(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mth(MatrixView source, MaskSize maskSize) {
+	public void LowPassFilterNoAlphaTo(MatrixView source, MaskSize maskSize) {
 		LastStatus = Kernels.ck.ccp(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mux(MatrixView source) {
+	public void SharpenNoAlphaTo(MatrixView source) {
 		LastStatus = Kernels.ck.cdg(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int muf() {
+	public int GetCorrelationScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.hq.eus(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mta(MatrixView source, NativeArray<float> result, NativeArray<byte> buffer) {
-		if (muf() > buffer.GetLength()) {
+	public void Correlation(MatrixView source, NativeArray<float> result, NativeArray<byte> buffer) {
+		if (GetCorrelationScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.hq.eus(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(MatrixView source, NativeArray<float> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)muf());
+	public void Correlation(MatrixView source, NativeArray<float> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCorrelationScratchSize());
 		LastStatus = Kernels.hq.eus(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mug() {
+	public int GetCountInRangeScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.de.cna(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mta(NativeArray<int> result, byte[] lower, byte[] upper, NativeArray<byte> buffer) {
-		if (mug() > buffer.GetLength()) {
+	public void CountInRange(NativeArray<int> result, byte[] lower, byte[] upper, NativeArray<byte> buffer) {
+		if (GetCountInRangeScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.de.cmx(BaseHandle, Offset, Stride, result.GetDevicePointer(), lower, upper, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(NativeArray<int> result, byte[] lower, byte[] upper) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mug());
+	public void CountInRange(NativeArray<int> result, byte[] lower, byte[] upper) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCountInRangeScratchSize());
 		LastStatus = Kernels.de.cmx(BaseHandle, Offset, Stride, result.GetDevicePointer(), lower, upper, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, double scaleX, double scaleY, double shiftX, double shiftY, ExecutionOptions options) {
+	public void ResizeNoAlphaTo(MatrixView source, double scaleX, double scaleY, double shiftX, double shiftY, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
 		LastStatus = Kernels.fo.dqq(NativeHandle4, Stride, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, scaleX, scaleY, shiftX, shiftY, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, OperandHandle mapX, OperandHandle mapY, ExecutionOptions options) {
+	public void RemapNoAlphaTo(MatrixView source, OperandHandle mapX, OperandHandle mapY, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		LastStatus = Kernels.gk.eac(NativeHandle4, Stride, Offset, destinationLayout, mapX.GetBaseHandle(), mapX.GetOffset(), mapY.GetBaseHandle(), mapY.GetOffset(), source.GetBaseHandle(), source.GetOffset(), source.GetStride(), options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(Tensor source) {
+	public void ScaleNoAlphaTo(Tensor source) {
 		LastStatus = Kernels.dq.cuh(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(DeviceArray2 source) {
+	public void ScaleNoAlphaTo(DeviceArray2 source) {
 		LastStatus = Kernels.dq.cud(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(anz source, float minimum, float maximum) {
+	public void ScaleNoAlphaTo(anz source, float minimum, float maximum) {
 		LastStatus = Kernels.dq.cud(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, minimum, maximum);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(DoubleBufferView source) {
+	public void ScaleNoAlphaTo(DoubleBufferView source) {
 		LastStatus = Kernels.dq.cul(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView source, NativeArray<int>[] values, NativeArray<int>[] levels) {
+	public void LookupLinearNoAlphaTo(MatrixView source, NativeArray<int>[] values, NativeArray<int>[] levels) {
 		BufferHandle[] valueHandles = new BufferHandle[3] {
 			values[0].GetDevicePointer(),
 			values[1].GetDevicePointer(),
@@ -3008,7 +3005,7 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.ff.dng(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView source, NativeArray<int>[] values, NativeArray<int>[] levels) {
+	public void LookupCubicNoAlphaTo(MatrixView source, NativeArray<int>[] values, NativeArray<int>[] levels) {
 		BufferHandle[] valueHandles = new BufferHandle[3] {
 			values[0].GetDevicePointer(),
 			values[1].GetDevicePointer(),
@@ -3027,7 +3024,7 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.bh.bpu(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, NativeArray<byte>[] tables, int bitSize) {
+	public void ApplyPaletteNoAlphaTo(MatrixView source, NativeArray<byte>[] tables, int bitSize) {
 		BufferHandle[] tableHandles = new BufferHandle[3] {
 			tables[0].GetDevicePointer(),
 			tables[1].GetDevicePointer(),
@@ -3036,7 +3033,7 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.dg.coc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, tableHandles, bitSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(NativeArray<int>[] values, NativeArray<int>[] levels) {
+	public void LookupLinearNoAlpha(NativeArray<int>[] values, NativeArray<int>[] levels) {
 		BufferHandle[] valueHandles = new BufferHandle[3] {
 			values[0].GetDevicePointer(),
 			values[1].GetDevicePointer(),
@@ -3055,7 +3052,7 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.ff.dng(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtg(NativeArray<int>[] values, NativeArray<int>[] levels) {
+	public void LookupCubicNoAlpha(NativeArray<int>[] values, NativeArray<int>[] levels) {
 		BufferHandle[] valueHandles = new BufferHandle[3] {
 			values[0].GetDevicePointer(),
 			values[1].GetDevicePointer(),
@@ -3074,7 +3071,7 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.bh.bpu(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mth(NativeArray<int>[] values, NativeArray<int>[] levels) {
+	public void LookupNoAlpha(NativeArray<int>[] values, NativeArray<int>[] levels) {
 		BufferHandle[] valueHandles = new BufferHandle[3] {
 			values[0].GetDevicePointer(),
 			values[1].GetDevicePointer(),
@@ -3093,31 +3090,31 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.eg.dbs(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void muy(MatrixView source) {
+	public void MaxEveryNoAlpha(MatrixView source) {
 		LastStatus = Kernels.gj.dzv(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void muz(MatrixView source) {
+	public void MinEveryNoAlpha(MatrixView source) {
 		LastStatus = Kernels.gj.dzf(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(Mask mask) {
+	public void MirrorNoAlpha(Mask mask) {
 		LastStatus = Kernels.gh.dxu(BaseHandle, Offset, Stride, mask);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView source, int left, int top) {
+	public void CopyWithReplicatedBorderNoAlphaTo(MatrixView source, int left, int top) {
 		LastStatus = Kernels.cf.bze(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), left, top);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(MatrixView source, int left, int top) {
+	public void CopyWithWrappedBorderNoAlphaTo(MatrixView source, int left, int top) {
 		LastStatus = Kernels.ee.day(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), left, top);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, float first, float second) {
+	public void CopySubpixelNoAlphaTo(MatrixView source, float first, float second) {
 		LastStatus = Kernels.fd.dmf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, first, second);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public static void mta(OperandA src0, OperandA src1, OperandA src2, OperandA src3, OperandA dst0, OperandA dst1, OperandA dst2, OperandA dst3, double scaleX, double scaleY, double shiftX, double shiftY, ExecutionOptions options) {
+	public static void ResizePlanes(OperandA src0, OperandA src1, OperandA src2, OperandA src3, OperandA dst0, OperandA dst1, OperandA dst2, OperandA dst3, double scaleX, double scaleY, double shiftX, double shiftY, ExecutionOptions options) {
 		BufferHandle[] sources = new BufferHandle[4] {
 			src0.GetNativeHandle(),
 			src1.GetNativeHandle(),
@@ -3134,7 +3131,7 @@ internal sealed class MatrixView : MatrixBase {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(dst0.GetRegionOrigin(), dst0.GetStride());
 		NativeException3.ThrowOnError(Kernels.fo.dqo(sources, src0.GetStride(), src0.GetOffset(), sourceLayout, destinations, dst0.GetOffset(), destinationLayout, scaleX, scaleY, shiftX, shiftY, options), null);
 	}
-	public static void mta(OperandA src0, OperandA src1, OperandA src2, OperandA src3, OperandA dst0, OperandA dst1, OperandA dst2, OperandA dst3, OperandHandle mapX, OperandHandle mapY, ExecutionOptions options) {
+	public static void RemapPlanes(OperandA src0, OperandA src1, OperandA src2, OperandA src3, OperandA dst0, OperandA dst1, OperandA dst2, OperandA dst3, OperandHandle mapX, OperandHandle mapY, ExecutionOptions options) {
 		BufferHandle[] sources = new BufferHandle[4] {
 			src0.GetNativeHandle(),
 			src1.GetNativeHandle(),
@@ -3150,230 +3147,230 @@ internal sealed class MatrixView : MatrixBase {
 		ArrayLayout2 sourceLayout = new ArrayLayout2(src0.GetRegionOrigin(), src0.GetStride());
 		NativeException3.ThrowOnError(Kernels.gk.eaa(sources, src0.GetStride(), src0.GetOffset(), sourceLayout, mapX.GetBaseHandle(), mapX.GetOffset(), mapY.GetBaseHandle(), mapY.GetOffset(), destinations, dst0.GetOffset(), dst0.GetStride(), options), null);
 	}
-	public int muh() {
+	public int GetNormDifferenceInfinityNoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.dv.cwa(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mti(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (muh() > buffer.GetLength()) {
+	public void NormDifferenceInfinityNoAlpha(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetNormDifferenceInfinityNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.dv.cvs(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mti(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)muh());
+	public void NormDifferenceInfinityNoAlpha(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormDifferenceInfinityNoAlphaScratchSize());
 		LastStatus = Kernels.dv.cvs(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mui() {
+	public int GetNormDifferenceL1NoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.dv.cwy(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtj(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (mui() > buffer.GetLength()) {
+	public void NormDifferenceL1NoAlpha(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetNormDifferenceL1NoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.dv.cwi(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtj(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mui());
+	public void NormDifferenceL1NoAlpha(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormDifferenceL1NoAlphaScratchSize());
 		LastStatus = Kernels.dv.cwi(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int muj() {
+	public int GetNormDifferenceL2NoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.dv.cxw(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtk(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (muj() > buffer.GetLength()) {
+	public void NormDifferenceL2NoAlpha(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetNormDifferenceL2NoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.dv.cwy(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtk(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)muj());
+	public void NormDifferenceL2NoAlpha(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormDifferenceL2NoAlphaScratchSize());
 		LastStatus = Kernels.dv.cwy(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int muk() {
+	public int GetNormRelativeInfinityNoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.fu.dsm(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtl(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (muk() > buffer.GetLength()) {
+	public void NormRelativeInfinityNoAlpha(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetNormRelativeInfinityNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.fu.dse(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtl(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)muk());
+	public void NormRelativeInfinityNoAlpha(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormRelativeInfinityNoAlphaScratchSize());
 		LastStatus = Kernels.fu.dse(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mul() {
+	public int GetNormRelativeL1NoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.fu.dtk(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtm(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (mul() > buffer.GetLength()) {
+	public void NormRelativeL1NoAlpha(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetNormRelativeL1NoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.fu.dsu(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtm(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mul());
+	public void NormRelativeL1NoAlpha(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormRelativeL1NoAlphaScratchSize());
 		LastStatus = Kernels.fu.dsu(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mum() {
+	public int GetNormRelativeL2NoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.fu.dui(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtn(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (mum() > buffer.GetLength()) {
+	public void NormRelativeL2NoAlpha(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetNormRelativeL2NoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.fu.dtk(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtn(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mum());
+	public void NormRelativeL2NoAlpha(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormRelativeL2NoAlphaScratchSize());
 		LastStatus = Kernels.fu.dtk(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mun() {
+	public int GetCrossCorrelationFullNormLevelNoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.gx.ega(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtd(MatrixView source, anz result, NativeArray<byte> buffer) {
-		if (mun() > buffer.GetLength()) {
+	public void CrossCorrelationFullNormLevelNoAlpha(MatrixView source, anz result, NativeArray<byte> buffer) {
+		if (GetCrossCorrelationFullNormLevelNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.gx.efw(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtj(MatrixView source, anz result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mun());
+	public void CrossCorrelationFullNormLevelNoAlpha(MatrixView source, anz result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationFullNormLevelNoAlphaScratchSize());
 		LastStatus = Kernels.gx.efw(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int muo() {
+	public int GetCrossCorrelationSameNormLevelNoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.gx.egu(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mte(MatrixView source, anz result, NativeArray<byte> buffer) {
-		if (muo() > buffer.GetLength()) {
+	public void CrossCorrelationSameNormLevelNoAlpha(MatrixView source, anz result, NativeArray<byte> buffer) {
+		if (GetCrossCorrelationSameNormLevelNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.gx.egm(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtk(MatrixView source, anz result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)muo());
+	public void CrossCorrelationSameNormLevelNoAlpha(MatrixView source, anz result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationSameNormLevelNoAlphaScratchSize());
 		LastStatus = Kernels.gx.egm(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mup() {
+	public int GetCrossCorrelationValidNormLevelNoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.gx.eho(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtf(MatrixView source, anz result, NativeArray<byte> buffer) {
-		if (mup() > buffer.GetLength()) {
+	public void CrossCorrelationValidNormLevelNoAlpha(MatrixView source, anz result, NativeArray<byte> buffer) {
+		if (GetCrossCorrelationValidNormLevelNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.gx.ehc(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtl(MatrixView source, anz result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mup());
+	public void CrossCorrelationValidNormLevelNoAlpha(MatrixView source, anz result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationValidNormLevelNoAlphaScratchSize());
 		LastStatus = Kernels.gx.ehc(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int muq() {
+	public int GetCrossCorrelationFullNormLevelScaledNoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.gx.efs(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtd(MatrixView source, MatrixView result, int scale, NativeArray<byte> buffer) {
-		if (muq() > buffer.GetLength()) {
+	public void CrossCorrelationFullNormLevelNoAlpha(MatrixView source, MatrixView result, int scale, NativeArray<byte> buffer) {
+		if (GetCrossCorrelationFullNormLevelScaledNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.gx.efs(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtr(MatrixView source, MatrixView result, int scale) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)muq());
+	public void CrossCorrelationFullNormLevelNoAlpha(MatrixView source, MatrixView result, int scale) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationFullNormLevelScaledNoAlphaScratchSize());
 		LastStatus = Kernels.gx.efs(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mur() {
+	public int GetCrossCorrelationSameNormLevelScaledNoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.gx.egm(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mte(MatrixView source, MatrixView result, int scale, NativeArray<byte> buffer) {
-		if (mur() > buffer.GetLength()) {
+	public void CrossCorrelationSameNormLevelNoAlpha(MatrixView source, MatrixView result, int scale, NativeArray<byte> buffer) {
+		if (GetCrossCorrelationSameNormLevelScaledNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.gx.efw(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mts(MatrixView source, MatrixView result, int scale) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mur());
+	public void CrossCorrelationSameNormLevelNoAlpha(MatrixView source, MatrixView result, int scale) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationSameNormLevelScaledNoAlphaScratchSize());
 		LastStatus = Kernels.gx.efw(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mus() {
+	public int GetCrossCorrelationValidNormLevelScaledNoAlphaScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.gx.ehg(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtf(MatrixView source, MatrixView result, int scale, NativeArray<byte> buffer) {
-		if (mus() > buffer.GetLength()) {
+	public void CrossCorrelationValidNormLevelNoAlpha(MatrixView source, MatrixView result, int scale, NativeArray<byte> buffer) {
+		if (GetCrossCorrelationValidNormLevelScaledNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.gx.ega(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtt(MatrixView source, MatrixView result, int scale) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mus());
+	public void CrossCorrelationValidNormLevelNoAlpha(MatrixView source, MatrixView result, int scale) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationValidNormLevelScaledNoAlphaScratchSize());
 		LastStatus = Kernels.gx.ega(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -3464,7 +3461,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Pins the three level arrays so native code can read them through raw pointers. The handles
 	/// start as default, so the finally block can still run if an Alloc throws partway through.
 	/// </summary>
-	public void mta(MatrixView source, NativeArray<int> result, int[] levels0, int[] levels1, int[] levels2, int[] counts) {
+	public void LookupTrilinearTo(MatrixView source, NativeArray<int> result, int[] levels0, int[] levels1, int[] levels2, int[] counts) {
 		GCHandle first = default(GCHandle);
 		GCHandle second = default(GCHandle);
 		GCHandle third = default(GCHandle);
@@ -3486,7 +3483,7 @@ internal sealed class MatrixView : MatrixBase {
 			third.Free();
 		}
 	}
-	public void mtb(MatrixView source, NativeArray<int> result, int[] levels0, int[] levels1, int[] levels2, int[] counts) {
+	public void LookupTrilinearNoAlphaTo(MatrixView source, NativeArray<int> result, int[] levels0, int[] levels1, int[] levels2, int[] counts) {
 		GCHandle first = default(GCHandle);
 		GCHandle second = default(GCHandle);
 		GCHandle third = default(GCHandle);
@@ -3506,7 +3503,7 @@ internal sealed class MatrixView : MatrixBase {
 			third.Free();
 		}
 	}
-	public void mta(NativeArray<int> result, int[] levels0, int[] levels1, int[] levels2, int[] counts) {
+	public void LookupTrilinear(NativeArray<int> result, int[] levels0, int[] levels1, int[] levels2, int[] counts) {
 		GCHandle first = default(GCHandle);
 		GCHandle second = default(GCHandle);
 		GCHandle third = default(GCHandle);
@@ -3526,39 +3523,39 @@ internal sealed class MatrixView : MatrixBase {
 			third.Free();
 		}
 	}
-	public void mta(anz source, int first, int second) {
+	public void SumWindowColumnTo(anz source, int first, int second) {
 		LastStatus = Kernels.hj.eph(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, first, second);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(anz source, int first, int second) {
+	public void SumWindowRowTo(anz source, int first, int second) {
 		LastStatus = Kernels.hj.epf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, first, second);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(MatrixView source, NativeArray<int> kernel, Dimensions2 size, Alignment anchor, int divisor, Flags2 flags) {
+	public void FilterTo(MatrixView source, NativeArray<int> kernel, Dimensions2 size, Alignment anchor, int divisor, Flags2 flags) {
 		LastStatus = Kernels.ei.dcf(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, divisor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(MatrixView source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
+	public void FilterTo(MatrixView source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
 		LastStatus = Kernels.di.cqy(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(Tensor source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
+	public void FilterTo(Tensor source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
 		LastStatus = Kernels.di.crt(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, NativeArray<int> kernel, Dimensions2 size, Alignment anchor, int divisor, Flags2 flags) {
+	public void FilterNoAlphaTo(MatrixView source, NativeArray<int> kernel, Dimensions2 size, Alignment anchor, int divisor, Flags2 flags) {
 		LastStatus = Kernels.ei.dcg(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, divisor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
+	public void FilterNoAlphaTo(MatrixView source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
 		LastStatus = Kernels.di.cqz(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(Tensor source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
+	public void FilterNoAlphaTo(Tensor source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
 		LastStatus = Kernels.di.cru(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(MatrixView source, Flags2 flags) {
+	public void SharpenTo(MatrixView source, Flags2 flags) {
 		LastStatus = Kernels.hs.euz(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -3566,7 +3563,7 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.fi.doc(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtg(MatrixView source, Flags2 flags) {
+	public void SharpenNoAlphaTo(MatrixView source, Flags2 flags) {
 		LastStatus = Kernels.hs.eva(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -3578,14 +3575,14 @@ internal sealed class MatrixView : MatrixBase {
 	/// Scratch allocation sized by the query for this mask size. It is freed before the status
 	/// check.
 	/// </summary>
-	public void mtg(MatrixView source, Dimensions2 size, Alignment anchor) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.mta(size));
+	public void MedianFilterTo(MatrixView source, Dimensions2 size, Alignment anchor) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMedianFilterScratchSize(size));
 		LastStatus = Kernels.hv.evy(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(MatrixView source, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer) {
-		if (this.mta(size) > buffer.GetLength()) {
+	public void MedianFilterTo(MatrixView source, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer) {
+		if (this.GetMedianFilterScratchSize(size) > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.hv.evy(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, buffer.GetDevicePointer());
@@ -3594,116 +3591,116 @@ internal sealed class MatrixView : MatrixBase {
 	/// <summary>
 	/// Returns the native uint size cast to int. A size above int.MaxValue would come out negative.
 	/// </summary>
-	public int mta(Dimensions2 size) {
+	public int GetMedianFilterScratchSize(Dimensions2 size) {
 		uint bufferSize = 0u;
 		LastStatus = Kernels.hv.evy(Stride, size, ref bufferSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return (int)bufferSize;
 	}
-	public void mth(MatrixView source, Dimensions2 size, Alignment anchor) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.mtb(size));
+	public void MedianFilterNoAlphaTo(MatrixView source, Dimensions2 size, Alignment anchor) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMedianFilterNoAlphaScratchSize(size));
 		LastStatus = Kernels.hv.evz(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer) {
-		if (this.mtb(size) > buffer.GetLength()) {
+	public void MedianFilterNoAlphaTo(MatrixView source, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer) {
+		if (this.GetMedianFilterNoAlphaScratchSize(size) > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.hv.evz(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mtb(Dimensions2 size) {
+	public int GetMedianFilterNoAlphaScratchSize(Dimensions2 size) {
 		uint bufferSize = 0u;
 		LastStatus = Kernels.hv.evz(Stride, size, ref bufferSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return (int)bufferSize;
 	}
 	/// <summary>
-	/// Calls mut() for the size before mut is declared. This is fine in C#, where member order does
+	/// Calls GetProductScratchSize() for the size before it is declared. This is fine in C#, where member order does
 	/// not matter.
 	/// </summary>
-	public void mto(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)mut());
+	public void ComputeProduct(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetProductScratchSize());
 		LastStatus = Kernels.Multiplication.cgz(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mto(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (mut() > buffer.GetLength()) {
+	public void ComputeProduct(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetProductScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.Multiplication.cgz(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int mut() {
+	public int GetProductScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.Multiplication.cgz(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtp(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)muu());
+	public void ComputeAccumulation(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetAccumulationScratchSize());
 		LastStatus = Kernels.Accumulation.bvy(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtp(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (muu() > buffer.GetLength()) {
+	public void ComputeAccumulation(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetAccumulationScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.Accumulation.bvy(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int muu() {
+	public int GetAccumulationScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.Accumulation.bvy(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtq(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)muv());
+	public void ComputeScaling(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetScalingScratchSize());
 		LastStatus = Kernels.Scaling.ert(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtq(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (muv() > buffer.GetLength()) {
+	public void ComputeScaling(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetScalingScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.Scaling.ert(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int muv() {
+	public int GetScalingScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.Scaling.ert(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mtr(MatrixView source, NativeArray<double> result) {
-		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)muw());
+	public void ComputeFactorization(MatrixView source, NativeArray<double> result) {
+		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetFactorizationScratchSize());
 		LastStatus = Kernels.Factorization.dkj(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtr(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
-		if (muw() > buffer.GetLength()) {
+	public void ComputeFactorization(MatrixView source, NativeArray<double> result, NativeArray<byte> buffer) {
+		if (GetFactorizationScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.Factorization.dkj(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public int muw() {
+	public int GetFactorizationScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.Factorization.dkj(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public void mta(MatrixView source, MaskSize maskSize, Flags2 flags) {
+	public void GaussianFilterTo(MatrixView source, MaskSize maskSize, Flags2 flags) {
 		LastStatus = Kernels.he.emn(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, MaskSize maskSize, Flags2 flags) {
+	public void GaussianFilterNoAlphaTo(MatrixView source, MaskSize maskSize, Flags2 flags) {
 		LastStatus = Kernels.he.emo(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -3731,99 +3728,99 @@ internal sealed class MatrixView : MatrixBase {
 		LastStatus = Kernels.ho.esz(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(anz source, int first, int second, Flags2 flags) {
+	public void SumWindowColumnTo(anz source, int first, int second, Flags2 flags) {
 		LastStatus = Kernels.hj.epg(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, first, second, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(anz source, int first, int second, Flags2 flags) {
+	public void SumWindowRowTo(anz source, int first, int second, Flags2 flags) {
 		LastStatus = Kernels.hj.epp(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, first, second, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
+	public void BoxFilterTo(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
 		LastStatus = Kernels.gq.ecy(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
+	public void BoxFilterNoAlphaTo(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
 		LastStatus = Kernels.gq.ecz(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
+	public void MaxFilterTo(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
 		LastStatus = Kernels.hi.eoq(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
+	public void MinFilterTo(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
 		LastStatus = Kernels.hi.eoa(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
+	public void MaxFilterNoAlphaTo(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
 		LastStatus = Kernels.hi.eor(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
+	public void MinFilterNoAlphaTo(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
 		LastStatus = Kernels.hi.eob(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mti(MatrixView source, Flags2 flags) {
+	public void PrewittHorizontalFilterTo(MatrixView source, Flags2 flags) {
 		LastStatus = Kernels.ck.caf(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtj(MatrixView source, Flags2 flags) {
+	public void PrewittHorizontalFilterNoAlphaTo(MatrixView source, Flags2 flags) {
 		LastStatus = Kernels.ck.cag(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtk(MatrixView source, Flags2 flags) {
+	public void PrewittVerticalFilterTo(MatrixView source, Flags2 flags) {
 		LastStatus = Kernels.ck.car(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtl(MatrixView source, Flags2 flags) {
+	public void PrewittVerticalFilterNoAlphaTo(MatrixView source, Flags2 flags) {
 		LastStatus = Kernels.ck.cas(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtm(MatrixView source, Flags2 flags) {
+	public void ScharrHorizontalFilterTo(MatrixView source, Flags2 flags) {
 		LastStatus = Kernels.ck.cbd(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtn(MatrixView source, Flags2 flags) {
+	public void ScharrHorizontalFilterNoAlphaTo(MatrixView source, Flags2 flags) {
 		LastStatus = Kernels.ck.cbe(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mto(MatrixView source, Flags2 flags) {
+	public void ScharrVerticalFilterTo(MatrixView source, Flags2 flags) {
 		LastStatus = Kernels.ck.cbp(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtp(MatrixView source, Flags2 flags) {
+	public void ScharrVerticalFilterNoAlphaTo(MatrixView source, Flags2 flags) {
 		LastStatus = Kernels.ck.cbq(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView source, MaskSize maskSize, Flags2 flags) {
+	public void LowPassFilterTo(MatrixView source, MaskSize maskSize, Flags2 flags) {
 		LastStatus = Kernels.ck.caf(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView source, MaskSize maskSize, Flags2 flags) {
+	public void LowPassFilterNoAlphaTo(MatrixView source, MaskSize maskSize, Flags2 flags) {
 		LastStatus = Kernels.ck.cag(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(MatrixView source, MaskSize maskSize, Flags2 flags) {
+	public void LaplaceFilterTo(MatrixView source, MaskSize maskSize, Flags2 flags) {
 		LastStatus = Kernels.ck.cat(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtf(MatrixView source, MaskSize maskSize, Flags2 flags) {
+	public void LaplaceFilterNoAlphaTo(MatrixView source, MaskSize maskSize, Flags2 flags) {
 		LastStatus = Kernels.ck.cau(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtg(MatrixView source, MaskSize maskSize, Flags2 flags) {
+	public void HighPassFilterTo(MatrixView source, MaskSize maskSize, Flags2 flags) {
 		LastStatus = Kernels.ck.cbj(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mth(MatrixView source, MaskSize maskSize, Flags2 flags) {
+	public void HighPassFilterNoAlphaTo(MatrixView source, MaskSize maskSize, Flags2 flags) {
 		LastStatus = Kernels.ck.cbk(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtq(MatrixView source, Flags2 flags) {
+	public void SobelHorizontalFilterTo(MatrixView source, Flags2 flags) {
 		LastStatus = Kernels.ck.ccb(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtr(MatrixView source, Flags2 flags) {
+	public void SobelHorizontalFilterNoAlphaTo(MatrixView source, Flags2 flags) {
 		LastStatus = Kernels.ck.ccc(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -3831,13 +3828,13 @@ internal sealed class MatrixView : MatrixBase {
 	/// Scratch size for edge detection. It depends on the thresholds passed in and not on the
 	/// region size.
 	/// </summary>
-	public int mta(float lowThreshold, float highThreshold) {
+	public int GetAdvancedFilterScratchSize(float lowThreshold, float highThreshold) {
 		int size = 0;
 		LastStatus = Kernels.ck.caf(lowThreshold, highThreshold, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
-	public int mtb(float lowThreshold, float highThreshold) {
+	public int GetAdvancedFilterNoAlphaScratchSize(float lowThreshold, float highThreshold) {
 		int size = 0;
 		LastStatus = Kernels.ck.cag(lowThreshold, highThreshold, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -3847,33 +3844,33 @@ internal sealed class MatrixView : MatrixBase {
 	/// Edge detection with a caller buffer. The size check compares in the opposite order to the
 	/// other methods but enforces the same rule.
 	/// </summary>
-	public void mta(MatrixView source, float lowThreshold, float highThreshold, float first, float second, Flags2 flags, NativeArray<byte> buffer) {
-		if (buffer.GetLength() < this.mta(lowThreshold, highThreshold)) {
+	public void AdvancedFilterTo(MatrixView source, float lowThreshold, float highThreshold, float first, float second, Flags2 flags, NativeArray<byte> buffer) {
+		if (buffer.GetLength() < this.GetAdvancedFilterScratchSize(lowThreshold, highThreshold)) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.ck.caf(NativeHandle4, Offset, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, lowThreshold, highThreshold, first, second, flags, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, float lowThreshold, float highThreshold, float first, float second, Flags2 flags, NativeArray<byte> buffer) {
-		if (buffer.GetLength() < this.mtb(lowThreshold, highThreshold)) {
+	public void AdvancedFilterNoAlphaTo(MatrixView source, float lowThreshold, float highThreshold, float first, float second, Flags2 flags, NativeArray<byte> buffer) {
+		if (buffer.GetLength() < this.GetAdvancedFilterNoAlphaScratchSize(lowThreshold, highThreshold)) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
 		LastStatus = Kernels.ck.cag(NativeHandle4, Offset, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, lowThreshold, highThreshold, first, second, flags, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, NativeArray<float> kernel) {
+	public void GaussianFilterTo(MatrixView source, NativeArray<float> kernel) {
 		LastStatus = Kernels.ck.caf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, (int)kernel.GetLength(), kernel.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mta(MatrixView source, NativeArray<float> kernel, Flags2 flags) {
+	public void GaussianFilterTo(MatrixView source, NativeArray<float> kernel, Flags2 flags) {
 		LastStatus = Kernels.he.emn(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, (int)kernel.GetLength(), kernel.GetDevicePointer(), flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView source, NativeArray<float> kernel) {
+	public void GaussianFilterNoAlphaTo(MatrixView source, NativeArray<float> kernel) {
 		LastStatus = Kernels.ck.cag(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, (int)kernel.GetLength(), kernel.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, NativeArray<float> kernel, Flags2 flags) {
+	public void GaussianFilterNoAlphaTo(MatrixView source, NativeArray<float> kernel, Flags2 flags) {
 		LastStatus = Kernels.he.emo(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, (int)kernel.GetLength(), kernel.GetDevicePointer(), flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -3909,11 +3906,11 @@ internal sealed class MatrixView : MatrixBase {
 		};
 		NativeException3.ThrowOnError(Kernels.hk.epw(handles, steps, destination.GetBaseHandle(), destination.GetOffset(), destination.GetStride(), alpha), null);
 	}
-	public void mta(MatrixView source, Dimensions2 size, Alignment anchor, float[] values, Flags2 flags) {
+	public void WienerFilterTo(MatrixView source, Dimensions2 size, Alignment anchor, float[] values, Flags2 flags) {
 		LastStatus = Kernels.dj.csa(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, values, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, Dimensions2 size, Alignment anchor, float[] values, Flags2 flags) {
+	public void WienerFilterNoAlphaTo(MatrixView source, Dimensions2 size, Alignment anchor, float[] values, Flags2 flags) {
 		LastStatus = Kernels.dj.csb(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, values, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -3921,7 +3918,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// Scratch size for the dd family. The overloads below take the buffer from the caller without
 	/// checking its size against this value.
 	/// </summary>
-	public int mux() {
+	public int GetMorphologyScratchSize() {
 		int size = 0;
 		LastStatus = Kernels.dd.clk(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
@@ -3931,23 +3928,23 @@ internal sealed class MatrixView : MatrixBase {
 	/// Border-aware morphology with caller scratch space. The buffer size is not checked before the
 	/// native call.
 	/// </summary>
-	public void mta(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer, Flags2 flags) {
+	public void MorphologyCloseTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer, Flags2 flags) {
 		LastStatus = Kernels.dd.clk(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, buffer.GetDevicePointer(), flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtb(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer, Flags2 flags) {
+	public void MorphologyOpenTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer, Flags2 flags) {
 		LastStatus = Kernels.dd.cls(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, buffer.GetDevicePointer(), flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtc(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer, Flags2 flags) {
+	public void MorphologyTopHatTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer, Flags2 flags) {
 		LastStatus = Kernels.dd.cma(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, buffer.GetDevicePointer(), flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mtd(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer, Flags2 flags) {
+	public void MorphologyBlackHatTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer, Flags2 flags) {
 		LastStatus = Kernels.dd.cmi(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, buffer.GetDevicePointer(), flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
-	public void mte(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer, Flags2 flags) {
+	public void MorphologyGradientTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer, Flags2 flags) {
 		LastStatus = Kernels.dd.cmq(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, buffer.GetDevicePointer(), flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
