@@ -21,7 +21,7 @@ internal sealed class Descriptor : MatrixBase
             // caller choose instead.
             this.IsReadOnly = true;
             this.ElementStride = 1;
-            this.NativeHandle4 = SignalInterop.Kernels.Builder.brf(width, height, ref this.Offset);
+            this.NativeHandle4 = SignalInterop.Kernels.Builder.Malloc8sC1(width, height, ref this.Offset);
             // A zero handle means the native allocation failed, so construction stops here and no
             // object with a null buffer is left behind.
             if (this.NativeHandle4.Handle == (NativeSize)0)
@@ -114,32 +114,32 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void ConvertFrom(VectorOps source)
         {
-            this.LastStatus = SignalInterop.Kernels.dh.cph(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            this.LastStatus = SignalInterop.Kernels.Conversion8u8s.cph(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ConvertFrom(OperandHandle source)
         {
-            this.LastStatus = SignalInterop.Kernels.dh.cpl(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            this.LastStatus = SignalInterop.Kernels.Conversion8u8s.Convert8s32f(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ConvertFrom(OperandA source)
         {
-            this.LastStatus = SignalInterop.Kernels.dh.cqb(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            this.LastStatus = SignalInterop.Kernels.Conversion8u8s.Convert8s8u(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ConvertFrom(ArrayDescriptorA source)
         {
-            this.LastStatus = SignalInterop.Kernels.dh.cqc(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            this.LastStatus = SignalInterop.Kernels.Conversion8u8s.Convert8s16u(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ConvertFrom(ArrayDescriptorB source)
         {
-            this.LastStatus = SignalInterop.Kernels.dh.cqd(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            this.LastStatus = SignalInterop.Kernels.Conversion8u8s.Convert8s16s(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ConvertFrom(RangeDescriptor source)
         {
-            this.LastStatus = SignalInterop.Kernels.dh.cqe(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            this.LastStatus = SignalInterop.Kernels.Conversion8u8s.cqe(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         /// <summary>
@@ -148,7 +148,7 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void CopyElementwise(Descriptor source)
         {
-            this.LastStatus = SignalInterop.Kernels.Elementwise.ddq(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            this.LastStatus = SignalInterop.Kernels.Elementwise.Copy8s(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
@@ -157,7 +157,7 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void Fill(sbyte value)
         {
-            this.LastStatus = SignalInterop.Kernels.Decomposition.ctg(value, this.BaseHandle, this.Offset, this.Stride);
+            this.LastStatus = SignalInterop.Kernels.Decomposition.Set8s(value, this.BaseHandle, this.Offset, this.Stride);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
@@ -167,12 +167,12 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void ApplyShift(uint amount, Descriptor source)
         {
-            this.LastStatus = SignalInterop.Kernels.bq.btg(this.BaseHandle, this.Offset, amount, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            this.LastStatus = SignalInterop.Kernels.ConstantRightShift8u8s.RShiftC8s(this.BaseHandle, this.Offset, amount, source.GetBaseHandle(), source.GetOffset(), this.Stride);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ApplyShift(uint amount)
         {
-            this.LastStatus = SignalInterop.Kernels.bq.btg(amount, this.BaseHandle, this.Offset, this.Stride);
+            this.LastStatus = SignalInterop.Kernels.ConstantRightShift8u8s.RShiftC8s(amount, this.BaseHandle, this.Offset, this.Stride);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
@@ -182,7 +182,7 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void Combine(sbyte alpha, Descriptor first, sbyte beta, Descriptor second, ComputeOptions options)
         {
-            this.LastStatus = SignalInterop.Kernels.ec.dab(this.BaseHandle, this.Offset, alpha, first.GetBaseHandle(), first.GetOffset(), beta, second.GetBaseHandle(), second.GetOffset(), this.Stride, options);
+            this.LastStatus = SignalInterop.Kernels.AlphaCompositionConstant8u8s.AlphaCompC8s(this.BaseHandle, this.Offset, alpha, first.GetBaseHandle(), first.GetOffset(), beta, second.GetBaseHandle(), second.GetOffset(), this.Stride, options);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
@@ -193,7 +193,7 @@ internal sealed class Descriptor : MatrixBase
         public int GetMinMaxIndexBufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.fj.don(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.MinMaxIndex8s.MinMaxIndxGetBufferHostSize(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
@@ -204,7 +204,7 @@ internal sealed class Descriptor : MatrixBase
         public int GetMaskedMinMaxIndexBufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.fj.dor(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.MinMaxIndex8s.MinMaxIndxGetBufferHostSizeMasked(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
@@ -215,7 +215,7 @@ internal sealed class Descriptor : MatrixBase
         public void MinMaxIndex(NativeArray<sbyte> min, NativeArray<sbyte> max, NativeArray<Alignment> minIndex, NativeArray<Alignment> maxIndex)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMinMaxIndexBufferSize());
-            this.LastStatus = SignalInterop.Kernels.fj.don(this.BaseHandle, this.Offset, this.Stride, min.GetDevicePointer(), max.GetDevicePointer(), minIndex.GetDevicePointer(), maxIndex.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.MinMaxIndex8s.MinMaxIndx(this.BaseHandle, this.Offset, this.Stride, min.GetDevicePointer(), max.GetDevicePointer(), minIndex.GetDevicePointer(), maxIndex.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -229,7 +229,7 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.fj.don(this.BaseHandle, this.Offset, this.Stride, min.GetDevicePointer(), max.GetDevicePointer(), minIndex.GetDevicePointer(), maxIndex.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.MinMaxIndex8s.MinMaxIndx(this.BaseHandle, this.Offset, this.Stride, min.GetDevicePointer(), max.GetDevicePointer(), minIndex.GetDevicePointer(), maxIndex.GetDevicePointer(), buffer.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         /// <summary>
@@ -238,7 +238,7 @@ internal sealed class Descriptor : MatrixBase
         public void MinMaxIndex(NativeArray<sbyte> min, NativeArray<sbyte> max, NativeArray<Alignment> minIndex, NativeArray<Alignment> maxIndex, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedMinMaxIndexBufferSize());
-            this.LastStatus = SignalInterop.Kernels.fj.don(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, min.GetDevicePointer(), max.GetDevicePointer(), minIndex.GetDevicePointer(), maxIndex.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.MinMaxIndex8s.MinMaxIndxMasked(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, min.GetDevicePointer(), max.GetDevicePointer(), minIndex.GetDevicePointer(), maxIndex.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -248,7 +248,7 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.fj.don(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, min.GetDevicePointer(), max.GetDevicePointer(), minIndex.GetDevicePointer(), maxIndex.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.MinMaxIndex8s.MinMaxIndxMasked(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, min.GetDevicePointer(), max.GetDevicePointer(), minIndex.GetDevicePointer(), maxIndex.GetDevicePointer(), buffer.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
@@ -259,7 +259,7 @@ internal sealed class Descriptor : MatrixBase
         public int GetMaskedMeanBufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.go.ecl(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.Mean8u8s.MeanGetBufferHostSizeMasked8s(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
@@ -271,7 +271,7 @@ internal sealed class Descriptor : MatrixBase
         public void MaskedMean(NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedMeanBufferSize());
-            this.LastStatus = SignalInterop.Kernels.go.ebv(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.Mean8u8s.MeanMasked8s(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -285,7 +285,7 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.go.ebv(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.Mean8u8s.MeanMasked8s(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
@@ -295,14 +295,14 @@ internal sealed class Descriptor : MatrixBase
         public int GetMeanStdDevBufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.MeanStandardDeviation8s.MeanStdDevGetBufferHostSize(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         public int GetMaskedMeanStdDevBufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.fk.dph(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.MeanStandardDeviation8s.MeanStdDevGetBufferHostSizeMasked(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
@@ -312,7 +312,7 @@ internal sealed class Descriptor : MatrixBase
         public void MeanStdDev(NativeArray<double> mean, NativeArray<double> stdDev)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMeanStdDevBufferSize());
-            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.BaseHandle, this.Offset, this.Stride, buffer.GetDevicePointer(), mean.GetDevicePointer(), stdDev.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.MeanStandardDeviation8s.MeanStdDev(this.BaseHandle, this.Offset, this.Stride, buffer.GetDevicePointer(), mean.GetDevicePointer(), stdDev.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -325,13 +325,13 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.BaseHandle, this.Offset, this.Stride, buffer.GetDevicePointer(), mean.GetDevicePointer(), stdDev.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.MeanStandardDeviation8s.MeanStdDev(this.BaseHandle, this.Offset, this.Stride, buffer.GetDevicePointer(), mean.GetDevicePointer(), stdDev.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MeanStdDev(NativeArray<double> mean, NativeArray<double> stdDev, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedMeanStdDevBufferSize());
-            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, buffer.GetDevicePointer(), mean.GetDevicePointer(), stdDev.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.MeanStandardDeviation8s.MeanStdDevMasked(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, buffer.GetDevicePointer(), mean.GetDevicePointer(), stdDev.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -341,7 +341,7 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.fk.dpd(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, buffer.GetDevicePointer(), mean.GetDevicePointer(), stdDev.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.MeanStandardDeviation8s.MeanStdDevMasked(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, buffer.GetDevicePointer(), mean.GetDevicePointer(), stdDev.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
@@ -352,7 +352,7 @@ internal sealed class Descriptor : MatrixBase
         public int GetMaskedNormInfBufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.cv.cid(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.InfinityNorm8u8s.NormInfGetBufferHostSizeMasked8s(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
@@ -363,7 +363,7 @@ internal sealed class Descriptor : MatrixBase
         public void MaskedNormInf(NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormInfBufferSize());
-            this.LastStatus = SignalInterop.Kernels.cv.chy(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.InfinityNorm8u8s.NormInfMasked8s(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -373,21 +373,21 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.cv.chy(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.InfinityNorm8u8s.NormInfMasked8s(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         public int GetMaskedNormL1BufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.hp.ett(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.L1Norm8u8s.NormL1GetBufferHostSizeMasked8s(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         public void MaskedNormL1(NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormL1BufferSize());
-            this.LastStatus = SignalInterop.Kernels.hp.etp(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.L1Norm8u8s.NormL1Masked8s(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -397,21 +397,21 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.hp.etp(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.L1Norm8u8s.NormL1Masked8s(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
         public int GetMaskedNormL2BufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.gr.eds(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.L2Norm8u8s.NormL2GetBufferHostSizeMasked8s(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
         public void MaskedNormL2(NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormL2BufferSize());
-            this.LastStatus = SignalInterop.Kernels.gr.edo(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.L2Norm8u8s.NormL2Masked8s(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -421,7 +421,7 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.gr.edo(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.L2Norm8u8s.NormL2Masked8s(this.BaseHandle, this.Offset, mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
@@ -431,7 +431,7 @@ internal sealed class Descriptor : MatrixBase
         public int GetDotProductBufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.ea.cyw(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.DotProduct8u8s.DotProdGetBufferHostSize8s(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
@@ -445,13 +445,13 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.ea.cyw(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.DotProduct8u8s.DotProd8s(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void DotProduct(Descriptor other, NativeArray<double> result)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetDotProductBufferSize());
-            this.LastStatus = SignalInterop.Kernels.ea.cyw(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.DotProduct8u8s.DotProd8s(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -463,7 +463,7 @@ internal sealed class Descriptor : MatrixBase
         public int GetMaskedNormDiffInfBufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.dv.cvp(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.DifferenceNorm8u8s.NormDiffInfGetBufferHostSizeMasked8s(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
@@ -476,13 +476,13 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.dv.cvl(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.DifferenceNorm8u8s.NormDiffInfMasked8s(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MaskedNormDiffInf(Descriptor other, NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormDiffInfBufferSize());
-            this.LastStatus = SignalInterop.Kernels.dv.cvl(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.DifferenceNorm8u8s.NormDiffInfMasked8s(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -493,7 +493,7 @@ internal sealed class Descriptor : MatrixBase
         public int GetMaskedNormDiffL1BufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.dv.cwn(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.DifferenceNorm8u8s.NormDiffL1GetBufferHostSizeMasked8s(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
@@ -507,13 +507,13 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.dv.cvp(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.DifferenceNorm8u8s.NormDiffL1Masked8s(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MaskedNormDiffL1(Descriptor other, NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormDiffL1BufferSize());
-            this.LastStatus = SignalInterop.Kernels.dv.cvp(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.DifferenceNorm8u8s.NormDiffL1Masked8s(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -524,7 +524,7 @@ internal sealed class Descriptor : MatrixBase
         public int GetMaskedNormDiffL2BufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.dv.cxl(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.DifferenceNorm8u8s.NormDiffL2GetBufferHostSizeMasked8s(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
@@ -534,13 +534,13 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.dv.cvt(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.DifferenceNorm8u8s.NormDiffL2Masked8s(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MaskedNormDiffL2(Descriptor other, NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormDiffL2BufferSize());
-            this.LastStatus = SignalInterop.Kernels.dv.cvt(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.DifferenceNorm8u8s.NormDiffL2Masked8s(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -551,7 +551,7 @@ internal sealed class Descriptor : MatrixBase
         public int GetMaskedNormRelInfBufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.fu.dsb(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.RelativeNorm8u8s.NormRelInfGetBufferHostSizeMasked8s(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
@@ -561,13 +561,13 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.fu.drx(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.RelativeNorm8u8s.NormRelInfMasked8s(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MaskedNormRelInf(Descriptor other, NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormRelInfBufferSize());
-            this.LastStatus = SignalInterop.Kernels.fu.drx(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.RelativeNorm8u8s.NormRelInfMasked8s(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -578,7 +578,7 @@ internal sealed class Descriptor : MatrixBase
         public int GetMaskedNormRelL1BufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.fu.dsz(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.RelativeNorm8u8s.NormRelL1GetBufferHostSizeMasked8s(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
@@ -591,13 +591,13 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.fu.dsb(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.RelativeNorm8u8s.NormRelL1Masked8s(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MaskedNormRelL1(Descriptor other, NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormRelL1BufferSize());
-            this.LastStatus = SignalInterop.Kernels.fu.dsb(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.RelativeNorm8u8s.NormRelL1Masked8s(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -608,7 +608,7 @@ internal sealed class Descriptor : MatrixBase
         public int GetMaskedNormRelL2BufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.fu.dtx(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.RelativeNorm8u8s.NormRelL2GetBufferHostSizeMasked8s(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
@@ -618,13 +618,13 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.fu.dsf(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.RelativeNorm8u8s.NormRelL2Masked8s(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void MaskedNormRelL2(Descriptor other, NativeArray<double> result, OperandA mask)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMaskedNormRelL2BufferSize());
-            this.LastStatus = SignalInterop.Kernels.fu.dsf(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.RelativeNorm8u8s.NormRelL2Masked8s(this.BaseHandle, this.Offset, other.GetBaseHandle(), other.GetOffset(), mask.GetBaseHandle(), mask.GetOffset(), this.Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -635,12 +635,12 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void Convolve(ArrayDescriptorB source, NativeArray<float> kernel, Dimensions2 kernelSize, Alignment anchor)
         {
-            this.LastStatus = SignalInterop.Kernels.gz.eld(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, kernel.GetDevicePointer(), kernelSize, anchor);
+            this.LastStatus = SignalInterop.Kernels.KernelFilter8u8s.Filter32f8s16s(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, kernel.GetDevicePointer(), kernelSize, anchor);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void Convolve(Descriptor source, NativeArray<float> kernel, Dimensions2 kernelSize, Alignment anchor)
         {
-            this.LastStatus = SignalInterop.Kernels.gz.eki(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, kernel.GetDevicePointer(), kernelSize, anchor);
+            this.LastStatus = SignalInterop.Kernels.KernelFilter8u8s.Filter32f8s(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, kernel.GetDevicePointer(), kernelSize, anchor);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
@@ -650,37 +650,37 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void ApplyFilterA(ArrayDescriptorB source, MaskSize mode)
         {
-            this.LastStatus = SignalInterop.Kernels.ck.cae(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
+            this.LastStatus = SignalInterop.Kernels.FixedFilters8u8s.FilterSobelHoriz8s16s(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ApplyFilterB(ArrayDescriptorB source, MaskSize mode)
         {
-            this.LastStatus = SignalInterop.Kernels.ck.cah(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
+            this.LastStatus = SignalInterop.Kernels.FixedFilters8u8s.FilterSobelVert8s16s(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ApplyFilterC(ArrayDescriptorB source, MaskSize mode)
         {
-            this.LastStatus = SignalInterop.Kernels.ck.cak(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
+            this.LastStatus = SignalInterop.Kernels.FixedFilters8u8s.FilterSobelHorizSecond8s16s(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ApplyFilterD(ArrayDescriptorB source, MaskSize mode)
         {
-            this.LastStatus = SignalInterop.Kernels.ck.can(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
+            this.LastStatus = SignalInterop.Kernels.FixedFilters8u8s.FilterSobelVertSecond8s16s(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ApplyFilterE(ArrayDescriptorB source, MaskSize mode)
         {
-            this.LastStatus = SignalInterop.Kernels.ck.caq(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
+            this.LastStatus = SignalInterop.Kernels.FixedFilters8u8s.FilterSobelCross8s16s(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ApplyFilterF(ArrayDescriptorB source)
         {
-            this.LastStatus = SignalInterop.Kernels.ck.cbc(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            this.LastStatus = SignalInterop.Kernels.FixedFilters8u8s.FilterScharrHoriz8s16s(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ApplyFilterG(ArrayDescriptorB source)
         {
-            this.LastStatus = SignalInterop.Kernels.ck.cbf(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
+            this.LastStatus = SignalInterop.Kernels.FixedFilters8u8s.FilterScharrVert8s16s(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         /// <summary>
@@ -688,7 +688,7 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void ApplyFilterG(ArrayDescriptorB source, MaskSize mode)
         {
-            this.LastStatus = SignalInterop.Kernels.ck.cbf(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
+            this.LastStatus = SignalInterop.Kernels.FixedFilters8u8s.FilterLaplace8s16s(this.BaseHandle, this.Offset, source.GetBaseHandle(), source.GetOffset(), this.Stride, mode);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
@@ -698,37 +698,37 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void CorrelateA(Descriptor other, OperandHandle result)
         {
-            this.LastStatus = SignalInterop.Kernels.gx.efx(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
+            this.LastStatus = SignalInterop.Kernels.ImageProximity8u8s.SqrDistanceFullNorm8s32f(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void CorrelateB(Descriptor other, OperandHandle result)
         {
-            this.LastStatus = SignalInterop.Kernels.gx.egn(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
+            this.LastStatus = SignalInterop.Kernels.ImageProximity8u8s.SqrDistanceSameNorm8s32f(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void CorrelateC(Descriptor other, OperandHandle result)
         {
-            this.LastStatus = SignalInterop.Kernels.gx.ehd(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
+            this.LastStatus = SignalInterop.Kernels.ImageProximity8u8s.SqrDistanceValidNorm8s32f(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void CorrelateD(Descriptor other, OperandHandle result)
         {
-            this.LastStatus = SignalInterop.Kernels.gx.eht(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
+            this.LastStatus = SignalInterop.Kernels.ImageProximity8u8s.CrossCorrFullNorm8s32f(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void CorrelateE(Descriptor other, OperandHandle result)
         {
-            this.LastStatus = SignalInterop.Kernels.gx.eij(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
+            this.LastStatus = SignalInterop.Kernels.ImageProximity8u8s.CrossCorrSameNorm8s32f(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void CorrelateF(Descriptor other, OperandHandle result)
         {
-            this.LastStatus = SignalInterop.Kernels.gx.eiz(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
+            this.LastStatus = SignalInterop.Kernels.ImageProximity8u8s.CrossCorrValidNorm8s32f(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void CorrelateG(Descriptor other, OperandHandle result)
         {
-            this.LastStatus = SignalInterop.Kernels.gx.ejj(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
+            this.LastStatus = SignalInterop.Kernels.ImageProximity8u8s.ejj(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetBaseHandle(), result.GetOffset());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
@@ -738,7 +738,7 @@ internal sealed class Descriptor : MatrixBase
         public int GetCorrelateNormalizedABufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.gx.egb(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.ImageProximity8u8s.CrossCorrFullNormLevelGetBufferHostSize8s32f(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
@@ -751,7 +751,7 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.gx.efx(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.ImageProximity8u8s.CrossCorrFullNormLevel8s32f(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         /// <summary>
@@ -760,7 +760,7 @@ internal sealed class Descriptor : MatrixBase
         public void CorrelateNormalizedA(Descriptor other, OperandHandle result)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetCorrelateNormalizedABufferSize());
-            this.LastStatus = SignalInterop.Kernels.gx.efx(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.ImageProximity8u8s.CrossCorrFullNormLevel8s32f(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -768,7 +768,7 @@ internal sealed class Descriptor : MatrixBase
         public int GetCorrelateNormalizedBBufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.gx.egv(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.ImageProximity8u8s.CrossCorrSameNormLevelGetBufferHostSize8s32f(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
@@ -778,13 +778,13 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.gx.egn(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.ImageProximity8u8s.CrossCorrSameNormLevel8s32f(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void CorrelateNormalizedB(Descriptor other, OperandHandle result)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetCorrelateNormalizedBBufferSize());
-            this.LastStatus = SignalInterop.Kernels.gx.egn(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.ImageProximity8u8s.CrossCorrSameNormLevel8s32f(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -792,7 +792,7 @@ internal sealed class Descriptor : MatrixBase
         public int GetCorrelateNormalizedCBufferSize()
         {
             int size = 0;
-            this.LastStatus = SignalInterop.Kernels.gx.ehp(this.Stride, ref size);
+            this.LastStatus = SignalInterop.Kernels.ImageProximity8u8s.CrossCorrValidNormLevelGetBufferHostSize8s32f(this.Stride, ref size);
             NativeException3.ThrowOnError(this.LastStatus, this);
             return size;
         }
@@ -802,13 +802,13 @@ internal sealed class Descriptor : MatrixBase
             {
                 throw new NativeException3(StringTable.hif(751342369));
             }
-            this.LastStatus = SignalInterop.Kernels.gx.ehd(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.ImageProximity8u8s.CrossCorrValidNormLevel8s32f(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void CorrelateNormalizedC(Descriptor other, OperandHandle result)
         {
             NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetCorrelateNormalizedCBufferSize());
-            this.LastStatus = SignalInterop.Kernels.gx.ehd(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+            this.LastStatus = SignalInterop.Kernels.ImageProximity8u8s.CrossCorrValidNormLevel8s32f(this.BaseHandle, this.Offset, this.Stride, other.GetBaseHandle(), other.GetOffset(), other.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
             buffer.Dispose();
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
@@ -935,12 +935,12 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void ConvolveWithBorder(Descriptor source, NativeArray<float> kernel, Dimensions2 kernelSize, Alignment anchor, Flags2 borderMode)
         {
-            this.LastStatus = SignalInterop.Kernels.di.cra(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), kernelSize, anchor, borderMode);
+            this.LastStatus = SignalInterop.Kernels.BorderedFloatFilter8u8s.FilterBorder32f8s(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), kernelSize, anchor, borderMode);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ConvolveWithBorder(ArrayDescriptorB source, NativeArray<float> kernel, Dimensions2 kernelSize, Alignment anchor, Flags2 borderMode)
         {
-            this.LastStatus = SignalInterop.Kernels.di.crv(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), kernelSize, anchor, borderMode);
+            this.LastStatus = SignalInterop.Kernels.BorderedFloatFilter8u8s.FilterBorder32f8s16s(this.NativeHandle4, this.Offset, this.Extent, this.Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), kernelSize, anchor, borderMode);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
 
@@ -993,12 +993,12 @@ internal sealed class Descriptor : MatrixBase
         /// </summary>
         public void ApplyMatrix(Descriptor source, float[,] coefficients)
         {
-            this.LastStatus = SignalInterop.Kernels.hc.ema(this.NativeHandle4, this.Offset, source.GetNativeHandle(), source.GetOffset(), this.Stride, coefficients);
+            this.LastStatus = SignalInterop.Kernels.ColorProcessing.ColorTwist32f8s(this.NativeHandle4, this.Offset, source.GetNativeHandle(), source.GetOffset(), this.Stride, coefficients);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
         public void ApplyMatrix(float[,] coefficients)
         {
-            this.LastStatus = SignalInterop.Kernels.hc.ema(this.NativeHandle4, this.Offset, this.Stride, coefficients);
+            this.LastStatus = SignalInterop.Kernels.ColorProcessing.ColorTwist32f8s(this.NativeHandle4, this.Offset, this.Stride, coefficients);
             NativeException3.ThrowOnError(this.LastStatus, this);
         }
 }

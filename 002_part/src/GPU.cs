@@ -86,7 +86,7 @@ internal sealed class NativeMatrix : MatrixBase
         ElementCount = 2;
         IsReadOnly = true;
         ElementStride = 2;
-        NativeHandle4 = SignalInterop.Kernels.Builder.brn(rows, columns, ref Offset);
+        NativeHandle4 = SignalInterop.Kernels.Builder.Malloc16sC2(rows, columns, ref Offset);
         if (NativeHandle4.Handle == (NativeSize)0)
         {
             throw new NativeException3(StringTable.hif(751342243), null);
@@ -165,13 +165,13 @@ internal sealed class NativeMatrix : MatrixBase
     /// </summary>
     public void AssignFromShorts(short[] a)
     {
-        LastStatus = SignalInterop.Kernels.Decomposition.ctg(a, BaseHandle, Offset, Stride);
+        LastStatus = SignalInterop.Kernels.Decomposition.Set16sC2(a, BaseHandle, Offset, Stride);
         NativeException3.ThrowOnError(LastStatus, this);
     }
 
     public void Combine(NativeMatrix a, NativeMatrix b, ComputeOptions options)
     {
-        LastStatus = SignalInterop.Kernels.fb.dlt(BaseHandle, Offset, a.GetBaseHandle(), a.GetOffset(), b.GetBaseHandle(), b.GetOffset(), Stride, options);
+        LastStatus = SignalInterop.Kernels.AlphaComposition8u16s.AlphaComp16sC2(BaseHandle, Offset, a.GetBaseHandle(), a.GetOffset(), b.GetBaseHandle(), b.GetOffset(), Stride, options);
         NativeException3.ThrowOnError(LastStatus, this);
     }
 
@@ -310,13 +310,13 @@ internal sealed class NativeMatrix : MatrixBase
     /// </summary>
     public void LoadFromArray(NativeMatrix a, float[,] b)
     {
-        LastStatus = SignalInterop.Kernels.hc.emf(NativeHandle4, Offset, a.GetNativeHandle(), a.GetOffset(), Stride, b);
+        LastStatus = SignalInterop.Kernels.ColorProcessing.ColorTwist32f16sC2(NativeHandle4, Offset, a.GetNativeHandle(), a.GetOffset(), Stride, b);
         NativeException3.ThrowOnError(LastStatus, this);
     }
 
     public void LoadFromArray(float[,] a)
     {
-        LastStatus = SignalInterop.Kernels.hc.emf(NativeHandle4, Offset, Stride, a);
+        LastStatus = SignalInterop.Kernels.ColorProcessing.ColorTwist32f16sC2(NativeHandle4, Offset, Stride, a);
         NativeException3.ThrowOnError(LastStatus, this);
     }
 }

@@ -21,7 +21,7 @@ internal sealed class MatrixView : MatrixBase {
 		ElementCount = 4;
 		IsReadOnly = true;
 		ElementStride = 1;
-		NativeHandle4 = Kernels.Builder.bri(width, height, ref Offset);
+		NativeHandle4 = Kernels.Builder.Malloc8uC4(width, height, ref Offset);
 		// A zero handle means the allocation failed. Throwing here keeps a view with no storage
 		// from ever existing, so no later call can pass a null device pointer.
 		if (NativeHandle4.Handle == (NativeSize)0) {
@@ -116,7 +116,7 @@ internal sealed class MatrixView : MatrixBase {
 		}
 		// The device pointer is advanced in elements here, not in bytes. This stays correct only
 		// while ElementStride stays 1.
-		LastStatus = Kernels.Elementwise.dfk(BaseHandle + (NativeSize)(channel * ElementStride), Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Elementwise.CopyChannelToPlane8u(BaseHandle + (NativeSize)(channel * ElementStride), Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -133,7 +133,7 @@ internal sealed class MatrixView : MatrixBase {
 		if (sourceChannel < 0 || sourceChannel >= source.GetElementCount()) {
 			throw new ArgumentOutOfRangeException(StringTable.hif(751343221), StringTable.hif(751342514));
 		}
-		LastStatus = Kernels.Elementwise.dfa(BaseHandle + (NativeSize)(channel * ElementStride), Offset, source.GetBaseHandle() + (NativeSize)(sourceChannel * ElementStride), source.GetOffset(), Stride);
+		LastStatus = Kernels.Elementwise.CopyChannelToChannel8u(BaseHandle + (NativeSize)(channel * ElementStride), Offset, source.GetBaseHandle() + (NativeSize)(sourceChannel * ElementStride), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -141,19 +141,19 @@ internal sealed class MatrixView : MatrixBase {
 	/// destination and the source's handle and row step.
 	/// </summary>
 	public void CopyTo(MatrixView source, OperandA operand) {
-		LastStatus = Kernels.Elementwise.dds(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, operand.GetBaseHandle(), operand.GetOffset());
+		LastStatus = Kernels.Elementwise.CopyMasked8u(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, operand.GetBaseHandle(), operand.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CopyNoAlphaTo(MatrixView source, OperandA operand) {
-		LastStatus = Kernels.Elementwise.ddt(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, operand.GetBaseHandle(), operand.GetOffset());
+		LastStatus = Kernels.Elementwise.CopyMaskedNoAlpha8u(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, operand.GetBaseHandle(), operand.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CopyTo(MatrixView source) {
-		LastStatus = Kernels.Elementwise.ddw(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Elementwise.Copy8u(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CopyNoAlphaTo(MatrixView source) {
-		LastStatus = Kernels.Elementwise.ddx(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Elementwise.CopyNoAlpha8u(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -161,11 +161,11 @@ internal sealed class MatrixView : MatrixBase {
 	/// arguments, so source and destination may have different layouts.
 	/// </summary>
 	public void CopyWithConstantBorderTo(MatrixView source, int first, int second, byte[] values) {
-		LastStatus = Kernels.gc.dwl(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), first, second, values);
+		LastStatus = Kernels.ConstantBorder8u.CopyConstBorder(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), first, second, values);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CopyWithConstantBorderNoAlphaTo(MatrixView source, int first, int second, byte[] values) {
-		LastStatus = Kernels.gc.dwm(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), first, second, values);
+		LastStatus = Kernels.ConstantBorder8u.CopyConstBorderNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), first, second, values);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -179,7 +179,7 @@ internal sealed class MatrixView : MatrixBase {
 			plane2.GetBaseHandle(),
 			plane3.GetBaseHandle()
 		};
-		LastStatus = Kernels.Elementwise.ddr(BaseHandle, Offset, handles, plane0.GetOffset(), Stride);
+		LastStatus = Kernels.Elementwise.CopyToPlanes8u(BaseHandle, Offset, handles, plane0.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -187,7 +187,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// go to ThrowOnError with a null target.
 	/// </summary>
 	public static void Merge(OperandA plane0, OperandA plane1, OperandA plane2, OperandA plane3, MatrixView destination) {
-		NativeException3.ThrowOnError(Kernels.Elementwise.ddr(new BufferHandle[4] {
+		NativeException3.ThrowOnError(Kernels.Elementwise.CopyFromPlanes8u(new BufferHandle[4] {
 			plane0.GetBaseHandle(),
 			plane1.GetBaseHandle(),
 			plane2.GetBaseHandle(),
@@ -199,7 +199,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// reads, so the array length should match the channel count.
 	/// </summary>
 	public void Set(byte[] values) {
-		LastStatus = Kernels.Decomposition.ctg(values, BaseHandle, Offset, Stride);
+		LastStatus = Kernels.Decomposition.Set8u(values, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -207,7 +207,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// pixels.
 	/// </summary>
 	public void Set(byte[] values, OperandA mask) {
-		LastStatus = Kernels.Decomposition.ctg(values, BaseHandle, Offset, Stride, mask.GetBaseHandle(), mask.GetOffset());
+		LastStatus = Kernels.Decomposition.Set8u(values, BaseHandle, Offset, Stride, mask.GetBaseHandle(), mask.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -218,15 +218,15 @@ internal sealed class MatrixView : MatrixBase {
 		if (channel < 0 || channel >= ElementCount) {
 			throw new ArgumentOutOfRangeException(StringTable.hif(751343226), StringTable.hif(751342296));
 		}
-		LastStatus = Kernels.Decomposition.cth(value, BaseHandle + (NativeSize)(channel * ElementStride), Offset, Stride);
+		LastStatus = Kernels.Decomposition.SetChannel8u(value, BaseHandle + (NativeSize)(channel * ElementStride), Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SetNoAlpha(byte[] values) {
-		LastStatus = Kernels.Decomposition.cth(values, BaseHandle, Offset, Stride);
+		LastStatus = Kernels.Decomposition.SetNoAlpha8u(values, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SetNoAlpha(byte[] values, OperandA mask) {
-		LastStatus = Kernels.Decomposition.cth(values, BaseHandle, Offset, Stride, mask.GetBaseHandle(), mask.GetOffset());
+		LastStatus = Kernels.Decomposition.SetNoAlpha8u(values, BaseHandle, Offset, Stride, mask.GetBaseHandle(), mask.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -234,7 +234,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// size comes from this view.
 	/// </summary>
 	public void Add(MatrixView first, MatrixView second, int value) {
-		LastStatus = Kernels.df.cnf(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
+		LastStatus = Kernels.ImageAddition8u.Add(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -242,76 +242,76 @@ internal sealed class MatrixView : MatrixBase {
 	/// the argument order follows the native routine's signature.
 	/// </summary>
 	public void Add(MatrixView source, int value) {
-		LastStatus = Kernels.df.cnf(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.ImageAddition8u.Add(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Constant-array operation with an int parameter, writing into this view from a source.
 	/// </summary>
 	public void Add(byte[] constants, MatrixView source, int value) {
-		LastStatus = Kernels.cg.bzx(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
+		LastStatus = Kernels.ConstantAddition8u.AddC(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Add(byte[] constants, int value) {
-		LastStatus = Kernels.cg.bzx(constants, BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.ConstantAddition8u.AddC(constants, BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void AddNoAlpha(MatrixView first, MatrixView second, int value) {
-		LastStatus = Kernels.df.cne(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
+		LastStatus = Kernels.ImageAddition8u.AddNoAlpha(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void AddNoAlpha(MatrixView source, int value) {
-		LastStatus = Kernels.df.cne(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.ImageAddition8u.AddNoAlpha(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void AddNoAlpha(byte[] constants, MatrixView source, int value) {
-		LastStatus = Kernels.cg.bzw(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
+		LastStatus = Kernels.ConstantAddition8u.AddCNoAlpha(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void AddNoAlpha(byte[] constants, int value) {
-		LastStatus = Kernels.cg.bzw(constants, BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.ConstantAddition8u.AddCNoAlpha(constants, BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Takes a uint constant array instead of bytes. The native routine fixes the element width.
 	/// </summary>
 	public void ShiftLeft(uint[] constants, MatrixView source) {
-		LastStatus = Kernels.cu.chq(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.ConstantLeftShift8u.LShiftC(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ShiftLeft(uint[] constants) {
-		LastStatus = Kernels.cu.chq(constants, BaseHandle, Offset, Stride);
+		LastStatus = Kernels.ConstantLeftShift8u.LShiftC(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ShiftLeftNoAlpha(uint[] constants, MatrixView source) {
-		LastStatus = Kernels.cu.chp(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.ConstantLeftShift8u.LShiftCNoAlpha(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ShiftLeftNoAlpha(uint[] constants) {
-		LastStatus = Kernels.cu.chp(constants, BaseHandle, Offset, Stride);
+		LastStatus = Kernels.ConstantLeftShift8u.LShiftCNoAlpha(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ShiftRight(uint[] constants, MatrixView source) {
-		LastStatus = Kernels.bq.bth(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.ConstantRightShift8u8s.RShiftC(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ShiftRight(uint[] constants) {
-		LastStatus = Kernels.bq.bth(constants, BaseHandle, Offset, Stride);
+		LastStatus = Kernels.ConstantRightShift8u8s.RShiftC(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ShiftRightNoAlpha(uint[] constants, MatrixView source) {
-		LastStatus = Kernels.bq.btg(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.ConstantRightShift8u8s.RShiftCNoAlpha(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ShiftRightNoAlpha(uint[] constants) {
-		LastStatus = Kernels.bq.btg(constants, BaseHandle, Offset, Stride);
+		LastStatus = Kernels.ConstantRightShift8u8s.RShiftCNoAlpha(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Binary operation with no scale argument, in destination plus two sources form.
 	/// </summary>
 	public void And(MatrixView first, MatrixView second) {
-		LastStatus = Kernels.gy.ejo(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
+		LastStatus = Kernels.BitwiseAnd8u.And(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -319,302 +319,302 @@ internal sealed class MatrixView : MatrixBase {
 	/// the second input and the output.
 	/// </summary>
 	public void And(MatrixView source) {
-		LastStatus = Kernels.gy.ejo(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
+		LastStatus = Kernels.BitwiseAnd8u.And(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void And(byte[] constants, MatrixView source) {
-		LastStatus = Kernels.fx.duu(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.BitwiseAndConstant8u.AndC(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void And(byte[] constants) {
-		LastStatus = Kernels.fx.duu(constants, BaseHandle, Offset, Stride);
+		LastStatus = Kernels.BitwiseAndConstant8u.AndC(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void AndNoAlpha(MatrixView first, MatrixView second) {
-		LastStatus = Kernels.gy.ejn(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
+		LastStatus = Kernels.BitwiseAnd8u.AndNoAlpha(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void AndNoAlpha(MatrixView source) {
-		LastStatus = Kernels.gy.ejn(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
+		LastStatus = Kernels.BitwiseAnd8u.AndNoAlpha(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void AndNoAlpha(byte[] constants, MatrixView source) {
-		LastStatus = Kernels.fx.dut(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.BitwiseAndConstant8u.AndCNoAlpha(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void AndNoAlpha(byte[] constants) {
-		LastStatus = Kernels.fx.dut(constants, BaseHandle, Offset, Stride);
+		LastStatus = Kernels.BitwiseAndConstant8u.AndCNoAlpha(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Or(MatrixView first, MatrixView second) {
-		LastStatus = Kernels.ev.dii(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
+		LastStatus = Kernels.BitwiseOr8u.Or(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Or(MatrixView source) {
-		LastStatus = Kernels.ev.dii(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
+		LastStatus = Kernels.BitwiseOr8u.Or(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Or(byte[] constants, MatrixView source) {
-		LastStatus = Kernels.dw.cyg(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.BitwiseOrConstant8u.OrC(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Or(byte[] constants) {
-		LastStatus = Kernels.dw.cyg(constants, BaseHandle, Offset, Stride);
+		LastStatus = Kernels.BitwiseOrConstant8u.OrC(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void OrNoAlpha(MatrixView first, MatrixView second) {
-		LastStatus = Kernels.ev.dih(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
+		LastStatus = Kernels.BitwiseOr8u.OrNoAlpha(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void OrNoAlpha(MatrixView source) {
-		LastStatus = Kernels.ev.dih(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
+		LastStatus = Kernels.BitwiseOr8u.OrNoAlpha(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void OrNoAlpha(byte[] constants, MatrixView source) {
-		LastStatus = Kernels.dw.cyf(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.BitwiseOrConstant8u.OrCNoAlpha(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void OrNoAlpha(byte[] constants) {
-		LastStatus = Kernels.dw.cyf(constants, BaseHandle, Offset, Stride);
+		LastStatus = Kernels.BitwiseOrConstant8u.OrCNoAlpha(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Xor(MatrixView first, MatrixView second) {
-		LastStatus = Kernels.fn.dqe(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
+		LastStatus = Kernels.BitwiseXor8u.Xor(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Xor(MatrixView source) {
-		LastStatus = Kernels.fn.dqe(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
+		LastStatus = Kernels.BitwiseXor8u.Xor(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Xor(byte[] constants, MatrixView source) {
-		LastStatus = Kernels.bp.bte(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.BitwiseXorConstant8u.XorC(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Xor(byte[] constants) {
-		LastStatus = Kernels.bp.bte(constants, BaseHandle, Offset, Stride);
+		LastStatus = Kernels.BitwiseXorConstant8u.XorC(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void XorNoAlpha(MatrixView first, MatrixView second) {
-		LastStatus = Kernels.fn.dqd(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
+		LastStatus = Kernels.BitwiseXor8u.XorNoAlpha(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void XorNoAlpha(MatrixView source) {
-		LastStatus = Kernels.fn.dqd(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
+		LastStatus = Kernels.BitwiseXor8u.XorNoAlpha(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void XorNoAlpha(byte[] constants, MatrixView source) {
-		LastStatus = Kernels.bp.btd(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.BitwiseXorConstant8u.XorCNoAlpha(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void XorNoAlpha(byte[] constants) {
-		LastStatus = Kernels.bp.btd(constants, BaseHandle, Offset, Stride);
+		LastStatus = Kernels.BitwiseXorConstant8u.XorCNoAlpha(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Unary operation from a source into this view.
 	/// </summary>
 	public void Not(MatrixView source) {
-		LastStatus = Kernels.bw.bul(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.BitwiseNot8u.Not(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Runs the same native family as Not(MatrixView) in place on this view's own data.
 	/// </summary>
 	public void Not() {
-		LastStatus = Kernels.bw.bul(BaseHandle, Offset, Stride);
+		LastStatus = Kernels.BitwiseNot8u.Not(BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void NotNoAlpha(MatrixView source) {
-		LastStatus = Kernels.bw.buk(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.BitwiseNot8u.NotNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// In-place unary operation with no source.
 	/// </summary>
 	public void NotNoAlpha() {
-		LastStatus = Kernels.bw.buk(BaseHandle, Offset, Stride);
+		LastStatus = Kernels.BitwiseNot8u.NotNoAlpha(BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Subtract(MatrixView first, MatrixView second, int value) {
-		LastStatus = Kernels.gn.eaz(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
+		LastStatus = Kernels.ImageSubtraction8u.Sub(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Subtract(MatrixView source, int value) {
-		LastStatus = Kernels.gn.eaz(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.ImageSubtraction8u.Sub(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Subtract(byte[] constants, MatrixView source, int value) {
-		LastStatus = Kernels.fm.dqa(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
+		LastStatus = Kernels.ConstantSubtraction8u.SubC(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Subtract(byte[] constants, int value) {
-		LastStatus = Kernels.fm.dqa(constants, BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.ConstantSubtraction8u.SubC(constants, BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SubtractNoAlpha(MatrixView first, MatrixView second, int value) {
-		LastStatus = Kernels.gn.eay(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
+		LastStatus = Kernels.ImageSubtraction8u.SubNoAlpha(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SubtractNoAlpha(MatrixView source, int value) {
-		LastStatus = Kernels.gn.eay(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.ImageSubtraction8u.SubNoAlpha(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SubtractNoAlpha(byte[] constants, MatrixView source, int value) {
-		LastStatus = Kernels.fm.dpz(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
+		LastStatus = Kernels.ConstantSubtraction8u.SubCNoAlpha(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SubtractNoAlpha(byte[] constants, int value) {
-		LastStatus = Kernels.fm.dpz(constants, BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.ConstantSubtraction8u.SubCNoAlpha(constants, BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Multiply(MatrixView first, MatrixView second, int value) {
-		LastStatus = Kernels.dk.csl(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
+		LastStatus = Kernels.ImageMultiplication8u.Mul(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Multiply(MatrixView source, int value) {
-		LastStatus = Kernels.dk.csl(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.ImageMultiplication8u.Mul(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Multiply(byte[] constants, MatrixView source, int value) {
-		LastStatus = Kernels.cl.cdv(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
+		LastStatus = Kernels.ConstantMultiplication8u.MulC(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Multiply(byte[] constants, int value) {
-		LastStatus = Kernels.cl.cdv(constants, BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.ConstantMultiplication8u.MulC(constants, BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MultiplyScaled(MatrixView first, MatrixView second) {
-		LastStatus = Kernels.gi.dyo(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
+		LastStatus = Kernels.ScaledProduct8u.MulScale(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MultiplyScaled(MatrixView source) {
-		LastStatus = Kernels.gi.dyo(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
+		LastStatus = Kernels.ScaledProduct8u.MulScale(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MultiplyScaled(byte[] constants, MatrixView source) {
-		LastStatus = Kernels.hg.enh(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.ScaledProductConstant8u.MulCScale(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MultiplyScaled(byte[] constants) {
-		LastStatus = Kernels.hg.enh(constants, BaseHandle, Offset, Stride);
+		LastStatus = Kernels.ScaledProductConstant8u.MulCScale(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MultiplyNoAlpha(MatrixView first, MatrixView second, int value) {
-		LastStatus = Kernels.dk.csk(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
+		LastStatus = Kernels.ImageMultiplication8u.MulNoAlpha(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MultiplyNoAlpha(MatrixView source, int value) {
-		LastStatus = Kernels.dk.csk(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.ImageMultiplication8u.MulNoAlpha(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MultiplyNoAlpha(byte[] constants, MatrixView source, int value) {
-		LastStatus = Kernels.cl.cdu(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
+		LastStatus = Kernels.ConstantMultiplication8u.MulCNoAlpha(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MultiplyNoAlpha(byte[] constants, int value) {
-		LastStatus = Kernels.cl.cdu(constants, BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.ConstantMultiplication8u.MulCNoAlpha(constants, BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MultiplyScaledNoAlpha(MatrixView first, MatrixView second) {
-		LastStatus = Kernels.gi.dyn(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
+		LastStatus = Kernels.ScaledProduct8u.MulScaleNoAlpha(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MultiplyScaledNoAlpha(MatrixView source) {
-		LastStatus = Kernels.gi.dyn(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
+		LastStatus = Kernels.ScaledProduct8u.MulScaleNoAlpha(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MultiplyScaledNoAlpha(byte[] constants, MatrixView source) {
-		LastStatus = Kernels.hg.eng(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.ScaledProductConstant8u.MulCScaleNoAlpha(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MultiplyScaledNoAlpha(byte[] constants) {
-		LastStatus = Kernels.hg.eng(constants, BaseHandle, Offset, Stride);
+		LastStatus = Kernels.ScaledProductConstant8u.MulCScaleNoAlpha(constants, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Divide(MatrixView first, MatrixView second, int value) {
-		LastStatus = Kernels.fy.duy(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
+		LastStatus = Kernels.ImageDivision8u.Div(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Divide(MatrixView source, int value) {
-		LastStatus = Kernels.fy.duy(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.ImageDivision8u.Div(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Divide(byte[] constants, MatrixView source, int value) {
-		LastStatus = Kernels.cb.bwl(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
+		LastStatus = Kernels.ConstantDivision8u.DivC(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Divide(byte[] constants, int value) {
-		LastStatus = Kernels.cb.bwl(constants, BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.ConstantDivision8u.DivC(constants, BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// The Coefficient argument is passed through unchanged together with the int parameter.
 	/// </summary>
 	public void DivideRounded(MatrixView first, MatrixView second, Coefficient coefficient, int value) {
-		LastStatus = Kernels.ez.dkx(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, coefficient, value);
+		LastStatus = Kernels.RoundedDivision8u.DivRound(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, coefficient, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void DivideRounded(MatrixView source, Coefficient coefficient, int value) {
-		LastStatus = Kernels.ez.dkx(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, coefficient, value);
+		LastStatus = Kernels.RoundedDivision8u.DivRound(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, coefficient, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void DivideNoAlpha(MatrixView first, MatrixView second, int value) {
-		LastStatus = Kernels.fy.dux(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
+		LastStatus = Kernels.ImageDivision8u.DivNoAlpha(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void DivideNoAlpha(MatrixView source, int value) {
-		LastStatus = Kernels.fy.dux(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.ImageDivision8u.DivNoAlpha(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void DivideNoAlpha(byte[] constants, MatrixView source, int value) {
-		LastStatus = Kernels.cb.bwk(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
+		LastStatus = Kernels.ConstantDivision8u.DivCNoAlpha(BaseHandle, Offset, constants, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void DivideNoAlpha(byte[] constants, int value) {
-		LastStatus = Kernels.cb.bwk(constants, BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.ConstantDivision8u.DivCNoAlpha(constants, BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void DivideRoundedNoAlpha(MatrixView first, MatrixView second, Coefficient coefficient, int value) {
-		LastStatus = Kernels.ez.dkw(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, coefficient, value);
+		LastStatus = Kernels.RoundedDivision8u.DivRoundNoAlpha(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, coefficient, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void DivideRoundedNoAlpha(MatrixView source, Coefficient coefficient, int value) {
-		LastStatus = Kernels.ez.dkw(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, coefficient, value);
+		LastStatus = Kernels.RoundedDivision8u.DivRoundNoAlpha(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride, coefficient, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Square(MatrixView source, int value) {
-		LastStatus = Kernels.cq.cfj(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, value);
+		LastStatus = Kernels.Squaring8u.Sqr(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// In-place operation with a single int parameter, for example a shift count.
 	/// </summary>
 	public void Square(int value) {
-		LastStatus = Kernels.cq.cfj(BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.Squaring8u.Sqr(BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SquareNoAlpha(MatrixView source, int value) {
-		LastStatus = Kernels.cq.cfi(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, value);
+		LastStatus = Kernels.Squaring8u.SqrNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SquareNoAlpha(int value) {
-		LastStatus = Kernels.cq.cfi(BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.Squaring8u.SqrNoAlpha(BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SquareRoot(MatrixView source, int value) {
-		LastStatus = Kernels.hl.eqd(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, value);
+		LastStatus = Kernels.SquareRoot8u.Sqrt(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SquareRoot(int value) {
-		LastStatus = Kernels.hl.eqd(BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.SquareRoot8u.Sqrt(BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SquareRootNoAlpha(MatrixView source, int value) {
-		LastStatus = Kernels.hl.eqc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, value);
+		LastStatus = Kernels.SquareRoot8u.SqrtNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SquareRootNoAlpha(int value) {
-		LastStatus = Kernels.hl.eqc(BaseHandle, Offset, Stride, value);
+		LastStatus = Kernels.SquareRoot8u.SqrtNoAlpha(BaseHandle, Offset, Stride, value);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -623,11 +623,11 @@ internal sealed class MatrixView : MatrixBase {
 	/// size.pvl entries.
 	/// </summary>
 	public void DilateTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor) {
-		LastStatus = Kernels.ek.dcr(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
+		LastStatus = Kernels.Morphology8u.Dilate(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ErodeTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor) {
-		LastStatus = Kernels.ek.dct(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
+		LastStatus = Kernels.Morphology8u.Erode(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -636,7 +636,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// </summary>
 	public int GetHistogramEvenScratchSize(int[] levels) {
 		int size = 0;
-		LastStatus = Kernels.cc.bwn(Stride, levels, ref size);
+		LastStatus = Kernels.Histogram8u.HistogramEvenGetBufferSize(Stride, levels, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -646,13 +646,13 @@ internal sealed class MatrixView : MatrixBase {
 	/// </summary>
 	public int[] GetEvenLevels(int count, int lower, int upper) {
 		int[] levels = new int[count];
-		LastStatus = Kernels.cc.bwm(levels, count, lower, upper);
+		LastStatus = Kernels.Histogram8u.EvenLevelsHost(levels, count, lower, upper);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return levels;
 	}
 	public int GetHistogramEvenNoAlphaScratchSize(int[] levels) {
 		int size = 0;
-		LastStatus = Kernels.cc.bwo(Stride, levels, ref size);
+		LastStatus = Kernels.Histogram8u.HistogramEvenGetBufferSizeNoAlpha(Stride, levels, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -677,7 +677,7 @@ internal sealed class MatrixView : MatrixBase {
 		// even when the native call fails. If the native call throws, though, it is released only
 		// by its own finalizer.
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetHistogramEvenScratchSize(levels));
-		LastStatus = Kernels.cc.bwn(BaseHandle, Offset, Stride, handles, levels, lower, upper, buffer.GetDevicePointer());
+		LastStatus = Kernels.Histogram8u.HistogramEven(BaseHandle, Offset, Stride, handles, levels, lower, upper, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -703,7 +703,7 @@ internal sealed class MatrixView : MatrixBase {
 		if (this.GetHistogramEvenScratchSize(levels) > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.cc.bwn(BaseHandle, Offset, Stride, handles, levels, lower, upper, buffer.GetDevicePointer());
+		LastStatus = Kernels.Histogram8u.HistogramEven(BaseHandle, Offset, Stride, handles, levels, lower, upper, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -722,7 +722,7 @@ internal sealed class MatrixView : MatrixBase {
 			histograms[2].GetDevicePointer()
 		};
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetHistogramEvenNoAlphaScratchSize(levels));
-		LastStatus = Kernels.cc.bwo(BaseHandle, Offset, Stride, handles, levels, lower, upper, buffer.GetDevicePointer());
+		LastStatus = Kernels.Histogram8u.HistogramEvenNoAlpha(BaseHandle, Offset, Stride, handles, levels, lower, upper, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -740,7 +740,7 @@ internal sealed class MatrixView : MatrixBase {
 		if (this.GetHistogramEvenNoAlphaScratchSize(levels) > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.cc.bwo(BaseHandle, Offset, Stride, handles, levels, lower, upper, buffer.GetDevicePointer());
+		LastStatus = Kernels.Histogram8u.HistogramEvenNoAlpha(BaseHandle, Offset, Stride, handles, levels, lower, upper, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -749,13 +749,13 @@ internal sealed class MatrixView : MatrixBase {
 	/// </summary>
 	public int GetHistogramRangeScratchSize(int[] levels) {
 		int size = 0;
-		LastStatus = Kernels.cc.bww(Stride, levels, ref size);
+		LastStatus = Kernels.Histogram8u.HistogramRangeGetBufferSize(Stride, levels, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
 	public int GetHistogramRangeNoAlphaScratchSize(int[] levels) {
 		int size = 0;
-		LastStatus = Kernels.cc.bwx(Stride, levels, ref size);
+		LastStatus = Kernels.Histogram8u.HistogramRangeGetBufferSizeNoAlpha(Stride, levels, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -783,7 +783,7 @@ internal sealed class MatrixView : MatrixBase {
 			levels[3].GetDevicePointer()
 		};
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetHistogramRangeScratchSize(counts));
-		LastStatus = Kernels.cc.bwn(BaseHandle, Offset, Stride, histogramHandles, levelHandles, counts, buffer.GetDevicePointer());
+		LastStatus = Kernels.Histogram8u.HistogramRange(BaseHandle, Offset, Stride, histogramHandles, levelHandles, counts, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -809,7 +809,7 @@ internal sealed class MatrixView : MatrixBase {
 		if (this.GetHistogramRangeScratchSize(counts) > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.cc.bwn(BaseHandle, Offset, Stride, histogramHandles, levelHandles, counts, buffer.GetDevicePointer());
+		LastStatus = Kernels.Histogram8u.HistogramRange(BaseHandle, Offset, Stride, histogramHandles, levelHandles, counts, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void HistogramRangeNoAlpha(NativeArray<int>[] histograms, NativeArray<int>[] levels) {
@@ -829,7 +829,7 @@ internal sealed class MatrixView : MatrixBase {
 			levels[2].GetDevicePointer()
 		};
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetHistogramRangeNoAlphaScratchSize(counts));
-		LastStatus = Kernels.cc.bwo(BaseHandle, Offset, Stride, histogramHandles, levelHandles, counts, buffer.GetDevicePointer());
+		LastStatus = Kernels.Histogram8u.HistogramRangeNoAlpha(BaseHandle, Offset, Stride, histogramHandles, levelHandles, counts, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -852,7 +852,7 @@ internal sealed class MatrixView : MatrixBase {
 		if (this.GetHistogramRangeNoAlphaScratchSize(counts) > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.cc.bwo(BaseHandle, Offset, Stride, histogramHandles, levelHandles, counts, buffer.GetDevicePointer());
+		LastStatus = Kernels.Histogram8u.HistogramRangeNoAlpha(BaseHandle, Offset, Stride, histogramHandles, levelHandles, counts, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -860,7 +860,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// </summary>
 	public int GetMinMaxScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.bl.brb(Stride, ref size);
+		LastStatus = Kernels.MinimumMaximum8u.MinMaxGetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -870,7 +870,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// </summary>
 	public void MinMax(NativeArray<byte> first, NativeArray<byte> second) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMinMaxScratchSize());
-		LastStatus = Kernels.bl.brb(BaseHandle, Offset, Stride, first.GetDevicePointer(), second.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.MinimumMaximum8u.MinMax(BaseHandle, Offset, Stride, first.GetDevicePointer(), second.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -878,7 +878,7 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetMinMaxScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.bl.brb(BaseHandle, Offset, Stride, first.GetDevicePointer(), second.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.MinimumMaximum8u.MinMax(BaseHandle, Offset, Stride, first.GetDevicePointer(), second.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -886,7 +886,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// divisor 9 gives a box mean. A divisor of 0 is passed on to native code without a check.
 	/// </summary>
 	public void FilterTo(MatrixView source, NativeArray<int> kernel, Dimensions2 size, Alignment anchor, int divisor) {
-		LastStatus = Kernels.gz.ejy(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, divisor);
+		LastStatus = Kernels.KernelFilter8u8s.Filter(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, divisor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -894,11 +894,11 @@ internal sealed class MatrixView : MatrixBase {
 	/// index of the tap aligned with the output pixel.
 	/// </summary>
 	public void mta(MatrixView source, NativeArray<int> kernel, int length, int anchor, int divisor) {
-		LastStatus = Kernels.ho.esh(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), length, anchor, divisor);
+		LastStatus = Kernels.SeparableFilter8u.FilterColumn(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), length, anchor, divisor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtb(MatrixView source, NativeArray<int> kernel, int length, int anchor, int divisor) {
-		LastStatus = Kernels.ho.esj(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), length, anchor, divisor);
+		LastStatus = Kernels.SeparableFilter8u.FilterRow(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), length, anchor, divisor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -906,19 +906,19 @@ internal sealed class MatrixView : MatrixBase {
 	/// Pitch, so native code can read outside the region up to the full buffer, as flags direct.
 	/// </summary>
 	public void mta(MatrixView source, NativeArray<int> kernel, int length, int anchor, int divisor, Flags2 flags) {
-		LastStatus = Kernels.ho.esu(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), length, anchor, divisor, flags);
+		LastStatus = Kernels.SeparableFilter8u.FilterRowBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), length, anchor, divisor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void BoxFilterTo(MatrixView source, Dimensions2 size, Alignment anchor) {
-		LastStatus = Kernels.gq.ecx(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
+		LastStatus = Kernels.BoxFilter8u.FilterBox(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MaxFilterTo(MatrixView source, Dimensions2 size, Alignment anchor) {
-		LastStatus = Kernels.hi.eob(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
+		LastStatus = Kernels.RankFilter8u.FilterMax(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MinFilterTo(MatrixView source, Dimensions2 size, Alignment anchor) {
-		LastStatus = Kernels.hi.enz(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
+		LastStatus = Kernels.RankFilter8u.FilterMin(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -927,23 +927,23 @@ internal sealed class MatrixView : MatrixBase {
 	/// channel base.
 	/// </summary>
 	public void ColorTwistTo(MatrixView source, float[,] coefficients) {
-		LastStatus = Kernels.hc.emj(NativeHandle4, Offset, source.GetNativeHandle(), source.GetOffset(), Stride, coefficients);
+		LastStatus = Kernels.ColorProcessing.ColorTwist32f(NativeHandle4, Offset, source.GetNativeHandle(), source.GetOffset(), Stride, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ColorTwistNoAlphaTo(MatrixView source, float[,] coefficients) {
-		LastStatus = Kernels.gb.dwg(NativeHandle4, Offset, source.GetNativeHandle(), source.GetOffset(), Stride, coefficients);
+		LastStatus = Kernels.ColorTwist8u.ColorTwist32fNoAlpha(NativeHandle4, Offset, source.GetNativeHandle(), source.GetOffset(), Stride, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ColorTwist(float[,] coefficients) {
-		LastStatus = Kernels.gb.dwi(NativeHandle4, Offset, Stride, coefficients);
+		LastStatus = Kernels.ColorTwist8u.ColorTwist32f(NativeHandle4, Offset, Stride, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ColorTwistTo(MatrixView source, float[,] coefficients, float[] constants) {
-		LastStatus = Kernels.gb.dvy(NativeHandle4, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, coefficients, constants);
+		LastStatus = Kernels.ColorTwist8u.ColorTwist32fC(NativeHandle4, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, coefficients, constants);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ColorTwist(float[,] coefficients, float[] constants) {
-		LastStatus = Kernels.gb.dvy(NativeHandle4, Offset, Stride, coefficients, constants);
+		LastStatus = Kernels.ColorTwist8u.ColorTwist32fC(NativeHandle4, Offset, Stride, coefficients, constants);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -952,7 +952,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// </summary>
 	public double[,] GetRotatedQuad(double angle, double shiftX, double shiftY) {
 		double[,] corners = new double[4, 2];
-		LastStatus = Kernels.gh.dxr(new ArrayLayout2(Pitch, Stride), corners, angle, shiftX, shiftY);
+		LastStatus = Kernels.Geometry8u.GetRotateQuad(new ArrayLayout2(Pitch, Stride), corners, angle, shiftX, shiftY);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return corners;
 	}
@@ -961,7 +961,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// </summary>
 	public double[,] GetRotatedBounds(double angle, double shiftX, double shiftY) {
 		double[,] bounds = new double[2, 2];
-		LastStatus = Kernels.gh.dxs(new ArrayLayout2(Pitch, Stride), bounds, angle, shiftX, shiftY);
+		LastStatus = Kernels.Geometry8u.GetRotateBound(new ArrayLayout2(Pitch, Stride), bounds, angle, shiftX, shiftY);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return bounds;
 	}
@@ -970,11 +970,11 @@ internal sealed class MatrixView : MatrixBase {
 	/// row-step layout, so the two may differ in size.
 	/// </summary>
 	public void ResizeTo(MatrixView source, ExecutionOptions options) {
-		LastStatus = Kernels.gh.dxt(NativeHandle4, Offset, Extent, new ArrayLayout2(Pitch, Stride), source.GetNativeHandle(), source.GetOffset(), source.GetExtent(), new ArrayLayout2(source.GetRegionOrigin(), source.GetStride()), options);
+		LastStatus = Kernels.Geometry8u.Resize(NativeHandle4, Offset, Extent, new ArrayLayout2(Pitch, Stride), source.GetNativeHandle(), source.GetOffset(), source.GetExtent(), new ArrayLayout2(source.GetRegionOrigin(), source.GetStride()), options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ResizeNoAlphaTo(MatrixView source, ExecutionOptions options) {
-		LastStatus = Kernels.gh.dxu(NativeHandle4, Offset, Extent, new ArrayLayout2(Pitch, Stride), source.GetNativeHandle(), source.GetOffset(), source.GetExtent(), new ArrayLayout2(source.GetRegionOrigin(), source.GetStride()), options);
+		LastStatus = Kernels.Geometry8u.ResizeNoAlpha(NativeHandle4, Offset, Extent, new ArrayLayout2(Pitch, Stride), source.GetNativeHandle(), source.GetOffset(), source.GetExtent(), new ArrayLayout2(source.GetRegionOrigin(), source.GetStride()), options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -994,29 +994,29 @@ internal sealed class MatrixView : MatrixBase {
 			dst2.GetNativeHandle(),
 			dst3.GetNativeHandle()
 		};
-		NativeException3.ThrowOnError(Kernels.gh.dxs(sources, src0.GetOffset(), src0.GetExtent(), new ArrayLayout2(src0.GetRegionOrigin(), src0.GetStride()), destinations, dst0.GetOffset(), dst0.GetExtent(), new ArrayLayout2(dst0.GetRegionOrigin(), dst0.GetStride()), options), null);
+		NativeException3.ThrowOnError(Kernels.Geometry8u.Resize(sources, src0.GetOffset(), src0.GetExtent(), new ArrayLayout2(src0.GetRegionOrigin(), src0.GetStride()), destinations, dst0.GetOffset(), dst0.GetExtent(), new ArrayLayout2(dst0.GetRegionOrigin(), dst0.GetStride()), options), null);
 	}
 	/// <summary>
 	/// Rotation by angle with a shift. Note the argument order: Stride comes before Offset here,
 	/// unlike the other geometry calls.
 	/// </summary>
 	public void RotateTo(MatrixView source, double angle, double shiftX, double shiftY, ExecutionOptions options) {
-		LastStatus = Kernels.gh.dxt(NativeHandle4, Stride, Offset, new ArrayLayout2(Pitch, Stride), source.GetNativeHandle(), source.GetOffset(), new ArrayLayout2(source.GetRegionOrigin(), source.GetStride()), angle, shiftX, shiftY, options);
+		LastStatus = Kernels.Geometry8u.Rotate(NativeHandle4, Stride, Offset, new ArrayLayout2(Pitch, Stride), source.GetNativeHandle(), source.GetOffset(), new ArrayLayout2(source.GetRegionOrigin(), source.GetStride()), angle, shiftX, shiftY, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void RotateNoAlphaTo(MatrixView source, double angle, double shiftX, double shiftY, ExecutionOptions options) {
-		LastStatus = Kernels.gh.dxu(NativeHandle4, Stride, Offset, new ArrayLayout2(Pitch, Stride), source.GetNativeHandle(), source.GetOffset(), new ArrayLayout2(source.GetRegionOrigin(), source.GetStride()), angle, shiftX, shiftY, options);
+		LastStatus = Kernels.Geometry8u.RotateNoAlpha(NativeHandle4, Stride, Offset, new ArrayLayout2(Pitch, Stride), source.GetNativeHandle(), source.GetOffset(), new ArrayLayout2(source.GetRegionOrigin(), source.GetStride()), angle, shiftX, shiftY, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Mirror-style operation that is controlled by a Mask enum value instead of a device mask.
 	/// </summary>
 	public void MirrorTo(MatrixView source, Mask mask) {
-		LastStatus = Kernels.gh.dxt(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), mask);
+		LastStatus = Kernels.Geometry8u.Mirror(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), mask);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MirrorNoAlphaTo(MatrixView source, Mask mask) {
-		LastStatus = Kernels.gh.dxu(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), mask);
+		LastStatus = Kernels.Geometry8u.MirrorNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), mask);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -1026,7 +1026,7 @@ internal sealed class MatrixView : MatrixBase {
 	public double[,] GetAffineTransform(double[,] quad) {
 		double[,] coefficients = new double[2, 3];
 		ArrayLayout2 layout = new ArrayLayout2(Pitch, Stride);
-		LastStatus = Kernels.cd.bxh(layout, quad, coefficients);
+		LastStatus = Kernels.AffineWarp8u.GetAffineTransform(layout, quad, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return coefficients;
 	}
@@ -1036,14 +1036,14 @@ internal sealed class MatrixView : MatrixBase {
 	public double[,] GetAffineQuad(double[,] coefficients) {
 		double[,] quad = new double[4, 2];
 		ArrayLayout2 layout = new ArrayLayout2(Pitch, Stride);
-		LastStatus = Kernels.cd.bxi(layout, quad, coefficients);
+		LastStatus = Kernels.AffineWarp8u.GetAffineQuad(layout, quad, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return quad;
 	}
 	public double[,] GetAffineBounds(double[,] coefficients) {
 		double[,] bounds = new double[2, 2];
 		ArrayLayout2 layout = new ArrayLayout2(Pitch, Stride);
-		LastStatus = Kernels.cd.bxj(layout, bounds, coefficients);
+		LastStatus = Kernels.AffineWarp8u.GetAffineBound(layout, bounds, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return bounds;
 	}
@@ -1053,25 +1053,25 @@ internal sealed class MatrixView : MatrixBase {
 	public void WarpAffineTo(MatrixView source, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
-		LastStatus = Kernels.cd.bxj(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
+		LastStatus = Kernels.AffineWarp8u.WarpAffine(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void WarpAffineNoAlphaTo(MatrixView source, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
-		LastStatus = Kernels.cd.bxk(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
+		LastStatus = Kernels.AffineWarp8u.WarpAffineNoAlpha(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void WarpAffineBackTo(MatrixView source, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
-		LastStatus = Kernels.cd.bxn(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
+		LastStatus = Kernels.AffineWarp8u.WarpAffineBack(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void WarpAffineBackNoAlphaTo(MatrixView source, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
-		LastStatus = Kernels.cd.bxo(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
+		LastStatus = Kernels.AffineWarp8u.WarpAffineBackNoAlpha(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -1081,13 +1081,13 @@ internal sealed class MatrixView : MatrixBase {
 	public void WarpAffineQuadTo(double[,] sourceQuad, MatrixView source, double[,] destinationQuad, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
-		LastStatus = Kernels.cd.bxj(NativeHandle4, Extent, Offset, destinationLayout, sourceQuad, source.GetNativeHandle(), source.GetOffset(), sourceLayout, destinationQuad, options);
+		LastStatus = Kernels.AffineWarp8u.WarpAffineQuad(NativeHandle4, Extent, Offset, destinationLayout, sourceQuad, source.GetNativeHandle(), source.GetOffset(), sourceLayout, destinationQuad, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void WarpAffineQuadNoAlphaTo(double[,] sourceQuad, MatrixView source, double[,] destinationQuad, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
-		LastStatus = Kernels.cd.bxk(NativeHandle4, Extent, Offset, destinationLayout, sourceQuad, source.GetNativeHandle(), source.GetOffset(), sourceLayout, destinationQuad, options);
+		LastStatus = Kernels.AffineWarp8u.WarpAffineQuadNoAlpha(NativeHandle4, Extent, Offset, destinationLayout, sourceQuad, source.GetNativeHandle(), source.GetOffset(), sourceLayout, destinationQuad, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -1107,7 +1107,7 @@ internal sealed class MatrixView : MatrixBase {
 			dst1.GetNativeHandle(),
 			dst2.GetNativeHandle()
 		};
-		NativeException3.ThrowOnError(Kernels.cd.bxi(sources, src0.GetExtent(), src0.GetOffset(), sourceLayout, destinations, dst0.GetOffset(), destinationLayout, coefficients, options), null);
+		NativeException3.ThrowOnError(Kernels.AffineWarp8u.WarpAffine(sources, src0.GetExtent(), src0.GetOffset(), sourceLayout, destinations, dst0.GetOffset(), destinationLayout, coefficients, options), null);
 	}
 	public static void WarpAffineBackPlanes(OperandA src0, OperandA src1, OperandA src2, OperandA dst0, OperandA dst1, OperandA dst2, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 sourceLayout = new ArrayLayout2(src0.GetRegionOrigin(), src0.GetStride());
@@ -1122,7 +1122,7 @@ internal sealed class MatrixView : MatrixBase {
 			dst1.GetNativeHandle(),
 			dst2.GetNativeHandle()
 		};
-		NativeException3.ThrowOnError(Kernels.cd.bxk(sources, src0.GetExtent(), src0.GetOffset(), sourceLayout, destinations, dst0.GetOffset(), destinationLayout, coefficients, options), null);
+		NativeException3.ThrowOnError(Kernels.AffineWarp8u.WarpAffineBack(sources, src0.GetExtent(), src0.GetOffset(), sourceLayout, destinations, dst0.GetOffset(), destinationLayout, coefficients, options), null);
 	}
 	public static void WarpAffineQuadPlanes(OperandA src0, OperandA src1, OperandA src2, double[,] sourceQuad, OperandA dst0, OperandA dst1, OperandA dst2, double[,] destinationQuad, ExecutionOptions options) {
 		ArrayLayout2 sourceLayout = new ArrayLayout2(src0.GetRegionOrigin(), src0.GetStride());
@@ -1137,67 +1137,67 @@ internal sealed class MatrixView : MatrixBase {
 			dst1.GetNativeHandle(),
 			dst2.GetNativeHandle()
 		};
-		NativeException3.ThrowOnError(Kernels.cd.bxi(sources, src0.GetExtent(), src0.GetOffset(), sourceLayout, sourceQuad, destinations, dst0.GetOffset(), destinationLayout, destinationQuad, options), null);
+		NativeException3.ThrowOnError(Kernels.AffineWarp8u.WarpAffineQuad(sources, src0.GetExtent(), src0.GetOffset(), sourceLayout, sourceQuad, destinations, dst0.GetOffset(), destinationLayout, destinationQuad, options), null);
 	}
 	/// <summary>
-	/// Computes the 3x3 perspective coefficients for the quadrilateral. These pair with the cw warp
-	/// calls below, while the 2x3 ones pair with the cd calls.
+	/// Computes the 3x3 perspective coefficients for the quadrilateral. These pair with the PerspectiveWarp8u warp
+	/// calls below, while the 2x3 ones pair with the AffineWarp8u calls.
 	/// </summary>
 	public double[,] GetPerspectiveTransform(double[,] quad) {
 		double[,] coefficients = new double[3, 3];
 		ArrayLayout2 layout = new ArrayLayout2(Pitch, Stride);
-		LastStatus = Kernels.cw.ciw(layout, quad, coefficients);
+		LastStatus = Kernels.PerspectiveWarp8u.GetPerspectiveTransform(layout, quad, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return coefficients;
 	}
 	public double[,] GetPerspectiveQuad(double[,] coefficients) {
 		double[,] quad = new double[4, 2];
 		ArrayLayout2 layout = new ArrayLayout2(Pitch, Stride);
-		LastStatus = Kernels.cw.cix(layout, quad, coefficients);
+		LastStatus = Kernels.PerspectiveWarp8u.GetPerspectiveQuad(layout, quad, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return quad;
 	}
 	public double[,] GetPerspectiveBounds(double[,] coefficients) {
 		double[,] bounds = new double[2, 2];
 		ArrayLayout2 layout = new ArrayLayout2(Pitch, Stride);
-		LastStatus = Kernels.cw.ciy(layout, bounds, coefficients);
+		LastStatus = Kernels.PerspectiveWarp8u.GetPerspectiveBound(layout, bounds, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return bounds;
 	}
 	public void WarpPerspectiveTo(MatrixView source, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
-		LastStatus = Kernels.cw.ciy(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
+		LastStatus = Kernels.PerspectiveWarp8u.WarpPerspective(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void WarpPerspectiveNoAlphaTo(MatrixView source, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
-		LastStatus = Kernels.cw.ciz(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
+		LastStatus = Kernels.PerspectiveWarp8u.WarpPerspectiveNoAlpha(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void WarpPerspectiveBackTo(MatrixView source, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
-		LastStatus = Kernels.cw.cjc(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
+		LastStatus = Kernels.PerspectiveWarp8u.WarpPerspectiveBack(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void WarpPerspectiveBackNoAlphaTo(MatrixView source, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
-		LastStatus = Kernels.cw.cjd(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
+		LastStatus = Kernels.PerspectiveWarp8u.WarpPerspectiveBackNoAlpha(NativeHandle4, Extent, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, coefficients, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void WarpPerspectiveQuadTo(double[,] sourceQuad, MatrixView source, double[,] destinationQuad, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
-		LastStatus = Kernels.cw.ciy(NativeHandle4, Extent, Offset, destinationLayout, sourceQuad, source.GetNativeHandle(), source.GetOffset(), sourceLayout, destinationQuad, options);
+		LastStatus = Kernels.PerspectiveWarp8u.WarpPerspectiveQuad(NativeHandle4, Extent, Offset, destinationLayout, sourceQuad, source.GetNativeHandle(), source.GetOffset(), sourceLayout, destinationQuad, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void WarpPerspectiveQuadNoAlphaTo(double[,] sourceQuad, MatrixView source, double[,] destinationQuad, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
-		LastStatus = Kernels.cw.ciz(NativeHandle4, Extent, Offset, destinationLayout, sourceQuad, source.GetNativeHandle(), source.GetOffset(), sourceLayout, destinationQuad, options);
+		LastStatus = Kernels.PerspectiveWarp8u.WarpPerspectiveQuadNoAlpha(NativeHandle4, Extent, Offset, destinationLayout, sourceQuad, source.GetNativeHandle(), source.GetOffset(), sourceLayout, destinationQuad, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public static void WarpPerspectivePlanes(OperandA src0, OperandA src1, OperandA src2, OperandA dst0, OperandA dst1, OperandA dst2, double[,] coefficients, ExecutionOptions options) {
@@ -1213,7 +1213,7 @@ internal sealed class MatrixView : MatrixBase {
 			dst1.GetNativeHandle(),
 			dst2.GetNativeHandle()
 		};
-		NativeException3.ThrowOnError(Kernels.cw.cix(sources, src0.GetExtent(), src0.GetOffset(), sourceLayout, destinations, dst0.GetOffset(), destinationLayout, coefficients, options), null);
+		NativeException3.ThrowOnError(Kernels.PerspectiveWarp8u.WarpPerspective(sources, src0.GetExtent(), src0.GetOffset(), sourceLayout, destinations, dst0.GetOffset(), destinationLayout, coefficients, options), null);
 	}
 	public static void WarpPerspectiveBackPlanes(OperandA src0, OperandA src1, OperandA src2, OperandA dst0, OperandA dst1, OperandA dst2, double[,] coefficients, ExecutionOptions options) {
 		ArrayLayout2 sourceLayout = new ArrayLayout2(src0.GetRegionOrigin(), src0.GetStride());
@@ -1228,7 +1228,7 @@ internal sealed class MatrixView : MatrixBase {
 			dst1.GetNativeHandle(),
 			dst2.GetNativeHandle()
 		};
-		NativeException3.ThrowOnError(Kernels.cw.ciz(sources, src0.GetExtent(), src0.GetOffset(), sourceLayout, destinations, dst0.GetOffset(), destinationLayout, coefficients, options), null);
+		NativeException3.ThrowOnError(Kernels.PerspectiveWarp8u.WarpPerspectiveBack(sources, src0.GetExtent(), src0.GetOffset(), sourceLayout, destinations, dst0.GetOffset(), destinationLayout, coefficients, options), null);
 	}
 	public static void WarpPerspectiveQuadPlanes(OperandA src0, OperandA src1, OperandA src2, double[,] sourceQuad, OperandA dst0, OperandA dst1, OperandA dst2, double[,] destinationQuad, ExecutionOptions options) {
 		ArrayLayout2 sourceLayout = new ArrayLayout2(src0.GetRegionOrigin(), src0.GetStride());
@@ -1243,26 +1243,26 @@ internal sealed class MatrixView : MatrixBase {
 			dst1.GetNativeHandle(),
 			dst2.GetNativeHandle()
 		};
-		NativeException3.ThrowOnError(Kernels.cw.cix(sources, src0.GetExtent(), src0.GetOffset(), sourceLayout, sourceQuad, destinations, dst0.GetOffset(), destinationLayout, destinationQuad, options), null);
+		NativeException3.ThrowOnError(Kernels.PerspectiveWarp8u.WarpPerspectiveQuad(sources, src0.GetExtent(), src0.GetOffset(), sourceLayout, sourceQuad, destinations, dst0.GetOffset(), destinationLayout, destinationQuad, options), null);
 	}
 	/// <summary>
 	/// Scratch size query: a buffer length in bytes taken from the native routine.
 	/// </summary>
 	public int GetSumScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.bo.bsy(Stride, ref size);
+		LastStatus = Kernels.Sum8u.SumGetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
 	public int GetSumNoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.bo.bst(Stride, ref size);
+		LastStatus = Kernels.Sum8u.SumGetBufferHostSizeNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
 	public int GetSumInt64ScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.bo.bsx(Stride, ref size);
+		LastStatus = Kernels.Sum8u.SumGetBufferHostSize8u64s(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -1272,7 +1272,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// </summary>
 	public void Sum(NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetSumScratchSize());
-		LastStatus = Kernels.bo.bsn(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Sum8u.Sum(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1280,12 +1280,12 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetSumScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.bo.bsn(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Sum8u.Sum(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SumNoAlpha(NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetSumNoAlphaScratchSize());
-		LastStatus = Kernels.bo.bsv(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Sum8u.SumNoAlpha(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1293,7 +1293,7 @@ internal sealed class MatrixView : MatrixBase {
 		if (this.GetSumNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.bo.bsv(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Sum8u.SumNoAlpha(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -1301,7 +1301,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// </summary>
 	public void Sum(NativeArray<long> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetSumInt64ScratchSize());
-		LastStatus = Kernels.bo.bsm(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Sum8u.Sum8u64s(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1309,7 +1309,7 @@ internal sealed class MatrixView : MatrixBase {
 		if (this.GetSumInt64ScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.bo.bsm(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Sum8u.Sum8u64s(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -1340,7 +1340,7 @@ internal sealed class MatrixView : MatrixBase {
 		counts[0] = (int)levels0.GetLength();
 		counts[1] = (int)levels1.GetLength();
 		counts[2] = (int)levels2.GetLength();
-		LastStatus = Kernels.hc.elz(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, valueHandles, levelHandles, counts);
+		LastStatus = Kernels.ColorProcessing.LUTNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -1374,7 +1374,7 @@ internal sealed class MatrixView : MatrixBase {
 		counts[1] = (int)levels1.GetLength();
 		counts[2] = (int)levels2.GetLength();
 		counts[3] = (int)levels3.GetLength();
-		LastStatus = Kernels.hc.ema(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, valueHandles, levelHandles, counts);
+		LastStatus = Kernels.ColorProcessing.LUT(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtm(MatrixView source) {
@@ -1389,48 +1389,48 @@ internal sealed class MatrixView : MatrixBase {
 	/// Blend-style operation of two sources, with a ComputeOptions mode.
 	/// </summary>
 	public void AlphaComposite(MatrixView first, MatrixView second, ComputeOptions options) {
-		LastStatus = Kernels.fb.dlp(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, options);
+		LastStatus = Kernels.AlphaComposition8u16s.AlphaComp(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Alpha blend. Each source has its own constant alpha byte.
 	/// </summary>
 	public void AlphaComposite(byte firstAlpha, MatrixView first, byte secondAlpha, MatrixView second, ComputeOptions options) {
-		LastStatus = Kernels.ec.dad(BaseHandle, Offset, firstAlpha, first.GetBaseHandle(), first.GetOffset(), secondAlpha, second.GetBaseHandle(), second.GetOffset(), Stride, options);
+		LastStatus = Kernels.AlphaCompositionConstant8u8s.AlphaCompC(BaseHandle, Offset, firstAlpha, first.GetBaseHandle(), first.GetOffset(), secondAlpha, second.GetBaseHandle(), second.GetOffset(), Stride, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void AlphaCompositeNoAlpha(byte firstAlpha, MatrixView first, byte secondAlpha, MatrixView second, ComputeOptions options) {
-		LastStatus = Kernels.ec.dae(BaseHandle, Offset, firstAlpha, first.GetBaseHandle(), first.GetOffset(), secondAlpha, second.GetBaseHandle(), second.GetOffset(), Stride, options);
+		LastStatus = Kernels.AlphaCompositionConstant8u8s.AlphaCompCNoAlpha(BaseHandle, Offset, firstAlpha, first.GetBaseHandle(), first.GetOffset(), secondAlpha, second.GetBaseHandle(), second.GetOffset(), Stride, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Operation with a scalar byte, from a source or in place.
 	/// </summary>
 	public void PremultiplyAlpha(byte value, MatrixView source) {
-		LastStatus = Kernels.hw.ewo(BaseHandle, Offset, value, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.AlphaPremultiplicationConstant8u.AlphaPremulC(BaseHandle, Offset, value, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void PremultiplyAlpha(byte value) {
-		LastStatus = Kernels.hw.ewo(value, BaseHandle, Offset, Stride);
+		LastStatus = Kernels.AlphaPremultiplicationConstant8u.AlphaPremulC(value, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void PremultiplyAlphaNoAlpha(byte value, MatrixView source) {
-		LastStatus = Kernels.hw.ewp(BaseHandle, Offset, value, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.AlphaPremultiplicationConstant8u.AlphaPremulCNoAlpha(BaseHandle, Offset, value, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void PremultiplyAlphaNoAlpha(byte value) {
-		LastStatus = Kernels.hw.ewp(value, BaseHandle, Offset, Stride);
+		LastStatus = Kernels.AlphaPremultiplicationConstant8u.AlphaPremulCNoAlpha(value, BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void PremultiplyAlpha(MatrixView source) {
-		LastStatus = Kernels.dc.clg(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.AlphaPremultiplication8u.AlphaPremul(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
-	/// Runs the in-place form of the dc operation on this view.
+	/// Runs the in-place form of the AlphaPremultiplication8u operation on this view.
 	/// </summary>
 	public void PremultiplyAlpha() {
-		LastStatus = Kernels.dc.clg(BaseHandle, Offset, Stride);
+		LastStatus = Kernels.AlphaPremultiplication8u.AlphaPremul(BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -1438,19 +1438,19 @@ internal sealed class MatrixView : MatrixBase {
 	/// view.
 	/// </summary>
 	public void Compare(MatrixView source, OperandA operand, ComparisonOperation operation) {
-		LastStatus = Kernels.ed.daf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), operand.GetBaseHandle(), operand.GetOffset(), Stride, operation);
+		LastStatus = Kernels.Comparison8u.Compare(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), operand.GetBaseHandle(), operand.GetOffset(), Stride, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Compare(byte[] constants, OperandA operand, ComparisonOperation operation) {
-		LastStatus = Kernels.ed.dag(BaseHandle, Offset, constants, operand.GetBaseHandle(), operand.GetOffset(), Stride, operation);
+		LastStatus = Kernels.Comparison8u.CompareC(BaseHandle, Offset, constants, operand.GetBaseHandle(), operand.GetOffset(), Stride, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CompareNoAlpha(MatrixView source, OperandA operand, ComparisonOperation operation) {
-		LastStatus = Kernels.ed.dag(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), operand.GetBaseHandle(), operand.GetOffset(), Stride, operation);
+		LastStatus = Kernels.Comparison8u.CompareNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), operand.GetBaseHandle(), operand.GetOffset(), Stride, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CompareNoAlpha(byte[] constants, OperandA operand, ComparisonOperation operation) {
-		LastStatus = Kernels.ed.dah(BaseHandle, Offset, constants, operand.GetBaseHandle(), operand.GetOffset(), Stride, operation);
+		LastStatus = Kernels.Comparison8u.CompareCNoAlpha(BaseHandle, Offset, constants, operand.GetBaseHandle(), operand.GetOffset(), Stride, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -1458,14 +1458,14 @@ internal sealed class MatrixView : MatrixBase {
 	/// routine as the overload below that takes thresholds first.
 	/// </summary>
 	public void ThresholdTo(MatrixView source, ComparisonOperation operation, byte[] thresholds) {
-		LastStatus = Kernels.dn.ctl(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, thresholds, operation);
+		LastStatus = Kernels.Threshold8u.Threshold(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, thresholds, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Reorders channels in place. order lists the source channel for each destination channel.
 	/// </summary>
 	public void SwapChannels(int[] order) {
-		LastStatus = Kernels.en.dgk(BaseHandle, Offset, Stride, order);
+		LastStatus = Kernels.ChannelSwap8u.SwapChannels(BaseHandle, Offset, Stride, order);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -1473,15 +1473,15 @@ internal sealed class MatrixView : MatrixBase {
 	/// different native routines for different source formats.
 	/// </summary>
 	public void SwapChannelsTo(avv source, int[] order) {
-		LastStatus = Kernels.en.dgl(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, order);
+		LastStatus = Kernels.ChannelSwap8u.SwapChannelsC4C3(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, order);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SwapChannelsTo(MatrixView source, int[] order) {
-		LastStatus = Kernels.en.dgm(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, order);
+		LastStatus = Kernels.ChannelSwap8u.SwapChannels(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, order);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SwapChannelsNoAlphaTo(MatrixView source, int[] order) {
-		LastStatus = Kernels.en.dgn(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, order);
+		LastStatus = Kernels.ChannelSwap8u.SwapChannelsNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, order);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -1489,46 +1489,46 @@ internal sealed class MatrixView : MatrixBase {
 	/// own routine.
 	/// </summary>
 	public void ConvertTo(Tensor source) {
-		LastStatus = Kernels.dh.coq(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Conversion8u8s.Convert8u16s(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ConvertTo(DeviceArray2 source) {
-		LastStatus = Kernels.dh.cok(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Conversion8u8s.Convert8u16u(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ConvertNoAlphaTo(Tensor source) {
-		LastStatus = Kernels.dh.cos(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Conversion8u8s.Convert8u16sNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ConvertNoAlphaTo(DeviceArray2 source) {
-		LastStatus = Kernels.dh.com(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Conversion8u8s.Convert8u16uNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ConvertTo(anz source) {
-		LastStatus = Kernels.dh.cpf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Conversion8u8s.Convert8u32f(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ConvertTo(DoubleBufferView source) {
-		LastStatus = Kernels.dh.cpc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Conversion8u8s.Convert8u32s(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ConvertNoAlphaTo(anz source) {
-		LastStatus = Kernels.dh.cpg(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Conversion8u8s.Convert8u32fNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ConvertNoAlphaTo(DoubleBufferView source) {
-		LastStatus = Kernels.dh.cpd(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Conversion8u8s.Convert8u32sNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void AbsoluteDifference(MatrixView first, MatrixView second) {
-		LastStatus = Kernels.bg.bpr(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
+		LastStatus = Kernels.AbsoluteDifference8u.AbsDiff(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Two-source operation with a per-channel byte array argument.
 	/// </summary>
 	public void CompositeColorKey(MatrixView first, MatrixView second, byte[] values) {
-		LastStatus = Kernels.fc.dmb(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, values);
+		LastStatus = Kernels.ColorKey8u.CompColorKey(BaseHandle, Offset, first.GetBaseHandle(), first.GetOffset(), second.GetBaseHandle(), second.GetOffset(), Stride, values);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -1536,7 +1536,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// </summary>
 	public int GetMinimumScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.cm.cee(Stride, ref size);
+		LastStatus = Kernels.Minimum8u.MinGetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -1545,7 +1545,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// </summary>
 	public void Minimum(NativeArray<byte> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMinimumScratchSize());
-		LastStatus = Kernels.cm.cee(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Minimum8u.Min(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1553,18 +1553,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetMinimumScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.cm.cee(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Minimum8u.Min(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetMinimumNoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.cm.cei(Stride, ref size);
+		LastStatus = Kernels.Minimum8u.MinGetBufferHostSizeNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
 	public void MinimumNoAlpha(NativeArray<byte> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMinimumNoAlphaScratchSize());
-		LastStatus = Kernels.cm.cei(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Minimum8u.MinNoAlpha(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1572,12 +1572,12 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetMinimumNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.cm.cei(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Minimum8u.MinNoAlpha(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetMinimumIndexScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.hh.enq(Stride, ref size);
+		LastStatus = Kernels.MinimumIndex8u.MinIndxGetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -1586,7 +1586,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// </summary>
 	public void MinimumIndex(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMinimumIndexScratchSize());
-		LastStatus = Kernels.hh.enq(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
+		LastStatus = Kernels.MinimumIndex8u.MinIndx(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1594,18 +1594,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetMinimumIndexScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.hh.enq(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
+		LastStatus = Kernels.MinimumIndex8u.MinIndx(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetMinimumIndexNoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.hh.enu(Stride, ref size);
+		LastStatus = Kernels.MinimumIndex8u.MinIndxGetBufferHostSizeNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
 	public void MinimumIndexNoAlpha(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMinimumIndexNoAlphaScratchSize());
-		LastStatus = Kernels.hh.enu(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
+		LastStatus = Kernels.MinimumIndex8u.MinIndxNoAlpha(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1613,18 +1613,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetMinimumIndexNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.hh.enu(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
+		LastStatus = Kernels.MinimumIndex8u.MinIndxNoAlpha(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetMaximumScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.eq.dhr(Stride, ref size);
+		LastStatus = Kernels.Maximum8u.MaxGetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
 	public void Maximum(NativeArray<byte> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMaximumScratchSize());
-		LastStatus = Kernels.eq.dhr(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Maximum8u.Max(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1632,18 +1632,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetMaximumScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.eq.dhr(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Maximum8u.Max(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetMaximumNoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.eq.dhv(Stride, ref size);
+		LastStatus = Kernels.Maximum8u.MaxGetBufferHostSizeNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
 	public void MaximumNoAlpha(NativeArray<byte> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMaximumNoAlphaScratchSize());
-		LastStatus = Kernels.eq.dhv(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Maximum8u.MaxNoAlpha(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1651,18 +1651,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetMaximumNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.eq.dhv(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Maximum8u.MaxNoAlpha(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetMaximumIndexScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.dr.cuu(Stride, ref size);
+		LastStatus = Kernels.MaximumIndex8u.MaxIndxGetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
 	public void MaximumIndex(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMaximumIndexScratchSize());
-		LastStatus = Kernels.dr.cuu(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
+		LastStatus = Kernels.MaximumIndex8u.MaxIndx(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1670,18 +1670,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetMaximumIndexScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.dr.cuu(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
+		LastStatus = Kernels.MaximumIndex8u.MaxIndx(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetMaximumIndexNoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.dr.cuy(Stride, ref size);
+		LastStatus = Kernels.MaximumIndex8u.MaxIndxGetBufferHostSizeNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
 	public void MaximumIndexNoAlpha(NativeArray<byte> result, NativeArray<int> indexX, NativeArray<int> indexY) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMaximumIndexNoAlphaScratchSize());
-		LastStatus = Kernels.dr.cuy(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
+		LastStatus = Kernels.MaximumIndex8u.MaxIndxNoAlpha(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1689,18 +1689,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetMaximumIndexNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.dr.cuy(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
+		LastStatus = Kernels.MaximumIndex8u.MaxIndxNoAlpha(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer(), indexX.GetDevicePointer(), indexY.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetMeanScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.go.ecg(Stride, ref size);
+		LastStatus = Kernels.Mean8u8s.MeanGetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
 	public void Mean(NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMeanScratchSize());
-		LastStatus = Kernels.go.ecg(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Mean8u8s.Mean(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1708,18 +1708,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetMeanScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.go.ecg(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Mean8u8s.Mean(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetMeanNoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.go.ecc(Stride, ref size);
+		LastStatus = Kernels.Mean8u8s.MeanGetBufferHostSizeNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
 	public void MeanNoAlpha(NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetMeanNoAlphaScratchSize());
-		LastStatus = Kernels.go.ecc(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Mean8u8s.MeanNoAlpha(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1727,44 +1727,44 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetMeanNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.go.ecc(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
+		LastStatus = Kernels.Mean8u8s.MeanNoAlpha(BaseHandle, Offset, Stride, buffer.GetDevicePointer(), result.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void GammaForward(MatrixView source) {
-		LastStatus = Kernels.hf.enc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Gamma8u.GammaFwd(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
-	/// In-place form of the hf operation.
+	/// In-place form of the Gamma8u operation.
 	/// </summary>
 	public void GammaForward() {
-		LastStatus = Kernels.hf.enc(BaseHandle, Offset, Stride);
+		LastStatus = Kernels.Gamma8u.GammaFwd(BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void GammaInverse(MatrixView source) {
-		LastStatus = Kernels.hf.ene(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Gamma8u.GammaInv(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void GammaInverse() {
-		LastStatus = Kernels.hf.ene(BaseHandle, Offset, Stride);
+		LastStatus = Kernels.Gamma8u.GammaInv(BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Alpha blend that also takes a per-channel byte array.
 	/// </summary>
 	public void AlphaCompositeColorKey(byte firstAlpha, MatrixView first, byte secondAlpha, MatrixView second, byte[] values, ComputeOptions options) {
-		LastStatus = Kernels.fc.dma(BaseHandle, Offset, firstAlpha, first.GetBaseHandle(), first.GetOffset(), secondAlpha, second.GetBaseHandle(), second.GetOffset(), Stride, values, options);
+		LastStatus = Kernels.ColorKey8u.AlphaCompColorKey(BaseHandle, Offset, firstAlpha, first.GetBaseHandle(), first.GetOffset(), secondAlpha, second.GetBaseHandle(), second.GetOffset(), Stride, values, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetInfinityNormScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.cv.cik(Stride, ref size);
+		LastStatus = Kernels.InfinityNorm8u8s.NormInfGetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
 	public void InfinityNorm(NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetInfinityNormScratchSize());
-		LastStatus = Kernels.cv.cig(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.InfinityNorm8u8s.NormInf(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1772,18 +1772,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetInfinityNormScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.cv.cig(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.InfinityNorm8u8s.NormInf(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetL1NormScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.hp.eua(Stride, ref size);
+		LastStatus = Kernels.L1Norm8u8s.NormL1GetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
 	public void L1Norm(NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetL1NormScratchSize());
-		LastStatus = Kernels.hp.etw(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.L1Norm8u8s.NormL1(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1791,18 +1791,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetL1NormScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.hp.etw(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.L1Norm8u8s.NormL1(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetL2NormScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.gr.edz(Stride, ref size);
+		LastStatus = Kernels.L2Norm8u8s.NormL2GetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
 	public void L2Norm(NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetL2NormScratchSize());
-		LastStatus = Kernels.gr.edv(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.L2Norm8u8s.NormL2(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -1810,7 +1810,7 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetL2NormScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.gr.edv(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.L2Norm8u8s.NormL2(BaseHandle, Offset, Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -1818,54 +1818,54 @@ internal sealed class MatrixView : MatrixBase {
 	/// reordered parameters, and both end in the same native call.
 	/// </summary>
 	public void ThresholdTo(MatrixView source, byte[] thresholds, ComparisonOperation operation) {
-		LastStatus = Kernels.dn.ctl(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, thresholds, operation);
+		LastStatus = Kernels.Threshold8u.Threshold(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, thresholds, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Threshold(byte[] thresholds, ComparisonOperation operation) {
-		LastStatus = Kernels.dn.ctm(BaseHandle, Offset, Stride, thresholds, operation);
+		LastStatus = Kernels.Threshold8u.Threshold(BaseHandle, Offset, Stride, thresholds, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mta(MatrixView source, byte[] thresholds) {
-		LastStatus = Kernels.dn.ctm(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, thresholds);
+		LastStatus = Kernels.Threshold8u.ThresholdGT(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, thresholds);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtk(byte[] thresholds) {
-		LastStatus = Kernels.dn.ctm(BaseHandle, Offset, Stride, thresholds);
+		LastStatus = Kernels.Threshold8u.ThresholdGT(BaseHandle, Offset, Stride, thresholds);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtb(MatrixView source, byte[] thresholds) {
-		LastStatus = Kernels.dn.cto(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, thresholds);
+		LastStatus = Kernels.Threshold8u.ThresholdLT(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, thresholds);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtl(byte[] thresholds) {
-		LastStatus = Kernels.dn.cto(BaseHandle, Offset, Stride, thresholds);
+		LastStatus = Kernels.Threshold8u.ThresholdLT(BaseHandle, Offset, Stride, thresholds);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Threshold that writes values[i] where the comparison holds.
 	/// </summary>
 	public void ThresholdTo(MatrixView source, byte[] thresholds, byte[] values, ComparisonOperation operation) {
-		LastStatus = Kernels.dn.ctm(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, thresholds, values, operation);
+		LastStatus = Kernels.Threshold8u.ThresholdVal(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, thresholds, values, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Threshold(byte[] thresholds, byte[] values, ComparisonOperation operation) {
-		LastStatus = Kernels.dn.ctm(BaseHandle, Offset, Stride, thresholds, values, operation);
+		LastStatus = Kernels.Threshold8u.ThresholdVal(BaseHandle, Offset, Stride, thresholds, values, operation);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mta(MatrixView source, byte[] thresholds, byte[] values) {
-		LastStatus = Kernels.dn.ctm(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, thresholds, values);
+		LastStatus = Kernels.Threshold8u.ThresholdGTVal(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, thresholds, values);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mta(byte[] thresholds, byte[] values) {
-		LastStatus = Kernels.dn.ctm(BaseHandle, Offset, Stride, thresholds, values);
+		LastStatus = Kernels.Threshold8u.ThresholdGTVal(BaseHandle, Offset, Stride, thresholds, values);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtb(MatrixView source, byte[] thresholds, byte[] values) {
-		LastStatus = Kernels.dn.cto(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, thresholds, values);
+		LastStatus = Kernels.Threshold8u.ThresholdLTVal(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, thresholds, values);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtb(byte[] thresholds, byte[] values) {
-		LastStatus = Kernels.dn.cto(BaseHandle, Offset, Stride, thresholds, values);
+		LastStatus = Kernels.Threshold8u.ThresholdLTVal(BaseHandle, Offset, Stride, thresholds, values);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -1873,11 +1873,11 @@ internal sealed class MatrixView : MatrixBase {
 	/// above the upper thresholds take the upper values.
 	/// </summary>
 	public void ThresholdLessGreaterTo(MatrixView source, byte[] lowerThresholds, byte[] lowerValues, byte[] upperThresholds, byte[] upperValues) {
-		LastStatus = Kernels.dn.ctm(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, lowerThresholds, lowerValues, upperThresholds, upperValues);
+		LastStatus = Kernels.Threshold8u.ThresholdLTValGTVal(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, lowerThresholds, lowerValues, upperThresholds, upperValues);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ThresholdLessGreater(byte[] lowerThresholds, byte[] lowerValues, byte[] upperThresholds, byte[] upperValues) {
-		LastStatus = Kernels.dn.ctm(BaseHandle, Offset, Stride, lowerThresholds, lowerValues, upperThresholds, upperValues);
+		LastStatus = Kernels.Threshold8u.ThresholdLTValGTVal(BaseHandle, Offset, Stride, lowerThresholds, lowerValues, upperThresholds, upperValues);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -2156,7 +2156,7 @@ internal sealed class MatrixView : MatrixBase {
 	}
 	public int GetDotProductScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.ea.czj(Stride, ref size);
+		LastStatus = Kernels.DotProduct8u8s.DotProdGetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -2168,18 +2168,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetDotProductScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.ea.czj(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.DotProduct8u8s.DotProd(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void DotProduct(MatrixView source, NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetDotProductScratchSize());
-		LastStatus = Kernels.ea.czj(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.DotProduct8u8s.DotProd(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetDotProductNoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.ea.czq(Stride, ref size);
+		LastStatus = Kernels.DotProduct8u8s.DotProdGetBufferHostSizeNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -2187,12 +2187,12 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetDotProductNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.ea.czq(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.DotProduct8u8s.DotProdNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void DotProductNoAlpha(MatrixView source, NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetDotProductNoAlphaScratchSize());
-		LastStatus = Kernels.ea.czq(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.DotProduct8u8s.DotProdNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -2220,7 +2220,7 @@ internal sealed class MatrixView : MatrixBase {
 			(int)levels[2].GetLength(),
 			(int)levels[3].GetLength()
 		};
-		LastStatus = Kernels.ff.dnf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, valueHandles, levelHandles, counts);
+		LastStatus = Kernels.LinearLookup8u.LUTLinear(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void LookupCubicTo(MatrixView source, NativeArray<int>[] values, NativeArray<int>[] levels) {
@@ -2242,7 +2242,7 @@ internal sealed class MatrixView : MatrixBase {
 			(int)levels[2].GetLength(),
 			(int)levels[3].GetLength()
 		};
-		LastStatus = Kernels.bh.bpt(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, valueHandles, levelHandles, counts);
+		LastStatus = Kernels.CubicLookup8u.LUTCubic(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -2256,7 +2256,7 @@ internal sealed class MatrixView : MatrixBase {
 			tables[2].GetDevicePointer(),
 			tables[3].GetDevicePointer()
 		};
-		LastStatus = Kernels.dg.cob(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, tableHandles, bitSize);
+		LastStatus = Kernels.Palette8u.LUTPalette(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, tableHandles, bitSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void LookupLinear(NativeArray<int>[] values, NativeArray<int>[] levels) {
@@ -2278,7 +2278,7 @@ internal sealed class MatrixView : MatrixBase {
 			(int)levels[2].GetLength(),
 			(int)levels[3].GetLength()
 		};
-		LastStatus = Kernels.ff.dnf(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
+		LastStatus = Kernels.LinearLookup8u.LUTLinear(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void LookupCubic(NativeArray<int>[] values, NativeArray<int>[] levels) {
@@ -2300,7 +2300,7 @@ internal sealed class MatrixView : MatrixBase {
 			(int)levels[2].GetLength(),
 			(int)levels[3].GetLength()
 		};
-		LastStatus = Kernels.bh.bpt(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
+		LastStatus = Kernels.CubicLookup8u.LUTCubic(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Lookup(NativeArray<int>[] values, NativeArray<int>[] levels) {
@@ -2322,11 +2322,11 @@ internal sealed class MatrixView : MatrixBase {
 			(int)levels[2].GetLength(),
 			(int)levels[3].GetLength()
 		};
-		LastStatus = Kernels.eg.dbr(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
+		LastStatus = Kernels.TableLookup8u.LUT(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void TransposeTo(MatrixView source) {
-		LastStatus = Kernels.co.cep(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Transposition8u.Transpose(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -2334,35 +2334,35 @@ internal sealed class MatrixView : MatrixBase {
 	/// enough to hold the source plus the border.
 	/// </summary>
 	public void CopyWithReplicatedBorderTo(MatrixView source, int left, int top) {
-		LastStatus = Kernels.cf.bzd(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), left, top);
+		LastStatus = Kernels.ReplicateBorder8u.CopyReplicateBorder(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), left, top);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CopyWithWrappedBorderTo(MatrixView source, int left, int top) {
-		LastStatus = Kernels.ee.dax(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), left, top);
+		LastStatus = Kernels.WrapBorder8u.CopyWrapBorder(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), left, top);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CopySubpixelTo(MatrixView source, float first, float second) {
-		LastStatus = Kernels.fd.dme(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, first, second);
+		LastStatus = Kernels.SubpixelCopy8u.CopySubpix(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, first, second);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MaxEvery(MatrixView source) {
-		LastStatus = Kernels.gj.dzr(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
+		LastStatus = Kernels.PairwiseExtremes8u.MaxEvery(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MinEvery(MatrixView source) {
-		LastStatus = Kernels.gj.dzb(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
+		LastStatus = Kernels.PairwiseExtremes8u.MinEvery(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Mirror(Mask mask) {
-		LastStatus = Kernels.gh.dxt(BaseHandle, Offset, Stride, mask);
+		LastStatus = Kernels.Geometry8u.Mirror(BaseHandle, Offset, Stride, mask);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Dilate3x3To(MatrixView source) {
-		LastStatus = Kernels.ek.dcs(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Morphology8u.Dilate3x3(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Erode3x3To(MatrixView source) {
-		LastStatus = Kernels.ek.ddf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Morphology8u.Erode3x3(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -2370,66 +2370,66 @@ internal sealed class MatrixView : MatrixBase {
 	/// aligned with the output pixel.
 	/// </summary>
 	public void mta(MatrixView source, NativeArray<float> kernel, int anchor) {
-		LastStatus = Kernels.ho.esn(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor);
+		LastStatus = Kernels.SeparableFilter8u.FilterColumn32f(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtb(MatrixView source, NativeArray<float> kernel, int anchor) {
-		LastStatus = Kernels.ho.ete(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor);
+		LastStatus = Kernels.SeparableFilter8u.FilterRow32f(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void FilterTo(MatrixView source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor) {
-		LastStatus = Kernels.gz.ekg(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
+		LastStatus = Kernels.KernelFilter8u8s.Filter32f(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void FilterTo(Tensor source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor) {
-		LastStatus = Kernels.gz.elb(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
+		LastStatus = Kernels.KernelFilter8u8s.Filter32f8u16s(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void PrewittHorizontalFilterTo(MatrixView source) {
-		LastStatus = Kernels.ck.caf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.FixedFilters8u8s.FilterPrewittHoriz(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void PrewittVerticalFilterTo(MatrixView source) {
-		LastStatus = Kernels.ck.car(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.FixedFilters8u8s.FilterPrewittVert(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void RobertsDownFilterTo(MatrixView source) {
-		LastStatus = Kernels.ck.cbj(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.FixedFilters8u8s.FilterSobelHoriz(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void RobertsUpFilterTo(MatrixView source) {
-		LastStatus = Kernels.ck.cbv(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.FixedFilters8u8s.FilterSobelVert(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SobelHorizontalFilterTo(MatrixView source) {
-		LastStatus = Kernels.ck.cch(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.FixedFilters8u8s.FilterRobertsDown(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SobelVerticalFilterTo(MatrixView source) {
-		LastStatus = Kernels.ck.cct(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.FixedFilters8u8s.FilterRobertsUp(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// The MaskSize argument picks the mask size for the fixed filter.
 	/// </summary>
 	public void LaplaceFilterTo(MatrixView source, MaskSize maskSize) {
-		LastStatus = Kernels.ck.cau(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
+		LastStatus = Kernels.FixedFilters8u8s.FilterLaplace(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void GaussianFilterTo(MatrixView source, MaskSize maskSize) {
-		LastStatus = Kernels.ck.cbi(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
+		LastStatus = Kernels.FixedFilters8u8s.FilterGauss(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void HighPassFilterTo(MatrixView source, MaskSize maskSize) {
-		LastStatus = Kernels.ck.cby(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
+		LastStatus = Kernels.FixedFilters8u8s.FilterHighPass(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void LowPassFilterTo(MatrixView source, MaskSize maskSize) {
-		LastStatus = Kernels.ck.cco(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
+		LastStatus = Kernels.FixedFilters8u8s.FilterLowPass(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SharpenTo(MatrixView source) {
-		LastStatus = Kernels.ck.cdf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.FixedFilters8u8s.FilterSharpen(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -2437,7 +2437,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// </summary>
 	public int GetNormDifferenceInfinityScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.dv.cvw(Stride, ref size);
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffInfGetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -2445,18 +2445,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetNormDifferenceInfinityScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.dv.cvw(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffInf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void NormDifferenceInfinity(MatrixView source, NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormDifferenceInfinityScratchSize());
-		LastStatus = Kernels.dv.cvw(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffInf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetNormDifferenceL1ScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.dv.cwu(Stride, ref size);
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffL1GetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -2464,18 +2464,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetNormDifferenceL1ScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.dv.cwm(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffL1(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void NormDifferenceL1(MatrixView source, NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormDifferenceL1ScratchSize());
-		LastStatus = Kernels.dv.cwm(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffL1(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetNormDifferenceL2ScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.dv.cxs(Stride, ref size);
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffL2GetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -2483,18 +2483,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetNormDifferenceL2ScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.dv.cxc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffL2(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void NormDifferenceL2(MatrixView source, NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormDifferenceL2ScratchSize());
-		LastStatus = Kernels.dv.cxc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffL2(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetNormRelativeInfinityScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.fu.dsi(Stride, ref size);
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelInfGetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -2502,18 +2502,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetNormRelativeInfinityScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.fu.dsi(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelInf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void NormRelativeInfinity(MatrixView source, NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormRelativeInfinityScratchSize());
-		LastStatus = Kernels.fu.dsi(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelInf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetNormRelativeL1ScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.fu.dtg(Stride, ref size);
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelL1GetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -2521,18 +2521,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetNormRelativeL1ScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.fu.dsy(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelL1(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void NormRelativeL1(MatrixView source, NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormRelativeL1ScratchSize());
-		LastStatus = Kernels.fu.dsy(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelL1(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetNormRelativeL2ScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.fu.due(Stride, ref size);
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelL2GetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -2540,18 +2540,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetNormRelativeL2ScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.fu.dto(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelL2(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void NormRelativeL2(MatrixView source, NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormRelativeL2ScratchSize());
-		LastStatus = Kernels.fu.dto(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelL2(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetCrossCorrelationFullNormLevelScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.gx.efz(Stride, ref size);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrFullNormLevelGetBufferHostSize8u32f(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -2563,18 +2563,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetCrossCorrelationFullNormLevelScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.gx.efv(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrFullNormLevel8u32f(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CrossCorrelationFullNormLevel(MatrixView source, anz result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationFullNormLevelScratchSize());
-		LastStatus = Kernels.gx.efv(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrFullNormLevel8u32f(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetCrossCorrelationSameNormLevelScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.gx.egt(Stride, ref size);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrSameNormLevelGetBufferHostSize8u32f(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -2582,18 +2582,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetCrossCorrelationSameNormLevelScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.gx.egl(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrSameNormLevel8u32f(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CrossCorrelationSameNormLevel(MatrixView source, anz result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationSameNormLevelScratchSize());
-		LastStatus = Kernels.gx.egl(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrSameNormLevel8u32f(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetCrossCorrelationValidNormLevelScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.gx.ehn(Stride, ref size);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrValidNormLevelGetBufferHostSize8u32f(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -2601,18 +2601,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetCrossCorrelationValidNormLevelScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.gx.ehb(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrValidNormLevel8u32f(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CrossCorrelationValidNormLevel(MatrixView source, anz result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationValidNormLevelScratchSize());
-		LastStatus = Kernels.gx.ehb(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrValidNormLevel8u32f(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetCrossCorrelationFullNormLevelScaledScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.gx.efr(Stride, ref size);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrFullNormLevelGetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -2623,18 +2623,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetCrossCorrelationFullNormLevelScaledScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.gx.efr(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrFullNormLevel(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CrossCorrelationFullNormLevel(MatrixView source, MatrixView result, int scale) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationFullNormLevelScaledScratchSize());
-		LastStatus = Kernels.gx.efr(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrFullNormLevel(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetCrossCorrelationSameNormLevelScaledScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.gx.egl(Stride, ref size);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrSameNormLevelGetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -2642,18 +2642,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetCrossCorrelationSameNormLevelScaledScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.gx.efv(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrSameNormLevel(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CrossCorrelationSameNormLevel(MatrixView source, MatrixView result, int scale) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationSameNormLevelScaledScratchSize());
-		LastStatus = Kernels.gx.efv(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrSameNormLevel(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetCrossCorrelationValidNormLevelScaledScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.gx.ehf(Stride, ref size);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrValidNormLevelGetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -2661,12 +2661,12 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetCrossCorrelationValidNormLevelScaledScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.gx.efz(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrValidNormLevel(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CrossCorrelationValidNormLevel(MatrixView source, MatrixView result, int scale) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationValidNormLevelScaledScratchSize());
-		LastStatus = Kernels.gx.efz(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrValidNormLevel(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -2674,51 +2674,51 @@ internal sealed class MatrixView : MatrixBase {
 	/// Overloads with no buffer argument call forms that need no scratch space.
 	/// </summary>
 	public void mtd(MatrixView source, anz result) {
-		LastStatus = Kernels.gx.efv(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
+		LastStatus = Kernels.ImageProximity8u8s.SqrDistanceFullNorm8u32f(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mte(MatrixView source, anz result) {
-		LastStatus = Kernels.gx.egl(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
+		LastStatus = Kernels.ImageProximity8u8s.SqrDistanceSameNorm8u32f(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtf(MatrixView source, anz result) {
-		LastStatus = Kernels.gx.ehb(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
+		LastStatus = Kernels.ImageProximity8u8s.SqrDistanceValidNorm8u32f(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtl(MatrixView source, MatrixView result, int scale) {
-		LastStatus = Kernels.gx.efr(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
+		LastStatus = Kernels.ImageProximity8u8s.SqrDistanceFullNorm(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtm(MatrixView source, MatrixView result, int scale) {
-		LastStatus = Kernels.gx.efv(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
+		LastStatus = Kernels.ImageProximity8u8s.SqrDistanceSameNorm(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtn(MatrixView source, MatrixView result, int scale) {
-		LastStatus = Kernels.gx.efz(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
+		LastStatus = Kernels.ImageProximity8u8s.SqrDistanceValidNorm(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtg(MatrixView source, anz result) {
-		LastStatus = Kernels.gx.ehr(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrFullNorm8u32f(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mth(MatrixView source, anz result) {
-		LastStatus = Kernels.gx.eih(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrSameNorm8u32f(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mti(MatrixView source, anz result) {
-		LastStatus = Kernels.gx.eix(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrValidNorm8u32f(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mto(MatrixView source, MatrixView result, int scale) {
-		LastStatus = Kernels.gx.egd(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrFullNorm(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtp(MatrixView source, MatrixView result, int scale) {
-		LastStatus = Kernels.gx.egh(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrSameNorm(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtq(MatrixView source, MatrixView result, int scale) {
-		LastStatus = Kernels.gx.egl(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrValidNorm(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -2728,7 +2728,7 @@ internal sealed class MatrixView : MatrixBase {
 	public void ResizeTo(MatrixView source, double scaleX, double scaleY, double shiftX, double shiftY, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
-		LastStatus = Kernels.fo.dqp(NativeHandle4, Stride, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, scaleX, scaleY, shiftX, shiftY, options);
+		LastStatus = Kernels.ScaledResize8u.ResizeSqrPixel(NativeHandle4, Stride, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, scaleX, scaleY, shiftX, shiftY, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -2736,61 +2736,61 @@ internal sealed class MatrixView : MatrixBase {
 	/// </summary>
 	public void RemapTo(MatrixView source, OperandHandle mapX, OperandHandle mapY, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
-		LastStatus = Kernels.gk.eab(NativeHandle4, Stride, Offset, destinationLayout, mapX.GetBaseHandle(), mapX.GetOffset(), mapY.GetBaseHandle(), mapY.GetOffset(), source.GetBaseHandle(), source.GetOffset(), source.GetStride(), options);
+		LastStatus = Kernels.Remapping8u.Remap(NativeHandle4, Stride, Offset, destinationLayout, mapX.GetBaseHandle(), mapX.GetOffset(), mapY.GetBaseHandle(), mapY.GetOffset(), source.GetBaseHandle(), source.GetOffset(), source.GetStride(), options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ScaleTo(Tensor source) {
-		LastStatus = Kernels.dq.cug(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.ScaleConversion8u.Scale8u16s(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ScaleTo(DeviceArray2 source) {
-		LastStatus = Kernels.dq.cuc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.ScaleConversion8u.Scale8u16u(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Conversion from anz that clamps to the range minimum to maximum.
 	/// </summary>
 	public void ScaleTo(anz source, float minimum, float maximum) {
-		LastStatus = Kernels.dq.cuc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, minimum, maximum);
+		LastStatus = Kernels.ScaleConversion8u.Scale8u32f(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, minimum, maximum);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ScaleTo(DoubleBufferView source) {
-		LastStatus = Kernels.dq.cuk(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.ScaleConversion8u.Scale8u32s(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ToGray(OperandA source) {
-		LastStatus = Kernels.fq.drk(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.RGBToGray8u.RGBToGray(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
 	/// Weighted conversion from a four-element operand using the weights array.
 	/// </summary>
 	public void ToGray(OperandA source, float[] weights) {
-		LastStatus = Kernels.ge.dws(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, weights);
+		LastStatus = Kernels.GrayConversion8u.ColorToGray(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, weights);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ToGrayNoAlpha(OperandA source, float[] weights) {
-		LastStatus = Kernels.ge.dwt(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, weights);
+		LastStatus = Kernels.GrayConversion8u.ColorToGrayNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, weights);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ColorTwistNoAlpha(float[,] coefficients) {
-		LastStatus = Kernels.gb.dvz(NativeHandle4, Offset, Stride, coefficients);
+		LastStatus = Kernels.ColorTwist8u.ColorTwist32fNoAlpha(NativeHandle4, Offset, Stride, coefficients);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void DilateNoAlphaTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor) {
-		LastStatus = Kernels.ek.dcv(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
+		LastStatus = Kernels.Morphology8u.DilateNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ErodeNoAlphaTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor) {
-		LastStatus = Kernels.ek.ddf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
+		LastStatus = Kernels.Morphology8u.ErodeNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Dilate3x3NoAlphaTo(MatrixView source) {
-		LastStatus = Kernels.ek.dct(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Morphology8u.Dilate3x3NoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Erode3x3NoAlphaTo(MatrixView source) {
-		LastStatus = Kernels.ek.ddg(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.Morphology8u.Erode3x3NoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -2798,35 +2798,35 @@ internal sealed class MatrixView : MatrixBase {
 	/// Pitch.
 	/// </summary>
 	public void DilateTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
-		LastStatus = Kernels.ha.elj(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, flags);
+		LastStatus = Kernels.DilationBorder8u.DilateBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ErodeTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
-		LastStatus = Kernels.gw.efd(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, flags);
+		LastStatus = Kernels.ErosionBorder8u.ErodeBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Dilate3x3To(MatrixView source, Flags2 flags) {
-		LastStatus = Kernels.hy.eww(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
+		LastStatus = Kernels.Dilation3x3Border8u.Dilate3x3Border(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Erode3x3To(MatrixView source, Flags2 flags) {
-		LastStatus = Kernels.hu.evm(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
+		LastStatus = Kernels.Erosion3x3Border8u.Erode3x3Border(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void DilateNoAlphaTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
-		LastStatus = Kernels.ha.elk(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, flags);
+		LastStatus = Kernels.DilationBorder8u.DilateBorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ErodeNoAlphaTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
-		LastStatus = Kernels.gw.efe(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, flags);
+		LastStatus = Kernels.ErosionBorder8u.ErodeBorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Dilate3x3NoAlphaTo(MatrixView source, Flags2 flags) {
-		LastStatus = Kernels.hy.ewx(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
+		LastStatus = Kernels.Dilation3x3Border8u.Dilate3x3BorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Erode3x3NoAlphaTo(MatrixView source, Flags2 flags) {
-		LastStatus = Kernels.hu.evn(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
+		LastStatus = Kernels.Erosion3x3Border8u.Erode3x3BorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -2834,96 +2834,96 @@ internal sealed class MatrixView : MatrixBase {
 	/// above.
 	/// </summary>
 	public void FilterNoAlphaTo(MatrixView source, NativeArray<int> kernel, Dimensions2 size, Alignment anchor, int divisor) {
-		LastStatus = Kernels.gz.eka(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, divisor);
+		LastStatus = Kernels.KernelFilter8u8s.FilterNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, divisor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtc(MatrixView source, NativeArray<int> kernel, int length, int anchor, int divisor) {
-		LastStatus = Kernels.ho.esl(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), length, anchor, divisor);
+		LastStatus = Kernels.SeparableFilter8u.FilterColumnNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), length, anchor, divisor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtd(MatrixView source, NativeArray<int> kernel, int length, int anchor, int divisor) {
-		LastStatus = Kernels.ho.esv(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), length, anchor, divisor);
+		LastStatus = Kernels.SeparableFilter8u.FilterRowNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), length, anchor, divisor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtb(MatrixView source, NativeArray<int> kernel, int length, int anchor, int divisor, Flags2 flags) {
-		LastStatus = Kernels.ho.esv(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), length, anchor, divisor, flags);
+		LastStatus = Kernels.SeparableFilter8u.FilterRowBorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), length, anchor, divisor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void BoxFilterNoAlphaTo(MatrixView source, Dimensions2 size, Alignment anchor) {
-		LastStatus = Kernels.gq.ecz(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
+		LastStatus = Kernels.BoxFilter8u.FilterBoxNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MaxFilterNoAlphaTo(MatrixView source, Dimensions2 size, Alignment anchor) {
-		LastStatus = Kernels.hi.eor(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
+		LastStatus = Kernels.RankFilter8u.FilterMaxNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MinFilterNoAlphaTo(MatrixView source, Dimensions2 size, Alignment anchor) {
-		LastStatus = Kernels.hi.eod(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
+		LastStatus = Kernels.RankFilter8u.FilterMinNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtc(MatrixView source, NativeArray<float> kernel, int anchor) {
-		LastStatus = Kernels.ho.eso(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor);
+		LastStatus = Kernels.SeparableFilter8u.FilterColumn32fNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtd(MatrixView source, NativeArray<float> kernel, int anchor) {
-		LastStatus = Kernels.ho.etf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor);
+		LastStatus = Kernels.SeparableFilter8u.FilterRow32fNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void FilterNoAlphaTo(MatrixView source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor) {
-		LastStatus = Kernels.gz.ekh(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
+		LastStatus = Kernels.KernelFilter8u8s.Filter32fNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void FilterNoAlphaTo(Tensor source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor) {
-		LastStatus = Kernels.gz.elc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
+		LastStatus = Kernels.KernelFilter8u8s.Filter32f8u16sNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void PrewittHorizontalFilterNoAlphaTo(MatrixView source) {
-		LastStatus = Kernels.ck.cag(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.FixedFilters8u8s.FilterPrewittHorizNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void PrewittVerticalFilterNoAlphaTo(MatrixView source) {
-		LastStatus = Kernels.ck.cas(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.FixedFilters8u8s.FilterPrewittVertNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void RobertsDownFilterNoAlphaTo(MatrixView source) {
-		LastStatus = Kernels.ck.cbk(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.FixedFilters8u8s.FilterSobelHorizNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void RobertsUpFilterNoAlphaTo(MatrixView source) {
-		LastStatus = Kernels.ck.cbw(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.FixedFilters8u8s.FilterSobelVertNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SobelHorizontalFilterNoAlphaTo(MatrixView source) {
-		LastStatus = Kernels.ck.cci(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.FixedFilters8u8s.FilterRobertsDownNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SobelVerticalFilterNoAlphaTo(MatrixView source) {
-		LastStatus = Kernels.ck.ccu(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.FixedFilters8u8s.FilterRobertsUpNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void LaplaceFilterNoAlphaTo(MatrixView source, MaskSize maskSize) {
-		LastStatus = Kernels.ck.cav(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
+		LastStatus = Kernels.FixedFilters8u8s.FilterLaplaceNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void GaussianFilterNoAlphaTo(MatrixView source, MaskSize maskSize) {
-		LastStatus = Kernels.ck.cbj(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
+		LastStatus = Kernels.FixedFilters8u8s.FilterGaussNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void HighPassFilterNoAlphaTo(MatrixView source, MaskSize maskSize) {
-		LastStatus = Kernels.ck.cbz(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
+		LastStatus = Kernels.FixedFilters8u8s.FilterHighPassNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void LowPassFilterNoAlphaTo(MatrixView source, MaskSize maskSize) {
-		LastStatus = Kernels.ck.ccp(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
+		LastStatus = Kernels.FixedFilters8u8s.FilterLowPassNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SharpenNoAlphaTo(MatrixView source) {
-		LastStatus = Kernels.ck.cdg(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.FixedFilters8u8s.FilterSharpenNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetCorrelationScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.hq.eus(Stride, ref size);
+		LastStatus = Kernels.Quality8u.QualityIndexGetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -2931,18 +2931,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetCorrelationScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.hq.eus(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.Quality8u.QualityIndex(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void Correlation(MatrixView source, NativeArray<float> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCorrelationScratchSize());
-		LastStatus = Kernels.hq.eus(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.Quality8u.QualityIndex(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetCountInRangeScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.de.cna(Stride, ref size);
+		LastStatus = Kernels.CountInRange8u.CountInRangeGetBufferHostSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -2950,40 +2950,40 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetCountInRangeScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.de.cmx(BaseHandle, Offset, Stride, result.GetDevicePointer(), lower, upper, buffer.GetDevicePointer());
+		LastStatus = Kernels.CountInRange8u.CountInRange(BaseHandle, Offset, Stride, result.GetDevicePointer(), lower, upper, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CountInRange(NativeArray<int> result, byte[] lower, byte[] upper) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCountInRangeScratchSize());
-		LastStatus = Kernels.de.cmx(BaseHandle, Offset, Stride, result.GetDevicePointer(), lower, upper, buffer.GetDevicePointer());
+		LastStatus = Kernels.CountInRange8u.CountInRange(BaseHandle, Offset, Stride, result.GetDevicePointer(), lower, upper, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ResizeNoAlphaTo(MatrixView source, double scaleX, double scaleY, double shiftX, double shiftY, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
 		ArrayLayout2 sourceLayout = new ArrayLayout2(source.GetRegionOrigin(), source.GetStride());
-		LastStatus = Kernels.fo.dqq(NativeHandle4, Stride, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, scaleX, scaleY, shiftX, shiftY, options);
+		LastStatus = Kernels.ScaledResize8u.ResizeSqrPixelNoAlpha(NativeHandle4, Stride, Offset, destinationLayout, source.GetNativeHandle(), source.GetOffset(), sourceLayout, scaleX, scaleY, shiftX, shiftY, options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void RemapNoAlphaTo(MatrixView source, OperandHandle mapX, OperandHandle mapY, ExecutionOptions options) {
 		ArrayLayout2 destinationLayout = new ArrayLayout2(Pitch, Stride);
-		LastStatus = Kernels.gk.eac(NativeHandle4, Stride, Offset, destinationLayout, mapX.GetBaseHandle(), mapX.GetOffset(), mapY.GetBaseHandle(), mapY.GetOffset(), source.GetBaseHandle(), source.GetOffset(), source.GetStride(), options);
+		LastStatus = Kernels.Remapping8u.RemapNoAlpha(NativeHandle4, Stride, Offset, destinationLayout, mapX.GetBaseHandle(), mapX.GetOffset(), mapY.GetBaseHandle(), mapY.GetOffset(), source.GetBaseHandle(), source.GetOffset(), source.GetStride(), options);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ScaleNoAlphaTo(Tensor source) {
-		LastStatus = Kernels.dq.cuh(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.ScaleConversion8u.Scale8u16sNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ScaleNoAlphaTo(DeviceArray2 source) {
-		LastStatus = Kernels.dq.cud(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.ScaleConversion8u.Scale8u16uNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ScaleNoAlphaTo(anz source, float minimum, float maximum) {
-		LastStatus = Kernels.dq.cud(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, minimum, maximum);
+		LastStatus = Kernels.ScaleConversion8u.Scale8u32fNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, minimum, maximum);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ScaleNoAlphaTo(DoubleBufferView source) {
-		LastStatus = Kernels.dq.cul(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
+		LastStatus = Kernels.ScaleConversion8u.Scale8u32sNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void LookupLinearNoAlphaTo(MatrixView source, NativeArray<int>[] values, NativeArray<int>[] levels) {
@@ -3002,7 +3002,7 @@ internal sealed class MatrixView : MatrixBase {
 			(int)levels[1].GetLength(),
 			(int)levels[2].GetLength()
 		};
-		LastStatus = Kernels.ff.dng(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, valueHandles, levelHandles, counts);
+		LastStatus = Kernels.LinearLookup8u.LUTLinearNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void LookupCubicNoAlphaTo(MatrixView source, NativeArray<int>[] values, NativeArray<int>[] levels) {
@@ -3021,7 +3021,7 @@ internal sealed class MatrixView : MatrixBase {
 			(int)levels[1].GetLength(),
 			(int)levels[2].GetLength()
 		};
-		LastStatus = Kernels.bh.bpu(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, valueHandles, levelHandles, counts);
+		LastStatus = Kernels.CubicLookup8u.LUTCubicNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ApplyPaletteNoAlphaTo(MatrixView source, NativeArray<byte>[] tables, int bitSize) {
@@ -3030,7 +3030,7 @@ internal sealed class MatrixView : MatrixBase {
 			tables[1].GetDevicePointer(),
 			tables[2].GetDevicePointer()
 		};
-		LastStatus = Kernels.dg.coc(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, tableHandles, bitSize);
+		LastStatus = Kernels.Palette8u.LUTPaletteNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, tableHandles, bitSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void LookupLinearNoAlpha(NativeArray<int>[] values, NativeArray<int>[] levels) {
@@ -3049,7 +3049,7 @@ internal sealed class MatrixView : MatrixBase {
 			(int)levels[1].GetLength(),
 			(int)levels[2].GetLength()
 		};
-		LastStatus = Kernels.ff.dng(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
+		LastStatus = Kernels.LinearLookup8u.LUTLinearNoAlpha(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void LookupCubicNoAlpha(NativeArray<int>[] values, NativeArray<int>[] levels) {
@@ -3068,7 +3068,7 @@ internal sealed class MatrixView : MatrixBase {
 			(int)levels[1].GetLength(),
 			(int)levels[2].GetLength()
 		};
-		LastStatus = Kernels.bh.bpu(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
+		LastStatus = Kernels.CubicLookup8u.LUTCubicNoAlpha(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void LookupNoAlpha(NativeArray<int>[] values, NativeArray<int>[] levels) {
@@ -3087,31 +3087,31 @@ internal sealed class MatrixView : MatrixBase {
 			(int)levels[1].GetLength(),
 			(int)levels[2].GetLength()
 		};
-		LastStatus = Kernels.eg.dbs(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
+		LastStatus = Kernels.TableLookup8u.LUTNoAlpha(BaseHandle, Offset, Stride, valueHandles, levelHandles, counts);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MaxEveryNoAlpha(MatrixView source) {
-		LastStatus = Kernels.gj.dzv(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
+		LastStatus = Kernels.PairwiseExtremes8u.MaxEveryNoAlpha(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MinEveryNoAlpha(MatrixView source) {
-		LastStatus = Kernels.gj.dzf(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
+		LastStatus = Kernels.PairwiseExtremes8u.MinEveryNoAlpha(source.GetBaseHandle(), source.GetOffset(), BaseHandle, Offset, Stride);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MirrorNoAlpha(Mask mask) {
-		LastStatus = Kernels.gh.dxu(BaseHandle, Offset, Stride, mask);
+		LastStatus = Kernels.Geometry8u.MirrorNoAlpha(BaseHandle, Offset, Stride, mask);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CopyWithReplicatedBorderNoAlphaTo(MatrixView source, int left, int top) {
-		LastStatus = Kernels.cf.bze(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), left, top);
+		LastStatus = Kernels.ReplicateBorder8u.CopyReplicateBorderNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), left, top);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CopyWithWrappedBorderNoAlphaTo(MatrixView source, int left, int top) {
-		LastStatus = Kernels.ee.day(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), left, top);
+		LastStatus = Kernels.WrapBorder8u.CopyWrapBorderNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), left, top);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CopySubpixelNoAlphaTo(MatrixView source, float first, float second) {
-		LastStatus = Kernels.fd.dmf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, first, second);
+		LastStatus = Kernels.SubpixelCopy8u.CopySubpixNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, first, second);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public static void ResizePlanes(OperandA src0, OperandA src1, OperandA src2, OperandA src3, OperandA dst0, OperandA dst1, OperandA dst2, OperandA dst3, double scaleX, double scaleY, double shiftX, double shiftY, ExecutionOptions options) {
@@ -3129,7 +3129,7 @@ internal sealed class MatrixView : MatrixBase {
 		};
 		ArrayLayout2 sourceLayout = new ArrayLayout2(src0.GetRegionOrigin(), src0.GetStride());
 		ArrayLayout2 destinationLayout = new ArrayLayout2(dst0.GetRegionOrigin(), dst0.GetStride());
-		NativeException3.ThrowOnError(Kernels.fo.dqo(sources, src0.GetStride(), src0.GetOffset(), sourceLayout, destinations, dst0.GetOffset(), destinationLayout, scaleX, scaleY, shiftX, shiftY, options), null);
+		NativeException3.ThrowOnError(Kernels.ScaledResize8u.ResizeSqrPixel(sources, src0.GetStride(), src0.GetOffset(), sourceLayout, destinations, dst0.GetOffset(), destinationLayout, scaleX, scaleY, shiftX, shiftY, options), null);
 	}
 	public static void RemapPlanes(OperandA src0, OperandA src1, OperandA src2, OperandA src3, OperandA dst0, OperandA dst1, OperandA dst2, OperandA dst3, OperandHandle mapX, OperandHandle mapY, ExecutionOptions options) {
 		BufferHandle[] sources = new BufferHandle[4] {
@@ -3145,11 +3145,11 @@ internal sealed class MatrixView : MatrixBase {
 			dst3.GetBaseHandle()
 		};
 		ArrayLayout2 sourceLayout = new ArrayLayout2(src0.GetRegionOrigin(), src0.GetStride());
-		NativeException3.ThrowOnError(Kernels.gk.eaa(sources, src0.GetStride(), src0.GetOffset(), sourceLayout, mapX.GetBaseHandle(), mapX.GetOffset(), mapY.GetBaseHandle(), mapY.GetOffset(), destinations, dst0.GetOffset(), dst0.GetStride(), options), null);
+		NativeException3.ThrowOnError(Kernels.Remapping8u.Remap(sources, src0.GetStride(), src0.GetOffset(), sourceLayout, mapX.GetBaseHandle(), mapX.GetOffset(), mapY.GetBaseHandle(), mapY.GetOffset(), destinations, dst0.GetOffset(), dst0.GetStride(), options), null);
 	}
 	public int GetNormDifferenceInfinityNoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.dv.cwa(Stride, ref size);
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffInfGetBufferHostSizeNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -3157,18 +3157,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetNormDifferenceInfinityNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.dv.cvs(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffInfNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void NormDifferenceInfinityNoAlpha(MatrixView source, NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormDifferenceInfinityNoAlphaScratchSize());
-		LastStatus = Kernels.dv.cvs(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffInfNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetNormDifferenceL1NoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.dv.cwy(Stride, ref size);
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffL1GetBufferHostSizeNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -3176,18 +3176,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetNormDifferenceL1NoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.dv.cwi(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffL1NoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void NormDifferenceL1NoAlpha(MatrixView source, NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormDifferenceL1NoAlphaScratchSize());
-		LastStatus = Kernels.dv.cwi(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffL1NoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetNormDifferenceL2NoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.dv.cxw(Stride, ref size);
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffL2GetBufferHostSizeNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -3195,18 +3195,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetNormDifferenceL2NoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.dv.cwy(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffL2NoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void NormDifferenceL2NoAlpha(MatrixView source, NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormDifferenceL2NoAlphaScratchSize());
-		LastStatus = Kernels.dv.cwy(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.DifferenceNorm8u8s.NormDiffL2NoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetNormRelativeInfinityNoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.fu.dsm(Stride, ref size);
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelInfGetBufferHostSizeNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -3214,18 +3214,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetNormRelativeInfinityNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.fu.dse(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelInfNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void NormRelativeInfinityNoAlpha(MatrixView source, NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormRelativeInfinityNoAlphaScratchSize());
-		LastStatus = Kernels.fu.dse(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelInfNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetNormRelativeL1NoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.fu.dtk(Stride, ref size);
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelL1GetBufferHostSizeNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -3233,18 +3233,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetNormRelativeL1NoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.fu.dsu(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelL1NoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void NormRelativeL1NoAlpha(MatrixView source, NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormRelativeL1NoAlphaScratchSize());
-		LastStatus = Kernels.fu.dsu(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelL1NoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetNormRelativeL2NoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.fu.dui(Stride, ref size);
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelL2GetBufferHostSizeNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -3252,18 +3252,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetNormRelativeL2NoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.fu.dtk(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelL2NoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void NormRelativeL2NoAlpha(MatrixView source, NativeArray<double> result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetNormRelativeL2NoAlphaScratchSize());
-		LastStatus = Kernels.fu.dtk(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
+		LastStatus = Kernels.RelativeNorm8u8s.NormRelL2NoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetCrossCorrelationFullNormLevelNoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.gx.ega(Stride, ref size);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrFullNormLevelGetBufferHostSize8u32fNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -3271,18 +3271,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetCrossCorrelationFullNormLevelNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.gx.efw(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrFullNormLevel8u32fNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CrossCorrelationFullNormLevelNoAlpha(MatrixView source, anz result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationFullNormLevelNoAlphaScratchSize());
-		LastStatus = Kernels.gx.efw(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrFullNormLevel8u32fNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetCrossCorrelationSameNormLevelNoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.gx.egu(Stride, ref size);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrSameNormLevelGetBufferHostSize8u32fNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -3290,18 +3290,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetCrossCorrelationSameNormLevelNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.gx.egm(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrSameNormLevel8u32fNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CrossCorrelationSameNormLevelNoAlpha(MatrixView source, anz result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationSameNormLevelNoAlphaScratchSize());
-		LastStatus = Kernels.gx.egm(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrSameNormLevel8u32fNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetCrossCorrelationValidNormLevelNoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.gx.eho(Stride, ref size);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrValidNormLevelGetBufferHostSize8u32fNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -3309,18 +3309,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetCrossCorrelationValidNormLevelNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.gx.ehc(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrValidNormLevel8u32fNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CrossCorrelationValidNormLevelNoAlpha(MatrixView source, anz result) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationValidNormLevelNoAlphaScratchSize());
-		LastStatus = Kernels.gx.ehc(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrValidNormLevel8u32fNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetCrossCorrelationFullNormLevelScaledNoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.gx.efs(Stride, ref size);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrFullNormLevelGetBufferHostSizeNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -3328,18 +3328,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetCrossCorrelationFullNormLevelScaledNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.gx.efs(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrFullNormLevelNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CrossCorrelationFullNormLevelNoAlpha(MatrixView source, MatrixView result, int scale) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationFullNormLevelScaledNoAlphaScratchSize());
-		LastStatus = Kernels.gx.efs(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrFullNormLevelNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetCrossCorrelationSameNormLevelScaledNoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.gx.egm(Stride, ref size);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrSameNormLevelGetBufferHostSizeNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -3347,18 +3347,18 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetCrossCorrelationSameNormLevelScaledNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.gx.efw(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrSameNormLevelNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CrossCorrelationSameNormLevelNoAlpha(MatrixView source, MatrixView result, int scale) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationSameNormLevelScaledNoAlphaScratchSize());
-		LastStatus = Kernels.gx.efw(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrSameNormLevelNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetCrossCorrelationValidNormLevelScaledNoAlphaScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.gx.ehg(Stride, ref size);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrValidNormLevelGetBufferHostSizeNoAlpha(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -3366,61 +3366,61 @@ internal sealed class MatrixView : MatrixBase {
 		if (GetCrossCorrelationValidNormLevelScaledNoAlphaScratchSize() > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.gx.ega(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrValidNormLevelNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void CrossCorrelationValidNormLevelNoAlpha(MatrixView source, MatrixView result, int scale) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)GetCrossCorrelationValidNormLevelScaledNoAlphaScratchSize());
-		LastStatus = Kernels.gx.ega(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrValidNormLevelNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetNativeHandle(), result.GetOffset(), scale, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtm(MatrixView source, anz result) {
-		LastStatus = Kernels.gx.efw(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
+		LastStatus = Kernels.ImageProximity8u8s.SqrDistanceFullNorm8u32fNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtn(MatrixView source, anz result) {
-		LastStatus = Kernels.gx.egm(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
+		LastStatus = Kernels.ImageProximity8u8s.SqrDistanceSameNorm8u32fNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mto(MatrixView source, anz result) {
-		LastStatus = Kernels.gx.ehc(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
+		LastStatus = Kernels.ImageProximity8u8s.SqrDistanceValidNorm8u32fNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtu(MatrixView source, MatrixView result, int scale) {
-		LastStatus = Kernels.gx.efs(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
+		LastStatus = Kernels.ImageProximity8u8s.SqrDistanceFullNormNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtv(MatrixView source, MatrixView result, int scale) {
-		LastStatus = Kernels.gx.efw(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
+		LastStatus = Kernels.ImageProximity8u8s.SqrDistanceSameNormNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtw(MatrixView source, MatrixView result, int scale) {
-		LastStatus = Kernels.gx.ega(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
+		LastStatus = Kernels.ImageProximity8u8s.SqrDistanceValidNormNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtp(MatrixView source, anz result) {
-		LastStatus = Kernels.gx.ehs(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrFullNorm8u32fNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtq(MatrixView source, anz result) {
-		LastStatus = Kernels.gx.eii(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrSameNorm8u32fNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtr(MatrixView source, anz result) {
-		LastStatus = Kernels.gx.eiy(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrValidNorm8u32fNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtx(MatrixView source, MatrixView result, int scale) {
-		LastStatus = Kernels.gx.ege(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrFullNormNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mty(MatrixView source, MatrixView result, int scale) {
-		LastStatus = Kernels.gx.egi(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrSameNormNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtz(MatrixView source, MatrixView result, int scale) {
-		LastStatus = Kernels.gx.egm(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
+		LastStatus = Kernels.ImageProximity8u8s.CrossCorrValidNormNoAlpha(BaseHandle, Offset, Stride, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), result.GetBaseHandle(), result.GetOffset(), scale);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mva(MatrixView source) {
@@ -3475,7 +3475,7 @@ internal sealed class MatrixView : MatrixBase {
 			pointers[0] = first.AddrOfPinnedObject();
 			pointers[1] = second.AddrOfPinnedObject();
 			pointers[2] = third.AddrOfPinnedObject();
-			LastStatus = Kernels.ch.bzy(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), pointers, counts);
+			LastStatus = Kernels.TrilinearLookup8u.LUTTrilinear(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), pointers, counts);
 			NativeException3.ThrowOnError(LastStatus, this);
 		} finally {
 			first.Free();
@@ -3495,7 +3495,7 @@ internal sealed class MatrixView : MatrixBase {
 			pointers[0] = first.AddrOfPinnedObject();
 			pointers[1] = second.AddrOfPinnedObject();
 			pointers[2] = third.AddrOfPinnedObject();
-			LastStatus = Kernels.ch.bzz(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), pointers, counts);
+			LastStatus = Kernels.TrilinearLookup8u.LUTTrilinearNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, result.GetDevicePointer(), pointers, counts);
 			NativeException3.ThrowOnError(LastStatus, this);
 		} finally {
 			first.Free();
@@ -3515,7 +3515,7 @@ internal sealed class MatrixView : MatrixBase {
 			pointers[0] = first.AddrOfPinnedObject();
 			pointers[1] = second.AddrOfPinnedObject();
 			pointers[2] = third.AddrOfPinnedObject();
-			LastStatus = Kernels.ch.bzy(BaseHandle, Offset, Stride, result.GetDevicePointer(), pointers, counts);
+			LastStatus = Kernels.TrilinearLookup8u.LUTTrilinear(BaseHandle, Offset, Stride, result.GetDevicePointer(), pointers, counts);
 			NativeException3.ThrowOnError(LastStatus, this);
 		} finally {
 			first.Free();
@@ -3524,35 +3524,35 @@ internal sealed class MatrixView : MatrixBase {
 		}
 	}
 	public void SumWindowColumnTo(anz source, int first, int second) {
-		LastStatus = Kernels.hj.eph(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, first, second);
+		LastStatus = Kernels.WindowSums8u.SumWindowColumn(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, first, second);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SumWindowRowTo(anz source, int first, int second) {
-		LastStatus = Kernels.hj.epf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, first, second);
+		LastStatus = Kernels.WindowSums8u.SumWindowRow(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, first, second);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void FilterTo(MatrixView source, NativeArray<int> kernel, Dimensions2 size, Alignment anchor, int divisor, Flags2 flags) {
-		LastStatus = Kernels.ei.dcf(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, divisor, flags);
+		LastStatus = Kernels.BorderedKernelFilter8u.FilterBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, divisor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void FilterTo(MatrixView source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
-		LastStatus = Kernels.di.cqy(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, flags);
+		LastStatus = Kernels.BorderedFloatFilter8u8s.FilterBorder32f(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void FilterTo(Tensor source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
-		LastStatus = Kernels.di.crt(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, flags);
+		LastStatus = Kernels.BorderedFloatFilter8u8s.FilterBorder32f8u16s(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void FilterNoAlphaTo(MatrixView source, NativeArray<int> kernel, Dimensions2 size, Alignment anchor, int divisor, Flags2 flags) {
-		LastStatus = Kernels.ei.dcg(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, divisor, flags);
+		LastStatus = Kernels.BorderedKernelFilter8u.FilterBorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, divisor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void FilterNoAlphaTo(MatrixView source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
-		LastStatus = Kernels.di.cqz(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, flags);
+		LastStatus = Kernels.BorderedFloatFilter8u8s.FilterBorder32fNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void FilterNoAlphaTo(Tensor source, NativeArray<float> kernel, Dimensions2 size, Alignment anchor, Flags2 flags) {
-		LastStatus = Kernels.di.cru(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, flags);
+		LastStatus = Kernels.BorderedFloatFilter8u8s.FilterBorder32f8u16sNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SharpenTo(MatrixView source, Flags2 flags) {
@@ -3577,7 +3577,7 @@ internal sealed class MatrixView : MatrixBase {
 	/// </summary>
 	public void MedianFilterTo(MatrixView source, Dimensions2 size, Alignment anchor) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMedianFilterScratchSize(size));
-		LastStatus = Kernels.hv.evy(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, buffer.GetDevicePointer());
+		LastStatus = Kernels.MedianFilter8u.FilterMedian(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -3585,7 +3585,7 @@ internal sealed class MatrixView : MatrixBase {
 		if (this.GetMedianFilterScratchSize(size) > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.hv.evy(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, buffer.GetDevicePointer());
+		LastStatus = Kernels.MedianFilter8u.FilterMedian(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -3593,13 +3593,13 @@ internal sealed class MatrixView : MatrixBase {
 	/// </summary>
 	public int GetMedianFilterScratchSize(Dimensions2 size) {
 		uint bufferSize = 0u;
-		LastStatus = Kernels.hv.evy(Stride, size, ref bufferSize);
+		LastStatus = Kernels.MedianFilter8u.FilterMedianGetBufferSize(Stride, size, ref bufferSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return (int)bufferSize;
 	}
 	public void MedianFilterNoAlphaTo(MatrixView source, Dimensions2 size, Alignment anchor) {
 		NativeArray<byte> buffer = new NativeArray<byte>((NativeSize)this.GetMedianFilterNoAlphaScratchSize(size));
-		LastStatus = Kernels.hv.evz(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, buffer.GetDevicePointer());
+		LastStatus = Kernels.MedianFilter8u.FilterMedianNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, buffer.GetDevicePointer());
 		buffer.Dispose();
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
@@ -3607,12 +3607,12 @@ internal sealed class MatrixView : MatrixBase {
 		if (this.GetMedianFilterNoAlphaScratchSize(size) > buffer.GetLength()) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.hv.evz(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, buffer.GetDevicePointer());
+		LastStatus = Kernels.MedianFilter8u.FilterMedianNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public int GetMedianFilterNoAlphaScratchSize(Dimensions2 size) {
 		uint bufferSize = 0u;
-		LastStatus = Kernels.hv.evz(Stride, size, ref bufferSize);
+		LastStatus = Kernels.MedianFilter8u.FilterMedianGetBufferSizeNoAlpha(Stride, size, ref bufferSize);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return (int)bufferSize;
 	}
@@ -3697,131 +3697,131 @@ internal sealed class MatrixView : MatrixBase {
 		return size;
 	}
 	public void GaussianFilterTo(MatrixView source, MaskSize maskSize, Flags2 flags) {
-		LastStatus = Kernels.he.emn(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), maskSize, flags);
+		LastStatus = Kernels.GaussianBorderFilter8u.FilterGaussBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void GaussianFilterNoAlphaTo(MatrixView source, MaskSize maskSize, Flags2 flags) {
-		LastStatus = Kernels.he.emo(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), maskSize, flags);
+		LastStatus = Kernels.GaussianBorderFilter8u.FilterGaussBorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mta(MatrixView source, NativeArray<int> kernel, int anchor, int divisor, Flags2 flags) {
-		LastStatus = Kernels.ho.esi(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor, divisor, flags);
+		LastStatus = Kernels.SeparableFilter8u.FilterColumnBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor, divisor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mta(MatrixView source, NativeArray<float> kernel, int anchor, Flags2 flags) {
-		LastStatus = Kernels.ho.esm(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor, flags);
+		LastStatus = Kernels.SeparableFilter8u.FilterColumnBorder32f(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtb(MatrixView source, NativeArray<int> kernel, int anchor, int divisor, Flags2 flags) {
-		LastStatus = Kernels.ho.esj(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor, divisor, flags);
+		LastStatus = Kernels.SeparableFilter8u.FilterColumnBorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor, divisor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtb(MatrixView source, NativeArray<float> kernel, int anchor, Flags2 flags) {
-		LastStatus = Kernels.ho.esn(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor, flags);
+		LastStatus = Kernels.SeparableFilter8u.FilterColumnBorder32fNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtc(MatrixView source, NativeArray<float> kernel, int anchor, Flags2 flags) {
-		LastStatus = Kernels.ho.esy(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor, flags);
+		LastStatus = Kernels.SeparableFilter8u.FilterRowBorder32f(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtd(MatrixView source, NativeArray<float> kernel, int anchor, Flags2 flags) {
-		LastStatus = Kernels.ho.esz(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor, flags);
+		LastStatus = Kernels.SeparableFilter8u.FilterRowBorder32fNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), source.GetStride(), kernel.GetDevicePointer(), (int)kernel.GetLength(), anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SumWindowColumnTo(anz source, int first, int second, Flags2 flags) {
-		LastStatus = Kernels.hj.epg(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, first, second, flags);
+		LastStatus = Kernels.WindowSums8u.SumWindowColumnBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, first, second, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SumWindowRowTo(anz source, int first, int second, Flags2 flags) {
-		LastStatus = Kernels.hj.epp(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, first, second, flags);
+		LastStatus = Kernels.WindowSums8u.SumWindowRowBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, first, second, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void BoxFilterTo(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
-		LastStatus = Kernels.gq.ecy(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
+		LastStatus = Kernels.BoxFilter8u.FilterBoxBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void BoxFilterNoAlphaTo(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
-		LastStatus = Kernels.gq.ecz(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
+		LastStatus = Kernels.BoxFilter8u.FilterBoxBorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MaxFilterTo(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
-		LastStatus = Kernels.hi.eoq(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
+		LastStatus = Kernels.RankFilter8u.FilterMaxBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MinFilterTo(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
-		LastStatus = Kernels.hi.eoa(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
+		LastStatus = Kernels.RankFilter8u.FilterMinBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MaxFilterNoAlphaTo(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
-		LastStatus = Kernels.hi.eor(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
+		LastStatus = Kernels.RankFilter8u.FilterMaxBorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MinFilterNoAlphaTo(MatrixView source, Dimensions2 size, Alignment anchor, Flags2 flags) {
-		LastStatus = Kernels.hi.eob(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
+		LastStatus = Kernels.RankFilter8u.FilterMinBorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void PrewittHorizontalFilterTo(MatrixView source, Flags2 flags) {
-		LastStatus = Kernels.ck.caf(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
+		LastStatus = Kernels.FixedFilters8u8s.FilterPrewittHorizBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void PrewittHorizontalFilterNoAlphaTo(MatrixView source, Flags2 flags) {
-		LastStatus = Kernels.ck.cag(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
+		LastStatus = Kernels.FixedFilters8u8s.FilterPrewittHorizBorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void PrewittVerticalFilterTo(MatrixView source, Flags2 flags) {
-		LastStatus = Kernels.ck.car(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
+		LastStatus = Kernels.FixedFilters8u8s.FilterPrewittVertBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void PrewittVerticalFilterNoAlphaTo(MatrixView source, Flags2 flags) {
-		LastStatus = Kernels.ck.cas(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
+		LastStatus = Kernels.FixedFilters8u8s.FilterPrewittVertBorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ScharrHorizontalFilterTo(MatrixView source, Flags2 flags) {
-		LastStatus = Kernels.ck.cbd(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
+		LastStatus = Kernels.FixedFilters8u8s.cbd(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ScharrHorizontalFilterNoAlphaTo(MatrixView source, Flags2 flags) {
-		LastStatus = Kernels.ck.cbe(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
+		LastStatus = Kernels.FixedFilters8u8s.cbe(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ScharrVerticalFilterTo(MatrixView source, Flags2 flags) {
-		LastStatus = Kernels.ck.cbp(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
+		LastStatus = Kernels.FixedFilters8u8s.cbp(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void ScharrVerticalFilterNoAlphaTo(MatrixView source, Flags2 flags) {
-		LastStatus = Kernels.ck.cbq(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
+		LastStatus = Kernels.FixedFilters8u8s.cbq(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void LowPassFilterTo(MatrixView source, MaskSize maskSize, Flags2 flags) {
-		LastStatus = Kernels.ck.caf(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
+		LastStatus = Kernels.FixedFilters8u8s.FilterLaplaceBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void LowPassFilterNoAlphaTo(MatrixView source, MaskSize maskSize, Flags2 flags) {
-		LastStatus = Kernels.ck.cag(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
+		LastStatus = Kernels.FixedFilters8u8s.FilterLaplaceBorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void LaplaceFilterTo(MatrixView source, MaskSize maskSize, Flags2 flags) {
-		LastStatus = Kernels.ck.cat(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
+		LastStatus = Kernels.FixedFilters8u8s.FilterHighPassBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void LaplaceFilterNoAlphaTo(MatrixView source, MaskSize maskSize, Flags2 flags) {
-		LastStatus = Kernels.ck.cau(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
+		LastStatus = Kernels.FixedFilters8u8s.FilterHighPassBorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void HighPassFilterTo(MatrixView source, MaskSize maskSize, Flags2 flags) {
-		LastStatus = Kernels.ck.cbj(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
+		LastStatus = Kernels.FixedFilters8u8s.FilterLowPassBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void HighPassFilterNoAlphaTo(MatrixView source, MaskSize maskSize, Flags2 flags) {
-		LastStatus = Kernels.ck.cbk(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
+		LastStatus = Kernels.FixedFilters8u8s.FilterLowPassBorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, maskSize, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SobelHorizontalFilterTo(MatrixView source, Flags2 flags) {
-		LastStatus = Kernels.ck.ccb(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
+		LastStatus = Kernels.FixedFilters8u8s.ccb(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void SobelHorizontalFilterNoAlphaTo(MatrixView source, Flags2 flags) {
-		LastStatus = Kernels.ck.ccc(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
+		LastStatus = Kernels.FixedFilters8u8s.ccc(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
@@ -3830,13 +3830,13 @@ internal sealed class MatrixView : MatrixBase {
 	/// </summary>
 	public int GetAdvancedFilterScratchSize(float lowThreshold, float highThreshold) {
 		int size = 0;
-		LastStatus = Kernels.ck.caf(lowThreshold, highThreshold, ref size);
+		LastStatus = Kernels.FixedFilters8u8s.FilterUnsharpGetBufferSize(lowThreshold, highThreshold, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
 	public int GetAdvancedFilterNoAlphaScratchSize(float lowThreshold, float highThreshold) {
 		int size = 0;
-		LastStatus = Kernels.ck.cag(lowThreshold, highThreshold, ref size);
+		LastStatus = Kernels.FixedFilters8u8s.FilterUnsharpGetBufferSizeNoAlpha(lowThreshold, highThreshold, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -3848,30 +3848,30 @@ internal sealed class MatrixView : MatrixBase {
 		if (buffer.GetLength() < this.GetAdvancedFilterScratchSize(lowThreshold, highThreshold)) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.ck.caf(NativeHandle4, Offset, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, lowThreshold, highThreshold, first, second, flags, buffer.GetDevicePointer());
+		LastStatus = Kernels.FixedFilters8u8s.FilterUnsharpBorder(NativeHandle4, Offset, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, lowThreshold, highThreshold, first, second, flags, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void AdvancedFilterNoAlphaTo(MatrixView source, float lowThreshold, float highThreshold, float first, float second, Flags2 flags, NativeArray<byte> buffer) {
 		if (buffer.GetLength() < this.GetAdvancedFilterNoAlphaScratchSize(lowThreshold, highThreshold)) {
 			throw new NativeException3(StringTable.hif(751342369));
 		}
-		LastStatus = Kernels.ck.cag(NativeHandle4, Offset, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, lowThreshold, highThreshold, first, second, flags, buffer.GetDevicePointer());
+		LastStatus = Kernels.FixedFilters8u8s.FilterUnsharpBorderNoAlpha(NativeHandle4, Offset, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, lowThreshold, highThreshold, first, second, flags, buffer.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void GaussianFilterTo(MatrixView source, NativeArray<float> kernel) {
-		LastStatus = Kernels.ck.caf(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, (int)kernel.GetLength(), kernel.GetDevicePointer());
+		LastStatus = Kernels.FixedFilters8u8s.FilterGaussAdvanced(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, (int)kernel.GetLength(), kernel.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void GaussianFilterTo(MatrixView source, NativeArray<float> kernel, Flags2 flags) {
-		LastStatus = Kernels.he.emn(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, (int)kernel.GetLength(), kernel.GetDevicePointer(), flags);
+		LastStatus = Kernels.GaussianBorderFilter8u.FilterGaussAdvancedBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, (int)kernel.GetLength(), kernel.GetDevicePointer(), flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void GaussianFilterNoAlphaTo(MatrixView source, NativeArray<float> kernel) {
-		LastStatus = Kernels.ck.cag(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, (int)kernel.GetLength(), kernel.GetDevicePointer());
+		LastStatus = Kernels.FixedFilters8u8s.FilterGaussAdvancedNoAlpha(BaseHandle, Offset, source.GetBaseHandle(), source.GetOffset(), Stride, (int)kernel.GetLength(), kernel.GetDevicePointer());
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void GaussianFilterNoAlphaTo(MatrixView source, NativeArray<float> kernel, Flags2 flags) {
-		LastStatus = Kernels.he.emo(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, (int)kernel.GetLength(), kernel.GetDevicePointer(), flags);
+		LastStatus = Kernels.GaussianBorderFilter8u.FilterGaussAdvancedBorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, (int)kernel.GetLength(), kernel.GetDevicePointer(), flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void mtl(OperandA plane0, OperandA plane1, OperandA plane2) {
@@ -3907,20 +3907,20 @@ internal sealed class MatrixView : MatrixBase {
 		NativeException3.ThrowOnError(Kernels.hk.epw(handles, steps, destination.GetBaseHandle(), destination.GetOffset(), destination.GetStride(), alpha), null);
 	}
 	public void WienerFilterTo(MatrixView source, Dimensions2 size, Alignment anchor, float[] values, Flags2 flags) {
-		LastStatus = Kernels.dj.csa(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, values, flags);
+		LastStatus = Kernels.WienerFilter8u.FilterWienerBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, values, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void WienerFilterNoAlphaTo(MatrixView source, Dimensions2 size, Alignment anchor, float[] values, Flags2 flags) {
-		LastStatus = Kernels.dj.csb(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, values, flags);
+		LastStatus = Kernels.WienerFilter8u.FilterWienerBorderNoAlpha(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, size, anchor, values, flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	/// <summary>
-	/// Scratch size for the dd family. The overloads below take the buffer from the caller without
+	/// Scratch size for the MorphologyBorder8u family. The overloads below take the buffer from the caller without
 	/// checking its size against this value.
 	/// </summary>
 	public int GetMorphologyScratchSize() {
 		int size = 0;
-		LastStatus = Kernels.dd.clk(Stride, ref size);
+		LastStatus = Kernels.MorphologyBorder8u.MorphGetBufferSize(Stride, ref size);
 		NativeException3.ThrowOnError(LastStatus, this);
 		return size;
 	}
@@ -3929,23 +3929,23 @@ internal sealed class MatrixView : MatrixBase {
 	/// native call.
 	/// </summary>
 	public void MorphologyCloseTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer, Flags2 flags) {
-		LastStatus = Kernels.dd.clk(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, buffer.GetDevicePointer(), flags);
+		LastStatus = Kernels.MorphologyBorder8u.MorphCloseBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, buffer.GetDevicePointer(), flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MorphologyOpenTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer, Flags2 flags) {
-		LastStatus = Kernels.dd.cls(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, buffer.GetDevicePointer(), flags);
+		LastStatus = Kernels.MorphologyBorder8u.MorphOpenBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, buffer.GetDevicePointer(), flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MorphologyTopHatTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer, Flags2 flags) {
-		LastStatus = Kernels.dd.cma(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, buffer.GetDevicePointer(), flags);
+		LastStatus = Kernels.MorphologyBorder8u.MorphTopHatBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, buffer.GetDevicePointer(), flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MorphologyBlackHatTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer, Flags2 flags) {
-		LastStatus = Kernels.dd.cmi(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, buffer.GetDevicePointer(), flags);
+		LastStatus = Kernels.MorphologyBorder8u.MorphBlackHatBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, buffer.GetDevicePointer(), flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 	public void MorphologyGradientTo(MatrixView source, NativeArray<byte> kernel, Dimensions2 size, Alignment anchor, NativeArray<byte> buffer, Flags2 flags) {
-		LastStatus = Kernels.dd.cmq(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, buffer.GetDevicePointer(), flags);
+		LastStatus = Kernels.MorphologyBorder8u.MorphGradientBorder(NativeHandle4, Offset, Extent, Pitch, source.GetBaseHandle(), source.GetOffset(), Stride, kernel.GetDevicePointer(), size, anchor, buffer.GetDevicePointer(), flags);
 		NativeException3.ThrowOnError(LastStatus, this);
 	}
 }

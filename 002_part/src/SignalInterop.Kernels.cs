@@ -83,11 +83,11 @@ internal static partial class SignalInterop
             [DllImport("nppist64_100.dll", EntryPoint = "nppiAccumulation_bvf_16s_C2R_2", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo bvf(Dimensions2 stride, ref int wsize);
 
-            /// <summary>Called from MatrixView.cs:3647.</summary>
+            /// <summary>Called from MatrixView.cs:3644.</summary>
             [DllImport("nppist64_100.dll", EntryPoint = "nppiAccumulation_bvy_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo bvy(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3660.</summary>
+            /// <summary>Called from MatrixView.cs:3657.</summary>
             [DllImport("nppist64_100.dll", EntryPoint = "nppiAccumulation_bvy_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo bvy(Dimensions2 stride, ref int size);
         }
@@ -407,15 +407,15 @@ internal static partial class SignalInterop
 
             /// <summary>Called from Descriptor.cs:24.</summary>
             [DllImport("nppisu64_100.dll", EntryPoint = "nppiMalloc_8s_C1", CallingConvention = CallingConvention.Cdecl)]
-            public static extern BufferHandle brf(int width, int height, ref int offset);
+            public static extern BufferHandle Malloc8sC1(int width, int height, ref int offset);
 
             /// <summary>Called from MatrixView.cs:24.</summary>
             [DllImport("nppisu64_100.dll", EntryPoint = "nppiMalloc_8u_C4", CallingConvention = CallingConvention.Cdecl)]
-            public static extern BufferHandle bri(int width, int height, ref int offset);
+            public static extern BufferHandle Malloc8uC4(int width, int height, ref int offset);
 
             /// <summary>Called from GPU.cs:89.</summary>
             [DllImport("nppisu64_100.dll", EntryPoint = "nppiMalloc_16s_C2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern BufferHandle brn(int rows, int columns, ref int offset);
+            public static extern BufferHandle Malloc16sC2(int rows, int columns, ref int offset);
         }
 
         public static partial class ChannelSwap
@@ -1076,31 +1076,31 @@ internal static partial class SignalInterop
 
             /// <summary>Called from MatrixView.cs:202.</summary>
             [DllImport("nppidei64_100.dll", EntryPoint = "nppiDecomposition_ctg_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ctg(byte[] values, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo Set8u(byte[] values, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:210.</summary>
             [DllImport("nppidei64_100.dll", EntryPoint = "nppiDecomposition_ctg_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ctg(byte[] values, BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle maskTym, int maskPxa);
+            public static extern ErrorInfo Set8u(byte[] values, BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle maskTym, int maskPxa);
 
             /// <summary>Called from GPU.cs:168.</summary>
             [DllImport("nppidei64_100.dll", EntryPoint = "nppiDecomposition_ctg_16s_C2R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ctg(short[] a, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo Set16sC2(short[] a, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
             /// <summary>Called from Descriptor.cs:160.</summary>
             [DllImport("nppidei64_100.dll", EntryPoint = "nppiDecomposition_ctg_8s_C1R_4", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ctg(sbyte value, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo Set8s(sbyte value, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:221.</summary>
             [DllImport("nppidei64_100.dll", EntryPoint = "nppiDecomposition_cth_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cth(byte value, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo SetChannel8u(byte value, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:225.</summary>
             [DllImport("nppidei64_100.dll", EntryPoint = "nppiDecomposition_cth_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cth(byte[] values, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo SetNoAlpha8u(byte[] values, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:229.</summary>
             [DllImport("nppidei64_100.dll", EntryPoint = "nppiDecomposition_cth_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cth(byte[] values, BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle maskTym, int maskPxa);
+            public static extern ErrorInfo SetNoAlpha8u(byte[] values, BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle maskTym, int maskPxa);
         }
 
         public static partial class DifferenceNorm
@@ -1413,39 +1413,39 @@ internal static partial class SignalInterop
 
             /// <summary>Called from Descriptor.cs:151.</summary>
             [DllImport("nppidei64_100.dll", EntryPoint = "nppiElementwise_ddq_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ddq(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Copy8s(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:182.</summary>
             [DllImport("nppidei64_100.dll", EntryPoint = "nppiElementwise_ddr_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ddr(BufferHandle baseHandle, int offset, BufferHandle[] handles, int plane0Pxa, Dimensions2 stride);
+            public static extern ErrorInfo CopyToPlanes8u(BufferHandle baseHandle, int offset, BufferHandle[] handles, int plane0Pxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:190.</summary>
             [DllImport("nppidei64_100.dll", EntryPoint = "nppiElementwise_ddr_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ddr(BufferHandle[] p0, int plane0Pxa, BufferHandle destinationTym, int destinationPxa, Dimensions2 destinationPwv);
+            public static extern ErrorInfo CopyFromPlanes8u(BufferHandle[] p0, int plane0Pxa, BufferHandle destinationTym, int destinationPxa, Dimensions2 destinationPwv);
 
             /// <summary>Called from MatrixView.cs:144.</summary>
             [DllImport("nppidei64_100.dll", EntryPoint = "nppiElementwise_dds_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dds(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle operandTym, int operandPxa);
+            public static extern ErrorInfo CopyMasked8u(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle operandTym, int operandPxa);
 
             /// <summary>Called from MatrixView.cs:148.</summary>
             [DllImport("nppidei64_100.dll", EntryPoint = "nppiElementwise_ddt_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ddt(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle operandTym, int operandPxa);
+            public static extern ErrorInfo CopyMaskedNoAlpha8u(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle operandTym, int operandPxa);
 
             /// <summary>Called from MatrixView.cs:152.</summary>
             [DllImport("nppidei64_100.dll", EntryPoint = "nppiElementwise_ddw_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ddw(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Copy8u(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:156.</summary>
             [DllImport("nppidei64_100.dll", EntryPoint = "nppiElementwise_ddx_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ddx(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo CopyNoAlpha8u(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:136.</summary>
             [DllImport("nppidei64_100.dll", EntryPoint = "nppiElementwise_dfa_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dfa(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo CopyChannelToChannel8u(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:119.</summary>
             [DllImport("nppidei64_100.dll", EntryPoint = "nppiElementwise_dfk_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dfk(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo CopyChannelToPlane8u(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
         public static partial class Exponentiation
@@ -1520,11 +1520,11 @@ internal static partial class SignalInterop
             [DllImport("nppial64_100.dll", EntryPoint = "nppiFactorization_djq_16s_C2R_2", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo djq(Dimensions2 stride, ref int wsize);
 
-            /// <summary>Called from MatrixView.cs:3685.</summary>
+            /// <summary>Called from MatrixView.cs:3682.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiFactorization_dkj_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo dkj(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3698.</summary>
+            /// <summary>Called from MatrixView.cs:3695.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiFactorization_dkj_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo dkj(Dimensions2 stride, ref int size);
         }
@@ -2763,11 +2763,11 @@ internal static partial class SignalInterop
             [DllImport("nppial64_100.dll", EntryPoint = "nppiMultiplication_cgg_16s_C2R_2", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo cgg(Dimensions2 stride, ref int wsize);
 
-            /// <summary>Called from MatrixView.cs:3628.</summary>
+            /// <summary>Called from MatrixView.cs:3625.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiMultiplication_cgz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo cgz(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3641.</summary>
+            /// <summary>Called from MatrixView.cs:3638.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiMultiplication_cgz_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo cgz(Dimensions2 stride, ref int size);
         }
@@ -3542,11 +3542,11 @@ internal static partial class SignalInterop
             [DllImport("nppial64_100.dll", EntryPoint = "nppiScaling_era_16s_C2R_2", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo era(Dimensions2 stride, ref int wsize);
 
-            /// <summary>Called from MatrixView.cs:3666.</summary>
+            /// <summary>Called from MatrixView.cs:3663.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiScaling_ert_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo ert(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3679.</summary>
+            /// <summary>Called from MatrixView.cs:3676.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiScaling_ert_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo ert(Dimensions2 stride, ref int size);
         }
@@ -4242,39 +4242,39 @@ internal static partial class SignalInterop
             public static extern ErrorInfo Run(BufferHandle baseHandle, int offset, Dimensions2 stride);
         }
 
-        public static partial class bg
+        public static partial class AbsoluteDifference8u
         {
-            /// <summary>Called from MatrixView.cs:1527.</summary>
+            /// <summary>Called from MatrixView.cs:1524.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibg_bpr_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bpr(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
+            public static extern ErrorInfo AbsDiff(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
         }
 
-        public static partial class bh
+        public static partial class CubicLookup8u
         {
-            /// <summary>Called from MatrixView.cs:2248.</summary>
+            /// <summary>Called from MatrixView.cs:2245.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibh_bpt_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bpt(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
+            public static extern ErrorInfo LUTCubic(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
 
-            /// <summary>Called from MatrixView.cs:2306.</summary>
+            /// <summary>Called from MatrixView.cs:2303.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibh_bpt_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bpt(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
+            public static extern ErrorInfo LUTCubic(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
 
-            /// <summary>Called from MatrixView.cs:3027.</summary>
+            /// <summary>Called from MatrixView.cs:3024.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibh_bpu_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bpu(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
+            public static extern ErrorInfo LUTCubicNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
 
-            /// <summary>Called from MatrixView.cs:3074.</summary>
+            /// <summary>Called from MatrixView.cs:3071.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibh_bpu_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bpu(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
+            public static extern ErrorInfo LUTCubicNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
         }
 
         public static partial class bi
         {
-            /// <summary>Called from MatrixView.cs:3430.</summary>
+            /// <summary>Called from MatrixView.cs:3427.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibi_bqf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo bqf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:3440.</summary>
+            /// <summary>Called from MatrixView.cs:3437.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibi_bqf_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo bqf(BufferHandle baseHandle, int offset, BufferHandle[] handles, int plane0Pxa, Dimensions2 stride);
         }
@@ -4286,660 +4286,660 @@ internal static partial class SignalInterop
             public static extern ErrorInfo bqn(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, MaskSize mode, Flags2 borderMode);
         }
 
-        public static partial class bl
+        public static partial class MinimumMaximum8u
         {
-            /// <summary>Called from MatrixView.cs:864.</summary>
+            /// <summary>Called from MatrixView.cs:863.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibl_brb_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo brb(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo MinMaxGetBufferHostSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:874.</summary>
+            /// <summary>Called from MatrixView.cs:873.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibl_brb_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo brb(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle firstLiz, BufferHandle secondLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo MinMax(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle firstLiz, BufferHandle secondLiz, BufferHandle bufferLiz);
         }
 
         public static partial class bn
         {
-            /// <summary>Called from MatrixView.cs:2080.</summary>
+            /// <summary>Called from MatrixView.cs:2077.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibn_bsj_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo bsj(BufferHandle baseHandle, int offset, BufferHandle[] handles, int[] steps, Dimensions2 stride);
         }
 
-        public static partial class bo
+        public static partial class Sum8u
         {
-            /// <summary>Called from MatrixView.cs:1306.</summary>
+            /// <summary>Called from MatrixView.cs:1304.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibo_bsm_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bsm(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
+            public static extern ErrorInfo Sum8u64s(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
 
-            /// <summary>Called from MatrixView.cs:1277.</summary>
+            /// <summary>Called from MatrixView.cs:1275.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibo_bsn_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bsn(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
+            public static extern ErrorInfo Sum(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
 
-            /// <summary>Called from MatrixView.cs:1261.</summary>
+            /// <summary>Called from MatrixView.cs:1259.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibo_bst_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bst(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo SumGetBufferHostSizeNoAlpha(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:1290.</summary>
+            /// <summary>Called from MatrixView.cs:1288.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibo_bsv_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bsv(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
+            public static extern ErrorInfo SumNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
 
-            /// <summary>Called from MatrixView.cs:1267.</summary>
+            /// <summary>Called from MatrixView.cs:1265.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibo_bsx_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bsx(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo SumGetBufferHostSize8u64s(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:1255.</summary>
+            /// <summary>Called from MatrixView.cs:1253.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibo_bsy_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bsy(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo SumGetBufferHostSize(Dimensions2 stride, ref int size);
         }
 
-        public static partial class bp
+        public static partial class BitwiseXorConstant8u
         {
             /// <summary>Called from MatrixView.cs:406.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibp_btd_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo btd(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo XorCNoAlpha(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:410.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibp_btd_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo btd(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo XorCNoAlpha(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:390.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibp_bte_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bte(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo XorC(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:394.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibp_bte_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bte(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo XorC(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
         }
 
-        public static partial class bq
+        public static partial class ConstantRightShift8u8s
         {
             /// <summary>Called from MatrixView.cs:303.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibq_btg_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo btg(BufferHandle baseHandle, int offset, uint[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo RShiftCNoAlpha(BufferHandle baseHandle, int offset, uint[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:307.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibq_btg_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo btg(uint[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo RShiftCNoAlpha(uint[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
             /// <summary>Called from Descriptor.cs:170.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibq_btg_8s_C1R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo btg(BufferHandle baseHandle, int offset, uint amount, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo RShiftC8s(BufferHandle baseHandle, int offset, uint amount, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from Descriptor.cs:175.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibq_btg_8s_C1R_4", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo btg(uint amount, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo RShiftC8s(uint amount, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:295.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibq_bth_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bth(BufferHandle baseHandle, int offset, uint[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo RShiftC(BufferHandle baseHandle, int offset, uint[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:299.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibq_bth_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bth(uint[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo RShiftC(uint[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
         }
 
         public static partial class bs
         {
-            /// <summary>Called from MatrixView.cs:1981.</summary>
+            /// <summary>Called from MatrixView.cs:1978.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibs_bub_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo bub(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
         public static partial class bu
         {
-            /// <summary>Called from MatrixView.cs:1973.</summary>
+            /// <summary>Called from MatrixView.cs:1970.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibu_bug_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo bug(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
-        public static partial class bw
+        public static partial class BitwiseNot8u
         {
-            /// <summary>Called from MatrixView.cs:429.</summary>
+            /// <summary>Called from MatrixView.cs:428.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibw_buk_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo buk(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo NotNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:436.</summary>
+            /// <summary>Called from MatrixView.cs:435.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibw_buk_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo buk(BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo NotNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:417.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibw_bul_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bul(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Not(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:425.</summary>
+            /// <summary>Called from MatrixView.cs:424.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppibw_bul_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bul(BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo Not(BufferHandle baseHandle, int offset, Dimensions2 stride);
         }
 
-        public static partial class cb
+        public static partial class ConstantDivision8u
         {
-            /// <summary>Called from MatrixView.cs:571.</summary>
+            /// <summary>Called from MatrixView.cs:570.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicb_bwk_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bwk(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo DivCNoAlpha(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:575.</summary>
+            /// <summary>Called from MatrixView.cs:574.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicb_bwk_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bwk(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo DivCNoAlpha(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:544.</summary>
+            /// <summary>Called from MatrixView.cs:543.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicb_bwl_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bwl(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo DivC(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:548.</summary>
+            /// <summary>Called from MatrixView.cs:547.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicb_bwl_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bwl(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo DivC(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
         }
 
-        public static partial class cc
+        public static partial class Histogram8u
         {
-            /// <summary>Called from MatrixView.cs:650.</summary>
+            /// <summary>Called from MatrixView.cs:649.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicc_bwm_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bwm(int[] levels, int count, int lower, int upper);
+            public static extern ErrorInfo EvenLevelsHost(int[] levels, int count, int lower, int upper);
 
-            /// <summary>Called from MatrixView.cs:640.</summary>
+            /// <summary>Called from MatrixView.cs:639.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicc_bwn_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bwn(Dimensions2 stride, int[] levels, ref int size);
+            public static extern ErrorInfo HistogramEvenGetBufferSize(Dimensions2 stride, int[] levels, ref int size);
 
-            /// <summary>Called from MatrixView.cs:681.</summary>
+            /// <summary>Called from MatrixView.cs:680.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicc_bwn_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bwn(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] handles, int[] levels, int[] lower, int[] upper, BufferHandle bufferLiz);
+            public static extern ErrorInfo HistogramEven(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] handles, int[] levels, int[] lower, int[] upper, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:787.</summary>
+            /// <summary>Called from MatrixView.cs:786.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicc_bwn_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bwn(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] histogramHandles, BufferHandle[] levelHandles, int[] counts, BufferHandle bufferLiz);
+            public static extern ErrorInfo HistogramRange(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] histogramHandles, BufferHandle[] levelHandles, int[] counts, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:656.</summary>
+            /// <summary>Called from MatrixView.cs:655.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicc_bwo_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bwo(Dimensions2 stride, int[] levels, ref int size);
+            public static extern ErrorInfo HistogramEvenGetBufferSizeNoAlpha(Dimensions2 stride, int[] levels, ref int size);
 
-            /// <summary>Called from MatrixView.cs:726.</summary>
+            /// <summary>Called from MatrixView.cs:725.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicc_bwo_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bwo(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] handles, int[] levels, int[] lower, int[] upper, BufferHandle bufferLiz);
+            public static extern ErrorInfo HistogramEvenNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] handles, int[] levels, int[] lower, int[] upper, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:833.</summary>
+            /// <summary>Called from MatrixView.cs:832.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicc_bwo_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bwo(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] histogramHandles, BufferHandle[] levelHandles, int[] counts, BufferHandle bufferLiz);
+            public static extern ErrorInfo HistogramRangeNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] histogramHandles, BufferHandle[] levelHandles, int[] counts, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:753.</summary>
+            /// <summary>Called from MatrixView.cs:752.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicc_bww_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bww(Dimensions2 stride, int[] levels, ref int size);
+            public static extern ErrorInfo HistogramRangeGetBufferSize(Dimensions2 stride, int[] levels, ref int size);
 
-            /// <summary>Called from MatrixView.cs:759.</summary>
+            /// <summary>Called from MatrixView.cs:758.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicc_bwx_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bwx(Dimensions2 stride, int[] levels, ref int size);
+            public static extern ErrorInfo HistogramRangeGetBufferSizeNoAlpha(Dimensions2 stride, int[] levels, ref int size);
         }
 
-        public static partial class cd
+        public static partial class AffineWarp8u
         {
-            /// <summary>Called from MatrixView.cs:1030.</summary>
+            /// <summary>Called from MatrixView.cs:1029.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicd_bxh_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bxh(ArrayLayout2 layout, double[,] quad, double[,] coefficients);
+            public static extern ErrorInfo GetAffineTransform(ArrayLayout2 layout, double[,] quad, double[,] coefficients);
 
-            /// <summary>Called from MatrixView.cs:1040.</summary>
+            /// <summary>Called from MatrixView.cs:1039.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicd_bxi_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bxi(ArrayLayout2 layout, double[,] quad, double[,] coefficients);
+            public static extern ErrorInfo GetAffineQuad(ArrayLayout2 layout, double[,] quad, double[,] coefficients);
 
-            /// <summary>Called from MatrixView.cs:1111.</summary>
+            /// <summary>Called from MatrixView.cs:1110.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicd_bxi_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bxi(BufferHandle[] sources, Dimensions2 src0Pwu, int src0Pxa, ArrayLayout2 sourceLayout, BufferHandle[] destinations, int dst0Pxa, ArrayLayout2 destinationLayout, double[,] coefficients, ExecutionOptions options);
+            public static extern ErrorInfo WarpAffine(BufferHandle[] sources, Dimensions2 src0Pwu, int src0Pxa, ArrayLayout2 sourceLayout, BufferHandle[] destinations, int dst0Pxa, ArrayLayout2 destinationLayout, double[,] coefficients, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1141.</summary>
+            /// <summary>Called from MatrixView.cs:1140.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicd_bxi_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bxi(BufferHandle[] sources, Dimensions2 src0Pwu, int src0Pxa, ArrayLayout2 sourceLayout, double[,] sourceQuad, BufferHandle[] destinations, int dst0Pxa, ArrayLayout2 destinationLayout, double[,] destinationQuad, ExecutionOptions options);
+            public static extern ErrorInfo WarpAffineQuad(BufferHandle[] sources, Dimensions2 src0Pwu, int src0Pxa, ArrayLayout2 sourceLayout, double[,] sourceQuad, BufferHandle[] destinations, int dst0Pxa, ArrayLayout2 destinationLayout, double[,] destinationQuad, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1047.</summary>
+            /// <summary>Called from MatrixView.cs:1046.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicd_bxj_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bxj(ArrayLayout2 layout, double[,] bounds, double[,] coefficients);
+            public static extern ErrorInfo GetAffineBound(ArrayLayout2 layout, double[,] bounds, double[,] coefficients);
 
-            /// <summary>Called from MatrixView.cs:1057.</summary>
+            /// <summary>Called from MatrixView.cs:1056.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicd_bxj_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bxj(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] coefficients, ExecutionOptions options);
+            public static extern ErrorInfo WarpAffine(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] coefficients, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1085.</summary>
+            /// <summary>Called from MatrixView.cs:1084.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicd_bxj_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bxj(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, double[,] sourceQuad, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] destinationQuad, ExecutionOptions options);
+            public static extern ErrorInfo WarpAffineQuad(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, double[,] sourceQuad, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] destinationQuad, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1063.</summary>
+            /// <summary>Called from MatrixView.cs:1062.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicd_bxk_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bxk(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] coefficients, ExecutionOptions options);
+            public static extern ErrorInfo WarpAffineNoAlpha(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] coefficients, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1091.</summary>
+            /// <summary>Called from MatrixView.cs:1090.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicd_bxk_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bxk(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, double[,] sourceQuad, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] destinationQuad, ExecutionOptions options);
+            public static extern ErrorInfo WarpAffineQuadNoAlpha(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, double[,] sourceQuad, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] destinationQuad, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1126.</summary>
+            /// <summary>Called from MatrixView.cs:1125.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicd_bxk_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bxk(BufferHandle[] sources, Dimensions2 src0Pwu, int src0Pxa, ArrayLayout2 sourceLayout, BufferHandle[] destinations, int dst0Pxa, ArrayLayout2 destinationLayout, double[,] coefficients, ExecutionOptions options);
+            public static extern ErrorInfo WarpAffineBack(BufferHandle[] sources, Dimensions2 src0Pwu, int src0Pxa, ArrayLayout2 sourceLayout, BufferHandle[] destinations, int dst0Pxa, ArrayLayout2 destinationLayout, double[,] coefficients, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1069.</summary>
+            /// <summary>Called from MatrixView.cs:1068.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicd_bxn_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bxn(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] coefficients, ExecutionOptions options);
+            public static extern ErrorInfo WarpAffineBack(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] coefficients, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1075.</summary>
+            /// <summary>Called from MatrixView.cs:1074.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicd_bxo_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bxo(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] coefficients, ExecutionOptions options);
+            public static extern ErrorInfo WarpAffineBackNoAlpha(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] coefficients, ExecutionOptions options);
         }
 
-        public static partial class cf
+        public static partial class ReplicateBorder8u
         {
-            /// <summary>Called from MatrixView.cs:2340.</summary>
+            /// <summary>Called from MatrixView.cs:2337.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicf_bzd_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bzd(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, int left, int top);
+            public static extern ErrorInfo CopyReplicateBorder(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, int left, int top);
 
-            /// <summary>Called from MatrixView.cs:3109.</summary>
+            /// <summary>Called from MatrixView.cs:3106.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicf_bze_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bze(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, int left, int top);
+            public static extern ErrorInfo CopyReplicateBorderNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, int left, int top);
         }
 
-        public static partial class cg
+        public static partial class ConstantAddition8u
         {
             /// <summary>Called from MatrixView.cs:268.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicg_bzw_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bzw(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo AddCNoAlpha(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
 
             /// <summary>Called from MatrixView.cs:272.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicg_bzw_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bzw(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo AddCNoAlpha(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
 
             /// <summary>Called from MatrixView.cs:252.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicg_bzx_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bzx(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo AddC(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
 
             /// <summary>Called from MatrixView.cs:256.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicg_bzx_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bzx(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo AddC(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
         }
 
-        public static partial class ch
+        public static partial class TrilinearLookup8u
         {
-            /// <summary>Called from MatrixView.cs:3481.</summary>
+            /// <summary>Called from MatrixView.cs:3478.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppich_bzy_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bzy(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, IntPtr[] pointers, int[] counts);
+            public static extern ErrorInfo LUTTrilinear(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, IntPtr[] pointers, int[] counts);
 
-            /// <summary>Called from MatrixView.cs:3521.</summary>
+            /// <summary>Called from MatrixView.cs:3518.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppich_bzy_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bzy(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle resultLiz, IntPtr[] pointers, int[] counts);
+            public static extern ErrorInfo LUTTrilinear(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle resultLiz, IntPtr[] pointers, int[] counts);
 
-            /// <summary>Called from MatrixView.cs:3501.</summary>
+            /// <summary>Called from MatrixView.cs:3498.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppich_bzz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo bzz(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, IntPtr[] pointers, int[] counts);
+            public static extern ErrorInfo LUTTrilinearNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, IntPtr[] pointers, int[] counts);
         }
 
-        public static partial class ck
+        public static partial class FixedFilters8u8s
         {
             /// <summary>Called from Descriptor.cs:653.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cae_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cae(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
+            public static extern ErrorInfo FilterSobelHoriz8s16s(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
 
-            /// <summary>Called from MatrixView.cs:2392.</summary>
+            /// <summary>Called from MatrixView.cs:2389.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_caf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo caf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo FilterPrewittHoriz(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:3767.</summary>
+            /// <summary>Called from MatrixView.cs:3764.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_caf_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo caf(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
+            public static extern ErrorInfo FilterPrewittHorizBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3799.</summary>
+            /// <summary>Called from MatrixView.cs:3796.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_caf_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo caf(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
+            public static extern ErrorInfo FilterLaplaceBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3836.</summary>
+            /// <summary>Called from MatrixView.cs:3833.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_caf_8u_C4R_4", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo caf(float lowThreshold, float highThreshold, ref int size);
+            public static extern ErrorInfo FilterUnsharpGetBufferSize(float lowThreshold, float highThreshold, ref int size);
 
-            /// <summary>Called from MatrixView.cs:3854.</summary>
+            /// <summary>Called from MatrixView.cs:3851.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_caf_8u_C4R_5", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo caf(BufferHandle nativeHandle4, int offset, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float lowThreshold, float highThreshold, float first, float second, Flags2 flags, BufferHandle bufferLiz);
+            public static extern ErrorInfo FilterUnsharpBorder(BufferHandle nativeHandle4, int offset, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float lowThreshold, float highThreshold, float first, float second, Flags2 flags, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3865.</summary>
+            /// <summary>Called from MatrixView.cs:3862.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_caf_8u_C4R_6", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo caf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int kernelLjc, BufferHandle kernelLiz);
+            public static extern ErrorInfo FilterGaussAdvanced(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int kernelLjc, BufferHandle kernelLiz);
 
-            /// <summary>Called from MatrixView.cs:2884.</summary>
+            /// <summary>Called from MatrixView.cs:2881.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cag_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cag(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo FilterPrewittHorizNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:3771.</summary>
+            /// <summary>Called from MatrixView.cs:3768.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cag_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cag(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
+            public static extern ErrorInfo FilterPrewittHorizBorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3803.</summary>
+            /// <summary>Called from MatrixView.cs:3800.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cag_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cag(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
+            public static extern ErrorInfo FilterLaplaceBorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3842.</summary>
+            /// <summary>Called from MatrixView.cs:3839.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cag_8u_C4R_4", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cag(float lowThreshold, float highThreshold, ref int size);
+            public static extern ErrorInfo FilterUnsharpGetBufferSizeNoAlpha(float lowThreshold, float highThreshold, ref int size);
 
-            /// <summary>Called from MatrixView.cs:3861.</summary>
+            /// <summary>Called from MatrixView.cs:3858.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cag_8u_C4R_5", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cag(BufferHandle nativeHandle4, int offset, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float lowThreshold, float highThreshold, float first, float second, Flags2 flags, BufferHandle bufferLiz);
+            public static extern ErrorInfo FilterUnsharpBorderNoAlpha(BufferHandle nativeHandle4, int offset, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float lowThreshold, float highThreshold, float first, float second, Flags2 flags, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3873.</summary>
+            /// <summary>Called from MatrixView.cs:3870.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cag_8u_C4R_6", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cag(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int kernelLjc, BufferHandle kernelLiz);
+            public static extern ErrorInfo FilterGaussAdvancedNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int kernelLjc, BufferHandle kernelLiz);
 
             /// <summary>Called from Descriptor.cs:658.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cah_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cah(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
+            public static extern ErrorInfo FilterSobelVert8s16s(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
 
             /// <summary>Called from Descriptor.cs:663.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cak_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cak(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
+            public static extern ErrorInfo FilterSobelHorizSecond8s16s(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
 
             /// <summary>Called from Descriptor.cs:668.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_can_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo can(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
+            public static extern ErrorInfo FilterSobelVertSecond8s16s(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
 
             /// <summary>Called from Descriptor.cs:673.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_caq_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo caq(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
+            public static extern ErrorInfo FilterSobelCross8s16s(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
 
-            /// <summary>Called from MatrixView.cs:2396.</summary>
+            /// <summary>Called from MatrixView.cs:2393.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_car_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo car(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo FilterPrewittVert(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:3775.</summary>
+            /// <summary>Called from MatrixView.cs:3772.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_car_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo car(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
+            public static extern ErrorInfo FilterPrewittVertBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2888.</summary>
+            /// <summary>Called from MatrixView.cs:2885.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cas_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cas(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo FilterPrewittVertNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:3779.</summary>
+            /// <summary>Called from MatrixView.cs:3776.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cas_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cas(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
+            public static extern ErrorInfo FilterPrewittVertBorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3807.</summary>
+            /// <summary>Called from MatrixView.cs:3804.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cat_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cat(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
+            public static extern ErrorInfo FilterHighPassBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2419.</summary>
+            /// <summary>Called from MatrixView.cs:2416.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cau_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cau(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
+            public static extern ErrorInfo FilterLaplace(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
 
-            /// <summary>Called from MatrixView.cs:3811.</summary>
+            /// <summary>Called from MatrixView.cs:3808.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cau_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cau(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
+            public static extern ErrorInfo FilterHighPassBorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2908.</summary>
+            /// <summary>Called from MatrixView.cs:2905.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cav_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cav(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
+            public static extern ErrorInfo FilterLaplaceNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
 
             /// <summary>Called from Descriptor.cs:678.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbc_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbc(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo FilterScharrHoriz8s16s(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:3783.</summary>
+            /// <summary>Called from MatrixView.cs:3780.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbd_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo cbd(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3787.</summary>
+            /// <summary>Called from MatrixView.cs:3784.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbe_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo cbe(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
 
             /// <summary>Called from Descriptor.cs:683.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbf_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo FilterScharrVert8s16s(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from Descriptor.cs:691.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbf_8s_C1R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
+            public static extern ErrorInfo FilterLaplace8s16s(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize mode);
 
-            /// <summary>Called from MatrixView.cs:2423.</summary>
+            /// <summary>Called from MatrixView.cs:2420.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbi_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbi(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
+            public static extern ErrorInfo FilterGauss(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
 
-            /// <summary>Called from MatrixView.cs:2400.</summary>
+            /// <summary>Called from MatrixView.cs:2397.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbj_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbj(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo FilterSobelHoriz(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2912.</summary>
+            /// <summary>Called from MatrixView.cs:2909.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbj_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbj(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
+            public static extern ErrorInfo FilterGaussNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
 
-            /// <summary>Called from MatrixView.cs:3815.</summary>
+            /// <summary>Called from MatrixView.cs:3812.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbj_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbj(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
+            public static extern ErrorInfo FilterLowPassBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2892.</summary>
+            /// <summary>Called from MatrixView.cs:2889.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbk_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbk(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo FilterSobelHorizNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:3819.</summary>
+            /// <summary>Called from MatrixView.cs:3816.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbk_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbk(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
+            public static extern ErrorInfo FilterLowPassBorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3791.</summary>
+            /// <summary>Called from MatrixView.cs:3788.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbp_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo cbp(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3795.</summary>
+            /// <summary>Called from MatrixView.cs:3792.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbq_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo cbq(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2404.</summary>
+            /// <summary>Called from MatrixView.cs:2401.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbv_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbv(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo FilterSobelVert(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2896.</summary>
+            /// <summary>Called from MatrixView.cs:2893.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbw_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbw(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo FilterSobelVertNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2427.</summary>
+            /// <summary>Called from MatrixView.cs:2424.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cby_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cby(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
+            public static extern ErrorInfo FilterHighPass(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
 
-            /// <summary>Called from MatrixView.cs:2916.</summary>
+            /// <summary>Called from MatrixView.cs:2913.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cbz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cbz(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
+            public static extern ErrorInfo FilterHighPassNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
 
-            /// <summary>Called from MatrixView.cs:3823.</summary>
+            /// <summary>Called from MatrixView.cs:3820.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_ccb_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo ccb(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3827.</summary>
+            /// <summary>Called from MatrixView.cs:3824.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_ccc_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo ccc(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2408.</summary>
+            /// <summary>Called from MatrixView.cs:2405.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cch_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cch(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo FilterRobertsDown(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2900.</summary>
+            /// <summary>Called from MatrixView.cs:2897.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cci_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cci(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo FilterRobertsDownNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2431.</summary>
+            /// <summary>Called from MatrixView.cs:2428.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cco_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cco(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
+            public static extern ErrorInfo FilterLowPass(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
 
-            /// <summary>Called from MatrixView.cs:2920.</summary>
+            /// <summary>Called from MatrixView.cs:2917.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_ccp_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ccp(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
+            public static extern ErrorInfo FilterLowPassNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, MaskSize maskSize);
 
-            /// <summary>Called from MatrixView.cs:2412.</summary>
+            /// <summary>Called from MatrixView.cs:2409.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cct_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cct(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo FilterRobertsUp(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2904.</summary>
+            /// <summary>Called from MatrixView.cs:2901.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_ccu_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ccu(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo FilterRobertsUpNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2435.</summary>
+            /// <summary>Called from MatrixView.cs:2432.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cdf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cdf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo FilterSharpen(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2924.</summary>
+            /// <summary>Called from MatrixView.cs:2921.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppick_cdg_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cdg(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo FilterSharpenNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
-        public static partial class cl
+        public static partial class ConstantMultiplication8u
         {
-            /// <summary>Called from MatrixView.cs:512.</summary>
+            /// <summary>Called from MatrixView.cs:511.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicl_cdu_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cdu(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo MulCNoAlpha(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:516.</summary>
+            /// <summary>Called from MatrixView.cs:515.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicl_cdu_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cdu(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo MulCNoAlpha(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:480.</summary>
+            /// <summary>Called from MatrixView.cs:479.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicl_cdv_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cdv(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo MulC(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:484.</summary>
+            /// <summary>Called from MatrixView.cs:483.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicl_cdv_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cdv(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo MulC(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
         }
 
-        public static partial class cm
+        public static partial class Minimum8u
         {
-            /// <summary>Called from MatrixView.cs:1542.</summary>
+            /// <summary>Called from MatrixView.cs:1539.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicm_cee_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cee(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo MinGetBufferHostSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:1551.</summary>
+            /// <summary>Called from MatrixView.cs:1548.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicm_cee_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cee(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
+            public static extern ErrorInfo Min(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
 
-            /// <summary>Called from MatrixView.cs:1564.</summary>
+            /// <summary>Called from MatrixView.cs:1561.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicm_cei_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cei(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo MinGetBufferHostSizeNoAlpha(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:1570.</summary>
+            /// <summary>Called from MatrixView.cs:1567.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicm_cei_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cei(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
+            public static extern ErrorInfo MinNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
         }
 
-        public static partial class co
+        public static partial class Transposition8u
         {
-            /// <summary>Called from MatrixView.cs:2332.</summary>
+            /// <summary>Called from MatrixView.cs:2329.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppico_cep_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cep(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Transpose(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
-        public static partial class cq
+        public static partial class Squaring8u
         {
-            /// <summary>Called from MatrixView.cs:598.</summary>
+            /// <summary>Called from MatrixView.cs:597.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicq_cfi_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cfi(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo SqrNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:602.</summary>
+            /// <summary>Called from MatrixView.cs:601.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicq_cfi_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cfi(BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo SqrNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:587.</summary>
+            /// <summary>Called from MatrixView.cs:586.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicq_cfj_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cfj(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo Sqr(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:594.</summary>
+            /// <summary>Called from MatrixView.cs:593.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicq_cfj_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cfj(BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo Sqr(BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
         }
 
         public static partial class cs
         {
-            /// <summary>Called from MatrixView.cs:1961.</summary>
+            /// <summary>Called from MatrixView.cs:1958.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppics_chl_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo chl(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
         public static partial class ct
         {
-            /// <summary>Called from MatrixView.cs:1945.</summary>
+            /// <summary>Called from MatrixView.cs:1942.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppict_chn_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo chn(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
-        public static partial class cu
+        public static partial class ConstantLeftShift8u
         {
             /// <summary>Called from MatrixView.cs:287.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicu_chp_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo chp(BufferHandle baseHandle, int offset, uint[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo LShiftCNoAlpha(BufferHandle baseHandle, int offset, uint[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:291.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicu_chp_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo chp(uint[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo LShiftCNoAlpha(uint[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:279.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicu_chq_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo chq(BufferHandle baseHandle, int offset, uint[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo LShiftC(BufferHandle baseHandle, int offset, uint[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:283.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicu_chq_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo chq(uint[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo LShiftC(uint[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
         }
 
-        public static partial class cv
+        public static partial class InfinityNorm8u8s
         {
             /// <summary>Called from Descriptor.cs:366.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicv_chy_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo chy(BufferHandle baseHandle, int offset, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormInfMasked8s(BufferHandle baseHandle, int offset, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
             /// <summary>Called from Descriptor.cs:355.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicv_cid_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cid(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormInfGetBufferHostSizeMasked8s(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:1770.</summary>
+            /// <summary>Called from MatrixView.cs:1767.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicv_cig_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cig(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormInf(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:1764.</summary>
+            /// <summary>Called from MatrixView.cs:1761.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicv_cik_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cik(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormInfGetBufferHostSize(Dimensions2 stride, ref int size);
         }
 
-        public static partial class cw
+        public static partial class PerspectiveWarp8u
         {
-            /// <summary>Called from MatrixView.cs:1150.</summary>
+            /// <summary>Called from MatrixView.cs:1149.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicw_ciw_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ciw(ArrayLayout2 layout, double[,] quad, double[,] coefficients);
+            public static extern ErrorInfo GetPerspectiveTransform(ArrayLayout2 layout, double[,] quad, double[,] coefficients);
 
-            /// <summary>Called from MatrixView.cs:1157.</summary>
+            /// <summary>Called from MatrixView.cs:1156.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicw_cix_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cix(ArrayLayout2 layout, double[,] quad, double[,] coefficients);
+            public static extern ErrorInfo GetPerspectiveQuad(ArrayLayout2 layout, double[,] quad, double[,] coefficients);
 
-            /// <summary>Called from MatrixView.cs:1217.</summary>
+            /// <summary>Called from MatrixView.cs:1216.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicw_cix_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cix(BufferHandle[] sources, Dimensions2 src0Pwu, int src0Pxa, ArrayLayout2 sourceLayout, BufferHandle[] destinations, int dst0Pxa, ArrayLayout2 destinationLayout, double[,] coefficients, ExecutionOptions options);
+            public static extern ErrorInfo WarpPerspective(BufferHandle[] sources, Dimensions2 src0Pwu, int src0Pxa, ArrayLayout2 sourceLayout, BufferHandle[] destinations, int dst0Pxa, ArrayLayout2 destinationLayout, double[,] coefficients, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1247.</summary>
+            /// <summary>Called from MatrixView.cs:1246.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicw_cix_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cix(BufferHandle[] sources, Dimensions2 src0Pwu, int src0Pxa, ArrayLayout2 sourceLayout, double[,] sourceQuad, BufferHandle[] destinations, int dst0Pxa, ArrayLayout2 destinationLayout, double[,] destinationQuad, ExecutionOptions options);
+            public static extern ErrorInfo WarpPerspectiveQuad(BufferHandle[] sources, Dimensions2 src0Pwu, int src0Pxa, ArrayLayout2 sourceLayout, double[,] sourceQuad, BufferHandle[] destinations, int dst0Pxa, ArrayLayout2 destinationLayout, double[,] destinationQuad, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1164.</summary>
+            /// <summary>Called from MatrixView.cs:1163.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicw_ciy_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ciy(ArrayLayout2 layout, double[,] bounds, double[,] coefficients);
+            public static extern ErrorInfo GetPerspectiveBound(ArrayLayout2 layout, double[,] bounds, double[,] coefficients);
 
-            /// <summary>Called from MatrixView.cs:1171.</summary>
+            /// <summary>Called from MatrixView.cs:1170.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicw_ciy_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ciy(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] coefficients, ExecutionOptions options);
+            public static extern ErrorInfo WarpPerspective(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] coefficients, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1195.</summary>
+            /// <summary>Called from MatrixView.cs:1194.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicw_ciy_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ciy(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, double[,] sourceQuad, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] destinationQuad, ExecutionOptions options);
+            public static extern ErrorInfo WarpPerspectiveQuad(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, double[,] sourceQuad, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] destinationQuad, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1177.</summary>
+            /// <summary>Called from MatrixView.cs:1176.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicw_ciz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ciz(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] coefficients, ExecutionOptions options);
+            public static extern ErrorInfo WarpPerspectiveNoAlpha(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] coefficients, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1201.</summary>
+            /// <summary>Called from MatrixView.cs:1200.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicw_ciz_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ciz(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, double[,] sourceQuad, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] destinationQuad, ExecutionOptions options);
+            public static extern ErrorInfo WarpPerspectiveQuadNoAlpha(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, double[,] sourceQuad, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] destinationQuad, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1232.</summary>
+            /// <summary>Called from MatrixView.cs:1231.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicw_ciz_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ciz(BufferHandle[] sources, Dimensions2 src0Pwu, int src0Pxa, ArrayLayout2 sourceLayout, BufferHandle[] destinations, int dst0Pxa, ArrayLayout2 destinationLayout, double[,] coefficients, ExecutionOptions options);
+            public static extern ErrorInfo WarpPerspectiveBack(BufferHandle[] sources, Dimensions2 src0Pwu, int src0Pxa, ArrayLayout2 sourceLayout, BufferHandle[] destinations, int dst0Pxa, ArrayLayout2 destinationLayout, double[,] coefficients, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1183.</summary>
+            /// <summary>Called from MatrixView.cs:1182.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicw_cjc_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cjc(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] coefficients, ExecutionOptions options);
+            public static extern ErrorInfo WarpPerspectiveBack(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] coefficients, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1189.</summary>
+            /// <summary>Called from MatrixView.cs:1188.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicw_cjd_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cjd(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] coefficients, ExecutionOptions options);
+            public static extern ErrorInfo WarpPerspectiveBackNoAlpha(BufferHandle nativeHandle4, Dimensions2 extent, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double[,] coefficients, ExecutionOptions options);
         }
 
         public static partial class cy
@@ -4951,135 +4951,135 @@ internal static partial class SignalInterop
 
         public static partial class cz
         {
-            /// <summary>Called from MatrixView.cs:1989.</summary>
+            /// <summary>Called from MatrixView.cs:1986.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicz_ckn_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo ckn(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:1891.</summary>
+            /// <summary>Called from MatrixView.cs:1888.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicz_cko_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo cko(BufferHandle[] p0, int plane0Pxa, BufferHandle destinationTym, int destinationPxa, Dimensions2 plane0Pwv);
 
-            /// <summary>Called from MatrixView.cs:1915.</summary>
+            /// <summary>Called from MatrixView.cs:1912.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicz_cko_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo cko(BufferHandle[] sources, int src0Pxa, BufferHandle[] destinations, int dst0Pxa, Dimensions2 src0Pwv);
 
-            /// <summary>Called from MatrixView.cs:2028.</summary>
+            /// <summary>Called from MatrixView.cs:2025.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppicz_cko_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo cko(BufferHandle baseHandle, int offset, BufferHandle[] handles, int plane0Pxa, Dimensions2 stride);
         }
 
-        public static partial class dc
+        public static partial class AlphaPremultiplication8u
         {
-            /// <summary>Called from MatrixView.cs:1428.</summary>
+            /// <summary>Called from MatrixView.cs:1426.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidc_clg_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo clg(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo AlphaPremul(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:1436.</summary>
+            /// <summary>Called from MatrixView.cs:1433.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidc_clg_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo clg(BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo AlphaPremul(BufferHandle baseHandle, int offset, Dimensions2 stride);
         }
 
-        public static partial class dd
+        public static partial class MorphologyBorder8u
         {
-            /// <summary>Called from MatrixView.cs:3926.</summary>
+            /// <summary>Called from MatrixView.cs:3923.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidd_clk_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo clk(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo MorphGetBufferSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:3935.</summary>
+            /// <summary>Called from MatrixView.cs:3932.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidd_clk_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo clk(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, BufferHandle bufferLiz, Flags2 flags);
+            public static extern ErrorInfo MorphCloseBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, BufferHandle bufferLiz, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3939.</summary>
+            /// <summary>Called from MatrixView.cs:3936.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidd_cls_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cls(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, BufferHandle bufferLiz, Flags2 flags);
+            public static extern ErrorInfo MorphOpenBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, BufferHandle bufferLiz, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3943.</summary>
+            /// <summary>Called from MatrixView.cs:3940.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidd_cma_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cma(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, BufferHandle bufferLiz, Flags2 flags);
+            public static extern ErrorInfo MorphTopHatBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, BufferHandle bufferLiz, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3947.</summary>
+            /// <summary>Called from MatrixView.cs:3944.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidd_cmi_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cmi(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, BufferHandle bufferLiz, Flags2 flags);
+            public static extern ErrorInfo MorphBlackHatBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, BufferHandle bufferLiz, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3951.</summary>
+            /// <summary>Called from MatrixView.cs:3948.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidd_cmq_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cmq(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, BufferHandle bufferLiz, Flags2 flags);
+            public static extern ErrorInfo MorphGradientBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, BufferHandle bufferLiz, Flags2 flags);
         }
 
-        public static partial class de
+        public static partial class CountInRange8u
         {
-            /// <summary>Called from MatrixView.cs:2956.</summary>
+            /// <summary>Called from MatrixView.cs:2953.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppide_cmx_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cmx(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle resultLiz, byte[] lower, byte[] upper, BufferHandle bufferLiz);
+            public static extern ErrorInfo CountInRange(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle resultLiz, byte[] lower, byte[] upper, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2948.</summary>
+            /// <summary>Called from MatrixView.cs:2945.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppide_cna_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cna(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo CountInRangeGetBufferHostSize(Dimensions2 stride, ref int size);
         }
 
-        public static partial class df
+        public static partial class ImageAddition8u
         {
             /// <summary>Called from MatrixView.cs:260.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidf_cne_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cne(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo AddNoAlpha(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, int value);
 
             /// <summary>Called from MatrixView.cs:264.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidf_cne_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cne(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo AddNoAlpha(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
 
             /// <summary>Called from MatrixView.cs:237.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidf_cnf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cnf(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo Add(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, int value);
 
             /// <summary>Called from MatrixView.cs:245.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidf_cnf_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cnf(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo Add(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
         }
 
-        public static partial class dg
+        public static partial class Palette8u
         {
-            /// <summary>Called from MatrixView.cs:2262.</summary>
+            /// <summary>Called from MatrixView.cs:2259.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidg_cob_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cob(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle[] tableHandles, int bitSize);
+            public static extern ErrorInfo LUTPalette(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle[] tableHandles, int bitSize);
 
-            /// <summary>Called from MatrixView.cs:3036.</summary>
+            /// <summary>Called from MatrixView.cs:3033.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidg_coc_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo coc(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle[] tableHandles, int bitSize);
+            public static extern ErrorInfo LUTPaletteNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle[] tableHandles, int bitSize);
         }
 
-        public static partial class dh
+        public static partial class Conversion8u8s
         {
-            /// <summary>Called from MatrixView.cs:1499.</summary>
+            /// <summary>Called from MatrixView.cs:1496.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidh_cok_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cok(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Convert8u16u(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:1507.</summary>
+            /// <summary>Called from MatrixView.cs:1504.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidh_com_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo com(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Convert8u16uNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:1495.</summary>
+            /// <summary>Called from MatrixView.cs:1492.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidh_coq_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo coq(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Convert8u16s(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:1503.</summary>
+            /// <summary>Called from MatrixView.cs:1500.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidh_cos_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cos(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Convert8u16sNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:1515.</summary>
+            /// <summary>Called from MatrixView.cs:1512.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidh_cpc_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cpc(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Convert8u32s(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:1523.</summary>
+            /// <summary>Called from MatrixView.cs:1520.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidh_cpd_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cpd(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Convert8u32sNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:1511.</summary>
+            /// <summary>Called from MatrixView.cs:1508.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidh_cpf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cpf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Convert8u32f(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:1519.</summary>
+            /// <summary>Called from MatrixView.cs:1516.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidh_cpg_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cpg(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Convert8u32fNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from Descriptor.cs:117.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidh_cph_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
@@ -5087,301 +5087,301 @@ internal static partial class SignalInterop
 
             /// <summary>Called from Descriptor.cs:122.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidh_cpl_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cpl(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Convert8s32f(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from Descriptor.cs:127.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidh_cqb_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cqb(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Convert8s8u(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from Descriptor.cs:132.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidh_cqc_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cqc(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Convert8s16u(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from Descriptor.cs:137.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidh_cqd_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cqd(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Convert8s16s(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from Descriptor.cs:142.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidh_cqe_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo cqe(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
-        public static partial class di
+        public static partial class BorderedFloatFilter8u8s
         {
-            /// <summary>Called from MatrixView.cs:3542.</summary>
+            /// <summary>Called from MatrixView.cs:3539.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidi_cqy_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cqy(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, Flags2 flags);
+            public static extern ErrorInfo FilterBorder32f(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3554.</summary>
+            /// <summary>Called from MatrixView.cs:3551.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidi_cqz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cqz(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, Flags2 flags);
+            public static extern ErrorInfo FilterBorder32fNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, Flags2 flags);
 
             /// <summary>Called from Descriptor.cs:938.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidi_cra_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cra(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, Dimensions2 kernelSize, Alignment anchor, Flags2 borderMode);
+            public static extern ErrorInfo FilterBorder32f8s(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, Dimensions2 kernelSize, Alignment anchor, Flags2 borderMode);
 
-            /// <summary>Called from MatrixView.cs:3546.</summary>
+            /// <summary>Called from MatrixView.cs:3543.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidi_crt_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo crt(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, Flags2 flags);
+            public static extern ErrorInfo FilterBorder32f8u16s(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3558.</summary>
+            /// <summary>Called from MatrixView.cs:3555.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidi_cru_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cru(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, Flags2 flags);
+            public static extern ErrorInfo FilterBorder32f8u16sNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, Flags2 flags);
 
             /// <summary>Called from Descriptor.cs:943.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidi_crv_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo crv(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, Dimensions2 kernelSize, Alignment anchor, Flags2 borderMode);
+            public static extern ErrorInfo FilterBorder32f8s16s(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, Dimensions2 kernelSize, Alignment anchor, Flags2 borderMode);
         }
 
-        public static partial class dj
+        public static partial class WienerFilter8u
         {
-            /// <summary>Called from MatrixView.cs:3913.</summary>
+            /// <summary>Called from MatrixView.cs:3910.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidj_csa_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo csa(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, float[] values, Flags2 flags);
+            public static extern ErrorInfo FilterWienerBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, float[] values, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3917.</summary>
+            /// <summary>Called from MatrixView.cs:3914.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidj_csb_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo csb(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, float[] values, Flags2 flags);
+            public static extern ErrorInfo FilterWienerBorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, float[] values, Flags2 flags);
         }
 
-        public static partial class dk
+        public static partial class ImageMultiplication8u
         {
-            /// <summary>Called from MatrixView.cs:504.</summary>
+            /// <summary>Called from MatrixView.cs:503.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidk_csk_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo csk(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo MulNoAlpha(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:508.</summary>
+            /// <summary>Called from MatrixView.cs:507.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidk_csk_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo csk(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo MulNoAlpha(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:472.</summary>
+            /// <summary>Called from MatrixView.cs:471.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidk_csl_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo csl(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo Mul(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:476.</summary>
+            /// <summary>Called from MatrixView.cs:475.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidk_csl_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo csl(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo Mul(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
         }
 
-        public static partial class dn
+        public static partial class Threshold8u
         {
-            /// <summary>Called from MatrixView.cs:1464.</summary>
+            /// <summary>Called from MatrixView.cs:1461.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidn_ctl_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ctl(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, byte[] thresholds, ComparisonOperation operation);
+            public static extern ErrorInfo Threshold(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, byte[] thresholds, ComparisonOperation operation);
 
-            /// <summary>Called from MatrixView.cs:1828.</summary>
+            /// <summary>Called from MatrixView.cs:1825.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidn_ctm_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ctm(BufferHandle baseHandle, int offset, Dimensions2 stride, byte[] thresholds, ComparisonOperation operation);
+            public static extern ErrorInfo Threshold(BufferHandle baseHandle, int offset, Dimensions2 stride, byte[] thresholds, ComparisonOperation operation);
 
-            /// <summary>Called from MatrixView.cs:1832.</summary>
+            /// <summary>Called from MatrixView.cs:1829.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidn_ctm_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ctm(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, byte[] thresholds);
+            public static extern ErrorInfo ThresholdGT(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, byte[] thresholds);
 
-            /// <summary>Called from MatrixView.cs:1836.</summary>
+            /// <summary>Called from MatrixView.cs:1833.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidn_ctm_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ctm(BufferHandle baseHandle, int offset, Dimensions2 stride, byte[] thresholds);
+            public static extern ErrorInfo ThresholdGT(BufferHandle baseHandle, int offset, Dimensions2 stride, byte[] thresholds);
 
-            /// <summary>Called from MatrixView.cs:1851.</summary>
+            /// <summary>Called from MatrixView.cs:1848.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidn_ctm_8u_C4R_4", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ctm(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, byte[] thresholds, byte[] values, ComparisonOperation operation);
+            public static extern ErrorInfo ThresholdVal(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, byte[] thresholds, byte[] values, ComparisonOperation operation);
 
-            /// <summary>Called from MatrixView.cs:1855.</summary>
+            /// <summary>Called from MatrixView.cs:1852.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidn_ctm_8u_C4R_5", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ctm(BufferHandle baseHandle, int offset, Dimensions2 stride, byte[] thresholds, byte[] values, ComparisonOperation operation);
+            public static extern ErrorInfo ThresholdVal(BufferHandle baseHandle, int offset, Dimensions2 stride, byte[] thresholds, byte[] values, ComparisonOperation operation);
 
-            /// <summary>Called from MatrixView.cs:1859.</summary>
+            /// <summary>Called from MatrixView.cs:1856.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidn_ctm_8u_C4R_6", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ctm(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, byte[] thresholds, byte[] values);
+            public static extern ErrorInfo ThresholdGTVal(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, byte[] thresholds, byte[] values);
 
-            /// <summary>Called from MatrixView.cs:1863.</summary>
+            /// <summary>Called from MatrixView.cs:1860.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidn_ctm_8u_C4R_7", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ctm(BufferHandle baseHandle, int offset, Dimensions2 stride, byte[] thresholds, byte[] values);
+            public static extern ErrorInfo ThresholdGTVal(BufferHandle baseHandle, int offset, Dimensions2 stride, byte[] thresholds, byte[] values);
 
-            /// <summary>Called from MatrixView.cs:1879.</summary>
+            /// <summary>Called from MatrixView.cs:1876.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidn_ctm_8u_C4R_8", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ctm(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, byte[] lowerThresholds, byte[] lowerValues, byte[] upperThresholds, byte[] upperValues);
+            public static extern ErrorInfo ThresholdLTValGTVal(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, byte[] lowerThresholds, byte[] lowerValues, byte[] upperThresholds, byte[] upperValues);
 
-            /// <summary>Called from MatrixView.cs:1883.</summary>
+            /// <summary>Called from MatrixView.cs:1880.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidn_ctm_8u_C4R_9", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ctm(BufferHandle baseHandle, int offset, Dimensions2 stride, byte[] lowerThresholds, byte[] lowerValues, byte[] upperThresholds, byte[] upperValues);
+            public static extern ErrorInfo ThresholdLTValGTVal(BufferHandle baseHandle, int offset, Dimensions2 stride, byte[] lowerThresholds, byte[] lowerValues, byte[] upperThresholds, byte[] upperValues);
 
-            /// <summary>Called from MatrixView.cs:1840.</summary>
+            /// <summary>Called from MatrixView.cs:1837.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidn_cto_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cto(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, byte[] thresholds);
+            public static extern ErrorInfo ThresholdLT(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, byte[] thresholds);
 
-            /// <summary>Called from MatrixView.cs:1844.</summary>
+            /// <summary>Called from MatrixView.cs:1841.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidn_cto_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cto(BufferHandle baseHandle, int offset, Dimensions2 stride, byte[] thresholds);
+            public static extern ErrorInfo ThresholdLT(BufferHandle baseHandle, int offset, Dimensions2 stride, byte[] thresholds);
 
-            /// <summary>Called from MatrixView.cs:1867.</summary>
+            /// <summary>Called from MatrixView.cs:1864.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidn_cto_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cto(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, byte[] thresholds, byte[] values);
+            public static extern ErrorInfo ThresholdLTVal(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, byte[] thresholds, byte[] values);
 
-            /// <summary>Called from MatrixView.cs:1871.</summary>
+            /// <summary>Called from MatrixView.cs:1868.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidn_cto_8u_C4R_4", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cto(BufferHandle baseHandle, int offset, Dimensions2 stride, byte[] thresholds, byte[] values);
+            public static extern ErrorInfo ThresholdLTVal(BufferHandle baseHandle, int offset, Dimensions2 stride, byte[] thresholds, byte[] values);
         }
 
-        public static partial class dq
+        public static partial class ScaleConversion8u
         {
-            /// <summary>Called from MatrixView.cs:2750.</summary>
+            /// <summary>Called from MatrixView.cs:2747.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidq_cuc_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cuc(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Scale8u16u(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2757.</summary>
+            /// <summary>Called from MatrixView.cs:2754.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidq_cuc_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cuc(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float minimum, float maximum);
+            public static extern ErrorInfo Scale8u32f(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float minimum, float maximum);
 
-            /// <summary>Called from MatrixView.cs:2981.</summary>
+            /// <summary>Called from MatrixView.cs:2978.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidq_cud_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cud(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Scale8u16uNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2985.</summary>
+            /// <summary>Called from MatrixView.cs:2982.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidq_cud_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cud(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float minimum, float maximum);
+            public static extern ErrorInfo Scale8u32fNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float minimum, float maximum);
 
-            /// <summary>Called from MatrixView.cs:2746.</summary>
+            /// <summary>Called from MatrixView.cs:2743.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidq_cug_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cug(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Scale8u16s(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2977.</summary>
+            /// <summary>Called from MatrixView.cs:2974.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidq_cuh_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cuh(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Scale8u16sNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2761.</summary>
+            /// <summary>Called from MatrixView.cs:2758.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidq_cuk_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cuk(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Scale8u32s(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2989.</summary>
+            /// <summary>Called from MatrixView.cs:2986.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidq_cul_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cul(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Scale8u32sNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
-        public static partial class dr
+        public static partial class MaximumIndex8u
         {
-            /// <summary>Called from MatrixView.cs:1662.</summary>
+            /// <summary>Called from MatrixView.cs:1659.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidr_cuu_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cuu(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo MaxIndxGetBufferHostSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:1668.</summary>
+            /// <summary>Called from MatrixView.cs:1665.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidr_cuu_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cuu(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz, BufferHandle indexXLiz, BufferHandle indexYLiz);
+            public static extern ErrorInfo MaxIndx(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz, BufferHandle indexXLiz, BufferHandle indexYLiz);
 
-            /// <summary>Called from MatrixView.cs:1681.</summary>
+            /// <summary>Called from MatrixView.cs:1678.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidr_cuy_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cuy(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo MaxIndxGetBufferHostSizeNoAlpha(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:1687.</summary>
+            /// <summary>Called from MatrixView.cs:1684.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidr_cuy_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cuy(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz, BufferHandle indexXLiz, BufferHandle indexYLiz);
+            public static extern ErrorInfo MaxIndxNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz, BufferHandle indexXLiz, BufferHandle indexYLiz);
         }
 
         public static partial class ds
         {
-            /// <summary>Called from MatrixView.cs:1969.</summary>
+            /// <summary>Called from MatrixView.cs:1966.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppids_cvd_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo cvd(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
         public static partial class dt
         {
-            /// <summary>Called from MatrixView.cs:3443.</summary>
+            /// <summary>Called from MatrixView.cs:3440.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidt_cvf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo cvf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
-        public static partial class dv
+        public static partial class DifferenceNorm8u8s
         {
             /// <summary>Called from Descriptor.cs:479.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cvl_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cvl(BufferHandle baseHandle, int offset, BufferHandle otherTym, int otherPxa, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormDiffInfMasked8s(BufferHandle baseHandle, int offset, BufferHandle otherTym, int otherPxa, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
             /// <summary>Called from Descriptor.cs:466.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cvp_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cvp(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormDiffInfGetBufferHostSizeMasked8s(Dimensions2 stride, ref int size);
 
             /// <summary>Called from Descriptor.cs:510.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cvp_8s_C1R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cvp(BufferHandle baseHandle, int offset, BufferHandle otherTym, int otherPxa, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormDiffL1Masked8s(BufferHandle baseHandle, int offset, BufferHandle otherTym, int otherPxa, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3163.</summary>
+            /// <summary>Called from MatrixView.cs:3160.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cvs_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cvs(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormDiffInfNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
             /// <summary>Called from Descriptor.cs:537.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cvt_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cvt(BufferHandle baseHandle, int offset, BufferHandle otherTym, int otherPxa, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormDiffL2Masked8s(BufferHandle baseHandle, int offset, BufferHandle otherTym, int otherPxa, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2443.</summary>
+            /// <summary>Called from MatrixView.cs:2440.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cvw_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cvw(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormDiffInfGetBufferHostSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:2451.</summary>
+            /// <summary>Called from MatrixView.cs:2448.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cvw_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cvw(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormDiffInf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3155.</summary>
+            /// <summary>Called from MatrixView.cs:3152.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cwa_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cwa(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormDiffInfGetBufferHostSizeNoAlpha(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:3182.</summary>
+            /// <summary>Called from MatrixView.cs:3179.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cwi_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cwi(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormDiffL1NoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2470.</summary>
+            /// <summary>Called from MatrixView.cs:2467.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cwm_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cwm(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormDiffL1(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
             /// <summary>Called from Descriptor.cs:496.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cwn_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cwn(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormDiffL1GetBufferHostSizeMasked8s(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:2462.</summary>
+            /// <summary>Called from MatrixView.cs:2459.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cwu_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cwu(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormDiffL1GetBufferHostSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:3174.</summary>
+            /// <summary>Called from MatrixView.cs:3171.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cwy_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cwy(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormDiffL1GetBufferHostSizeNoAlpha(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:3201.</summary>
+            /// <summary>Called from MatrixView.cs:3198.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cwy_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cwy(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormDiffL2NoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2489.</summary>
+            /// <summary>Called from MatrixView.cs:2486.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cxc_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cxc(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormDiffL2(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
             /// <summary>Called from Descriptor.cs:527.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cxl_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cxl(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormDiffL2GetBufferHostSizeMasked8s(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:2481.</summary>
+            /// <summary>Called from MatrixView.cs:2478.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cxs_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cxs(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormDiffL2GetBufferHostSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:3193.</summary>
+            /// <summary>Called from MatrixView.cs:3190.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidv_cxw_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cxw(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormDiffL2GetBufferHostSizeNoAlpha(Dimensions2 stride, ref int size);
         }
 
-        public static partial class dw
+        public static partial class BitwiseOrConstant8u
         {
             /// <summary>Called from MatrixView.cs:374.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidw_cyf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cyf(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo OrCNoAlpha(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:378.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidw_cyf_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cyf(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo OrCNoAlpha(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:358.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidw_cyg_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cyg(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo OrC(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:362.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidw_cyg_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cyg(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo OrC(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
         }
 
         public static partial class dy
@@ -5393,231 +5393,231 @@ internal static partial class SignalInterop
 
         public static partial class dz
         {
-            /// <summary>Called from MatrixView.cs:1953.</summary>
+            /// <summary>Called from MatrixView.cs:1950.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidz_cys_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo cys(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:1957.</summary>
+            /// <summary>Called from MatrixView.cs:1954.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppidz_cyu_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo cyu(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
-        public static partial class ea
+        public static partial class DotProduct8u8s
         {
             /// <summary>Called from Descriptor.cs:434.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiea_cyw_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cyw(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo DotProdGetBufferHostSize8s(Dimensions2 stride, ref int size);
 
             /// <summary>Called from Descriptor.cs:448.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiea_cyw_8s_C1R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo cyw(BufferHandle baseHandle, int offset, BufferHandle otherTym, int otherPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo DotProd8s(BufferHandle baseHandle, int offset, BufferHandle otherTym, int otherPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2162.</summary>
+            /// <summary>Called from MatrixView.cs:2159.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiea_czj_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo czj(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo DotProdGetBufferHostSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:2174.</summary>
+            /// <summary>Called from MatrixView.cs:2171.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiea_czj_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo czj(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo DotProd(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2185.</summary>
+            /// <summary>Called from MatrixView.cs:2182.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiea_czq_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo czq(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo DotProdGetBufferHostSizeNoAlpha(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:2193.</summary>
+            /// <summary>Called from MatrixView.cs:2190.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiea_czq_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo czq(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo DotProdNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
         }
 
-        public static partial class ec
+        public static partial class AlphaCompositionConstant8u8s
         {
             /// <summary>Called from Descriptor.cs:185.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiec_dab_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dab(BufferHandle baseHandle, int offset, sbyte alpha, BufferHandle firstTym, int firstPxa, sbyte beta, BufferHandle secondTym, int secondPxa, Dimensions2 stride, ComputeOptions options);
+            public static extern ErrorInfo AlphaCompC8s(BufferHandle baseHandle, int offset, sbyte alpha, BufferHandle firstTym, int firstPxa, sbyte beta, BufferHandle secondTym, int secondPxa, Dimensions2 stride, ComputeOptions options);
 
-            /// <summary>Called from MatrixView.cs:1401.</summary>
+            /// <summary>Called from MatrixView.cs:1399.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiec_dad_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dad(BufferHandle baseHandle, int offset, byte firstAlpha, BufferHandle firstTym, int firstPxa, byte secondAlpha, BufferHandle secondTym, int secondPxa, Dimensions2 stride, ComputeOptions options);
+            public static extern ErrorInfo AlphaCompC(BufferHandle baseHandle, int offset, byte firstAlpha, BufferHandle firstTym, int firstPxa, byte secondAlpha, BufferHandle secondTym, int secondPxa, Dimensions2 stride, ComputeOptions options);
 
-            /// <summary>Called from MatrixView.cs:1405.</summary>
+            /// <summary>Called from MatrixView.cs:1403.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiec_dae_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dae(BufferHandle baseHandle, int offset, byte firstAlpha, BufferHandle firstTym, int firstPxa, byte secondAlpha, BufferHandle secondTym, int secondPxa, Dimensions2 stride, ComputeOptions options);
+            public static extern ErrorInfo AlphaCompCNoAlpha(BufferHandle baseHandle, int offset, byte firstAlpha, BufferHandle firstTym, int firstPxa, byte secondAlpha, BufferHandle secondTym, int secondPxa, Dimensions2 stride, ComputeOptions options);
         }
 
-        public static partial class ed
+        public static partial class Comparison8u
         {
-            /// <summary>Called from MatrixView.cs:1444.</summary>
+            /// <summary>Called from MatrixView.cs:1441.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppied_daf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo daf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, BufferHandle operandTym, int operandPxa, Dimensions2 stride, ComparisonOperation operation);
+            public static extern ErrorInfo Compare(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, BufferHandle operandTym, int operandPxa, Dimensions2 stride, ComparisonOperation operation);
 
-            /// <summary>Called from MatrixView.cs:1448.</summary>
+            /// <summary>Called from MatrixView.cs:1445.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppied_dag_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dag(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle operandTym, int operandPxa, Dimensions2 stride, ComparisonOperation operation);
+            public static extern ErrorInfo CompareC(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle operandTym, int operandPxa, Dimensions2 stride, ComparisonOperation operation);
 
-            /// <summary>Called from MatrixView.cs:1452.</summary>
+            /// <summary>Called from MatrixView.cs:1449.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppied_dag_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dag(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, BufferHandle operandTym, int operandPxa, Dimensions2 stride, ComparisonOperation operation);
+            public static extern ErrorInfo CompareNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, BufferHandle operandTym, int operandPxa, Dimensions2 stride, ComparisonOperation operation);
 
-            /// <summary>Called from MatrixView.cs:1456.</summary>
+            /// <summary>Called from MatrixView.cs:1453.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppied_dah_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dah(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle operandTym, int operandPxa, Dimensions2 stride, ComparisonOperation operation);
+            public static extern ErrorInfo CompareCNoAlpha(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle operandTym, int operandPxa, Dimensions2 stride, ComparisonOperation operation);
         }
 
-        public static partial class ee
+        public static partial class WrapBorder8u
         {
-            /// <summary>Called from MatrixView.cs:2344.</summary>
+            /// <summary>Called from MatrixView.cs:2341.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiee_dax_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dax(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, int left, int top);
+            public static extern ErrorInfo CopyWrapBorder(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, int left, int top);
 
-            /// <summary>Called from MatrixView.cs:3113.</summary>
+            /// <summary>Called from MatrixView.cs:3110.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiee_day_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo day(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, int left, int top);
+            public static extern ErrorInfo CopyWrapBorderNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, int left, int top);
         }
 
-        public static partial class eg
+        public static partial class TableLookup8u
         {
-            /// <summary>Called from MatrixView.cs:2328.</summary>
+            /// <summary>Called from MatrixView.cs:2325.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppieg_dbr_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dbr(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
+            public static extern ErrorInfo LUT(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
 
-            /// <summary>Called from MatrixView.cs:3093.</summary>
+            /// <summary>Called from MatrixView.cs:3090.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppieg_dbs_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dbs(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
+            public static extern ErrorInfo LUTNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
         }
 
         public static partial class eh
         {
-            /// <summary>Called from MatrixView.cs:2054.</summary>
+            /// <summary>Called from MatrixView.cs:2051.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppieh_dcc_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo dcc(BufferHandle baseHandle, int offset, BufferHandle[] handles, int[] steps, Dimensions2 stride);
         }
 
-        public static partial class ei
+        public static partial class BorderedKernelFilter8u
         {
-            /// <summary>Called from MatrixView.cs:3538.</summary>
+            /// <summary>Called from MatrixView.cs:3535.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiei_dcf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dcf(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, int divisor, Flags2 flags);
+            public static extern ErrorInfo FilterBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, int divisor, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3550.</summary>
+            /// <summary>Called from MatrixView.cs:3547.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiei_dcg_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dcg(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, int divisor, Flags2 flags);
+            public static extern ErrorInfo FilterBorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, int divisor, Flags2 flags);
         }
 
-        public static partial class ek
+        public static partial class Morphology8u
         {
-            /// <summary>Called from MatrixView.cs:627.</summary>
+            /// <summary>Called from MatrixView.cs:626.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiek_dcr_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dcr(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor);
+            public static extern ErrorInfo Dilate(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor);
 
-            /// <summary>Called from MatrixView.cs:2364.</summary>
+            /// <summary>Called from MatrixView.cs:2361.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiek_dcs_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dcs(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Dilate3x3(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:631.</summary>
+            /// <summary>Called from MatrixView.cs:630.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiek_dct_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dct(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor);
+            public static extern ErrorInfo Erode(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor);
 
-            /// <summary>Called from MatrixView.cs:2792.</summary>
+            /// <summary>Called from MatrixView.cs:2789.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiek_dct_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dct(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Dilate3x3NoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2784.</summary>
+            /// <summary>Called from MatrixView.cs:2781.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiek_dcv_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dcv(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor);
+            public static extern ErrorInfo DilateNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor);
 
-            /// <summary>Called from MatrixView.cs:2368.</summary>
+            /// <summary>Called from MatrixView.cs:2365.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiek_ddf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ddf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Erode3x3(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2788.</summary>
+            /// <summary>Called from MatrixView.cs:2785.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiek_ddf_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ddf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor);
+            public static extern ErrorInfo ErodeNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor);
 
-            /// <summary>Called from MatrixView.cs:2796.</summary>
+            /// <summary>Called from MatrixView.cs:2793.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiek_ddg_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ddg(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo Erode3x3NoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
         public static partial class em
         {
-            /// <summary>Called from MatrixView.cs:1941.</summary>
+            /// <summary>Called from MatrixView.cs:1938.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiem_dgj_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo dgj(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2019.</summary>
+            /// <summary>Called from MatrixView.cs:2016.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiem_dgj_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo dgj(BufferHandle baseHandle, int offset, BufferHandle[] handles, int plane0Pxa, Dimensions2 stride);
         }
 
-        public static partial class en
+        public static partial class ChannelSwap8u
         {
-            /// <summary>Called from MatrixView.cs:1471.</summary>
+            /// <summary>Called from MatrixView.cs:1468.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppien_dgk_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dgk(BufferHandle baseHandle, int offset, Dimensions2 stride, int[] order);
+            public static extern ErrorInfo SwapChannels(BufferHandle baseHandle, int offset, Dimensions2 stride, int[] order);
 
-            /// <summary>Called from MatrixView.cs:1479.</summary>
+            /// <summary>Called from MatrixView.cs:1476.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppien_dgl_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dgl(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int[] order);
+            public static extern ErrorInfo SwapChannelsC4C3(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int[] order);
 
-            /// <summary>Called from MatrixView.cs:1483.</summary>
+            /// <summary>Called from MatrixView.cs:1480.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppien_dgm_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dgm(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int[] order);
+            public static extern ErrorInfo SwapChannels(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int[] order);
 
-            /// <summary>Called from MatrixView.cs:1487.</summary>
+            /// <summary>Called from MatrixView.cs:1484.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppien_dgn_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dgn(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int[] order);
+            public static extern ErrorInfo SwapChannelsNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int[] order);
         }
 
         public static partial class eo
         {
-            /// <summary>Called from MatrixView.cs:1977.</summary>
+            /// <summary>Called from MatrixView.cs:1974.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppieo_dhf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo dhf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
-        public static partial class eq
+        public static partial class Maximum8u
         {
-            /// <summary>Called from MatrixView.cs:1624.</summary>
+            /// <summary>Called from MatrixView.cs:1621.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppieq_dhr_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dhr(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo MaxGetBufferHostSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:1630.</summary>
+            /// <summary>Called from MatrixView.cs:1627.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppieq_dhr_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dhr(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
+            public static extern ErrorInfo Max(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
 
-            /// <summary>Called from MatrixView.cs:1643.</summary>
+            /// <summary>Called from MatrixView.cs:1640.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppieq_dhv_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dhv(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo MaxGetBufferHostSizeNoAlpha(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:1649.</summary>
+            /// <summary>Called from MatrixView.cs:1646.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppieq_dhv_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dhv(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
+            public static extern ErrorInfo MaxNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
         }
 
         public static partial class er
         {
-            /// <summary>Called from MatrixView.cs:1993.</summary>
+            /// <summary>Called from MatrixView.cs:1990.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppier_dia_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo dia(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
-        public static partial class ev
+        public static partial class BitwiseOr8u
         {
             /// <summary>Called from MatrixView.cs:366.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiev_dih_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dih(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
+            public static extern ErrorInfo OrNoAlpha(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:370.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiev_dih_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dih(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo OrNoAlpha(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:350.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiev_dii_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dii(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
+            public static extern ErrorInfo Or(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:354.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiev_dii_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dii(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo Or(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
         }
 
         public static partial class ex
@@ -5627,84 +5627,84 @@ internal static partial class SignalInterop
             public static extern ErrorInfo dja(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, Flags2 borderMode);
         }
 
-        public static partial class ez
+        public static partial class RoundedDivision8u
         {
-            /// <summary>Called from MatrixView.cs:579.</summary>
+            /// <summary>Called from MatrixView.cs:578.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiez_dkw_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dkw(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, Coefficient coefficient, int value);
+            public static extern ErrorInfo DivRoundNoAlpha(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, Coefficient coefficient, int value);
 
-            /// <summary>Called from MatrixView.cs:583.</summary>
+            /// <summary>Called from MatrixView.cs:582.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiez_dkw_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dkw(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, Coefficient coefficient, int value);
+            public static extern ErrorInfo DivRoundNoAlpha(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, Coefficient coefficient, int value);
 
-            /// <summary>Called from MatrixView.cs:555.</summary>
+            /// <summary>Called from MatrixView.cs:554.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiez_dkx_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dkx(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, Coefficient coefficient, int value);
+            public static extern ErrorInfo DivRound(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, Coefficient coefficient, int value);
 
-            /// <summary>Called from MatrixView.cs:559.</summary>
+            /// <summary>Called from MatrixView.cs:558.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiez_dkx_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dkx(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, Coefficient coefficient, int value);
+            public static extern ErrorInfo DivRound(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, Coefficient coefficient, int value);
         }
 
-        public static partial class fb
+        public static partial class AlphaComposition8u16s
         {
-            /// <summary>Called from MatrixView.cs:1394.</summary>
+            /// <summary>Called from MatrixView.cs:1392.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifb_dlp_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dlp(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, ComputeOptions options);
+            public static extern ErrorInfo AlphaComp(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, ComputeOptions options);
 
             /// <summary>Called from GPU.cs:174.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifb_dlt_16s_C2R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dlt(BufferHandle baseHandle, int offset, BufferHandle aTym, int aPxa, BufferHandle bTym, int bPxa, Dimensions2 stride, ComputeOptions options);
+            public static extern ErrorInfo AlphaComp16sC2(BufferHandle baseHandle, int offset, BufferHandle aTym, int aPxa, BufferHandle bTym, int bPxa, Dimensions2 stride, ComputeOptions options);
         }
 
-        public static partial class fc
+        public static partial class ColorKey8u
         {
-            /// <summary>Called from MatrixView.cs:1759.</summary>
+            /// <summary>Called from MatrixView.cs:1756.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifc_dma_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dma(BufferHandle baseHandle, int offset, byte firstAlpha, BufferHandle firstTym, int firstPxa, byte secondAlpha, BufferHandle secondTym, int secondPxa, Dimensions2 stride, byte[] values, ComputeOptions options);
+            public static extern ErrorInfo AlphaCompColorKey(BufferHandle baseHandle, int offset, byte firstAlpha, BufferHandle firstTym, int firstPxa, byte secondAlpha, BufferHandle secondTym, int secondPxa, Dimensions2 stride, byte[] values, ComputeOptions options);
 
-            /// <summary>Called from MatrixView.cs:1534.</summary>
+            /// <summary>Called from MatrixView.cs:1531.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifc_dmb_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dmb(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, byte[] values);
+            public static extern ErrorInfo CompColorKey(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, byte[] values);
         }
 
-        public static partial class fd
+        public static partial class SubpixelCopy8u
         {
-            /// <summary>Called from MatrixView.cs:2348.</summary>
+            /// <summary>Called from MatrixView.cs:2345.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifd_dme_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dme(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float first, float second);
+            public static extern ErrorInfo CopySubpix(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float first, float second);
 
-            /// <summary>Called from MatrixView.cs:3117.</summary>
+            /// <summary>Called from MatrixView.cs:3114.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifd_dmf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dmf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float first, float second);
+            public static extern ErrorInfo CopySubpixNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float first, float second);
         }
 
-        public static partial class ff
+        public static partial class LinearLookup8u
         {
-            /// <summary>Called from MatrixView.cs:2226.</summary>
+            /// <summary>Called from MatrixView.cs:2223.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiff_dnf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dnf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
+            public static extern ErrorInfo LUTLinear(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
 
-            /// <summary>Called from MatrixView.cs:2284.</summary>
+            /// <summary>Called from MatrixView.cs:2281.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiff_dnf_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dnf(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
+            public static extern ErrorInfo LUTLinear(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
 
-            /// <summary>Called from MatrixView.cs:3008.</summary>
+            /// <summary>Called from MatrixView.cs:3005.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiff_dng_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dng(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
+            public static extern ErrorInfo LUTLinearNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
 
-            /// <summary>Called from MatrixView.cs:3055.</summary>
+            /// <summary>Called from MatrixView.cs:3052.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiff_dng_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dng(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
+            public static extern ErrorInfo LUTLinearNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
         }
 
         public static partial class fg
         {
-            /// <summary>Called from MatrixView.cs:2132.</summary>
+            /// <summary>Called from MatrixView.cs:2129.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifg_dnr_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo dnr(BufferHandle baseHandle, int offset, BufferHandle[] handles, int[] steps, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2145.</summary>
+            /// <summary>Called from MatrixView.cs:2142.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifg_dnt_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo dnt(BufferHandle baseHandle, int offset, BufferHandle[] handles, int[] steps, Dimensions2 stride);
         }
@@ -5715,487 +5715,487 @@ internal static partial class SignalInterop
             [DllImport("nppial64_100.dll", EntryPoint = "nppifi_dob_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo dob(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, MaskSize mode, Flags2 borderMode);
 
-            /// <summary>Called from MatrixView.cs:3566.</summary>
+            /// <summary>Called from MatrixView.cs:3563.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifi_doc_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo doc(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3574.</summary>
+            /// <summary>Called from MatrixView.cs:3571.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifi_dod_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo dod(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, Flags2 flags);
         }
 
-        public static partial class fj
+        public static partial class MinMaxIndex8s
         {
             /// <summary>Called from Descriptor.cs:196.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifj_don_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo don(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo MinMaxIndxGetBufferHostSize(Dimensions2 stride, ref int size);
 
             /// <summary>Called from Descriptor.cs:218.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifj_don_8s_C1R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo don(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle minLiz, BufferHandle maxLiz, BufferHandle minIndexLiz, BufferHandle maxIndexLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo MinMaxIndx(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle minLiz, BufferHandle maxLiz, BufferHandle minIndexLiz, BufferHandle maxIndexLiz, BufferHandle bufferLiz);
 
             /// <summary>Called from Descriptor.cs:241.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifj_don_8s_C1R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo don(BufferHandle baseHandle, int offset, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle minLiz, BufferHandle maxLiz, BufferHandle minIndexLiz, BufferHandle maxIndexLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo MinMaxIndxMasked(BufferHandle baseHandle, int offset, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle minLiz, BufferHandle maxLiz, BufferHandle minIndexLiz, BufferHandle maxIndexLiz, BufferHandle bufferLiz);
 
             /// <summary>Called from Descriptor.cs:207.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifj_dor_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dor(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo MinMaxIndxGetBufferHostSizeMasked(Dimensions2 stride, ref int size);
         }
 
-        public static partial class fk
+        public static partial class MeanStandardDeviation8s
         {
             /// <summary>Called from Descriptor.cs:298.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifk_dpd_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dpd(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo MeanStdDevGetBufferHostSize(Dimensions2 stride, ref int size);
 
             /// <summary>Called from Descriptor.cs:315.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifk_dpd_8s_C1R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dpd(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle meanLiz, BufferHandle stdDevLiz);
+            public static extern ErrorInfo MeanStdDev(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle meanLiz, BufferHandle stdDevLiz);
 
             /// <summary>Called from Descriptor.cs:334.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifk_dpd_8s_C1R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dpd(BufferHandle baseHandle, int offset, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle meanLiz, BufferHandle stdDevLiz);
+            public static extern ErrorInfo MeanStdDevMasked(BufferHandle baseHandle, int offset, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle meanLiz, BufferHandle stdDevLiz);
 
             /// <summary>Called from Descriptor.cs:305.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifk_dph_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dph(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo MeanStdDevGetBufferHostSizeMasked(Dimensions2 stride, ref int size);
         }
 
-        public static partial class fm
+        public static partial class ConstantSubtraction8u
         {
-            /// <summary>Called from MatrixView.cs:464.</summary>
+            /// <summary>Called from MatrixView.cs:463.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifm_dpz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dpz(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo SubCNoAlpha(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:468.</summary>
+            /// <summary>Called from MatrixView.cs:467.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifm_dpz_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dpz(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo SubCNoAlpha(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:448.</summary>
+            /// <summary>Called from MatrixView.cs:447.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifm_dqa_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dqa(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo SubC(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:452.</summary>
+            /// <summary>Called from MatrixView.cs:451.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifm_dqa_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dqa(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo SubC(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
         }
 
-        public static partial class fn
+        public static partial class BitwiseXor8u
         {
             /// <summary>Called from MatrixView.cs:398.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifn_dqd_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dqd(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
+            public static extern ErrorInfo XorNoAlpha(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:402.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifn_dqd_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dqd(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo XorNoAlpha(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:382.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifn_dqe_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dqe(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
+            public static extern ErrorInfo Xor(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:386.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifn_dqe_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dqe(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo Xor(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
         }
 
-        public static partial class fo
+        public static partial class ScaledResize8u
         {
-            /// <summary>Called from MatrixView.cs:3135.</summary>
+            /// <summary>Called from MatrixView.cs:3132.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifo_dqo_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dqo(BufferHandle[] sources, Dimensions2 src0Pwv, int src0Pxa, ArrayLayout2 sourceLayout, BufferHandle[] destinations, int dst0Pxa, ArrayLayout2 destinationLayout, double scaleX, double scaleY, double shiftX, double shiftY, ExecutionOptions options);
+            public static extern ErrorInfo ResizeSqrPixel(BufferHandle[] sources, Dimensions2 src0Pwv, int src0Pxa, ArrayLayout2 sourceLayout, BufferHandle[] destinations, int dst0Pxa, ArrayLayout2 destinationLayout, double scaleX, double scaleY, double shiftX, double shiftY, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:2734.</summary>
+            /// <summary>Called from MatrixView.cs:2731.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifo_dqp_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dqp(BufferHandle nativeHandle4, Dimensions2 stride, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double scaleX, double scaleY, double shiftX, double shiftY, ExecutionOptions options);
+            public static extern ErrorInfo ResizeSqrPixel(BufferHandle nativeHandle4, Dimensions2 stride, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double scaleX, double scaleY, double shiftX, double shiftY, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:2968.</summary>
+            /// <summary>Called from MatrixView.cs:2965.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifo_dqq_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dqq(BufferHandle nativeHandle4, Dimensions2 stride, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double scaleX, double scaleY, double shiftX, double shiftY, ExecutionOptions options);
+            public static extern ErrorInfo ResizeSqrPixelNoAlpha(BufferHandle nativeHandle4, Dimensions2 stride, int offset, ArrayLayout2 destinationLayout, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 sourceLayout, double scaleX, double scaleY, double shiftX, double shiftY, ExecutionOptions options);
         }
 
-        public static partial class fq
+        public static partial class RGBToGray8u
         {
-            /// <summary>Called from MatrixView.cs:2765.</summary>
+            /// <summary>Called from MatrixView.cs:2762.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifq_drk_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo drk(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo RGBToGray(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
-        public static partial class fu
+        public static partial class RelativeNorm8u8s
         {
             /// <summary>Called from Descriptor.cs:564.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_drx_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo drx(BufferHandle baseHandle, int offset, BufferHandle otherTym, int otherPxa, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormRelInfMasked8s(BufferHandle baseHandle, int offset, BufferHandle otherTym, int otherPxa, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
             /// <summary>Called from Descriptor.cs:554.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_dsb_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dsb(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormRelInfGetBufferHostSizeMasked8s(Dimensions2 stride, ref int size);
 
             /// <summary>Called from Descriptor.cs:594.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_dsb_8s_C1R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dsb(BufferHandle baseHandle, int offset, BufferHandle otherTym, int otherPxa, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormRelL1Masked8s(BufferHandle baseHandle, int offset, BufferHandle otherTym, int otherPxa, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3220.</summary>
+            /// <summary>Called from MatrixView.cs:3217.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_dse_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dse(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormRelInfNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
             /// <summary>Called from Descriptor.cs:621.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_dsf_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dsf(BufferHandle baseHandle, int offset, BufferHandle otherTym, int otherPxa, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormRelL2Masked8s(BufferHandle baseHandle, int offset, BufferHandle otherTym, int otherPxa, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2500.</summary>
+            /// <summary>Called from MatrixView.cs:2497.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_dsi_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dsi(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormRelInfGetBufferHostSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:2508.</summary>
+            /// <summary>Called from MatrixView.cs:2505.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_dsi_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dsi(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormRelInf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3212.</summary>
+            /// <summary>Called from MatrixView.cs:3209.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_dsm_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dsm(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormRelInfGetBufferHostSizeNoAlpha(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:3239.</summary>
+            /// <summary>Called from MatrixView.cs:3236.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_dsu_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dsu(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormRelL1NoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2527.</summary>
+            /// <summary>Called from MatrixView.cs:2524.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_dsy_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dsy(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormRelL1(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
             /// <summary>Called from Descriptor.cs:581.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_dsz_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dsz(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormRelL1GetBufferHostSizeMasked8s(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:2519.</summary>
+            /// <summary>Called from MatrixView.cs:2516.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_dtg_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dtg(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormRelL1GetBufferHostSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:3231.</summary>
+            /// <summary>Called from MatrixView.cs:3228.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_dtk_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dtk(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormRelL1GetBufferHostSizeNoAlpha(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:3258.</summary>
+            /// <summary>Called from MatrixView.cs:3255.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_dtk_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dtk(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormRelL2NoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2546.</summary>
+            /// <summary>Called from MatrixView.cs:2543.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_dto_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dto(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormRelL2(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
             /// <summary>Called from Descriptor.cs:611.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_dtx_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dtx(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormRelL2GetBufferHostSizeMasked8s(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:2538.</summary>
+            /// <summary>Called from MatrixView.cs:2535.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_due_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo due(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormRelL2GetBufferHostSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:3250.</summary>
+            /// <summary>Called from MatrixView.cs:3247.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifu_dui_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dui(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormRelL2GetBufferHostSizeNoAlpha(Dimensions2 stride, ref int size);
         }
 
-        public static partial class fx
+        public static partial class BitwiseAndConstant8u
         {
             /// <summary>Called from MatrixView.cs:342.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifx_dut_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dut(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo AndCNoAlpha(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:346.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifx_dut_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dut(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo AndCNoAlpha(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:326.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifx_duu_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo duu(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo AndC(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:330.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifx_duu_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo duu(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo AndC(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
         }
 
-        public static partial class fy
+        public static partial class ImageDivision8u
         {
-            /// <summary>Called from MatrixView.cs:563.</summary>
+            /// <summary>Called from MatrixView.cs:562.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppify_dux_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dux(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo DivNoAlpha(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:567.</summary>
+            /// <summary>Called from MatrixView.cs:566.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppify_dux_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dux(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo DivNoAlpha(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:536.</summary>
+            /// <summary>Called from MatrixView.cs:535.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppify_duy_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo duy(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo Div(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:540.</summary>
+            /// <summary>Called from MatrixView.cs:539.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppify_duy_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo duy(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo Div(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
         }
 
         public static partial class fz
         {
-            /// <summary>Called from MatrixView.cs:1997.</summary>
+            /// <summary>Called from MatrixView.cs:1994.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppifz_dvu_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo dvu(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
-        public static partial class gb
+        public static partial class ColorTwist8u
         {
-            /// <summary>Called from MatrixView.cs:943.</summary>
+            /// <summary>Called from MatrixView.cs:942.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigb_dvy_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dvy(BufferHandle nativeHandle4, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float[,] coefficients, float[] constants);
+            public static extern ErrorInfo ColorTwist32fC(BufferHandle nativeHandle4, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float[,] coefficients, float[] constants);
 
-            /// <summary>Called from MatrixView.cs:947.</summary>
+            /// <summary>Called from MatrixView.cs:946.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigb_dvy_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dvy(BufferHandle nativeHandle4, int offset, Dimensions2 stride, float[,] coefficients, float[] constants);
+            public static extern ErrorInfo ColorTwist32fC(BufferHandle nativeHandle4, int offset, Dimensions2 stride, float[,] coefficients, float[] constants);
 
-            /// <summary>Called from MatrixView.cs:2780.</summary>
+            /// <summary>Called from MatrixView.cs:2777.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigb_dvz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dvz(BufferHandle nativeHandle4, int offset, Dimensions2 stride, float[,] coefficients);
+            public static extern ErrorInfo ColorTwist32fNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 stride, float[,] coefficients);
 
-            /// <summary>Called from MatrixView.cs:935.</summary>
+            /// <summary>Called from MatrixView.cs:934.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigb_dwg_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dwg(BufferHandle nativeHandle4, int offset, BufferHandle sourceTyj, int sourcePxa, Dimensions2 stride, float[,] coefficients);
+            public static extern ErrorInfo ColorTwist32fNoAlpha(BufferHandle nativeHandle4, int offset, BufferHandle sourceTyj, int sourcePxa, Dimensions2 stride, float[,] coefficients);
 
-            /// <summary>Called from MatrixView.cs:939.</summary>
+            /// <summary>Called from MatrixView.cs:938.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigb_dwi_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dwi(BufferHandle nativeHandle4, int offset, Dimensions2 stride, float[,] coefficients);
+            public static extern ErrorInfo ColorTwist32f(BufferHandle nativeHandle4, int offset, Dimensions2 stride, float[,] coefficients);
         }
 
-        public static partial class gc
+        public static partial class ConstantBorder8u
         {
             /// <summary>Called from MatrixView.cs:164.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigc_dwl_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dwl(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, int first, int second, byte[] values);
+            public static extern ErrorInfo CopyConstBorder(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, int first, int second, byte[] values);
 
             /// <summary>Called from MatrixView.cs:168.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigc_dwm_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dwm(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, int first, int second, byte[] values);
+            public static extern ErrorInfo CopyConstBorderNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, int first, int second, byte[] values);
         }
 
-        public static partial class ge
+        public static partial class GrayConversion8u
         {
-            /// <summary>Called from MatrixView.cs:2772.</summary>
+            /// <summary>Called from MatrixView.cs:2769.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppige_dws_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dws(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float[] weights);
+            public static extern ErrorInfo ColorToGray(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float[] weights);
 
-            /// <summary>Called from MatrixView.cs:2776.</summary>
+            /// <summary>Called from MatrixView.cs:2773.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppige_dwt_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dwt(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float[] weights);
+            public static extern ErrorInfo ColorToGrayNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, float[] weights);
         }
 
-        public static partial class gh
+        public static partial class Geometry8u
         {
-            /// <summary>Called from MatrixView.cs:956.</summary>
+            /// <summary>Called from MatrixView.cs:955.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigh_dxr_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dxr(ArrayLayout2 p0, double[,] corners, double angle, double shiftX, double shiftY);
+            public static extern ErrorInfo GetRotateQuad(ArrayLayout2 p0, double[,] corners, double angle, double shiftX, double shiftY);
 
-            /// <summary>Called from MatrixView.cs:965.</summary>
+            /// <summary>Called from MatrixView.cs:964.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigh_dxs_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dxs(ArrayLayout2 p0, double[,] bounds, double angle, double shiftX, double shiftY);
+            public static extern ErrorInfo GetRotateBound(ArrayLayout2 p0, double[,] bounds, double angle, double shiftX, double shiftY);
 
-            /// <summary>Called from MatrixView.cs:998.</summary>
+            /// <summary>Called from MatrixView.cs:997.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigh_dxs_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dxs(BufferHandle[] sources, int src0Pxa, Dimensions2 src0Pwu, ArrayLayout2 p3, BufferHandle[] destinations, int dst0Pxa, Dimensions2 dst0Pwu, ArrayLayout2 p7, ExecutionOptions options);
+            public static extern ErrorInfo Resize(BufferHandle[] sources, int src0Pxa, Dimensions2 src0Pwu, ArrayLayout2 p3, BufferHandle[] destinations, int dst0Pxa, Dimensions2 dst0Pwu, ArrayLayout2 p7, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:974.</summary>
+            /// <summary>Called from MatrixView.cs:973.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigh_dxt_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dxt(BufferHandle nativeHandle4, int offset, Dimensions2 extent, ArrayLayout2 p3, BufferHandle sourceTyj, int sourcePxa, Dimensions2 sourcePwu, ArrayLayout2 p7, ExecutionOptions options);
+            public static extern ErrorInfo Resize(BufferHandle nativeHandle4, int offset, Dimensions2 extent, ArrayLayout2 p3, BufferHandle sourceTyj, int sourcePxa, Dimensions2 sourcePwu, ArrayLayout2 p7, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1005.</summary>
+            /// <summary>Called from MatrixView.cs:1004.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigh_dxt_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dxt(BufferHandle nativeHandle4, Dimensions2 stride, int offset, ArrayLayout2 p3, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 p6, double angle, double shiftX, double shiftY, ExecutionOptions options);
+            public static extern ErrorInfo Rotate(BufferHandle nativeHandle4, Dimensions2 stride, int offset, ArrayLayout2 p3, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 p6, double angle, double shiftX, double shiftY, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1016.</summary>
+            /// <summary>Called from MatrixView.cs:1015.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigh_dxt_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dxt(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, Mask mask);
+            public static extern ErrorInfo Mirror(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, Mask mask);
 
-            /// <summary>Called from MatrixView.cs:2360.</summary>
+            /// <summary>Called from MatrixView.cs:2357.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigh_dxt_8u_C4R_4", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dxt(BufferHandle baseHandle, int offset, Dimensions2 stride, Mask mask);
+            public static extern ErrorInfo Mirror(BufferHandle baseHandle, int offset, Dimensions2 stride, Mask mask);
 
-            /// <summary>Called from MatrixView.cs:978.</summary>
+            /// <summary>Called from MatrixView.cs:977.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigh_dxu_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dxu(BufferHandle nativeHandle4, int offset, Dimensions2 extent, ArrayLayout2 p3, BufferHandle sourceTyj, int sourcePxa, Dimensions2 sourcePwu, ArrayLayout2 p7, ExecutionOptions options);
+            public static extern ErrorInfo ResizeNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, ArrayLayout2 p3, BufferHandle sourceTyj, int sourcePxa, Dimensions2 sourcePwu, ArrayLayout2 p7, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1009.</summary>
+            /// <summary>Called from MatrixView.cs:1008.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigh_dxu_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dxu(BufferHandle nativeHandle4, Dimensions2 stride, int offset, ArrayLayout2 p3, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 p6, double angle, double shiftX, double shiftY, ExecutionOptions options);
+            public static extern ErrorInfo RotateNoAlpha(BufferHandle nativeHandle4, Dimensions2 stride, int offset, ArrayLayout2 p3, BufferHandle sourceTyj, int sourcePxa, ArrayLayout2 p6, double angle, double shiftX, double shiftY, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:1020.</summary>
+            /// <summary>Called from MatrixView.cs:1019.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigh_dxu_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dxu(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, Mask mask);
+            public static extern ErrorInfo MirrorNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, Mask mask);
 
-            /// <summary>Called from MatrixView.cs:3105.</summary>
+            /// <summary>Called from MatrixView.cs:3102.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigh_dxu_8u_C4R_4", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dxu(BufferHandle baseHandle, int offset, Dimensions2 stride, Mask mask);
+            public static extern ErrorInfo MirrorNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, Mask mask);
         }
 
-        public static partial class gi
+        public static partial class ScaledProduct8u
         {
-            /// <summary>Called from MatrixView.cs:520.</summary>
+            /// <summary>Called from MatrixView.cs:519.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigi_dyn_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dyn(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
+            public static extern ErrorInfo MulScaleNoAlpha(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:524.</summary>
+            /// <summary>Called from MatrixView.cs:523.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigi_dyn_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dyn(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo MulScaleNoAlpha(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:488.</summary>
+            /// <summary>Called from MatrixView.cs:487.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigi_dyo_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dyo(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
+            public static extern ErrorInfo MulScale(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:492.</summary>
+            /// <summary>Called from MatrixView.cs:491.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigi_dyo_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dyo(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo MulScale(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
         }
 
-        public static partial class gj
+        public static partial class PairwiseExtremes8u
         {
-            /// <summary>Called from MatrixView.cs:2356.</summary>
+            /// <summary>Called from MatrixView.cs:2353.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigj_dzb_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dzb(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo MinEvery(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:3101.</summary>
+            /// <summary>Called from MatrixView.cs:3098.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigj_dzf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dzf(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo MinEveryNoAlpha(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2352.</summary>
+            /// <summary>Called from MatrixView.cs:2349.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigj_dzr_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dzr(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo MaxEvery(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:3097.</summary>
+            /// <summary>Called from MatrixView.cs:3094.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigj_dzv_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo dzv(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo MaxEveryNoAlpha(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
         }
 
-        public static partial class gk
+        public static partial class Remapping8u
         {
-            /// <summary>Called from MatrixView.cs:3151.</summary>
+            /// <summary>Called from MatrixView.cs:3148.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigk_eaa_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eaa(BufferHandle[] sources, Dimensions2 src0Pwv, int src0Pxa, ArrayLayout2 sourceLayout, BufferHandle mapXTym, int mapXPxa, BufferHandle mapYTym, int mapYPxa, BufferHandle[] destinations, int dst0Pxa, Dimensions2 dst0Pwv, ExecutionOptions options);
+            public static extern ErrorInfo Remap(BufferHandle[] sources, Dimensions2 src0Pwv, int src0Pxa, ArrayLayout2 sourceLayout, BufferHandle mapXTym, int mapXPxa, BufferHandle mapYTym, int mapYPxa, BufferHandle[] destinations, int dst0Pxa, Dimensions2 dst0Pwv, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:2742.</summary>
+            /// <summary>Called from MatrixView.cs:2739.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigk_eab_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eab(BufferHandle nativeHandle4, Dimensions2 stride, int offset, ArrayLayout2 destinationLayout, BufferHandle mapXTym, int mapXPxa, BufferHandle mapYTym, int mapYPxa, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, ExecutionOptions options);
+            public static extern ErrorInfo Remap(BufferHandle nativeHandle4, Dimensions2 stride, int offset, ArrayLayout2 destinationLayout, BufferHandle mapXTym, int mapXPxa, BufferHandle mapYTym, int mapYPxa, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, ExecutionOptions options);
 
-            /// <summary>Called from MatrixView.cs:2973.</summary>
+            /// <summary>Called from MatrixView.cs:2970.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigk_eac_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eac(BufferHandle nativeHandle4, Dimensions2 stride, int offset, ArrayLayout2 destinationLayout, BufferHandle mapXTym, int mapXPxa, BufferHandle mapYTym, int mapYPxa, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, ExecutionOptions options);
+            public static extern ErrorInfo RemapNoAlpha(BufferHandle nativeHandle4, Dimensions2 stride, int offset, ArrayLayout2 destinationLayout, BufferHandle mapXTym, int mapXPxa, BufferHandle mapYTym, int mapYPxa, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, ExecutionOptions options);
         }
 
         public static partial class gl
         {
-            /// <summary>Called from MatrixView.cs:1965.</summary>
+            /// <summary>Called from MatrixView.cs:1962.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigl_eau_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo eau(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
-        public static partial class gn
+        public static partial class ImageSubtraction8u
         {
-            /// <summary>Called from MatrixView.cs:456.</summary>
+            /// <summary>Called from MatrixView.cs:455.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppign_eay_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eay(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo SubNoAlpha(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:460.</summary>
+            /// <summary>Called from MatrixView.cs:459.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppign_eay_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eay(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo SubNoAlpha(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:440.</summary>
+            /// <summary>Called from MatrixView.cs:439.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppign_eaz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eaz(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo Sub(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:444.</summary>
+            /// <summary>Called from MatrixView.cs:443.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppign_eaz_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eaz(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo Sub(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
         }
 
-        public static partial class go
+        public static partial class Mean8u8s
         {
             /// <summary>Called from Descriptor.cs:274.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigo_ebv_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ebv(BufferHandle baseHandle, int offset, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
+            public static extern ErrorInfo MeanMasked8s(BufferHandle baseHandle, int offset, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
 
-            /// <summary>Called from MatrixView.cs:1719.</summary>
+            /// <summary>Called from MatrixView.cs:1716.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigo_ecc_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ecc(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo MeanGetBufferHostSizeNoAlpha(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:1725.</summary>
+            /// <summary>Called from MatrixView.cs:1722.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigo_ecc_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ecc(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
+            public static extern ErrorInfo MeanNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
 
-            /// <summary>Called from MatrixView.cs:1700.</summary>
+            /// <summary>Called from MatrixView.cs:1697.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigo_ecg_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ecg(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo MeanGetBufferHostSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:1706.</summary>
+            /// <summary>Called from MatrixView.cs:1703.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigo_ecg_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ecg(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
+            public static extern ErrorInfo Mean(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz);
 
             /// <summary>Called from Descriptor.cs:262.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigo_ecl_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ecl(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo MeanGetBufferHostSizeMasked8s(Dimensions2 stride, ref int size);
         }
 
         public static partial class gp
         {
-            /// <summary>Called from MatrixView.cs:2010.</summary>
+            /// <summary>Called from MatrixView.cs:2007.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigp_ect_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo ect(BufferHandle baseHandle, int offset, BufferHandle[] handles, int plane0Pxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:1383.</summary>
+            /// <summary>Called from MatrixView.cs:1381.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigp_ecu_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo ecu(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:3893.</summary>
+            /// <summary>Called from MatrixView.cs:3890.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigp_ecv_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo ecv(BufferHandle p0, int p1, BufferHandle[] handles, int[] steps, Dimensions2 p4);
         }
 
-        public static partial class gq
+        public static partial class BoxFilter8u
         {
-            /// <summary>Called from MatrixView.cs:914.</summary>
+            /// <summary>Called from MatrixView.cs:913.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigq_ecx_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ecx(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor);
+            public static extern ErrorInfo FilterBox(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor);
 
-            /// <summary>Called from MatrixView.cs:3743.</summary>
+            /// <summary>Called from MatrixView.cs:3740.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigq_ecy_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ecy(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, Flags2 flags);
+            public static extern ErrorInfo FilterBoxBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2856.</summary>
+            /// <summary>Called from MatrixView.cs:2853.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigq_ecz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ecz(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor);
+            public static extern ErrorInfo FilterBoxNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor);
 
-            /// <summary>Called from MatrixView.cs:3747.</summary>
+            /// <summary>Called from MatrixView.cs:3744.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigq_ecz_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ecz(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, Flags2 flags);
+            public static extern ErrorInfo FilterBoxBorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, Flags2 flags);
         }
 
-        public static partial class gr
+        public static partial class L2Norm8u8s
         {
             /// <summary>Called from Descriptor.cs:414.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigr_edo_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo edo(BufferHandle baseHandle, int offset, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormL2Masked8s(BufferHandle baseHandle, int offset, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
             /// <summary>Called from Descriptor.cs:407.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigr_eds_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eds(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormL2GetBufferHostSizeMasked8s(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:1808.</summary>
+            /// <summary>Called from MatrixView.cs:1805.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigr_edv_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo edv(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormL2(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:1802.</summary>
+            /// <summary>Called from MatrixView.cs:1799.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigr_edz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo edz(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormL2GetBufferHostSize(Dimensions2 stride, ref int size);
         }
 
         public static partial class gt
         {
-            /// <summary>Called from MatrixView.cs:1985.</summary>
+            /// <summary>Called from MatrixView.cs:1982.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigt_eeo_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo eeo(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
@@ -6209,661 +6209,661 @@ internal static partial class SignalInterop
 
         public static partial class gv
         {
-            /// <summary>Called from MatrixView.cs:1949.</summary>
+            /// <summary>Called from MatrixView.cs:1946.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigv_eet_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo eet(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2067.</summary>
+            /// <summary>Called from MatrixView.cs:2064.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigv_eet_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo eet(BufferHandle baseHandle, int offset, BufferHandle[] handles, int[] steps, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:3452.</summary>
+            /// <summary>Called from MatrixView.cs:3449.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigv_eet_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo eet(BufferHandle baseHandle, int offset, BufferHandle[] handles, int plane0Pxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:3461.</summary>
+            /// <summary>Called from MatrixView.cs:3458.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigv_eeu_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo eeu(BufferHandle baseHandle, int offset, BufferHandle[] handles, int plane0Pxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2093.</summary>
+            /// <summary>Called from MatrixView.cs:2090.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigv_eev_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo eev(BufferHandle baseHandle, int offset, BufferHandle[] handles, int[] steps, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2106.</summary>
+            /// <summary>Called from MatrixView.cs:2103.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigv_eex_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo eex(BufferHandle baseHandle, int offset, BufferHandle[] handles, int[] steps, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2119.</summary>
+            /// <summary>Called from MatrixView.cs:2116.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigv_eey_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo eey(BufferHandle baseHandle, int offset, BufferHandle[] handles, int[] steps, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:2158.</summary>
+            /// <summary>Called from MatrixView.cs:2155.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigv_efa_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo efa(BufferHandle baseHandle, int offset, BufferHandle[] handles, int[] steps, Dimensions2 stride);
         }
 
-        public static partial class gw
+        public static partial class ErosionBorder8u
         {
-            /// <summary>Called from MatrixView.cs:2808.</summary>
+            /// <summary>Called from MatrixView.cs:2805.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigw_efd_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efd(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, Flags2 flags);
+            public static extern ErrorInfo ErodeBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2824.</summary>
+            /// <summary>Called from MatrixView.cs:2821.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigw_efe_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efe(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, Flags2 flags);
+            public static extern ErrorInfo ErodeBorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, Flags2 flags);
         }
 
-        public static partial class gx
+        public static partial class ImageProximity8u8s
         {
-            /// <summary>Called from MatrixView.cs:2618.</summary>
+            /// <summary>Called from MatrixView.cs:2615.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efr_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efr(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo CrossCorrFullNormLevelGetBufferHostSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:2629.</summary>
+            /// <summary>Called from MatrixView.cs:2626.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efr_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efr(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, int scale, BufferHandle bufferLiz);
+            public static extern ErrorInfo CrossCorrFullNormLevel(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, int scale, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2692.</summary>
+            /// <summary>Called from MatrixView.cs:2689.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efr_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efr(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
+            public static extern ErrorInfo SqrDistanceFullNorm(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
 
-            /// <summary>Called from MatrixView.cs:3326.</summary>
+            /// <summary>Called from MatrixView.cs:3323.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efs_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efs(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo CrossCorrFullNormLevelGetBufferHostSizeNoAlpha(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:3334.</summary>
+            /// <summary>Called from MatrixView.cs:3331.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efs_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efs(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, int scale, BufferHandle bufferLiz);
+            public static extern ErrorInfo CrossCorrFullNormLevelNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, int scale, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3394.</summary>
+            /// <summary>Called from MatrixView.cs:3391.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efs_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efs(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
+            public static extern ErrorInfo SqrDistanceFullNormNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
 
-            /// <summary>Called from MatrixView.cs:2569.</summary>
+            /// <summary>Called from MatrixView.cs:2566.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efv_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efv(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
+            public static extern ErrorInfo CrossCorrFullNormLevel8u32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2648.</summary>
+            /// <summary>Called from MatrixView.cs:2645.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efv_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efv(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, int scale, BufferHandle bufferLiz);
+            public static extern ErrorInfo CrossCorrSameNormLevel(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, int scale, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2680.</summary>
+            /// <summary>Called from MatrixView.cs:2677.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efv_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efv(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo SqrDistanceFullNorm8u32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
 
-            /// <summary>Called from MatrixView.cs:2696.</summary>
+            /// <summary>Called from MatrixView.cs:2693.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efv_8u_C4R_4", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efv(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
+            public static extern ErrorInfo SqrDistanceSameNorm(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
 
-            /// <summary>Called from MatrixView.cs:3277.</summary>
+            /// <summary>Called from MatrixView.cs:3274.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efw_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efw(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
+            public static extern ErrorInfo CrossCorrFullNormLevel8u32fNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3353.</summary>
+            /// <summary>Called from MatrixView.cs:3350.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efw_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efw(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, int scale, BufferHandle bufferLiz);
+            public static extern ErrorInfo CrossCorrSameNormLevelNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, int scale, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3382.</summary>
+            /// <summary>Called from MatrixView.cs:3379.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efw_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efw(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo SqrDistanceFullNorm8u32fNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
 
-            /// <summary>Called from MatrixView.cs:3398.</summary>
+            /// <summary>Called from MatrixView.cs:3395.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efw_8u_C4R_4", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efw(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
+            public static extern ErrorInfo SqrDistanceSameNormNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
 
             /// <summary>Called from Descriptor.cs:701.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efx_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efx(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo SqrDistanceFullNorm8s32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTym, int resultPxa);
 
             /// <summary>Called from Descriptor.cs:754.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efx_8s_C1R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efx(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
+            public static extern ErrorInfo CrossCorrFullNormLevel8s32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2557.</summary>
+            /// <summary>Called from MatrixView.cs:2554.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efz(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo CrossCorrFullNormLevelGetBufferHostSize8u32f(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:2667.</summary>
+            /// <summary>Called from MatrixView.cs:2664.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efz_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efz(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, int scale, BufferHandle bufferLiz);
+            public static extern ErrorInfo CrossCorrValidNormLevel(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, int scale, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2700.</summary>
+            /// <summary>Called from MatrixView.cs:2697.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_efz_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo efz(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
+            public static extern ErrorInfo SqrDistanceValidNorm(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
 
-            /// <summary>Called from MatrixView.cs:3269.</summary>
+            /// <summary>Called from MatrixView.cs:3266.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_ega_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ega(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo CrossCorrFullNormLevelGetBufferHostSize8u32fNoAlpha(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:3372.</summary>
+            /// <summary>Called from MatrixView.cs:3369.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_ega_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ega(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, int scale, BufferHandle bufferLiz);
+            public static extern ErrorInfo CrossCorrValidNormLevelNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, int scale, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3402.</summary>
+            /// <summary>Called from MatrixView.cs:3399.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_ega_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ega(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
+            public static extern ErrorInfo SqrDistanceValidNormNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
 
             /// <summary>Called from Descriptor.cs:741.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_egb_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo egb(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo CrossCorrFullNormLevelGetBufferHostSize8s32f(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:2716.</summary>
+            /// <summary>Called from MatrixView.cs:2713.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_egd_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo egd(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
+            public static extern ErrorInfo CrossCorrFullNorm(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
 
-            /// <summary>Called from MatrixView.cs:3418.</summary>
+            /// <summary>Called from MatrixView.cs:3415.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_ege_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ege(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
+            public static extern ErrorInfo CrossCorrFullNormNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
 
-            /// <summary>Called from MatrixView.cs:2720.</summary>
+            /// <summary>Called from MatrixView.cs:2717.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_egh_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo egh(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
+            public static extern ErrorInfo CrossCorrSameNorm(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
 
-            /// <summary>Called from MatrixView.cs:3422.</summary>
+            /// <summary>Called from MatrixView.cs:3419.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_egi_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo egi(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
+            public static extern ErrorInfo CrossCorrSameNormNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
 
-            /// <summary>Called from MatrixView.cs:2588.</summary>
+            /// <summary>Called from MatrixView.cs:2585.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_egl_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo egl(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
+            public static extern ErrorInfo CrossCorrSameNormLevel8u32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2640.</summary>
+            /// <summary>Called from MatrixView.cs:2637.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_egl_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo egl(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo CrossCorrSameNormLevelGetBufferHostSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:2684.</summary>
+            /// <summary>Called from MatrixView.cs:2681.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_egl_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo egl(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo SqrDistanceSameNorm8u32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
 
-            /// <summary>Called from MatrixView.cs:2724.</summary>
+            /// <summary>Called from MatrixView.cs:2721.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_egl_8u_C4R_4", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo egl(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
+            public static extern ErrorInfo CrossCorrValidNorm(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
 
-            /// <summary>Called from MatrixView.cs:3296.</summary>
+            /// <summary>Called from MatrixView.cs:3293.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_egm_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo egm(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
+            public static extern ErrorInfo CrossCorrSameNormLevel8u32fNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3345.</summary>
+            /// <summary>Called from MatrixView.cs:3342.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_egm_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo egm(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo CrossCorrSameNormLevelGetBufferHostSizeNoAlpha(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:3386.</summary>
+            /// <summary>Called from MatrixView.cs:3383.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_egm_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo egm(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo SqrDistanceSameNorm8u32fNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
 
-            /// <summary>Called from MatrixView.cs:3426.</summary>
+            /// <summary>Called from MatrixView.cs:3423.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_egm_8u_C4R_4", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo egm(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
+            public static extern ErrorInfo CrossCorrValidNormNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa, int scale);
 
             /// <summary>Called from Descriptor.cs:706.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_egn_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo egn(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo SqrDistanceSameNorm8s32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTym, int resultPxa);
 
             /// <summary>Called from Descriptor.cs:781.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_egn_8s_C1R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo egn(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
+            public static extern ErrorInfo CrossCorrSameNormLevel8s32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2580.</summary>
+            /// <summary>Called from MatrixView.cs:2577.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_egt_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo egt(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo CrossCorrSameNormLevelGetBufferHostSize8u32f(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:3288.</summary>
+            /// <summary>Called from MatrixView.cs:3285.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_egu_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo egu(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo CrossCorrSameNormLevelGetBufferHostSize8u32fNoAlpha(Dimensions2 stride, ref int size);
 
             /// <summary>Called from Descriptor.cs:771.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_egv_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo egv(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo CrossCorrSameNormLevelGetBufferHostSize8s32f(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:2607.</summary>
+            /// <summary>Called from MatrixView.cs:2604.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_ehb_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ehb(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
+            public static extern ErrorInfo CrossCorrValidNormLevel8u32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2688.</summary>
+            /// <summary>Called from MatrixView.cs:2685.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_ehb_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ehb(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo SqrDistanceValidNorm8u32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
 
-            /// <summary>Called from MatrixView.cs:3315.</summary>
+            /// <summary>Called from MatrixView.cs:3312.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_ehc_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ehc(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
+            public static extern ErrorInfo CrossCorrValidNormLevel8u32fNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3390.</summary>
+            /// <summary>Called from MatrixView.cs:3387.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_ehc_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ehc(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo SqrDistanceValidNorm8u32fNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
 
             /// <summary>Called from Descriptor.cs:711.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_ehd_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ehd(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo SqrDistanceValidNorm8s32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTym, int resultPxa);
 
             /// <summary>Called from Descriptor.cs:805.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_ehd_8s_C1R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ehd(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
+            public static extern ErrorInfo CrossCorrValidNormLevel8s32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTyj, int resultPxa, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:2659.</summary>
+            /// <summary>Called from MatrixView.cs:2656.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_ehf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ehf(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo CrossCorrValidNormLevelGetBufferHostSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:3364.</summary>
+            /// <summary>Called from MatrixView.cs:3361.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_ehg_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ehg(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo CrossCorrValidNormLevelGetBufferHostSizeNoAlpha(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:2599.</summary>
+            /// <summary>Called from MatrixView.cs:2596.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_ehn_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ehn(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo CrossCorrValidNormLevelGetBufferHostSize8u32f(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:3307.</summary>
+            /// <summary>Called from MatrixView.cs:3304.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_eho_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eho(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo CrossCorrValidNormLevelGetBufferHostSize8u32fNoAlpha(Dimensions2 stride, ref int size);
 
             /// <summary>Called from Descriptor.cs:795.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_ehp_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ehp(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo CrossCorrValidNormLevelGetBufferHostSize8s32f(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:2704.</summary>
+            /// <summary>Called from MatrixView.cs:2701.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_ehr_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ehr(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo CrossCorrFullNorm8u32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
 
-            /// <summary>Called from MatrixView.cs:3406.</summary>
+            /// <summary>Called from MatrixView.cs:3403.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_ehs_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ehs(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo CrossCorrFullNorm8u32fNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
 
             /// <summary>Called from Descriptor.cs:716.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_eht_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eht(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo CrossCorrFullNorm8s32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTym, int resultPxa);
 
-            /// <summary>Called from MatrixView.cs:2708.</summary>
+            /// <summary>Called from MatrixView.cs:2705.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_eih_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eih(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo CrossCorrSameNorm8u32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
 
-            /// <summary>Called from MatrixView.cs:3410.</summary>
+            /// <summary>Called from MatrixView.cs:3407.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_eii_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eii(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo CrossCorrSameNorm8u32fNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
 
             /// <summary>Called from Descriptor.cs:721.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_eij_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eij(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo CrossCorrSameNorm8s32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTym, int resultPxa);
 
-            /// <summary>Called from MatrixView.cs:2712.</summary>
+            /// <summary>Called from MatrixView.cs:2709.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_eix_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eix(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo CrossCorrValidNorm8u32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
 
-            /// <summary>Called from MatrixView.cs:3414.</summary>
+            /// <summary>Called from MatrixView.cs:3411.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_eiy_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eiy(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo CrossCorrValidNorm8u32fNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle resultTym, int resultPxa);
 
             /// <summary>Called from Descriptor.cs:726.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_eiz_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eiz(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTym, int resultPxa);
+            public static extern ErrorInfo CrossCorrValidNorm8s32f(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTym, int resultPxa);
 
             /// <summary>Called from Descriptor.cs:731.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigx_ejj_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo ejj(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle otherTym, int otherPxa, Dimensions2 otherPwv, BufferHandle resultTym, int resultPxa);
         }
 
-        public static partial class gy
+        public static partial class BitwiseAnd8u
         {
             /// <summary>Called from MatrixView.cs:334.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigy_ejn_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ejn(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
+            public static extern ErrorInfo AndNoAlpha(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:338.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigy_ejn_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ejn(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo AndNoAlpha(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:314.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigy_ejo_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ejo(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
+            public static extern ErrorInfo And(BufferHandle baseHandle, int offset, BufferHandle firstTym, int firstPxa, BufferHandle secondTym, int secondPxa, Dimensions2 stride);
 
             /// <summary>Called from MatrixView.cs:322.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigy_ejo_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ejo(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo And(BufferHandle sourceTym, int sourcePxa, BufferHandle baseHandle, int offset, Dimensions2 stride);
         }
 
-        public static partial class gz
+        public static partial class KernelFilter8u8s
         {
-            /// <summary>Called from MatrixView.cs:890.</summary>
+            /// <summary>Called from MatrixView.cs:889.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigz_ejy_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ejy(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, int divisor);
+            public static extern ErrorInfo Filter(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, int divisor);
 
-            /// <summary>Called from MatrixView.cs:2840.</summary>
+            /// <summary>Called from MatrixView.cs:2837.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigz_eka_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eka(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, int divisor);
+            public static extern ErrorInfo FilterNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, int divisor);
 
-            /// <summary>Called from MatrixView.cs:2384.</summary>
+            /// <summary>Called from MatrixView.cs:2381.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigz_ekg_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ekg(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor);
+            public static extern ErrorInfo Filter32f(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor);
 
-            /// <summary>Called from MatrixView.cs:2876.</summary>
+            /// <summary>Called from MatrixView.cs:2873.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigz_ekh_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ekh(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor);
+            public static extern ErrorInfo Filter32fNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor);
 
             /// <summary>Called from Descriptor.cs:643.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigz_eki_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eki(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 kernelSize, Alignment anchor);
+            public static extern ErrorInfo Filter32f8s(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 kernelSize, Alignment anchor);
 
-            /// <summary>Called from MatrixView.cs:2388.</summary>
+            /// <summary>Called from MatrixView.cs:2385.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigz_elb_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo elb(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor);
+            public static extern ErrorInfo Filter32f8u16s(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor);
 
-            /// <summary>Called from MatrixView.cs:2880.</summary>
+            /// <summary>Called from MatrixView.cs:2877.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigz_elc_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo elc(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor);
+            public static extern ErrorInfo Filter32f8u16sNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor);
 
             /// <summary>Called from Descriptor.cs:638.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppigz_eld_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eld(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 kernelSize, Alignment anchor);
+            public static extern ErrorInfo Filter32f8s16s(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 kernelSize, Alignment anchor);
         }
 
-        public static partial class ha
+        public static partial class DilationBorder8u
         {
-            /// <summary>Called from MatrixView.cs:2804.</summary>
+            /// <summary>Called from MatrixView.cs:2801.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiha_elj_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo elj(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, Flags2 flags);
+            public static extern ErrorInfo DilateBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2820.</summary>
+            /// <summary>Called from MatrixView.cs:2817.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiha_elk_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo elk(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, Flags2 flags);
+            public static extern ErrorInfo DilateBorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, Dimensions2 size, Alignment anchor, Flags2 flags);
         }
 
-        public static partial class hc
+        public static partial class ColorProcessing
         {
-            /// <summary>Called from MatrixView.cs:1345.</summary>
+            /// <summary>Called from MatrixView.cs:1343.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihc_elz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo elz(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
+            public static extern ErrorInfo LUTNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
 
-            /// <summary>Called from MatrixView.cs:1379.</summary>
+            /// <summary>Called from MatrixView.cs:1377.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihc_ema_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ema(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
+            public static extern ErrorInfo LUT(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle[] valueHandles, BufferHandle[] levelHandles, int[] counts);
 
             /// <summary>Called from Descriptor.cs:996.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihc_ema_8s_C1R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ema(BufferHandle nativeHandle4, int offset, BufferHandle sourceTyj, int sourcePxa, Dimensions2 stride, float[,] coefficients);
+            public static extern ErrorInfo ColorTwist32f8s(BufferHandle nativeHandle4, int offset, BufferHandle sourceTyj, int sourcePxa, Dimensions2 stride, float[,] coefficients);
 
             /// <summary>Called from Descriptor.cs:1001.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihc_ema_8s_C1R_3", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ema(BufferHandle nativeHandle4, int offset, Dimensions2 stride, float[,] coefficients);
+            public static extern ErrorInfo ColorTwist32f8s(BufferHandle nativeHandle4, int offset, Dimensions2 stride, float[,] coefficients);
 
             /// <summary>Called from GPU.cs:313.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihc_emf_16s_C2R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo emf(BufferHandle nativeHandle4, int offset, BufferHandle aTyj, int aPxa, Dimensions2 stride, float[,] b);
+            public static extern ErrorInfo ColorTwist32f16sC2(BufferHandle nativeHandle4, int offset, BufferHandle aTyj, int aPxa, Dimensions2 stride, float[,] b);
 
             /// <summary>Called from GPU.cs:319.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihc_emf_16s_C2R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo emf(BufferHandle nativeHandle4, int offset, Dimensions2 stride, float[,] a);
+            public static extern ErrorInfo ColorTwist32f16sC2(BufferHandle nativeHandle4, int offset, Dimensions2 stride, float[,] a);
 
-            /// <summary>Called from MatrixView.cs:931.</summary>
+            /// <summary>Called from MatrixView.cs:930.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihc_emj_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo emj(BufferHandle nativeHandle4, int offset, BufferHandle sourceTyj, int sourcePxa, Dimensions2 stride, float[,] coefficients);
+            public static extern ErrorInfo ColorTwist32f(BufferHandle nativeHandle4, int offset, BufferHandle sourceTyj, int sourcePxa, Dimensions2 stride, float[,] coefficients);
         }
 
-        public static partial class he
+        public static partial class GaussianBorderFilter8u
         {
-            /// <summary>Called from MatrixView.cs:3703.</summary>
+            /// <summary>Called from MatrixView.cs:3700.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihe_emn_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo emn(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, MaskSize maskSize, Flags2 flags);
+            public static extern ErrorInfo FilterGaussBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, MaskSize maskSize, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3869.</summary>
+            /// <summary>Called from MatrixView.cs:3866.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihe_emn_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo emn(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int kernelLjc, BufferHandle kernelLiz, Flags2 flags);
+            public static extern ErrorInfo FilterGaussAdvancedBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int kernelLjc, BufferHandle kernelLiz, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3707.</summary>
+            /// <summary>Called from MatrixView.cs:3704.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihe_emo_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo emo(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, MaskSize maskSize, Flags2 flags);
+            public static extern ErrorInfo FilterGaussBorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, MaskSize maskSize, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3877.</summary>
+            /// <summary>Called from MatrixView.cs:3874.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihe_emo_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo emo(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int kernelLjc, BufferHandle kernelLiz, Flags2 flags);
+            public static extern ErrorInfo FilterGaussAdvancedBorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int kernelLjc, BufferHandle kernelLiz, Flags2 flags);
         }
 
-        public static partial class hf
+        public static partial class Gamma8u
         {
-            /// <summary>Called from MatrixView.cs:1737.</summary>
+            /// <summary>Called from MatrixView.cs:1734.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihf_enc_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo enc(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo GammaFwd(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:1744.</summary>
+            /// <summary>Called from MatrixView.cs:1741.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihf_enc_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo enc(BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo GammaFwd(BufferHandle baseHandle, int offset, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:1748.</summary>
+            /// <summary>Called from MatrixView.cs:1745.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihf_ene_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ene(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo GammaInv(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:1752.</summary>
+            /// <summary>Called from MatrixView.cs:1749.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihf_ene_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ene(BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo GammaInv(BufferHandle baseHandle, int offset, Dimensions2 stride);
         }
 
-        public static partial class hg
+        public static partial class ScaledProductConstant8u
         {
-            /// <summary>Called from MatrixView.cs:528.</summary>
+            /// <summary>Called from MatrixView.cs:527.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihg_eng_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eng(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo MulCScaleNoAlpha(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:532.</summary>
+            /// <summary>Called from MatrixView.cs:531.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihg_eng_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eng(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo MulCScaleNoAlpha(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:496.</summary>
+            /// <summary>Called from MatrixView.cs:495.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihg_enh_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo enh(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo MulCScale(BufferHandle baseHandle, int offset, byte[] constants, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:500.</summary>
+            /// <summary>Called from MatrixView.cs:499.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihg_enh_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo enh(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo MulCScale(byte[] constants, BufferHandle baseHandle, int offset, Dimensions2 stride);
         }
 
-        public static partial class hh
+        public static partial class MinimumIndex8u
         {
-            /// <summary>Called from MatrixView.cs:1583.</summary>
+            /// <summary>Called from MatrixView.cs:1580.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihh_enq_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo enq(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo MinIndxGetBufferHostSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:1592.</summary>
+            /// <summary>Called from MatrixView.cs:1589.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihh_enq_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo enq(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz, BufferHandle indexXLiz, BufferHandle indexYLiz);
+            public static extern ErrorInfo MinIndx(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz, BufferHandle indexXLiz, BufferHandle indexYLiz);
 
-            /// <summary>Called from MatrixView.cs:1605.</summary>
+            /// <summary>Called from MatrixView.cs:1602.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihh_enu_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo enu(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo MinIndxGetBufferHostSizeNoAlpha(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:1611.</summary>
+            /// <summary>Called from MatrixView.cs:1608.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihh_enu_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo enu(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz, BufferHandle indexXLiz, BufferHandle indexYLiz);
+            public static extern ErrorInfo MinIndxNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle bufferLiz, BufferHandle resultLiz, BufferHandle indexXLiz, BufferHandle indexYLiz);
         }
 
-        public static partial class hi
+        public static partial class RankFilter8u
         {
-            /// <summary>Called from MatrixView.cs:922.</summary>
+            /// <summary>Called from MatrixView.cs:921.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihi_enz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo enz(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor);
+            public static extern ErrorInfo FilterMin(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor);
 
-            /// <summary>Called from MatrixView.cs:3755.</summary>
+            /// <summary>Called from MatrixView.cs:3752.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihi_eoa_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eoa(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, Flags2 flags);
+            public static extern ErrorInfo FilterMinBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:918.</summary>
+            /// <summary>Called from MatrixView.cs:917.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihi_eob_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eob(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor);
+            public static extern ErrorInfo FilterMax(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor);
 
-            /// <summary>Called from MatrixView.cs:3763.</summary>
+            /// <summary>Called from MatrixView.cs:3760.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihi_eob_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eob(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, Flags2 flags);
+            public static extern ErrorInfo FilterMinBorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2864.</summary>
+            /// <summary>Called from MatrixView.cs:2861.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihi_eod_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eod(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor);
+            public static extern ErrorInfo FilterMinNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor);
 
-            /// <summary>Called from MatrixView.cs:3751.</summary>
+            /// <summary>Called from MatrixView.cs:3748.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihi_eoq_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eoq(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, Flags2 flags);
+            public static extern ErrorInfo FilterMaxBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2860.</summary>
+            /// <summary>Called from MatrixView.cs:2857.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihi_eor_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eor(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor);
+            public static extern ErrorInfo FilterMaxNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor);
 
-            /// <summary>Called from MatrixView.cs:3759.</summary>
+            /// <summary>Called from MatrixView.cs:3756.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihi_eor_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eor(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, Flags2 flags);
+            public static extern ErrorInfo FilterMaxBorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, Flags2 flags);
         }
 
-        public static partial class hj
+        public static partial class WindowSums8u
         {
-            /// <summary>Called from MatrixView.cs:3534.</summary>
+            /// <summary>Called from MatrixView.cs:3531.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihj_epf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo epf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int first, int second);
+            public static extern ErrorInfo SumWindowRow(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int first, int second);
 
-            /// <summary>Called from MatrixView.cs:3735.</summary>
+            /// <summary>Called from MatrixView.cs:3732.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihj_epg_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo epg(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int first, int second, Flags2 flags);
+            public static extern ErrorInfo SumWindowColumnBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int first, int second, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3530.</summary>
+            /// <summary>Called from MatrixView.cs:3527.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihj_eph_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eph(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int first, int second);
+            public static extern ErrorInfo SumWindowColumn(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int first, int second);
 
-            /// <summary>Called from MatrixView.cs:3739.</summary>
+            /// <summary>Called from MatrixView.cs:3736.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihj_epp_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo epp(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int first, int second, Flags2 flags);
+            public static extern ErrorInfo SumWindowRowBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int first, int second, Flags2 flags);
         }
 
         public static partial class hk
         {
-            /// <summary>Called from MatrixView.cs:3910.</summary>
+            /// <summary>Called from MatrixView.cs:3907.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihk_epw_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo epw(BufferHandle[] handles, int[] steps, BufferHandle destinationTym, int destinationPxa, Dimensions2 destinationPwv, byte alpha);
 
-            /// <summary>Called from MatrixView.cs:1387.</summary>
+            /// <summary>Called from MatrixView.cs:1385.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihk_epx_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo epx(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
         }
 
-        public static partial class hl
+        public static partial class SquareRoot8u
         {
-            /// <summary>Called from MatrixView.cs:614.</summary>
+            /// <summary>Called from MatrixView.cs:613.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihl_eqc_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eqc(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo SqrtNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:618.</summary>
+            /// <summary>Called from MatrixView.cs:617.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihl_eqc_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eqc(BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo SqrtNoAlpha(BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:606.</summary>
+            /// <summary>Called from MatrixView.cs:605.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihl_eqd_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eqd(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
+            public static extern ErrorInfo Sqrt(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, int value);
 
-            /// <summary>Called from MatrixView.cs:610.</summary>
+            /// <summary>Called from MatrixView.cs:609.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihl_eqd_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eqd(BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
+            public static extern ErrorInfo Sqrt(BufferHandle baseHandle, int offset, Dimensions2 stride, int value);
         }
 
-        public static partial class ho
+        public static partial class SeparableFilter8u
         {
-            /// <summary>Called from MatrixView.cs:898.</summary>
+            /// <summary>Called from MatrixView.cs:897.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiho_esh_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo esh(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int length, int anchor, int divisor);
+            public static extern ErrorInfo FilterColumn(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int length, int anchor, int divisor);
 
-            /// <summary>Called from MatrixView.cs:3711.</summary>
+            /// <summary>Called from MatrixView.cs:3708.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiho_esi_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo esi(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, int kernelLjc, int anchor, int divisor, Flags2 flags);
+            public static extern ErrorInfo FilterColumnBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, int kernelLjc, int anchor, int divisor, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:902.</summary>
+            /// <summary>Called from MatrixView.cs:901.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiho_esj_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo esj(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int length, int anchor, int divisor);
+            public static extern ErrorInfo FilterRow(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int length, int anchor, int divisor);
 
-            /// <summary>Called from MatrixView.cs:3719.</summary>
+            /// <summary>Called from MatrixView.cs:3716.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiho_esj_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo esj(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, int kernelLjc, int anchor, int divisor, Flags2 flags);
+            public static extern ErrorInfo FilterColumnBorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, int kernelLjc, int anchor, int divisor, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2844.</summary>
+            /// <summary>Called from MatrixView.cs:2841.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiho_esl_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo esl(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int length, int anchor, int divisor);
+            public static extern ErrorInfo FilterColumnNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int length, int anchor, int divisor);
 
-            /// <summary>Called from MatrixView.cs:3715.</summary>
+            /// <summary>Called from MatrixView.cs:3712.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiho_esm_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo esm(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, int kernelLjc, int anchor, Flags2 flags);
+            public static extern ErrorInfo FilterColumnBorder32f(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, int kernelLjc, int anchor, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2376.</summary>
+            /// <summary>Called from MatrixView.cs:2373.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiho_esn_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo esn(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int kernelLjc, int anchor);
+            public static extern ErrorInfo FilterColumn32f(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int kernelLjc, int anchor);
 
-            /// <summary>Called from MatrixView.cs:3723.</summary>
+            /// <summary>Called from MatrixView.cs:3720.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiho_esn_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo esn(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, int kernelLjc, int anchor, Flags2 flags);
+            public static extern ErrorInfo FilterColumnBorder32fNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, int kernelLjc, int anchor, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2868.</summary>
+            /// <summary>Called from MatrixView.cs:2865.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiho_eso_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eso(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int kernelLjc, int anchor);
+            public static extern ErrorInfo FilterColumn32fNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int kernelLjc, int anchor);
 
-            /// <summary>Called from MatrixView.cs:910.</summary>
+            /// <summary>Called from MatrixView.cs:909.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiho_esu_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo esu(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int length, int anchor, int divisor, Flags2 flags);
+            public static extern ErrorInfo FilterRowBorder(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int length, int anchor, int divisor, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2848.</summary>
+            /// <summary>Called from MatrixView.cs:2845.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiho_esv_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo esv(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int length, int anchor, int divisor);
+            public static extern ErrorInfo FilterRowNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int length, int anchor, int divisor);
 
-            /// <summary>Called from MatrixView.cs:2852.</summary>
+            /// <summary>Called from MatrixView.cs:2849.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiho_esv_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo esv(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int length, int anchor, int divisor, Flags2 flags);
+            public static extern ErrorInfo FilterRowBorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int length, int anchor, int divisor, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3727.</summary>
+            /// <summary>Called from MatrixView.cs:3724.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiho_esy_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo esy(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, int kernelLjc, int anchor, Flags2 flags);
+            public static extern ErrorInfo FilterRowBorder32f(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, int kernelLjc, int anchor, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3731.</summary>
+            /// <summary>Called from MatrixView.cs:3728.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiho_esz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo esz(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, int kernelLjc, int anchor, Flags2 flags);
+            public static extern ErrorInfo FilterRowBorder32fNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, BufferHandle kernelLiz, int kernelLjc, int anchor, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2380.</summary>
+            /// <summary>Called from MatrixView.cs:2377.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiho_ete_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ete(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int kernelLjc, int anchor);
+            public static extern ErrorInfo FilterRow32f(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int kernelLjc, int anchor);
 
-            /// <summary>Called from MatrixView.cs:2872.</summary>
+            /// <summary>Called from MatrixView.cs:2869.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppiho_etf_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo etf(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int kernelLjc, int anchor);
+            public static extern ErrorInfo FilterRow32fNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle kernelLiz, int kernelLjc, int anchor);
         }
 
-        public static partial class hp
+        public static partial class L1Norm8u8s
         {
             /// <summary>Called from Descriptor.cs:390.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihp_etp_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo etp(BufferHandle baseHandle, int offset, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormL1Masked8s(BufferHandle baseHandle, int offset, BufferHandle maskTym, int maskPxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
             /// <summary>Called from Descriptor.cs:383.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihp_ett_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ett(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormL1GetBufferHostSizeMasked8s(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:1789.</summary>
+            /// <summary>Called from MatrixView.cs:1786.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihp_etw_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo etw(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo NormL1(BufferHandle baseHandle, int offset, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:1783.</summary>
+            /// <summary>Called from MatrixView.cs:1780.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihp_eua_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eua(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo NormL1GetBufferHostSize(Dimensions2 stride, ref int size);
         }
 
-        public static partial class hq
+        public static partial class Quality8u
         {
-            /// <summary>Called from MatrixView.cs:2929.</summary>
+            /// <summary>Called from MatrixView.cs:2926.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihq_eus_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eus(Dimensions2 stride, ref int size);
+            public static extern ErrorInfo QualityIndexGetBufferHostSize(Dimensions2 stride, ref int size);
 
-            /// <summary>Called from MatrixView.cs:2937.</summary>
+            /// <summary>Called from MatrixView.cs:2934.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihq_eus_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eus(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
+            public static extern ErrorInfo QualityIndex(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, BufferHandle resultLiz, BufferHandle bufferLiz);
         }
 
         public static partial class hr
         {
-            /// <summary>Called from MatrixView.cs:1930.</summary>
+            /// <summary>Called from MatrixView.cs:1927.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihr_euw_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo euw(BufferHandle[] sources, int src0Pxa, BufferHandle[] destinations, int dst0Pxa, Dimensions2 src0Pwv);
 
-            /// <summary>Called from MatrixView.cs:1933.</summary>
+            /// <summary>Called from MatrixView.cs:1930.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihr_euw_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo euw(BufferHandle[] p0, int plane0Pxa, BufferHandle destinationTym, int destinationPxa, Dimensions2 plane0Pwv);
 
-            /// <summary>Called from MatrixView.cs:2037.</summary>
+            /// <summary>Called from MatrixView.cs:2034.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihr_euw_8u_C4R_3", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo euw(BufferHandle baseHandle, int offset, BufferHandle[] handles, int plane0Pxa, Dimensions2 stride);
         }
@@ -6874,73 +6874,73 @@ internal static partial class SignalInterop
             [DllImport("nppial64_100.dll", EntryPoint = "nppihs_eux_8s_C1R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo eux(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, MaskSize mode, Flags2 borderMode);
 
-            /// <summary>Called from MatrixView.cs:3562.</summary>
+            /// <summary>Called from MatrixView.cs:3559.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihs_euz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo euz(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:3570.</summary>
+            /// <summary>Called from MatrixView.cs:3567.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihs_eva_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
             public static extern ErrorInfo eva(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 sourcePwv, Flags2 flags);
         }
 
-        public static partial class hu
+        public static partial class Erosion3x3Border8u
         {
-            /// <summary>Called from MatrixView.cs:2816.</summary>
+            /// <summary>Called from MatrixView.cs:2813.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihu_evm_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo evm(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
+            public static extern ErrorInfo Erode3x3Border(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2832.</summary>
+            /// <summary>Called from MatrixView.cs:2829.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihu_evn_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo evn(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
+            public static extern ErrorInfo Erode3x3BorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
         }
 
-        public static partial class hv
+        public static partial class MedianFilter8u
         {
-            /// <summary>Called from MatrixView.cs:3583.</summary>
+            /// <summary>Called from MatrixView.cs:3580.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihv_evy_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo evy(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, BufferHandle bufferLiz);
+            public static extern ErrorInfo FilterMedian(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3599.</summary>
+            /// <summary>Called from MatrixView.cs:3596.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihv_evy_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo evy(Dimensions2 stride, Dimensions2 size, ref uint bufferSize);
+            public static extern ErrorInfo FilterMedianGetBufferSize(Dimensions2 stride, Dimensions2 size, ref uint bufferSize);
 
-            /// <summary>Called from MatrixView.cs:3605.</summary>
+            /// <summary>Called from MatrixView.cs:3602.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihv_evz_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo evz(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, BufferHandle bufferLiz);
+            public static extern ErrorInfo FilterMedianNoAlpha(BufferHandle baseHandle, int offset, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Dimensions2 size, Alignment anchor, BufferHandle bufferLiz);
 
-            /// <summary>Called from MatrixView.cs:3618.</summary>
+            /// <summary>Called from MatrixView.cs:3615.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihv_evz_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo evz(Dimensions2 stride, Dimensions2 size, ref uint bufferSize);
+            public static extern ErrorInfo FilterMedianGetBufferSizeNoAlpha(Dimensions2 stride, Dimensions2 size, ref uint bufferSize);
         }
 
-        public static partial class hw
+        public static partial class AlphaPremultiplicationConstant8u
         {
-            /// <summary>Called from MatrixView.cs:1412.</summary>
+            /// <summary>Called from MatrixView.cs:1410.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihw_ewo_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ewo(BufferHandle baseHandle, int offset, byte value, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo AlphaPremulC(BufferHandle baseHandle, int offset, byte value, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:1416.</summary>
+            /// <summary>Called from MatrixView.cs:1414.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihw_ewo_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ewo(byte value, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo AlphaPremulC(byte value, BufferHandle baseHandle, int offset, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:1420.</summary>
+            /// <summary>Called from MatrixView.cs:1418.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihw_ewp_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ewp(BufferHandle baseHandle, int offset, byte value, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
+            public static extern ErrorInfo AlphaPremulCNoAlpha(BufferHandle baseHandle, int offset, byte value, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride);
 
-            /// <summary>Called from MatrixView.cs:1424.</summary>
+            /// <summary>Called from MatrixView.cs:1422.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihw_ewp_8u_C4R_2", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ewp(byte value, BufferHandle baseHandle, int offset, Dimensions2 stride);
+            public static extern ErrorInfo AlphaPremulCNoAlpha(byte value, BufferHandle baseHandle, int offset, Dimensions2 stride);
         }
 
-        public static partial class hy
+        public static partial class Dilation3x3Border8u
         {
-            /// <summary>Called from MatrixView.cs:2812.</summary>
+            /// <summary>Called from MatrixView.cs:2809.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihy_eww_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo eww(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
+            public static extern ErrorInfo Dilate3x3Border(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
 
-            /// <summary>Called from MatrixView.cs:2828.</summary>
+            /// <summary>Called from MatrixView.cs:2825.</summary>
             [DllImport("nppial64_100.dll", EntryPoint = "nppihy_ewx_8u_C4R", CallingConvention = CallingConvention.Cdecl)]
-            public static extern ErrorInfo ewx(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
+            public static extern ErrorInfo Dilate3x3BorderNoAlpha(BufferHandle nativeHandle4, int offset, Dimensions2 extent, Alignment pitch, BufferHandle sourceTym, int sourcePxa, Dimensions2 stride, Flags2 flags);
         }
 
     }
