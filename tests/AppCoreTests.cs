@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using Xunit;
-using SQLiteErrorCode = System.Data.SQLite.SQLiteErrorCode;
 using System.Data.SQLite;
 
 // One test sets the process-wide shutdown flag, which would stop other classes' loops midway.

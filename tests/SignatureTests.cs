@@ -9,7 +9,7 @@ public class SignatureTests
     [Fact]
     public void NativeCipher_is_refused_off_Windows_and_stays_refused()
     {
-        var key = new KeyBlob(false, new SeedValue(1, new byte[] { 0xC5, 0x01 }), SeedValue.FromUInt64(65537uL));
+        var key = new KeyBlob(false, new SeedValue(1, new byte[] { 0xC5, 0x01 }), SeedValue.ljo(65537uL));
         // Mono reports no interactive-safe NT 6+ session, so the native provider is never tried.
         Assert.Null(NativeCipher.Create(false, key));
         Assert.Null(NativeCipher.Create(true, key));

@@ -13,7 +13,7 @@ internal static class CryptoHelper
 	private static eb signer;
 	private static bool initialized;
 
-	private static readonly cw publicExponent = cw.FromUInt64(65537uL);
+	private static readonly cw publicExponent = cw.ljo(65537uL);
 
 	private static readonly byte[] modulus = GetModulus();
 

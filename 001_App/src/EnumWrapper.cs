@@ -1,19 +1,9 @@
 using System;
-using en = TypedValue;
-using ea = TeValue;
-using bz = ShortValue;
-using cd = BoolValue;
-using dw = BflValue;
-using dh = AcpValue;
-using df = ULongValue2;
-using et = SByteValue;
-using bl = CharValue;
-using db = ObjectValueNode;
 
 /// <summary>
 /// Wraps a System.Enum under type code 19. CopyFrom uses this code to recognise another wrapper.
 /// </summary>
-internal sealed class EnumWrapper : en
+internal sealed class EnumWrapper : TypedValue
 {
 	private System.Enum enumValue;
 
@@ -65,7 +55,7 @@ internal sealed class EnumWrapper : en
 	/// Copies the GetExtraState state first, then converts the source into this wrapper's enum type. Source
 	/// kinds not listed throw ArgumentOutOfRangeException.
 	/// </summary>
-	public override en CopyFrom(en source)
+	public override TypedValue CopyFrom(TypedValue source)
 	{
 		SetExtraState(source.GetExtraState());
 		switch (source.KindCode())
@@ -86,31 +76,31 @@ internal sealed class EnumWrapper : en
 
 			break;
 		case 16:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((ea)source).GetUInt16()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((TeValue)source).GetUInt16()));
 			break;
 		case 26:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((bz)source).GetValue()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((ShortValue)source).GetValue()));
 			break;
 		case 1:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((cd)source).GetInt64()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((BoolValue)source).GetInt64()));
 			break;
 		case 13:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((dw)source).GetInt32()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((BflValue)source).GetInt32()));
 			break;
 		case 3:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((dh)source).GetValue()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((AcpValue)source).GetValue()));
 			break;
 		case 14:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((df)source).Value2()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((ULongValue2)source).Value2()));
 			break;
 		case 17:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((et)source).Value()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((SByteValue)source).Value()));
 			break;
 		case 12:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((bl)source).GetChar()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((CharValue)source).GetChar()));
 			break;
 		case 7:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((db)source).hmy()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((ObjectValueNode)source).hmy()));
 			break;
 		default:
 			throw new System.ArgumentOutOfRangeException();
@@ -122,7 +112,7 @@ internal sealed class EnumWrapper : en
 	/// <summary>
 	/// The copy keeps the same enum value and the same GetExtraState state.
 	/// </summary>
-	public override en Clone()
+	public override TypedValue Clone()
 	{
 		EnumWrapper copy = new EnumWrapper(enumValue);
 		copy.SetExtraState(GetExtraState());

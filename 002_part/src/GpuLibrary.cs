@@ -418,7 +418,7 @@ internal static class HashVerifier {
     /// <summary>
     /// 算法公开指数E
     /// </summary>
-    private static readonly SeedValue PublicExponent = SeedValue.FromUInt64(65537ul);
+    private static readonly SeedValue PublicExponent = SeedValue.ljo(65537ul);
     /// <summary>
     /// 算法公开模数N
     /// </summary>

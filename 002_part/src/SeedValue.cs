@@ -41,7 +41,7 @@ internal sealed class SeedValue
 		value = sign < 0 ? -magnitude : magnitude;
 	}
 
-	public static SeedValue FromUInt64(ulong number)
+	public static SeedValue ljo(ulong number)
 	{
 		return new SeedValue(new BigInteger(number));
 	}
