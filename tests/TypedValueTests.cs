@@ -56,7 +56,7 @@ public class TypedValueTests
         var copy = (IntElement)element.__n6facab01f64abfff1edb16f7();
         copy.Value(6);
 
-        Assert.Equal(23, copy.GetKindCode());
+        Assert.Equal(23, copy.GetKind());
         Assert.Equal("tag", copy.GetTag());
         Assert.Equal(5, element.Value());
         Assert.Throws<InvalidOperationException>(() => element.GetValueObject());

@@ -52,13 +52,13 @@ internal sealed class EnumWrapper : TypedValue
 	}
 
 	/// <summary>
-	/// Copies the GetExtraState state first, then converts the source into this wrapper's enum type. Source
+	/// Copies the state first, then converts the source into this wrapper's enum type. Source
 	/// kinds not listed throw ArgumentOutOfRangeException.
 	/// </summary>
 	public override TypedValue CopyFrom(TypedValue source)
 	{
-		SetExtraState(source.GetExtraState());
-		switch (source.KindCode())
+		SetState(source.GetState());
+		switch (source.GetKind())
 		{
 		case 19:
 			System.Type type2 = enumValue.GetType();
@@ -76,16 +76,16 @@ internal sealed class EnumWrapper : TypedValue
 
 			break;
 		case 16:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((TeValue)source).GetUInt16()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((TeValue)source).GetValue()));
 			break;
 		case 26:
 			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((ShortValue)source).GetValue()));
 			break;
 		case 1:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((BoolValue)source).GetInt64()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((BoolValue)source).GetValue()));
 			break;
 		case 13:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((BflValue)source).GetInt32()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((BflValue)source).GetValue()));
 			break;
 		case 3:
 			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((AcpValue)source).GetValue()));
@@ -97,7 +97,7 @@ internal sealed class EnumWrapper : TypedValue
 			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((SByteValue)source).Value()));
 			break;
 		case 12:
-			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((CharValue)source).GetChar()));
+			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((CharValue)source).GetValue()));
 			break;
 		case 7:
 			SetEnum((System.Enum)System.Enum.ToObject(enumValue.GetType(), ((ObjectValueNode)source).hmy()));
@@ -110,12 +110,12 @@ internal sealed class EnumWrapper : TypedValue
 	}
 
 	/// <summary>
-	/// The copy keeps the same enum value and the same GetExtraState state.
+	/// The copy keeps the same enum value and the same state.
 	/// </summary>
 	public override TypedValue Clone()
 	{
 		EnumWrapper copy = new EnumWrapper(enumValue);
-		copy.SetExtraState(GetExtraState());
+		copy.SetState(GetState());
 		return copy;
 	}
 

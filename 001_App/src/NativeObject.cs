@@ -40,7 +40,7 @@ internal sealed class NativeObject : TypedValue
 	public override TypedValue CopyFrom(TypedValue source)
 	{
 		SetState(source.GetState());
-		switch (source.GetKindCode())
+		switch (source.GetKind())
 		{
 		case 21:
 			SetValue(((NativeObject)source).GetHandle());

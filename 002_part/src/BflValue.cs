@@ -12,11 +12,6 @@ internal sealed class BflValue : TypedValue
 	{
 	}
 
-	public int GetInt32()
-	{
-		return value;
-	}
-
 	public int GetValue()
 	{
 		return value;

@@ -13,11 +13,6 @@ internal sealed class BoolValue : TypedValue
 	{
 	}
 
-	public long GetInt64()
-	{
-		return value;
-	}
-
 	public long GetValue()
 	{
 		return value;

@@ -12,11 +12,6 @@ internal sealed class ByteCountValue : TypedValue
 	{
 	}
 
-	public float GetSingle()
-	{
-		return value;
-	}
-
 	public float GetValue()
 	{
 		return value;

@@ -12,11 +12,6 @@ internal sealed class CharValue : TypedValue
 	{
 	}
 
-	public char GetChar()
-	{
-		return value;
-	}
-
 	public char GetValue()
 	{
 		return value;

@@ -1256,7 +1256,7 @@ internal sealed class PointerValue : TypedValue
         // Copies the source's GetState() state before the value is read, so that state is carried over
         // even when the value conversion throws.
         SetState(source.GetState());
-        int typeCode = source.GetKindCode();
+        int typeCode = source.GetKind();
         switch (typeCode)
         {
             case 0:
@@ -1268,7 +1268,7 @@ internal sealed class PointerValue : TypedValue
                 {
                     // The char is widened through int, so the stored value is its UTF-16 code unit
                     // number, for example 'A' becomes 65.
-                    SetValue((nint)(int)((CharValue)source).GetChar());
+                    SetValue((nint)(int)((CharValue)source).GetValue());
                     break;
                 }
             case 26:
@@ -1278,7 +1278,7 @@ internal sealed class PointerValue : TypedValue
                 }
             case 1:
                 {
-                    SetValue((nint)((BoolValue)source).GetInt64());
+                    SetValue((nint)((BoolValue)source).GetValue());
                     break;
                 }
             case 17:
@@ -1290,7 +1290,7 @@ internal sealed class PointerValue : TypedValue
                 }
             case 16:
                 {
-                    SetValue((nint)(int)((TeValue)source).GetUInt16());
+                    SetValue((nint)(int)((TeValue)source).GetValue());
                     break;
                 }
             case 3:
@@ -1300,7 +1300,7 @@ internal sealed class PointerValue : TypedValue
                 }
             case 13:
                 {
-                    SetValue((nint)((BflValue)source).GetInt32());
+                    SetValue((nint)((BflValue)source).GetValue());
                     break;
                 }
             case 14:
@@ -1317,7 +1317,7 @@ internal sealed class PointerValue : TypedValue
                 {
                     // A double is truncated toward zero through long, so 3.9 becomes 3 and -3.9
                     // becomes -3.
-                    SetValue((nint)(long)((DoubleValue)source).GetDouble());
+                    SetValue((nint)(long)((DoubleValue)source).GetValue());
                     break;
                 }
             case 19:
@@ -1329,7 +1329,7 @@ internal sealed class PointerValue : TypedValue
                 }
             case 8:
                 {
-                    SetValue((nint)(long)((ByteCountValue)source).GetSingle());
+                    SetValue((nint)(long)((ByteCountValue)source).GetValue());
                     break;
                 }
             case 21:

@@ -73,11 +73,6 @@ internal abstract class CudaArrayBase : IDisposable
         }
     }
 
-    public ValueHolder GetArrayHandle()
-    {
-        return handle;
-    }
-
     public ValueHolder ToValueHolder()
     {
         return handle;

@@ -12,11 +12,6 @@ internal sealed class DoubleValue : TypedValue
 	{
 	}
 
-	public double GetDouble()
-	{
-		return value;
-	}
-
 	public double GetValue()
 	{
 		return value;

@@ -126,11 +126,11 @@ internal sealed class NativeItemBuffer : IDisposable
     }
     public void Read(ArrayView destination)
     {
-        Read(destination.GetArrayHandle(), (NativeSize)0);
+        Read(destination.GetHandle(), (NativeSize)0);
     }
     public void Read(ArrayView destination, NativeSize offset)
     {
-        Read(destination.GetArrayHandle(), offset);
+        Read(destination.GetHandle(), offset);
     }
     /// <summary>
     /// Copies GetByteLength bytes from source, starting at offset, over the whole block.
@@ -150,11 +150,11 @@ internal sealed class NativeItemBuffer : IDisposable
     }
     public void Write(ArrayView source)
     {
-        Write(source.GetArrayHandle(), (NativeSize)0);
+        Write(source.GetHandle(), (NativeSize)0);
     }
     public void Write(ArrayView source, NativeSize offset)
     {
-        Write(source.GetArrayHandle(), offset);
+        Write(source.GetHandle(), offset);
     }
     /// <summary>
     /// Copies the whole block to the device buffer; the destination must be at least GetByteLength
@@ -205,11 +205,11 @@ internal sealed class NativeItemBuffer : IDisposable
     }
     public void ReadStrided(ArrayView destination, Handle stream)
     {
-        ReadStrided(destination.GetArrayHandle(), stream, (NativeSize)0);
+        ReadStrided(destination.GetHandle(), stream, (NativeSize)0);
     }
     public void ReadStrided(ArrayView destination, Handle stream, NativeSize offset)
     {
-        ReadStrided(destination.GetArrayHandle(), stream, offset);
+        ReadStrided(destination.GetHandle(), stream, offset);
     }
     /// <summary>
     /// Queued on the stream; the source must stay unchanged until the stream has run the copy.
@@ -229,11 +229,11 @@ internal sealed class NativeItemBuffer : IDisposable
     }
     public void WriteStrided(ArrayView source, Handle stream)
     {
-        WriteStrided(source.GetArrayHandle(), stream, (NativeSize)0);
+        WriteStrided(source.GetHandle(), stream, (NativeSize)0);
     }
     public void WriteStrided(ArrayView source, Handle stream, NativeSize offset)
     {
-        WriteStrided(source.GetArrayHandle(), stream, offset);
+        WriteStrided(source.GetHandle(), stream, offset);
     }
     public void ReadStrided(BufferHandle destination, Handle stream)
     {
@@ -410,11 +410,11 @@ internal sealed class NativeSecondBuffer : IDisposable
     }
     public void Read(ArrayView destination)
     {
-        Read(destination.GetArrayHandle(), (NativeSize)0);
+        Read(destination.GetHandle(), (NativeSize)0);
     }
     public void Read(ArrayView destination, NativeSize offset)
     {
-        Read(destination.GetArrayHandle(), offset);
+        Read(destination.GetHandle(), offset);
     }
     public void Write(ValueHolder source, NativeSize offset)
     {
@@ -431,11 +431,11 @@ internal sealed class NativeSecondBuffer : IDisposable
     }
     public void Write(ArrayView source)
     {
-        Write(source.GetArrayHandle(), (NativeSize)0);
+        Write(source.GetHandle(), (NativeSize)0);
     }
     public void Write(ArrayView source, NativeSize offset)
     {
-        Write(source.GetArrayHandle(), offset);
+        Write(source.GetHandle(), offset);
     }
     public void Read(BufferHandle destination)
     {
@@ -478,11 +478,11 @@ internal sealed class NativeSecondBuffer : IDisposable
     }
     public void ReadStrided(ArrayView destination, Handle stream)
     {
-        ReadStrided(destination.GetArrayHandle(), stream, (NativeSize)0);
+        ReadStrided(destination.GetHandle(), stream, (NativeSize)0);
     }
     public void ReadStrided(ArrayView destination, Handle stream, NativeSize offset)
     {
-        ReadStrided(destination.GetArrayHandle(), stream, offset);
+        ReadStrided(destination.GetHandle(), stream, offset);
     }
     public void WriteStrided(ValueHolder source, Handle stream, NativeSize offset)
     {
@@ -499,11 +499,11 @@ internal sealed class NativeSecondBuffer : IDisposable
     }
     public void WriteStrided(ArrayView source, Handle stream)
     {
-        WriteStrided(source.GetArrayHandle(), stream, (NativeSize)0);
+        WriteStrided(source.GetHandle(), stream, (NativeSize)0);
     }
     public void WriteStrided(ArrayView source, Handle stream, NativeSize offset)
     {
-        WriteStrided(source.GetArrayHandle(), stream, offset);
+        WriteStrided(source.GetHandle(), stream, offset);
     }
     public void ReadStrided(BufferHandle destination, Handle stream)
     {
@@ -671,11 +671,11 @@ internal sealed class NativeThirdBuffer : IDisposable
     }
     public void Read(ArrayView destination)
     {
-        Read(destination.GetArrayHandle(), (NativeSize)0);
+        Read(destination.GetHandle(), (NativeSize)0);
     }
     public void Read(ArrayView destination, NativeSize offset)
     {
-        Read(destination.GetArrayHandle(), offset);
+        Read(destination.GetHandle(), offset);
     }
     public void Write(ValueHolder source, NativeSize offset)
     {
@@ -692,11 +692,11 @@ internal sealed class NativeThirdBuffer : IDisposable
     }
     public void Write(ArrayView source)
     {
-        Write(source.GetArrayHandle(), (NativeSize)0);
+        Write(source.GetHandle(), (NativeSize)0);
     }
     public void Write(ArrayView source, NativeSize offset)
     {
-        Write(source.GetArrayHandle(), offset);
+        Write(source.GetHandle(), offset);
     }
     public void Read(BufferHandle destination)
     {
@@ -739,11 +739,11 @@ internal sealed class NativeThirdBuffer : IDisposable
     }
     public void ReadStrided(ArrayView destination, Handle stream)
     {
-        ReadStrided(destination.GetArrayHandle(), stream, (NativeSize)0);
+        ReadStrided(destination.GetHandle(), stream, (NativeSize)0);
     }
     public void ReadStrided(ArrayView destination, Handle stream, NativeSize offset)
     {
-        ReadStrided(destination.GetArrayHandle(), stream, offset);
+        ReadStrided(destination.GetHandle(), stream, offset);
     }
     public void WriteStrided(ValueHolder source, Handle stream, NativeSize offset)
     {
@@ -760,11 +760,11 @@ internal sealed class NativeThirdBuffer : IDisposable
     }
     public void WriteStrided(ArrayView source, Handle stream)
     {
-        WriteStrided(source.GetArrayHandle(), stream, (NativeSize)0);
+        WriteStrided(source.GetHandle(), stream, (NativeSize)0);
     }
     public void WriteStrided(ArrayView source, Handle stream, NativeSize offset)
     {
-        WriteStrided(source.GetArrayHandle(), stream, offset);
+        WriteStrided(source.GetHandle(), stream, offset);
     }
     public void ReadStrided(BufferHandle destination, Handle stream)
     {
@@ -932,11 +932,11 @@ internal sealed class NativeInt64Buffer : IDisposable
     }
     public void Read(ArrayView destination)
     {
-        Read(destination.GetArrayHandle(), (NativeSize)0);
+        Read(destination.GetHandle(), (NativeSize)0);
     }
     public void Read(ArrayView destination, NativeSize offset)
     {
-        Read(destination.GetArrayHandle(), offset);
+        Read(destination.GetHandle(), offset);
     }
     public void Write(ValueHolder source, NativeSize offset)
     {
@@ -953,11 +953,11 @@ internal sealed class NativeInt64Buffer : IDisposable
     }
     public void Write(ArrayView source)
     {
-        Write(source.GetArrayHandle(), (NativeSize)0);
+        Write(source.GetHandle(), (NativeSize)0);
     }
     public void Write(ArrayView source, NativeSize offset)
     {
-        Write(source.GetArrayHandle(), offset);
+        Write(source.GetHandle(), offset);
     }
     public void Read(BufferHandle destination)
     {
@@ -1000,11 +1000,11 @@ internal sealed class NativeInt64Buffer : IDisposable
     }
     public void ReadStrided(ArrayView destination, Handle stream)
     {
-        ReadStrided(destination.GetArrayHandle(), stream, (NativeSize)0);
+        ReadStrided(destination.GetHandle(), stream, (NativeSize)0);
     }
     public void ReadStrided(ArrayView destination, Handle stream, NativeSize offset)
     {
-        ReadStrided(destination.GetArrayHandle(), stream, offset);
+        ReadStrided(destination.GetHandle(), stream, offset);
     }
     public void WriteStrided(ValueHolder source, Handle stream, NativeSize offset)
     {
@@ -1021,11 +1021,11 @@ internal sealed class NativeInt64Buffer : IDisposable
     }
     public void WriteStrided(ArrayView source, Handle stream)
     {
-        WriteStrided(source.GetArrayHandle(), stream, (NativeSize)0);
+        WriteStrided(source.GetHandle(), stream, (NativeSize)0);
     }
     public void WriteStrided(ArrayView source, Handle stream, NativeSize offset)
     {
-        WriteStrided(source.GetArrayHandle(), stream, offset);
+        WriteStrided(source.GetHandle(), stream, offset);
     }
     public void ReadStrided(BufferHandle destination, Handle stream)
     {
@@ -1595,14 +1595,14 @@ internal sealed class CharVariant : TypedValue
     }
 
     /// <summary>
-    /// Copies the source's GetKindCode setting before converting, so that setting changes even when the
+    /// Copies the source's state before converting, so the state changes even when the
     /// conversion then throws.
     /// </summary>
     public override TypedValue AssignFrom(TypedValue arg)
     {
         this.SetState(arg.GetState());
 
-        switch (arg.GetKindCode())
+        switch (arg.GetKind())
         {
             // Convert.ToChar on this value may throw where the casts below would not.
             case 15:
@@ -1611,10 +1611,10 @@ internal sealed class CharVariant : TypedValue
             // The plain casts below are unchecked by default, so values wider than 16 bits keep
             // only their low 16 bits; 65601 becomes 65.
             case 1:
-                Value = (Char)((BoolValue)arg).GetInt64();
+                Value = (Char)((BoolValue)arg).GetValue();
                 break;
             case 13:
-                Value = (Char)((BflValue)arg).GetInt32();
+                Value = (Char)((BflValue)arg).GetValue();
                 break;
             case 26:
                 Value = (Char)((ShortValue)arg).GetValue();
@@ -1626,7 +1626,7 @@ internal sealed class CharVariant : TypedValue
                 Value = (Char)((ULongValue2)arg).Value2();
                 break;
             case 16:
-                Value = (Char)((TeValue)arg).GetUInt16();
+                Value = (Char)((TeValue)arg).GetValue();
                 break;
             // Narrowed to int first and then to Char, so only the low 16 bits survive.
             case 0:
@@ -1643,7 +1643,7 @@ internal sealed class CharVariant : TypedValue
                 Value = (Char)((SByteValue)arg).Value();
                 break;
             case 12:
-                Value = (Char)((CharValue)arg).GetChar();
+                Value = (Char)((CharValue)arg).GetValue();
                 break;
             case 6:
                 Value = ((CharVariant)arg).Value;
@@ -1653,7 +1653,7 @@ internal sealed class CharVariant : TypedValue
             case 19:
                 Value = Convert.ToChar((object)((EnumWrapper)arg).GetEnum());
                 break;
-            // Any type code not listed throws, leaving Value unchanged but the GetKindCode setting already
+            // Any type code not listed throws, leaving Value unchanged but the state already
             // copied.
             default:
                 throw new System.ArgumentOutOfRangeException();
@@ -1663,7 +1663,7 @@ internal sealed class CharVariant : TypedValue
     }
 
     /// <summary>
-    /// Returns a new CharVariant with the same character and GetKindCode setting, independent of this one.
+    /// Returns a new CharVariant with the same character and state, independent of this one.
     /// </summary>
     public override TypedValue __n6facab01f64abfff1edb16f7()
     {

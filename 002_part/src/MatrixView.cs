@@ -52,13 +52,13 @@ internal sealed class MatrixView : MatrixBase {
 	/// int, so extents or offsets above int.MaxValue wrap to wrong values.
 	/// </summary>
 	public MatrixView(NativeHandle3<ByteVector4> native, bool readOnly) {
-		NativeHandle4 = native.GetPointer();
+		NativeHandle4 = native.GetDevicePointer();
 		BaseHandle = NativeHandle4;
-		Extent.pvk = (int)native.GetWidthInElements();
-		Extent.pvl = (int)native.GetHeightInElements();
-		Stride.pvk = (int)native.GetWidthInElements();
-		Stride.pvl = (int)native.GetHeightInElements();
-		Offset = (int)native.GetPitchInBytes();
+		Extent.pvk = (int)native.GetWidth();
+		Extent.pvl = (int)native.GetHeight();
+		Stride.pvk = (int)native.GetWidth();
+		Stride.pvl = (int)native.GetHeight();
+		Offset = (int)native.GetPitch();
 		ElementCount = 4;
 		IsReadOnly = readOnly;
 		ElementStride = 1;

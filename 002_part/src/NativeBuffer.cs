@@ -121,12 +121,12 @@ internal sealed class NativeBuffer : System.IDisposable
 
 	public void CopyFrom(ArrayView source)
 	{
-		CopyFrom(source.GetArrayHandle(), (NativeSize)0);
+		CopyFrom(source.GetHandle(), (NativeSize)0);
 	}
 
 	public void CopyFrom(ArrayView source, NativeSize offset)
 	{
-		CopyFrom(source.GetArrayHandle(), offset);
+		CopyFrom(source.GetHandle(), offset);
 	}
 
 	public void CopyTo(ValueHolder destination, NativeSize offset)
@@ -149,12 +149,12 @@ internal sealed class NativeBuffer : System.IDisposable
 
 	public void CopyTo(ArrayView destination)
 	{
-		CopyTo(destination.GetArrayHandle(), (NativeSize)0);
+		CopyTo(destination.GetHandle(), (NativeSize)0);
 	}
 
 	public void CopyTo(ArrayView destination, NativeSize offset)
 	{
-		CopyTo(destination.GetArrayHandle(), offset);
+		CopyTo(destination.GetHandle(), offset);
 	}
 
 	public void CopyFrom(BufferHandle source)
@@ -215,12 +215,12 @@ internal sealed class NativeBuffer : System.IDisposable
 
 	public void CopyFrom(ArrayView source, Handle stream)
 	{
-		CopyFrom(source.GetArrayHandle(), stream, (NativeSize)0);
+		CopyFrom(source.GetHandle(), stream, (NativeSize)0);
 	}
 
 	public void CopyFrom(ArrayView source, Handle stream, NativeSize offset)
 	{
-		CopyFrom(source.GetArrayHandle(), stream, offset);
+		CopyFrom(source.GetHandle(), stream, offset);
 	}
 
 	public void CopyTo(ValueHolder destination, Handle stream, NativeSize offset)
@@ -243,12 +243,12 @@ internal sealed class NativeBuffer : System.IDisposable
 
 	public void CopyTo(ArrayView destination, Handle stream)
 	{
-		CopyTo(destination.GetArrayHandle(), stream, (NativeSize)0);
+		CopyTo(destination.GetHandle(), stream, (NativeSize)0);
 	}
 
 	public void CopyTo(ArrayView destination, Handle stream, NativeSize offset)
 	{
-		CopyTo(destination.GetArrayHandle(), stream, offset);
+		CopyTo(destination.GetHandle(), stream, offset);
 	}
 
 	public void CopyFrom(BufferHandle source, Handle stream)

@@ -82,11 +82,6 @@ internal sealed class NativeHandle3<T> : IDisposable where T : struct
         }
     }
 
-    public BufferHandle GetPointer()
-    {
-        return devicePointer;
-    }
-
     public BufferHandle GetHandle()
     {
         return devicePointer;
@@ -95,11 +90,6 @@ internal sealed class NativeHandle3<T> : IDisposable where T : struct
     public BufferHandle GetDevicePointer()
     {
         return devicePointer;
-    }
-
-    public NativeSize GetWidthInElements()
-    {
-        return width;
     }
 
     public NativeSize GetWidth()
@@ -112,11 +102,6 @@ internal sealed class NativeHandle3<T> : IDisposable where T : struct
         return width;
     }
 
-    public NativeSize GetHeightInElements()
-    {
-        return height;
-    }
-
     public NativeSize GetHeight()
     {
         return height;
@@ -125,11 +110,6 @@ internal sealed class NativeHandle3<T> : IDisposable where T : struct
     public NativeSize GetSecondaryExtent()
     {
         return height;
-    }
-
-    public NativeSize GetPitchInBytes()
-    {
-        return pitch;
     }
 
     public NativeSize GetPitch()

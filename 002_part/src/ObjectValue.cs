@@ -57,7 +57,7 @@ internal sealed class ObjectValue : TypedValue
     public override TypedValue CopyFrom(TypedValue source)
     {
         this.SetState(source.GetState());
-        switch (source.GetKindCode())
+        switch (source.GetKind())
         {
             case 7:
                 SetValue(((ObjectValueNode)source).hmy());

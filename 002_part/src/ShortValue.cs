@@ -83,13 +83,13 @@ internal sealed class ShortValue : TypedValue
 		// The extra state is copied before the switch, so it has already changed when an unknown
 		// type code throws.
 		this.SetState(other.GetState());
-		switch (other.GetKindCode())
+		switch (other.GetKind())
 		{
 		case 15:
 			SetValue(System.Convert.ToInt16(((BoolData)other).Value()));
 			break;
 		case 12:
-			SetValue((short)((CharValue)other).GetChar());
+			SetValue((short)((CharValue)other).GetValue());
 			break;
 		case 17:
 			SetValue((short)((SByteValue)other).Value());
@@ -98,16 +98,16 @@ internal sealed class ShortValue : TypedValue
 			SetValue(((ShortValue)other).GetValue());
 			break;
 		case 1:
-			SetValue((short)((BoolValue)other).GetInt64());
+			SetValue((short)((BoolValue)other).GetValue());
 			break;
 		case 13:
-			SetValue((short)((BflValue)other).GetInt32());
+			SetValue((short)((BflValue)other).GetValue());
 			break;
 		case 19:
 			SetValue(System.Convert.ToInt16(((EnumWrapper)other).GetEnum()));
 			break;
 		case 16:
-			SetValue((short)((TeValue)other).GetUInt16());
+			SetValue((short)((TeValue)other).GetValue());
 			break;
 		case 3:
 			SetValue((short)((AcpValue)other).GetValue());
@@ -116,10 +116,10 @@ internal sealed class ShortValue : TypedValue
 			SetValue((short)((ULongValue2)other).Value2());
 			break;
 		case 8:
-			SetValue((short)((ByteCountValue)other).GetSingle());
+			SetValue((short)((ByteCountValue)other).GetValue());
 			break;
 		case 22:
-			SetValue((short)((DoubleValue)other).GetDouble());
+			SetValue((short)((DoubleValue)other).GetValue());
 			break;
 		case 0:
 			// The pointer is narrowed to int first, then to short.

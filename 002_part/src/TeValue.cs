@@ -12,11 +12,6 @@ internal sealed class TeValue : TypedValue
 	{
 	}
 
-	public ushort GetUInt16()
-	{
-		return value;
-	}
-
 	public ushort GetValue()
 	{
 		return value;

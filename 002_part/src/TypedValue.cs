@@ -19,18 +19,7 @@ internal abstract class TypedValue
 		this.kind = kind;
 	}
 
-	// Kind code.
-	public int GetKindCode()
-	{
-		return kind;
-	}
-
 	public int GetKind()
-	{
-		return kind;
-	}
-
-	public int KindCode()
 	{
 		return kind;
 	}
@@ -61,10 +50,6 @@ internal abstract class TypedValue
 	public object GetFlags() => GetState();
 
 	public void SetFlags(object value) => SetState(value);
-
-	public object GetExtraState() => GetState();
-
-	public void SetExtraState(object value) => SetState(value);
 
 	// Value as an object: GetValueObject() -> Value() -> GetValue() -> GetBoxed() -> GetPayload() -> Payload -> ValueObject -> GetValueObject().
 	public virtual object GetValueObject() => Value();

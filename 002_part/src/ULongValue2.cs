@@ -75,31 +75,31 @@ internal sealed class ULongValue2 : TypedValue
     public override TypedValue CopyFrom(TypedValue source)
     {
         this.SetState(source.GetState());
-        switch (source.GetKindCode())
+        switch (source.GetKind())
         {
             case 15:
                 Value((ulong)System.Convert.ToByte(((BoolData)source).Value()));
                 break;
             case 12:
-                Value((ulong)((CharValue)source).GetChar());
+                Value((ulong)((CharValue)source).GetValue());
                 break;
             case 26:
                 Value((ulong)((ShortValue)source).GetValue());
                 break;
             case 1:
-                Value((ulong)((BoolValue)source).GetInt64());
+                Value((ulong)((BoolValue)source).GetValue());
                 break;
             case 17:
                 Value((ulong)((SByteValue)source).Value());
                 break;
             case 16:
-                Value((ulong)((TeValue)source).GetUInt16());
+                Value((ulong)((TeValue)source).GetValue());
                 break;
             case 3:
                 Value((ulong)((AcpValue)source).GetValue());
                 break;
             case 13:
-                Value((ulong)((BflValue)source).GetInt32());
+                Value((ulong)((BflValue)source).GetValue());
                 break;
             case 14:
                 Value(((ULongValue2)source).Value2());
@@ -117,10 +117,10 @@ internal sealed class ULongValue2 : TypedValue
                 Value((ulong)(System.UIntPtr)((NativeUIntValue)source).GetValue());
                 break;
             case 22:
-                Value((ulong)((DoubleValue)source).GetDouble());
+                Value((ulong)((DoubleValue)source).GetValue());
                 break;
             case 8:
-                Value((ulong)((ByteCountValue)source).GetSingle());
+                Value((ulong)((ByteCountValue)source).GetValue());
                 break;
             default:
                 throw new System.ArgumentOutOfRangeException();

@@ -996,32 +996,32 @@ internal sealed class AcpValue : TypedValue
 		SetState(value.GetState());
 		// The source's type code is applied before its payload is read, so the copy carries the
 		// source code even if the switch then throws on an unknown kind.
-		switch (value.GetKindCode())
+		switch (value.GetKind())
 		{
 		case 15:
 			// A true flag becomes 1 and false becomes 0.
 			SetValue((uint)Convert.ToByte(((BoolData)value).Value()));
 			break;
 		case 12:
-			SetValue((uint)((CharValue)value).GetChar());
+			SetValue((uint)((CharValue)value).GetValue());
 			break;
 		case 26:
 			SetValue((uint)((ShortValue)value).GetValue());
 			break;
 		case 1:
-			SetValue((uint)((BoolValue)value).GetInt64());
+			SetValue((uint)((BoolValue)value).GetValue());
 			break;
 		case 17:
 			SetValue((uint)((SByteValue)value).Value());
 			break;
 		case 16:
-			SetValue((uint)((TeValue)value).GetUInt16());
+			SetValue((uint)((TeValue)value).GetValue());
 			break;
 		case 3:
 			SetValue(((AcpValue)value).GetValue());
 			break;
 		case 13:
-			SetValue((uint)((BflValue)value).GetInt32());
+			SetValue((uint)((BflValue)value).GetValue());
 			break;
 		case 14:
 			SetValue((uint)((ULongValue2)value).Value2());
@@ -1040,10 +1040,10 @@ internal sealed class AcpValue : TypedValue
 			SetValue((uint)((NativeUIntValue)value).GetValue());
 			break;
 		case 22:
-			SetValue((uint)((DoubleValue)value).GetDouble());
+			SetValue((uint)((DoubleValue)value).GetValue());
 			break;
 		case 8:
-			SetValue((uint)((ByteCountValue)value).GetSingle());
+			SetValue((uint)((ByteCountValue)value).GetValue());
 			break;
 		default:
 			throw new ArgumentOutOfRangeException();
