@@ -17,9 +17,4 @@ internal sealed class BufferArg : OwnedNativeHandle
 	{
 		NativeMethods2.DestroyMatDescr(value);
 	}
-
-	public IntPtr GetHandle()
-	{
-		return handle;
-	}
 }

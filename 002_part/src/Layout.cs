@@ -16,9 +16,4 @@ internal sealed class Layout : OwnedNativeHandle
 	{
 		NativeMethods2.DestroyCsrgemm2Info(value);
 	}
-
-	public IntPtr GetHandle()
-	{
-		return handle;
-	}
 }

@@ -16,9 +16,4 @@ internal sealed class NativeSource : OwnedNativeHandle
 	{
 		NativeApi.DestroyTensorDescriptor(value);
 	}
-
-	public IntPtr GetHandle()
-	{
-		return handle;
-	}
 }

@@ -16,9 +16,4 @@ internal sealed class Output : OwnedNativeHandle
 	{
 		NativeMethods2.DestroyColorInfo(value);
 	}
-
-	public IntPtr GetHandle()
-	{
-		return handle;
-	}
 }

@@ -30,4 +30,9 @@ internal abstract class OwnedNativeHandle : IDisposable
 	}
 
 	protected abstract void Destroy(IntPtr value);
+
+	public IntPtr GetHandle()
+	{
+		return handle;
+	}
 }

@@ -16,9 +16,4 @@ internal sealed class ShapeInfo : OwnedNativeHandle
 	{
 		NativeMethods2.DestroySolveAnalysisInfo(value);
 	}
-
-	public IntPtr GetHandle()
-	{
-		return handle;
-	}
 }
