@@ -10,9 +10,4 @@ internal sealed class BlockArray : NativeRunView<UInt16Vector3>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }

@@ -10,14 +10,4 @@ internal sealed class BlockGrid : NativeGridView<ULongVector2>
         : base(pointer, width, height)
     {
     }
-
-    public NativeSize GetWidth()
-    {
-        return width;
-    }
-
-    public NativeSize GetHeight()
-    {
-        return height;
-    }
 }

@@ -11,14 +11,4 @@ internal sealed class BlockGrid2 : NativeGridView<Block>
         : base(pointer, width, height)
     {
     }
-
-    public NativeSize GetWidth()
-    {
-        return width;
-    }
-
-    public NativeSize GetHeight()
-    {
-        return height;
-    }
 }

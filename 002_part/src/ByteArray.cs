@@ -10,9 +10,4 @@ internal sealed class ByteArray : NativeRunView<sbyte>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }

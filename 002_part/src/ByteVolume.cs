@@ -10,19 +10,4 @@ internal sealed class ByteVolume : NativeVolumeView<Int4Vector>
         : base(pointer, width, height, depth)
     {
     }
-
-    public NativeSize GetWidth()
-    {
-        return width;
-    }
-
-    public NativeSize GetHeight()
-    {
-        return height;
-    }
-
-    public NativeSize GetDepth()
-    {
-        return depth;
-    }
 }

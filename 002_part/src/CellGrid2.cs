@@ -10,14 +10,4 @@ internal sealed class CellGrid2 : NativeGridView<Cell>
         : base(pointer, width, height)
     {
     }
-
-    public NativeSize GetWidth()
-    {
-        return width;
-    }
-
-    public NativeSize GetHeight()
-    {
-        return height;
-    }
 }

@@ -10,19 +10,4 @@ internal sealed class CellVolume : NativeVolumeView<ScalarValue>
         : base(pointer, width, height, depth)
     {
     }
-
-    public NativeSize GetWidth()
-    {
-        return width;
-    }
-
-    public NativeSize GetHeight()
-    {
-        return height;
-    }
-
-    public NativeSize GetDepth()
-    {
-        return depth;
-    }
 }

@@ -10,9 +10,4 @@ internal sealed class ChunkArray : NativeRunView<Chunk>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }

@@ -10,14 +10,4 @@ internal sealed class ChunkGrid : NativeGridView<Chunk>
         : base(pointer, width, height)
     {
     }
-
-    public NativeSize GetWidth()
-    {
-        return width;
-    }
-
-    public NativeSize GetHeight()
-    {
-        return height;
-    }
 }

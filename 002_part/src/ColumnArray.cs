@@ -10,9 +10,4 @@ internal sealed class ColumnArray : NativeRunView<Column>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }

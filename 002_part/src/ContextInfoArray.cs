@@ -10,9 +10,4 @@ internal sealed class ContextInfoArray : NativeRunView<ShortValue2>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }

@@ -10,9 +10,4 @@ internal sealed class FieldArray : NativeRunView<UInt32Vector4>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }

@@ -10,14 +10,4 @@ internal sealed class IndexGrid : NativeGridView<uint>
         : base(pointer, width, height)
     {
     }
-
-    public NativeSize GetWidth()
-    {
-        return width;
-    }
-
-    public NativeSize GetHeight()
-    {
-        return height;
-    }
 }

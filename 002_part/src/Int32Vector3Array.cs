@@ -10,9 +10,4 @@ internal sealed class Int32Vector3Array : NativeRunView<Int32Vector3>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }

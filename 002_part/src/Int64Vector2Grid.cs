@@ -10,14 +10,4 @@ internal sealed class Int64Vector2Grid : NativeGridView<Int64Vector2>
         : base(pointer, width, height)
     {
     }
-
-    public NativeSize GetWidth()
-    {
-        return width;
-    }
-
-    public NativeSize GetHeight()
-    {
-        return height;
-    }
 }

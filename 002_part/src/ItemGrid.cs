@@ -10,14 +10,4 @@ internal sealed class ItemGrid : NativeGridView<ByteVector4>
         : base(pointer, width, height)
     {
     }
-
-    public NativeSize GetWidth()
-    {
-        return width;
-    }
-
-    public NativeSize GetHeight()
-    {
-        return height;
-    }
 }

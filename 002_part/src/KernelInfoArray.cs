@@ -10,9 +10,4 @@ internal sealed class KernelInfoArray : NativeRunView<ULongValue>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }

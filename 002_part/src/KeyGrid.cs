@@ -10,14 +10,4 @@ internal sealed class KeyGrid : NativeGridView<FloatVector4>
         : base(pointer, width, height)
     {
     }
-
-    public NativeSize GetWidth()
-    {
-        return width;
-    }
-
-    public NativeSize GetHeight()
-    {
-        return height;
-    }
 }

@@ -10,19 +10,4 @@ internal sealed class MatrixSource : NativeVolumeView<UInt2Vector>
         : base(pointer, width, height, depth)
     {
     }
-
-    public NativeSize GetWidth()
-    {
-        return width;
-    }
-
-    public NativeSize GetHeight()
-    {
-        return height;
-    }
-
-    public NativeSize GetDepth()
-    {
-        return depth;
-    }
 }

@@ -2,8 +2,8 @@ using System;
 
 /// <summary>
 /// Views caller-provided memory as a run of T elements; the memory is never allocated or freed
-/// here, and the indexer does no bounds check. Each named view (ChunkList, BlockArray, ...) shows
-/// the length under the name its enumerator calls.
+/// here, and the indexer does no bounds check. GetCount gives the length; a few named views also
+/// show it under the name their enumerator calls (Size).
 /// </summary>
 internal abstract class NativeRunView<T> where T : unmanaged
 {
@@ -20,13 +20,17 @@ internal abstract class NativeRunView<T> where T : unmanaged
     {
         get { return ((T*)handle)[(long)index]; }
     }
+
+    public NativeSize GetCount()
+    {
+        return length;
+    }
 }
 
 /// <summary>
 /// Views caller-provided memory as a width x height grid of T elements stored with the column index
 /// fastest, then the row; the memory is never allocated or freed here, and the indexer does no
-/// bounds check. Each named view (ChunkGrid, DoubleGrid, ...) shows the sizes under the names its
-/// enumerator calls.
+/// bounds check.
 /// </summary>
 internal abstract class NativeGridView<T> where T : unmanaged
 {
@@ -45,13 +49,22 @@ internal abstract class NativeGridView<T> where T : unmanaged
     {
         get { return ((T*)handle)[(long)column + (long)width * (long)row]; }
     }
+
+    public NativeSize GetWidth()
+    {
+        return width;
+    }
+
+    public NativeSize GetHeight()
+    {
+        return height;
+    }
 }
 
 /// <summary>
 /// Views caller-provided memory as a width x height x depth volume of T elements stored with the
 /// column index fastest, then the row, then the layer; the memory is never allocated or freed here,
-/// and the indexer does no bounds check. Each named view (ChunkVolume, VolumeSource, ...) shows the
-/// sizes under the names its enumerator calls.
+/// and the indexer does no bounds check.
 /// </summary>
 internal abstract class NativeVolumeView<T> where T : unmanaged
 {
@@ -71,5 +84,20 @@ internal abstract class NativeVolumeView<T> where T : unmanaged
     public unsafe T this[NativeSize column, NativeSize row, NativeSize layer]
     {
         get { return ((T*)handle)[(long)column + (long)width * ((long)row + (long)height * (long)layer)]; }
+    }
+
+    public NativeSize GetWidth()
+    {
+        return width;
+    }
+
+    public NativeSize GetHeight()
+    {
+        return height;
+    }
+
+    public NativeSize GetDepth()
+    {
+        return depth;
     }
 }

@@ -10,19 +10,4 @@ internal sealed class PlaneSource : NativeVolumeView<FloatVector4>
         : base(pointer, width, height, depth)
     {
     }
-
-    public NativeSize GetWidth()
-    {
-        return width;
-    }
-
-    public NativeSize GetHeight()
-    {
-        return height;
-    }
-
-    public NativeSize GetDepth()
-    {
-        return depth;
-    }
 }

@@ -10,14 +10,4 @@ internal sealed class PointSource : NativeGridView<UInt16Vector3>
         : base(pointer, width, height)
     {
     }
-
-    public NativeSize GetWidth()
-    {
-        return width;
-    }
-
-    public NativeSize GetHeight()
-    {
-        return height;
-    }
 }

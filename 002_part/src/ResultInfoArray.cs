@@ -10,9 +10,4 @@ internal sealed class ResultInfoArray : NativeRunView<Int32Vector3>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }

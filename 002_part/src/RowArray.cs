@@ -10,9 +10,4 @@ internal sealed class RowArray : NativeRunView<ByteVector2>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }

@@ -10,9 +10,4 @@ internal sealed class SegmentArray : NativeRunView<Segment>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }

@@ -10,9 +10,4 @@ internal sealed class ShortValue2Array : NativeRunView<ShortValue2>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }

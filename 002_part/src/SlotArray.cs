@@ -10,9 +10,4 @@ internal sealed class SlotArray : NativeRunView<ComplexNumber>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }

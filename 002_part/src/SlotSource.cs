@@ -10,14 +10,4 @@ internal sealed class SlotSource : NativeGridView<UInt32Vector4>
         : base(pointer, width, height)
     {
     }
-
-    public NativeSize GetWidth()
-    {
-        return width;
-    }
-
-    public NativeSize GetHeight()
-    {
-        return height;
-    }
 }

@@ -10,9 +10,4 @@ internal sealed class SymbolArray : NativeRunView<ByteVector4>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }

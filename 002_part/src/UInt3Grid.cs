@@ -10,14 +10,4 @@ internal sealed class UInt3Grid : NativeGridView<UInt3>
         : base(pointer, width, height)
     {
     }
-
-    public NativeSize GetWidth()
-    {
-        return width;
-    }
-
-    public NativeSize GetHeight()
-    {
-        return height;
-    }
 }

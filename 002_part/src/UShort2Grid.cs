@@ -10,14 +10,4 @@ internal sealed class UShort2Grid : NativeGridView<UShort2>
         : base(pointer, width, height)
     {
     }
-
-    public NativeSize GetWidth()
-    {
-        return width;
-    }
-
-    public NativeSize GetHeight()
-    {
-        return height;
-    }
 }

@@ -10,9 +10,4 @@ internal sealed class Vector2DArray : NativeRunView<Vector2D>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }

@@ -10,19 +10,4 @@ internal sealed class VectorVolume : NativeVolumeView<ShortPair>
         : base(pointer, width, height, depth)
     {
     }
-
-    public NativeSize GetWidth()
-    {
-        return width;
-    }
-
-    public NativeSize GetHeight()
-    {
-        return height;
-    }
-
-    public NativeSize GetDepth()
-    {
-        return depth;
-    }
 }

@@ -10,9 +10,4 @@ internal sealed class apy : NativeRunView<ScalarValue>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }

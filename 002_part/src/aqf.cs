@@ -10,9 +10,4 @@ internal sealed class aqf : NativeRunView<ScalarValue>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }

@@ -10,9 +10,4 @@ internal sealed class aqn : NativeRunView<byte>
         : base(pointer, length)
     {
     }
-
-    public NativeSize GetCount()
-    {
-        return length;
-    }
 }
