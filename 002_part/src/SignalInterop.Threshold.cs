@@ -160,10 +160,10 @@ internal static partial class SignalInterop
             /// point expects.
             /// </summary>
             [DllImport("npps64_100.dll", EntryPoint = "nppsThreshold_LTVal_16sc", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
-            public static extern ErrorInfo ThresholdLessThanValueComplexInt16(BufferHandle pSrc, BufferHandle pDst, int nLength, short nLevel, ComplexDouble nValue);
+            public static extern ErrorInfo ThresholdLessThanValueComplexInt16(BufferHandle pSrc, BufferHandle pDst, int nLength, short nLevel, ShortPair nValue);
 
             [DllImport("npps64_100.dll", EntryPoint = "nppsThreshold_LTVal_16sc_I", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
-            public static extern ErrorInfo ThresholdLessThanValueComplexInt16InPlace(BufferHandle pSrcDst, int nLength, short nLevel, ComplexDouble nValue);
+            public static extern ErrorInfo ThresholdLessThanValueComplexInt16InPlace(BufferHandle pSrcDst, int nLength, short nLevel, ShortPair nValue);
 
             [DllImport("npps64_100.dll", EntryPoint = "nppsThreshold_LTVal_32f", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
             public static extern ErrorInfo ThresholdLessThanValueFloat32(BufferHandle pSrc, BufferHandle pDst, int nLength, float nLevel, float nValue);
@@ -205,10 +205,10 @@ internal static partial class SignalInterop
             public static extern ErrorInfo ThresholdGreaterThanValueInt16InPlace(BufferHandle pSrcDst, int nLength, short nLevel, short nValue);
 
             [DllImport("npps64_100.dll", EntryPoint = "nppsThreshold_GTVal_16sc", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
-            public static extern ErrorInfo ThresholdGreaterThanValueComplexInt16(BufferHandle pSrc, BufferHandle pDst, int nLength, short nLevel, ComplexDouble nValue);
+            public static extern ErrorInfo ThresholdGreaterThanValueComplexInt16(BufferHandle pSrc, BufferHandle pDst, int nLength, short nLevel, ShortPair nValue);
 
             [DllImport("npps64_100.dll", EntryPoint = "nppsThreshold_GTVal_16sc_I", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
-            public static extern ErrorInfo ThresholdGreaterThanValueComplexInt16InPlace(BufferHandle pSrcDst, int nLength, short nLevel, ComplexDouble nValue);
+            public static extern ErrorInfo ThresholdGreaterThanValueComplexInt16InPlace(BufferHandle pSrcDst, int nLength, short nLevel, ShortPair nValue);
 
             [DllImport("npps64_100.dll", EntryPoint = "nppsThreshold_GTVal_32f", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
             public static extern ErrorInfo ThresholdGreaterThanValueFloat32(BufferHandle pSrc, BufferHandle pDst, int nLength, float nLevel, float nValue);
